@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+namespace App
+{
+    public sealed partial class MainForm3 : Form
+    {
+        private sealed class RowMatcher
+        {
+            public string ExpectedText;
+            public double ExpectedValue;
+            public double ExpectedLimit;
+
+            internal bool Matches(DataGridViewRow row)
+            {
+                double value, limit;
+                bool matched = false; 
+                if (row.Cells[ResourceData.ReadInt32(38700)].Value.ToString() == this.ExpectedText && 
+                    double.TryParse(row.Cells[ResourceData.ReadInt32(38704)].Value.ToString(), out value) && 
+                        this.ExpectedValue == value && double.TryParse(row.Cells[ResourceData.ReadInt32(38708)].Value.ToString(), out limit)) 
+                    matched = this.ExpectedLimit == limit;
+                else
+                    matched = false; 
+                return matched;
+            }
+        }
+    }
+}

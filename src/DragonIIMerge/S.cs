@@ -1,0 +1,3506 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace App {
+    public sealed partial class SettingsForm : Form {
+        private bool _loading;
+        private bool _dataSettingsSaved;
+        private bool _changesMade;
+        private bool _weightsChanged;
+        private bool _simdisWeightsChanged;
+        private bool _settingsUpdated;
+        private bool _chartSettingsSaved;
+        private bool _changesMadeGraph;
+        private bool _chartRefreshNeeded;
+        private bool _changesMadeReport;
+        private bool _reportSettingsSaved;
+        private bool _changesMadeFolders;
+        private List<ComponentLibrary.ComponentRecord> _components;
+        private Label saveWarningLabel;
+        internal Button closeButton;
+        internal Button revertButton;
+        private TabControl tabControl;
+        private TabPage dataTabPage;
+        private SplitContainer dataSplitContainer;
+        private TabPage chartTabPage;
+        private TabPage folderTabPage;
+        private TabPage reportTabPage;
+        private ErrorProvider errorProvider;
+        private ToolTip toolTip;
+        private FolderBrowserDialog folderBrowserDialog;
+        private ColorDialog colorDialog;
+        private SplitContainer chartSplitContainer;
+        private SplitContainer folderSplitContainer;
+        private SplitContainer reportSplitContainer;
+        internal Button saveDataButton;
+        internal Button saveChartButton;
+        internal Button saveFolderButton;
+        internal Button saveReportButton;
+        private Label secondValueLabel;
+        private TextBox secondValueTextBox;
+        private Label firstValueLabel;
+        private TextBox firstValueTextBox;
+        private GroupBox simdisGroupBox;
+        private ComboBox simdisWeightComboBox;
+        private Label simdisNoteLabel;
+        private Label simdisSourceLabel;
+        private ComboBox simdisSourceComboBox;
+        private GroupBox folderGroupBox;
+        internal Button thirdFolderBrowseButton;
+        internal TextBox thirdFolderTextBox;
+        internal Label thirdFolderLabel;
+        internal Button secondFolderBrowseButton;
+        internal TextBox secondFolderTextBox;
+        internal Label secondFolderLabel;
+        internal Button firstFolderBrowseButton;
+        internal TextBox firstFolderTextBox;
+        internal Label firstFolderLabel;
+        internal GroupBox outputFormatGroupBox;
+        internal RadioButton formatRadioButton10;
+        internal RadioButton formatRadioButton9;
+        internal RadioButton formatRadioButton8;
+        internal RadioButton formatRadioButton7;
+        internal RadioButton formatRadioButton6;
+        internal RadioButton formatRadioButton5;
+        internal RadioButton formatRadioButton4;
+        internal RadioButton formatRadioButton3;
+        internal RadioButton formatRadioButton2;
+        internal RadioButton formatRadioButton1;
+        private Label extraOptionLabel;
+        private CheckBox simdisOptionCheckBox;
+        private CheckBox extraOptionCheckBox;
+        private CheckBox secondModeCheckBox;
+        private CheckBox firstModeCheckBox;
+        private GroupBox dhaGroupBox;
+        private Label boilingPointCelsiusLabel;
+        private TextBox boilingPointCelsiusTextBox;
+        private Label dhaWeightLabel;
+        private ComboBox dhaWeightComboBox;
+        private Label componentNameLabel;
+        private ComboBox componentNameComboBox;
+        private Label dhaNoteLabel;
+        private Label boilingPointFahrenheitLabel;
+        private TextBox boilingPointFahrenheitTextBox;
+        private Label componentLabel;
+        private ComboBox componentComboBox;
+        private Label dhaSourceLabel;
+        private ComboBox dhaSourceComboBox;
+        private Label hiddenReportLabel;
+        private ComboBox hiddenReportComboBox;
+        private GroupBox reportFolderGroupBox;
+        private Label suffixLabel;
+        private ComboBox mergeModeComboBox;
+        private TextBox copyFolderTextBox;
+        private Label copyFolderLabel;
+        private Label copyFolderNoteLabel;
+        private RadioButton firstLayoutRadioButton;
+        private RadioButton secondLayoutRadioButton;
+        private CheckBox copyFolderCheckBox;
+        private Button copyFolderResetButton;
+        private Button primaryFolderBrowseButton;
+        private TextBox primaryFolderTextBox;
+        private Label primaryFolderLabel;
+        private CheckBox thirdReportOptionCheckBox;
+        private CheckBox firstReportOptionCheckBox;
+        private CheckBox secondReportOptionCheckBox;
+        internal GroupBox chartOptionsGroupBox;
+        internal CheckBox secondChartOptionCheckBox;
+        internal CheckBox firstChartOptionCheckBox;
+        internal GroupBox colorGroupBox;
+        internal Label secondColorLabel;
+        internal Label secondColorCaptionLabel;
+        internal Label firstColorTitleLabel;
+        internal Label firstColorHintLabel;
+        internal Label firstColorLabel;
+        internal Label firstColorCaptionLabel;
+        internal Label secondColorTitleLabel;
+        internal Label secondColorHintLabel;
+        internal CheckBox chartRefreshCheckBox;
+        private CheckBox folderOptionCheckBox;
+        private TextBox networkFolderTextBox;
+        private Label networkFolderLabel;
+        private CheckBox suffixCheckBox;
+        private Label mergeModeLabel;
+        private TextBox suffixTextBox;
+        private Label saveFolderNoteLabel;
+        private Button saveFolderResetButton;
+        private Button saveFolderBrowseButton;
+        private TextBox saveFolderTextBox;
+        private CheckBox saveFolderCheckBox;
+        private Label reportOptionsNoteLabel;
+        private GroupBox reportExtrasGroupBox;
+        private CheckBox secondExtraCheckBox;
+        private CheckBox firstExtraCheckBox;
+        private GroupBox printerGroupBox;
+        private NumericUpDown printerNumericUpDown;
+        private Label printerNumericLabel;
+        private ComboBox printerComboBox;
+        private Label printerLabel;
+        private CheckBox printerOptionCheckBox;
+        private Label thirdValueLabel;
+        private TextBox thirdValueTextBox;
+        private Label firstHelpLabel;
+        private Label secondHelpLabel;
+        private Label fourthValueLabel;
+        private TextBox fourthValueTextBox;
+        private CheckBox reportOptionCheckBox;
+        private IContainer components = null;
+
+        public SettingsForm() {
+            this.InitializeComponent();
+        }
+        private void OnFormLoad(object sender, EventArgs e) {
+            _loading = (ResourceData.ReadInt32(19204) != 0);
+            _weightsChanged = (ResourceData.ReadInt32(19208) != 0);
+            _simdisWeightsChanged = (ResourceData.ReadInt32(19212) != 0);
+            _settingsUpdated = (ResourceData.ReadInt32(19216) != 0);
+            _chartRefreshNeeded = (ResourceData.ReadInt32(19220) != 0);
+            this.saveWarningLabel.Visible = (ResourceData.ReadInt32(19224) != 0);
+            this.saveWarningLabel.BackColor = AppTheme.SaveChangesColor;
+            MainController.HighlightControls(this);
+            this._components = ComponentLibrary.LoadComponentRecords();
+            this.LoadDataSettings();
+            this.LoadChartSettings();
+            this.LoadFolderSettings();
+            this.LoadReportSettings();
+            this.boilingPointFahrenheitTextBox.Enabled = (ResourceData.ReadInt32(19228) != 0);
+            this.boilingPointCelsiusTextBox.Enabled = (ResourceData.ReadInt32(19232) != 0);
+            this.toolTip.SetToolTip(this.firstHelpLabel, StringPool.GetString(20824));
+            this.toolTip.SetToolTip(this.secondHelpLabel, StringPool.GetString(20931));
+            RegistryLicense.ApplyApplicationIcon(this);
+            _loading = (ResourceData.ReadInt32(19236) != 0);
+        }
+        private void OnFormClosing(object sender, FormClosingEventArgs e) {
+            if (e.Cancel) {
+                return;
+            }
+            ApplicationHelpers.SetWaitCursor(this, (ResourceData.ReadInt32(19240) != 0), null);
+            if (_dataSettingsSaved) {
+                ApplyDataChanges();
+            }
+            if (_chartSettingsSaved) {
+                ApplyChartChanges();
+            }
+            if (this._reportSettingsSaved) {
+                ApplyReportChanges();
+            }
+            ApplicationHelpers.SetWaitCursor(this, (ResourceData.ReadInt32(19244) != 0), null);
+        }
+        private void OnKeyDown(object sender, KeyEventArgs e) {
+            if ((int)e.KeyCode == ResourceData.ReadInt32(19248)) {
+                SettingsEnums.NavigationTarget target = this.GetNavigationTarget();
+                HelpLauncher.ShowHelp(this, target);
+            }
+        }
+        private void OnCloseClick(object sender, EventArgs e) {
+            var flag = (ResourceData.ReadInt32(19252) != 0);
+            if (_changesMade) {
+                flag = (ResourceData.ReadInt32(19256) != 0);
+            }
+            if (flag) {
+                DialogResult dialog = MessageBox.Show(StringPool.GetString(21087), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19260), (MessageBoxIcon)ResourceData.ReadInt32(19264));
+                if (((int)dialog == ResourceData.ReadInt32(19268) ? 1 : 0) == ResourceData.ReadInt32(19272)) {
+                    return;
+                }
+            }
+            this.Close();
+        }
+        private void OnRevertClick(object sender, EventArgs e) {
+            this.RevertCurrentTab();
+        }
+        private void OnFirstHelpClick(object sender, EventArgs e) {
+            Logger.ShowMessage(Logger.GetTextBlockX(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19276), (MessageBoxIcon)ResourceData.ReadInt32(19280), ResourceData.ReadInt32(19284) != 0);
+        }
+        private void OnSecondHelpClick(object sender, EventArgs e) {
+            Logger.ShowMessage(Logger.GetTextBlockJ(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19288), (MessageBoxIcon)ResourceData.ReadInt32(19292), ResourceData.ReadInt32(19296) != 0);
+        }
+        private void OnFirstHelpMouseHover(object sender, EventArgs e) {
+        }
+        private void OnFirstValueTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var toolTextBox = this.firstValueTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21327);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                var value = ResourceData.ReadDouble(19300);
+                if (double.TryParse(text, out value)) {
+                    if (value > ResourceData.ReadDouble(19308) ? value < ResourceData.ReadDouble(19316) : ResourceData.ReadInt32(19324) != 0) {
+                        MarkTextBoxDirty(toolTextBox);
+                        return;
+                    }
+                }
+            }
+            MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnSecondValueTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var toolTextBox = this.secondValueTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21459);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                var value = ResourceData.ReadDouble(19328);
+                if (double.TryParse(text, out value)) {
+                    if (value > ResourceData.ReadDouble(19336) ? (value > ResourceData.ReadDouble(19344) ? 1 : 0) == ResourceData.ReadInt32(19352) : ResourceData.ReadInt32(19356) != 0) {
+                        MarkTextBoxDirty(toolTextBox);
+                        return;
+                    }
+                }
+            }
+            MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnBoilingPointFahrenheitTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var toolTextBox = this.boilingPointFahrenheitTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21639);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                MarkTextBoxDirty(toolTextBox);
+            }
+            else
+                MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnBoilingPointCelsiusTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var toolTextBox = this.boilingPointCelsiusTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21639);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                MarkTextBoxDirty(toolTextBox);
+            }
+            else
+                MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnThirdValueTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+
+            var toolTextBox = this.thirdValueTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21771);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                var value = ResourceData.ReadDouble(19360);
+                if (double.TryParse(text, out value)) {
+                    if (value > ResourceData.ReadDouble(19368) ? (value > ResourceData.ReadDouble(19376) ? 1 : 0) == ResourceData.ReadInt32(19384) : ResourceData.ReadInt32(19388) != 0) {
+                        MarkTextBoxDirty(toolTextBox);
+                        return;
+                    }
+                }
+            }
+            MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnFourthValueTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var toolTextBox = this.fourthValueTextBox;
+            var text = toolTextBox.Text;
+            var errorText = StringPool.GetString(21941);
+            if (ApplicationHelpers.IsDoubleValue(text)) {
+                var value = ResourceData.ReadDouble(19392);
+                if (double.TryParse(text, out value)) {
+                    if (value >= ResourceData.ReadDouble(19400) ? (value > ResourceData.ReadDouble(19408) ? 1 : 0) == ResourceData.ReadInt32(19416) : ResourceData.ReadInt32(19420) != 0) {
+                        MarkTextBoxDirty(toolTextBox);
+                        return;
+                    }
+                }
+            }
+            MarkTextBoxInvalid(toolTextBox, errorText);
+        }
+        private void OnDhaSourceChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.dhaSourceComboBox;
+            MarkComboBoxDirty(comboBox);
+        }
+        private void OnComponentNameChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.componentNameComboBox;
+            MarkComboBoxDirty(comboBox);
+        }
+        private void OnDhaWeightChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.dhaWeightComboBox;
+            MarkComboBoxDirty(comboBox);
+        }
+        private void OnComponentChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.componentComboBox;
+            MarkComboBoxDirty(comboBox);
+            var comboBoxValue = comboBox.Text;
+            this.boilingPointFahrenheitTextBox.Text = GetBoilingPointFahrenheit(comboBoxValue).ToString();
+            this.boilingPointCelsiusTextBox.Text = GetBoilingPointCelsius(comboBoxValue).ToString();
+        }
+        private void OnSimdisSourceChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.simdisSourceComboBox;
+            MarkComboBoxDirty(comboBox);
+        }
+        private void OnSimdisWeightChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.simdisWeightComboBox;
+            MarkComboBoxDirty(comboBox);
+        }
+        private void OnSimdisOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.simdisOptionCheckBox;
+            MarkCheckBoxDirty(checkBox);
+        }
+        private void OnExtraOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.extraOptionCheckBox;
+            MarkCheckBoxDirty(checkBox);
+        }
+        private void OnFirstModeChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.firstModeCheckBox;
+            MarkCheckBoxDirty(checkBox);
+            if (checkBox.Checked) {
+                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19424) != 0);
+            }
+            if ((checkBox.Checked ? 1 : 0) == ResourceData.ReadInt32(19428)) {
+                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19432) != 0);
+            }
+        }
+        private void OnSecondModeChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.secondModeCheckBox;
+            MarkCheckBoxDirty(checkBox);
+            if (checkBox.Checked) {
+                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19436) != 0);
+            }
+            if ((checkBox.Checked ? 1 : 0) == ResourceData.ReadInt32(19440)) {
+                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19444) != 0);
+            }
+        }
+        private void OnSaveDataClick(object sender, EventArgs e) {
+            this.SaveDataSettings();
+        }
+        private void LoadDataSettings() {
+            _changesMade = (ResourceData.ReadInt32(19448) != 0);
+            _dataSettingsSaved = (ResourceData.ReadInt32(19452) != 0);
+            LoadFirstValue();
+            LoadSecondValue();
+            LoadDhaSources();
+            LoadComponentNames();
+            LoadDhaWeights();
+            LoadComponents();
+            LoadBoilingPointFahrenheit();
+            LoadBoilingPointCelsius();
+            LoadSimdisSources();
+            LoadSimdisWeights();
+            LoadSimdisOption();
+            LoadExtraOption();
+            LoadModes();
+            LoadThirdValue();
+            LoadFourthValue();
+        }
+        private void LoadFirstValue() {
+            var textBox = this.firstValueTextBox;
+            textBox.Text = Settings.T.ToString();
+            textBox.Tag = ResourceData.ReadInt32(19456);
+        }
+        private void LoadSecondValue() {
+            var textBox = this.secondValueTextBox;
+            textBox.Text = Settings.F.ToString();
+            textBox.Tag = ResourceData.ReadInt32(19460);
+        }
+        private void LoadDhaSources() {
+            var valueName = Settings.E;
+            var comboBox = this.dhaSourceComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(19464);
+            comboBox.Items.Clear();
+            var items = ResourceData.ReadInt32(19468);
+            var selectedIndex = ResourceData.ReadInt32(19472);
+            var names = Enum.GetNames(typeof(SettingsEnums.DHADataSource));
+            for (var index = ResourceData.ReadInt32(19476); index < names.Length; index += ResourceData.ReadInt32(19484)) {
+                var name = names[index];
+                comboBox.Items.Add(name);
+                items += ResourceData.ReadInt32(19480);
+                if (name.ToUpper() == valueName.ToUpper()) {
+                    selectedIndex = items;
+                }
+            }
+            comboBox.SelectedIndex = selectedIndex;
+        }
+        private void LoadComponentNames() {
+            var value = Settings.U;
+            var comboBox = this.componentNameComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(19488);
+            comboBox.Items.Clear();
+            var items = ResourceData.ReadInt32(19492);
+            var selectedIndex = ResourceData.ReadInt32(19496);
+            var list = ComponentLibrary.GetComponentNames();
+            if (list == null ? ResourceData.ReadInt32(19504) != 0 : list.Count == ResourceData.ReadInt32(19500)) {
+                if (string.IsNullOrEmpty(value)) {
+                    return;
+                }
+
+                comboBox.Items.Add(value);
+            }
+            else {
+                foreach (var data in list) {
+                    if (string.IsNullOrEmpty(data)) {
+                        continue;
+                    }
+
+                    comboBox.Items.Add(data);
+                    items += ResourceData.ReadInt32(19508);
+                    if (value.ToUpper() == data.ToUpper()) {
+                        selectedIndex = items;
+                    }
+                }
+                comboBox.SelectedIndex = selectedIndex;
+            }
+        }
+        private void LoadDhaWeights() {
+            var data = Settings.L;
+            var control = this.dhaWeightComboBox;
+            control.Tag = ResourceData.ReadInt32(19512);
+            control.Items.Clear();
+            var items = ResourceData.ReadInt32(19516);
+            var selectedIndex = ResourceData.ReadInt32(19520);
+            foreach (var weight in ProfileSeries.DefaultWeights) {
+                control.Items.Add(weight);
+                items += ResourceData.ReadInt32(19524);
+                if (weight == data) {
+                    selectedIndex = items;
+                }
+            }
+            control.SelectedIndex = selectedIndex;
+        }
+        private void LoadComponents() {
+            var value = Settings.O;
+            var comboBox = this.componentComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(19528);
+            comboBox.Items.Clear();
+            var items = ResourceData.ReadInt32(19532);
+            var selectedIndex = ResourceData.ReadInt32(19536);
+            var list = ComponentLibrary.GetComponentNames();
+            if (list == null ? ResourceData.ReadInt32(19544) != 0 : list.Count == ResourceData.ReadInt32(19540)) {
+                if (string.IsNullOrEmpty(value)) {
+                    return;
+                }
+
+                comboBox.Items.Add(value);
+            }
+            else {
+                foreach (var data in list) {
+                    if (string.IsNullOrEmpty(data)) {
+                        continue;
+                    }
+
+                    comboBox.Items.Add(data);
+                    items += ResourceData.ReadInt32(19548);
+                    if (value.ToUpper() == data.ToUpper()) {
+                        selectedIndex = items;
+                    }
+                }
+                comboBox.SelectedIndex = selectedIndex;
+            }
+        }
+        private void LoadBoilingPointFahrenheit() {
+            var text = this.boilingPointFahrenheitTextBox;
+            var text2 = this.componentComboBox.Text;
+            if (string.IsNullOrEmpty(text2)) {
+                return;
+            }
+            var value = ResourceData.ReadDouble(19552);
+            if (IsKnownComponent(text2)) {
+                value = GetBoilingPointFahrenheit(text2);
+                if ((double.IsNaN(value) ? 1 : 0) == ResourceData.ReadInt32(19560)) {
+                    Settings.M = value;
+                }
+            }
+            if (double.IsNaN(value)) {
+                value = Settings.M;
+            }
+
+            text.Text = value.ToString();
+            text.Tag = ResourceData.ReadInt32(19564);
+        }
+        private void LoadBoilingPointCelsius() {
+            var text = this.boilingPointCelsiusTextBox;
+            var text2 = this.componentComboBox.Text;
+            if (string.IsNullOrEmpty(text2)) {
+                return;
+            }
+            var value = ResourceData.ReadDouble(19568);
+            if (IsKnownComponent(text2)) {
+                value = GetBoilingPointCelsius(text2);
+                if ((double.IsNaN(value) ? 1 : 0) == ResourceData.ReadInt32(19576)) {
+                    Settings.I = value;
+                }
+            }
+            if (double.IsNaN(value)) {
+                value = Settings.I;
+            }
+
+            text.Text = value.ToString();
+            text.Tag = ResourceData.ReadInt32(19580);
+        }
+        private void LoadSimdisSources() {
+            var value = Settings.A;
+            var comboBox = this.simdisSourceComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(19584);
+            comboBox.Items.Clear();
+            var index = ResourceData.ReadInt32(19588);
+            var selectedIndex = ResourceData.ReadInt32(19592);
+            var names = Enum.GetNames(typeof(SettingsEnums.SimdisDataSource));
+            for (var i = ResourceData.ReadInt32(19596); i < names.Length; i += ResourceData.ReadInt32(19604)) {
+                var name = names[i];
+                comboBox.Items.Add(name);
+                index += ResourceData.ReadInt32(19600);
+                if (name.ToUpper() == value.ToUpper()) {
+                    selectedIndex = index;
+                }
+            }
+            comboBox.SelectedIndex = selectedIndex;
+        }
+        private void LoadSimdisWeights() {
+            var data = Settings.S;
+            var comboBox = this.simdisWeightComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(19608);
+            comboBox.Items.Clear();
+            var items = ResourceData.ReadInt32(19612);
+            var selectedIndex = ResourceData.ReadInt32(19616);
+            foreach (var weight in ProfileSeries.DefaultWeights) {
+                comboBox.Items.Add(weight);
+                items += ResourceData.ReadInt32(19620);
+                if (weight == data) {
+                    selectedIndex = items;
+                }
+            }
+            comboBox.SelectedIndex = selectedIndex;
+        }
+        private void LoadSimdisOption() {
+            var checkBox = this.simdisOptionCheckBox;
+            checkBox.Checked = Settings.G;
+            checkBox.Tag = ResourceData.ReadInt32(19624);
+        }
+        private void LoadExtraOption() {
+            var checkBox = this.extraOptionCheckBox;
+            checkBox.Checked = Settings.V;
+            checkBox.Tag = ResourceData.ReadInt32(19628);
+        }
+        private void LoadModes() {
+            var checkBox = this.firstModeCheckBox;
+            checkBox.Tag = ResourceData.ReadInt32(19632);
+            var checkBox2 = this.secondModeCheckBox;
+            checkBox2.Tag = ResourceData.ReadInt32(19636);
+            if (Settings.D) {
+                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19640) != 0);
+            }
+            else {
+                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19644) != 0);
+            }
+        }
+        private void LoadThirdValue() {
+            var textBox = this.thirdValueTextBox;
+            textBox.Text = Settings.K.ToString();
+            textBox.Tag = ResourceData.ReadInt32(19648);
+        }
+        private void LoadFourthValue() {
+            var textBox = this.fourthValueTextBox;
+            textBox.Text = Settings.C.ToString();
+            textBox.Tag = ResourceData.ReadInt32(19652);
+        }
+        private void MarkTextBoxDirty(TextBox tBox) {
+            ClearTextBoxError(tBox);
+            tBox.Tag = ResourceData.ReadInt32(19656);
+            this.saveDataButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMade = (ResourceData.ReadInt32(19660) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkTextBoxInvalid(TextBox tBox, string errMsg) {
+            this.errorProvider.SetError(tBox, errMsg);
+            tBox.BackColor = AppTheme.BadTextBoxBackColor;
+        }
+        private void MarkComboBoxDirty(ComboBox cBox) {
+            cBox.Tag = ResourceData.ReadInt32(19664);
+            this.saveDataButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMade = (ResourceData.ReadInt32(19668) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkCheckBoxDirty(CheckBox cBox) {
+            cBox.Tag = ResourceData.ReadInt32(19672);
+            this.saveDataButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMade = (ResourceData.ReadInt32(19676) != 0);
+            UpdateSaveWarning();
+        }
+        private void RevertDataSettings() {
+            LoadDataSettings();
+            _changesMade = (ResourceData.ReadInt32(19680) != 0);
+            this.saveDataButton.BackColor = AppTheme.DefaultButtonColor;
+            SetDataTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private void SaveDataSettings() {
+            var errorCount = CountDataErrors();
+            if (errorCount > ResourceData.ReadInt32(19684)) {
+                ShowDataErrors();
+                return;
+            }
+            if ((_changesMade ? 1 : 0) == ResourceData.ReadInt32(19688)) {
+                return;
+            }
+            SaveDataTextBoxes();
+            SaveDataComboBoxes();
+            SaveDataCheckBoxes();
+            this.saveDataButton.BackColor = AppTheme.DefaultButtonColor;
+            _changesMade = (ResourceData.ReadInt32(19692) != 0);
+            _dataSettingsSaved = (ResourceData.ReadInt32(19696) != 0);
+            SetDataTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private void ShowDataErrors() {
+            var eMsg = StringPool.GetString(22119) + Environment.NewLine +
+                      Environment.NewLine;
+            var count = ResourceData.ReadInt32(19700);
+            TextBox textBox = this.firstValueTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19704)) {
+                count += ResourceData.ReadInt32(19708);
+                var parts = new string[ResourceData.ReadInt32(19712)];
+                parts[ResourceData.ReadInt32(19716)] = eMsg;
+                parts[ResourceData.ReadInt32(19720)] = count.ToString();
+                parts[ResourceData.ReadInt32(19724)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19728)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19732)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19736)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            textBox = this.secondValueTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19740)) {
+                count += ResourceData.ReadInt32(19744);
+                var parts = new string[ResourceData.ReadInt32(19748)];
+                parts[ResourceData.ReadInt32(19752)] = eMsg;
+                parts[ResourceData.ReadInt32(19756)] = count.ToString();
+                parts[ResourceData.ReadInt32(19760)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19764)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19768)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19772)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            textBox = this.boilingPointFahrenheitTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19776)) {
+                count += ResourceData.ReadInt32(19780);
+                var parts = new string[ResourceData.ReadInt32(19784)];
+                parts[ResourceData.ReadInt32(19788)] = eMsg;
+                parts[ResourceData.ReadInt32(19792)] = count.ToString();
+                parts[ResourceData.ReadInt32(19796)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19800)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19804)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19808)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            textBox = this.boilingPointCelsiusTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19812)) {
+                count += ResourceData.ReadInt32(19816);
+                var parts = new string[ResourceData.ReadInt32(19820)];
+                parts[ResourceData.ReadInt32(19824)] = eMsg;
+                parts[ResourceData.ReadInt32(19828)] = count.ToString();
+                parts[ResourceData.ReadInt32(19832)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19836)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19840)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19844)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            textBox = this.thirdValueTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19848)) {
+                count += ResourceData.ReadInt32(19852);
+                var parts = new string[ResourceData.ReadInt32(19856)];
+                parts[ResourceData.ReadInt32(19860)] = eMsg;
+                parts[ResourceData.ReadInt32(19864)] = count.ToString();
+                parts[ResourceData.ReadInt32(19868)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19872)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19876)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19880)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            textBox = this.fourthValueTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19884)) {
+                count += ResourceData.ReadInt32(19888);
+                var parts = new string[ResourceData.ReadInt32(19892)];
+                parts[ResourceData.ReadInt32(19896)] = eMsg;
+                parts[ResourceData.ReadInt32(19900)] = count.ToString();
+                parts[ResourceData.ReadInt32(19904)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(19908)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(19912)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(19916)] = Environment.NewLine;
+                eMsg = string.Concat(parts);
+            }
+            if (count == ResourceData.ReadInt32(19920)) {
+                return;
+            }
+            MessageBox.Show(eMsg, AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19924),
+                (MessageBoxIcon)ResourceData.ReadInt32(19928));
+        }
+        private void SaveDataTextBoxes() {
+            TextBox text;
+            text = this.firstValueTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(19932)) {
+                double value = ResourceData.ReadDouble(19936);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.T = value;
+                    text.Tag = ResourceData.ReadInt32(19944);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(19948) != 0);
+                }
+            }
+            text = this.secondValueTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(19952)) {
+                double value = ResourceData.ReadDouble(19956);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.F = value;
+                    text.Tag = ResourceData.ReadInt32(19964);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(19968) != 0);
+                }
+            }
+            text = this.boilingPointFahrenheitTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(19972)) {
+                double value = ResourceData.ReadDouble(19976);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.M = value;
+                    text.Tag = ResourceData.ReadInt32(19984);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(19988) != 0);
+                }
+            }
+            text = this.boilingPointCelsiusTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(19992)) {
+                double value = ResourceData.ReadDouble(19996);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.I = value;
+                    text.Tag = ResourceData.ReadInt32(20004);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(20008) != 0);
+                }
+            }
+            text = this.thirdValueTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(20012)) {
+                double value = ResourceData.ReadDouble(20016);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.K = value;
+                    text.Tag = ResourceData.ReadInt32(20024);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(20028) != 0);
+                }
+            }
+            text = this.fourthValueTextBox;
+            if ((int)text.Tag == ResourceData.ReadInt32(20032)) {
+                double value = ResourceData.ReadDouble(20036);
+                if (double.TryParse(text.Text, out value)) {
+                    Settings.C = value;
+                    text.Tag = ResourceData.ReadInt32(20044);
+                    text.BackColor = AppTheme.CleanColor;
+                    _settingsUpdated = (ResourceData.ReadInt32(20048) != 0);
+                }
+            }
+        }
+        private void SaveDataComboBoxes() {
+            var comboBox = this.dhaSourceComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20052)) {
+                Settings.E = comboBox.Text;
+                _settingsUpdated = (ResourceData.ReadInt32(20056) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20060);
+            comboBox = this.componentNameComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20064)) {
+                Settings.U = comboBox.Text;
+                _settingsUpdated = (ResourceData.ReadInt32(20068) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20072);
+            comboBox = this.componentComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20076)) {
+                Settings.O = comboBox.Text;
+                _settingsUpdated = (ResourceData.ReadInt32(20080) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20084);
+            comboBox = this.dhaWeightComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20088)) {
+                double value = ProfileSeries.DefaultTolerance;
+                double.TryParse(comboBox.Text, out value);
+                Settings.L = value;
+                this._weightsChanged = (ResourceData.ReadInt32(20092) != 0);
+                _settingsUpdated = (ResourceData.ReadInt32(20096) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20100);
+            comboBox = this.simdisSourceComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20104)) {
+                Settings.A = comboBox.Text;
+                _settingsUpdated = (ResourceData.ReadInt32(20108) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20112);
+            comboBox = this.simdisWeightComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(20116)) {
+                double value = ProfileSeries.DefaultUpperBound;
+                double.TryParse(comboBox.Text, out value);
+                Settings.S = value;
+                this._simdisWeightsChanged = (ResourceData.ReadInt32(20120) != 0);
+                _settingsUpdated = (ResourceData.ReadInt32(20124) != 0);
+            }
+            comboBox.Tag = ResourceData.ReadInt32(20128);
+        }
+        private void SaveDataCheckBoxes() {
+            CheckBox chBx = this.simdisOptionCheckBox;
+            if ((int)chBx.Tag == ResourceData.ReadInt32(20132)) {
+                Settings.G = chBx.Checked;
+                chBx.Tag = ResourceData.ReadInt32(20136);
+                _settingsUpdated = (ResourceData.ReadInt32(20140) != 0);
+            }
+            chBx = this.extraOptionCheckBox;
+            if ((int)chBx.Tag == ResourceData.ReadInt32(20144)) {
+                Settings.V = chBx.Checked;
+                chBx.Tag = ResourceData.ReadInt32(20148);
+                _settingsUpdated = (ResourceData.ReadInt32(20152) != 0);
+            }
+            chBx = this.firstModeCheckBox;
+            if ((int)chBx.Tag == ResourceData.ReadInt32(20156)) {
+                Settings.D = chBx.Checked;
+                chBx.Tag = ResourceData.ReadInt32(20160);
+                _settingsUpdated = (ResourceData.ReadInt32(20164) != 0);
+            }
+            chBx = this.secondModeCheckBox;
+            if ((int)chBx.Tag == ResourceData.ReadInt32(20168)) {
+                if (chBx.Checked) {
+                    Settings.D = (ResourceData.ReadInt32(20172) != 0);
+                }
+                chBx.Tag = ResourceData.ReadInt32(20176);
+                _settingsUpdated = (ResourceData.ReadInt32(20180) != 0);
+            }
+        }
+        private void SetDataTextBoxColor(Color color) {
+            this.firstValueTextBox.BackColor = color;
+            this.secondValueTextBox.BackColor = color;
+            this.boilingPointFahrenheitTextBox.BackColor = color;
+            this.boilingPointCelsiusTextBox.BackColor = color;
+            this.thirdValueTextBox.BackColor = color;
+            this.fourthValueTextBox.BackColor = color;
+        }
+        private int CountDataErrors() {
+            TextBox text;
+            int count = ResourceData.ReadInt32(20184);
+            text = this.firstValueTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20188)) {
+                count += ResourceData.ReadInt32(20192);
+            }
+            text = this.secondValueTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20196)) {
+                count += ResourceData.ReadInt32(20200);
+            }
+            text = this.boilingPointFahrenheitTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20204)) {
+                count += ResourceData.ReadInt32(20208);
+            }
+            text = this.boilingPointCelsiusTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20212)) {
+                count += ResourceData.ReadInt32(20216);
+            }
+            text = this.thirdValueTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20220)) {
+                count += ResourceData.ReadInt32(20224);
+            }
+            text = this.fourthValueTextBox;
+            if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20228)) {
+                count += ResourceData.ReadInt32(20232);
+            }
+            return count;
+        }
+        private void OnSaveChartClick(object sender, EventArgs e) {
+            SaveChartSettings();
+        }
+        private void OnFirstColorClick(object sender, EventArgs e) {
+            var flag = (ResourceData.ReadInt32(20236) != 0);
+            var label = this.firstColorLabel;
+            PickColor(label, ref flag);
+            if (flag) {
+                MarkLabelDirty(label);
+            }
+        }
+        private void OnSecondColorClick(object sender, EventArgs e) {
+            var flag = (ResourceData.ReadInt32(20240) != 0);
+            var label = this.secondColorLabel;
+            PickColor(label, ref flag);
+            if (flag) {
+                MarkLabelDirty(label);
+            }
+        }
+
+        private void OnFirstChartOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.firstChartOptionCheckBox;
+            MarkChartCheckBoxDirty(checkBox);
+        }
+        private void OnSecondChartOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.secondChartOptionCheckBox;
+            MarkChartCheckBoxDirty(checkBox);
+        }
+        private void OnChartRefreshChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.chartRefreshCheckBox;
+            MarkChartCheckBoxDirty(checkBox);
+        }
+
+        #region COLOURS
+        private void LoadChartSettings() {
+            LoadFirstColor();
+            LoadSecondColor();
+            LoadFirstChartOption();
+            LoadSecondChartOption();
+            LoadChartRefresh();
+        }
+        private void LoadFirstColor() {
+            this.firstColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.E);
+            this.firstColorLabel.Tag = ResourceData.ReadInt32(20244);
+        }
+        private void LoadSecondColor() {
+            this.secondColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.U);
+            this.secondColorLabel.Tag = ResourceData.ReadInt32(20248);
+        }
+        private void LoadFirstChartOption() {
+            this.firstChartOptionCheckBox.Checked = ChartSettings.O;
+            this.firstChartOptionCheckBox.Tag = ResourceData.ReadInt32(20252);
+        }
+        private void LoadSecondChartOption() {
+            this.secondChartOptionCheckBox.Checked = ChartSettings.A;
+            this.secondChartOptionCheckBox.Tag = ResourceData.ReadInt32(20256);
+        }
+        private void LoadChartRefresh() {
+            this.chartRefreshCheckBox.Checked = ChartSettings.T;
+            this.chartRefreshCheckBox.Tag = ResourceData.ReadInt32(20260);
+        }
+        private void PickColor(Label label, ref bool changed) {
+            changed = (ResourceData.ReadInt32(20264) != 0);
+            if (((int)this.colorDialog.ShowDialog() == ResourceData.ReadInt32(20268) ? 1 : 0) == ResourceData.ReadInt32(20272)) {
+                label.BackColor = this.colorDialog.Color;
+                changed = (ResourceData.ReadInt32(20276) != 0);
+            }
+        }
+        private void MarkLabelDirty(Label label) {
+            label.Tag = ResourceData.ReadInt32(20280);
+            _changesMadeGraph = (ResourceData.ReadInt32(20284) != 0);
+            UpdateSaveWarning();
+            this.saveChartButton.BackColor = AppTheme.SaveChangesColor;
+        }
+        private void SaveColors() {
+            if ((int)this.firstColorLabel.Tag == ResourceData.ReadInt32(20288)) {
+                ChartSettings.E = ColorTranslator.ToWin32(this.firstColorLabel.BackColor);
+                this.firstColorLabel.Tag = ResourceData.ReadInt32(20292);
+            }
+            if ((int)this.secondColorLabel.Tag == ResourceData.ReadInt32(20296)) {
+                ChartSettings.U = ColorTranslator.ToWin32(this.secondColorLabel.BackColor);
+                this.secondColorLabel.Tag = ResourceData.ReadInt32(20300);
+            }
+        }
+        private void MarkChartCheckBoxDirty(CheckBox chkBox) {
+            chkBox.Tag = ResourceData.ReadInt32(20304);
+            this.saveChartButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeGraph = (ResourceData.ReadInt32(20308) != 0);
+            UpdateSaveWarning();
+        }
+        private void SaveChartCheckBoxes() {
+            CheckBox checkBox = this.firstChartOptionCheckBox;
+            if ((int)checkBox.Tag == ResourceData.ReadInt32(20312)) {
+                ChartSettings.O = checkBox.Checked;
+                checkBox.Tag = ResourceData.ReadInt32(20316);
+            }
+            checkBox = this.secondChartOptionCheckBox;
+            if ((int)checkBox.Tag == ResourceData.ReadInt32(20320)) {
+                ChartSettings.A = checkBox.Checked;
+                checkBox.Tag = ResourceData.ReadInt32(20324);
+            }
+            checkBox = this.chartRefreshCheckBox;
+            if ((int)checkBox.Tag == ResourceData.ReadInt32(20328)) {
+                ChartSettings.T = checkBox.Checked;
+                this._chartRefreshNeeded = (ResourceData.ReadInt32(20332) != 0);
+                checkBox.Tag = ResourceData.ReadInt32(20336);
+            }
+        }
+        private void SaveChartSettings() {
+            if ((_changesMadeGraph ? 1 : 0) == ResourceData.ReadInt32(20340)) {
+                return;
+            }
+            SaveColors();
+            SaveChartCheckBoxes();
+            this.saveChartButton.BackColor = AppTheme.DefaultButtonColor;
+            _changesMadeGraph = (ResourceData.ReadInt32(20344) != 0);
+            _chartSettingsSaved = (ResourceData.ReadInt32(20348) != 0);
+            UpdateSaveWarning();
+        }
+        private void RevertChartSettings() {
+            LoadChartSettings();
+            _changesMadeGraph = (ResourceData.ReadInt32(20352) != 0);
+            this.saveChartButton.BackColor = AppTheme.DefaultButtonColor;
+            UpdateSaveWarning();
+        }
+        #endregion COLOURS
+
+        #region FOLDERS
+        private void OnFirstFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var errorText = StringPool.GetString(22308);
+            var textBox = this.firstFolderTextBox;
+            if (string.IsNullOrEmpty(textBox.Text)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20356)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else {
+                MarkFolderTextBoxDirty(textBox);
+            }
+        }
+        private void OnSecondFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var errorText = StringPool.GetString(22403);
+            var textBox = this.secondFolderTextBox;
+            if (string.IsNullOrEmpty(textBox.Text)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20360)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else {
+                MarkFolderTextBoxDirty(textBox);
+            }
+        }
+        private void OnThirdFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var errorText = StringPool.GetString(22504);
+            var textBox = this.thirdFolderTextBox;
+            if (string.IsNullOrEmpty(textBox.Text)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20364)) {
+                MarkFolderTextBoxInvalid(textBox, errorText);
+            } else {
+                MarkFolderTextBoxDirty(textBox);
+            }
+        }
+        private void OnFirstFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.firstFolderTextBox;
+            textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
+        }
+        private void OnSecondFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.secondFolderTextBox;
+            textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
+        }
+        private void OnThirdFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.thirdFolderTextBox;
+            textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
+        }
+        private void OnSaveFolderClick(object sender, EventArgs e) {
+            SaveFolderSettings();
+        }
+        private void OnFormat1Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton1;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat2Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton2;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat3Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton3;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat4Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton4;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat5Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton5;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat6Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton6;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat7Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton7;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat8Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton8;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat9Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton9;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFormat10Changed(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.formatRadioButton10;
+            MarkFormatDirty(radioButton);
+        }
+        private void OnFolderOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.folderOptionCheckBox;
+            MarkFolderCheckBoxDirty(checkBox);
+        }
+        private void LoadFolderSettings() {
+            _changesMadeFolders = (ResourceData.ReadInt32(20368) != 0);
+            LoadFirstFolder();
+            LoadSecondFolder();
+            LoadThirdFolder();
+            LoadFormat();
+            LoadFolderOption();
+        }
+        private void LoadFirstFolder() {
+            var textBox = this.firstFolderTextBox;
+            textBox.Text = string.Empty;
+            textBox.Text = OutputFolderSettings.E;
+            textBox.Tag = ResourceData.ReadInt32(20372);
+        }
+        private void LoadSecondFolder() {
+            var textBox = this.secondFolderTextBox;
+            textBox.Text = string.Empty;
+            textBox.Text = OutputFolderSettings.U;
+            textBox.Tag = ResourceData.ReadInt32(20376);
+        }
+        private void LoadThirdFolder() {
+            var textBox = this.thirdFolderTextBox;
+            textBox.Text = string.Empty;
+            textBox.Text = OutputFolderSettings.O;
+            textBox.Tag = ResourceData.ReadInt32(20380);
+        }
+        private void LoadFormat() {
+            int format = OutputFolderSettings.A;
+            if (format == ResourceData.ReadInt32(20384)) this.formatRadioButton1.Checked = (ResourceData.ReadInt32(20388) != 0);
+            if (format == ResourceData.ReadInt32(20392)) this.formatRadioButton2.Checked = (ResourceData.ReadInt32(20396) != 0);
+            if (format == ResourceData.ReadInt32(20400)) this.formatRadioButton3.Checked = (ResourceData.ReadInt32(20404) != 0);
+            if (format == ResourceData.ReadInt32(20408)) this.formatRadioButton4.Checked = (ResourceData.ReadInt32(20412) != 0);
+            if (format == ResourceData.ReadInt32(20416)) this.formatRadioButton5.Checked = (ResourceData.ReadInt32(20420) != 0);
+            if (format == ResourceData.ReadInt32(20424)) this.formatRadioButton6.Checked = (ResourceData.ReadInt32(20428) != 0);
+            if (format == ResourceData.ReadInt32(20432)) this.formatRadioButton7.Checked = (ResourceData.ReadInt32(20436) != 0);
+            if (format == ResourceData.ReadInt32(20440)) this.formatRadioButton8.Checked = (ResourceData.ReadInt32(20444) != 0);
+            if (format == ResourceData.ReadInt32(20448)) this.formatRadioButton9.Checked = (ResourceData.ReadInt32(20452) != 0);
+            if (format == ResourceData.ReadInt32(20456)) this.formatRadioButton10.Checked = (ResourceData.ReadInt32(20460) != 0);
+            ResetFormatTags();
+        }
+        private void LoadFolderOption() {
+            this.folderOptionCheckBox.Checked = OutputFolderSettings.T;
+            this.folderOptionCheckBox.Tag = ResourceData.ReadInt32(20464);
+        }
+        private void MarkFolderTextBoxDirty(TextBox textBox) {
+            ClearTextBoxError(textBox);
+            textBox.Tag = ResourceData.ReadInt32(20468);
+            this.saveFolderButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeFolders = (ResourceData.ReadInt32(20472) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkFolderTextBoxInvalid(TextBox tBox, string errMsg) {
+            this.errorProvider.SetError(tBox, errMsg);
+            tBox.BackColor = AppTheme.BadTextBoxBackColor;
+        }
+        private void MarkFormatDirty(RadioButton radioButton) {
+            ResetFormatTags();
+            radioButton.Tag = ResourceData.ReadInt32(20476);
+            this.saveFolderButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeFolders = (ResourceData.ReadInt32(20480) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkFolderCheckBoxDirty(CheckBox checkBox) {
+            checkBox.Tag = ResourceData.ReadInt32(20484);
+            this.saveFolderButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeFolders = (ResourceData.ReadInt32(20488) != 0);
+            UpdateSaveWarning();
+        }
+        private void ResetFormatTags() {
+            this.formatRadioButton1.Tag = ResourceData.ReadInt32(20492);
+            this.formatRadioButton2.Tag = ResourceData.ReadInt32(20496);
+            this.formatRadioButton3.Tag = ResourceData.ReadInt32(20500);
+            this.formatRadioButton4.Tag = ResourceData.ReadInt32(20504);
+            this.formatRadioButton6.Tag = ResourceData.ReadInt32(20508);
+            this.formatRadioButton7.Tag = ResourceData.ReadInt32(20512);
+            this.formatRadioButton8.Tag = ResourceData.ReadInt32(20516);
+            this.formatRadioButton9.Tag = ResourceData.ReadInt32(20520);
+            this.formatRadioButton5.Tag = ResourceData.ReadInt32(20524);
+            this.formatRadioButton10.Tag = ResourceData.ReadInt32(20528);
+        }
+        private void RevertFolderSettings() {
+            LoadFolderSettings();
+            _changesMadeFolders = (ResourceData.ReadInt32(20532) != 0);
+            this.saveFolderButton.BackColor = AppTheme.DefaultButtonColor;
+            SetFolderTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private void SaveFolderSettings() {
+            if (CountFolderErrors() > ResourceData.ReadInt32(20536)) {
+                ShowFolderErrors();
+                return;
+            }
+            if ((_changesMadeFolders ? 1 : 0) == ResourceData.ReadInt32(20540)) {
+                return;
+            }
+            SaveFolderTextBoxes();
+            SaveFormat();
+            SaveFolderOption();
+            this.saveFolderButton.BackColor = AppTheme.DefaultButtonColor;
+            _changesMadeFolders = (ResourceData.ReadInt32(20544) != 0);
+            SetFolderTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private void ShowFolderErrors() {
+            string msg = StringPool.GetString(22603) + Environment.NewLine +
+                      Environment.NewLine;
+            var counts = ResourceData.ReadInt32(20548);
+            TextBox textBox = this.firstFolderTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20552)) {
+                counts += ResourceData.ReadInt32(20556);
+                var parts = new string[ResourceData.ReadInt32(20560)];
+                parts[ResourceData.ReadInt32(20564)] = msg;
+                parts[ResourceData.ReadInt32(20568)] = counts.ToString();
+                parts[ResourceData.ReadInt32(20572)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(20576)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(20580)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(20584)] = Environment.NewLine;
+                msg = string.Concat(parts);
+            }
+            textBox = this.secondFolderTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20588)) {
+                counts += ResourceData.ReadInt32(20592);
+                var parts = new string[ResourceData.ReadInt32(20596)];
+                parts[ResourceData.ReadInt32(20600)] = msg;
+                parts[ResourceData.ReadInt32(20604)] = counts.ToString();
+                parts[ResourceData.ReadInt32(20608)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(20612)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(20616)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(20620)] = Environment.NewLine;
+                msg = string.Concat(parts);
+            }
+            textBox = this.thirdFolderTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20624)) {
+                counts += ResourceData.ReadInt32(20628);
+                var parts = new string[ResourceData.ReadInt32(20632)];
+                parts[ResourceData.ReadInt32(20636)] = msg;
+                parts[ResourceData.ReadInt32(20640)] = counts.ToString();
+                parts[ResourceData.ReadInt32(20644)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(20648)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(20652)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(20656)] = Environment.NewLine;
+                msg = string.Concat(parts);
+            }
+            if (counts == ResourceData.ReadInt32(20660)) {
+                return;
+            }
+            MessageBox.Show(msg, AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(20664),
+                (MessageBoxIcon)ResourceData.ReadInt32(20668));
+        }
+        private void SaveFolderTextBoxes() {
+            TextBox txtBox;
+            txtBox = this.firstFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(20672)) {
+                OutputFolderSettings.E = txtBox.Text;
+                txtBox.Tag = ResourceData.ReadInt32(20676);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.secondFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(20680)) {
+                OutputFolderSettings.U = txtBox.Text;
+                txtBox.Tag = ResourceData.ReadInt32(20684);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.thirdFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(20688)) {
+                OutputFolderSettings.O = txtBox.Text;
+                txtBox.Tag = ResourceData.ReadInt32(20692);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+        }
+        private void SaveFormat() {
+            RadioButton radioButton = this.formatRadioButton1;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20696)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20700);
+                radioButton.Tag = ResourceData.ReadInt32(20704);
+                return;
+            }
+            radioButton = this.formatRadioButton2;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20708)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20712);
+                radioButton.Tag = ResourceData.ReadInt32(20716);
+                return;
+            }
+            radioButton = this.formatRadioButton3;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20720)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20724);
+                radioButton.Tag = ResourceData.ReadInt32(20728);
+                return;
+            }
+            radioButton = this.formatRadioButton4;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20732)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20736);
+                radioButton.Tag = ResourceData.ReadInt32(20740);
+                return;
+            }
+            radioButton = this.formatRadioButton5;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20744)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20748);
+                radioButton.Tag = ResourceData.ReadInt32(20752);
+                return;
+            }
+            radioButton = this.formatRadioButton6;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20756)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20760);
+                radioButton.Tag = ResourceData.ReadInt32(20764);
+                return;
+            }
+            radioButton = this.formatRadioButton7;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20768)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20772);
+                radioButton.Tag = ResourceData.ReadInt32(20776);
+                return;
+            }
+            radioButton = this.formatRadioButton8;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20780)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20784);
+                radioButton.Tag = ResourceData.ReadInt32(20788);
+                return;
+            }
+            radioButton = this.formatRadioButton9;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20792)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20796);
+                radioButton.Tag = ResourceData.ReadInt32(20800);
+                return;
+            }
+            radioButton = this.formatRadioButton10;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(20804)) {
+                OutputFolderSettings.A = ResourceData.ReadInt32(20808);
+                radioButton.Tag = ResourceData.ReadInt32(20812);
+            }
+        }
+        private void SaveFolderOption() {
+            CheckBox checkBox = this.folderOptionCheckBox;
+            if ((int)checkBox.Tag == ResourceData.ReadInt32(20816)) {
+                OutputFolderSettings.T = checkBox.Checked;
+                checkBox.Tag = ResourceData.ReadInt32(20820);
+            }
+        }
+        private void SetFolderTextBoxColor(Color color) {
+            this.firstFolderTextBox.BackColor = color;
+            this.secondFolderTextBox.BackColor = color;
+            this.thirdFolderTextBox.BackColor = color;
+        }
+        private int CountFolderErrors() {
+            TextBox txtBox;
+            var errCounts = ResourceData.ReadInt32(20824);
+            txtBox = this.firstFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20828)) {
+                errCounts += ResourceData.ReadInt32(20832);
+            }
+            txtBox = this.secondFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20836)) {
+                errCounts += ResourceData.ReadInt32(20840);
+            }
+            txtBox = this.thirdFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20844)) {
+                errCounts += ResourceData.ReadInt32(20848);
+            }
+            return errCounts;
+        }
+        #endregion FOLDERS
+
+        #region REPORT
+        private void OnPrimaryFolderBrowseClick(object sender, EventArgs e) {
+            var text = this.primaryFolderTextBox.Text;
+            if ((Directory.Exists(text) ? 1 : 0) == ResourceData.ReadInt32(20852)) {
+                text = string.Empty;
+            }
+            var fbd = new FolderBrowserDialog();
+            if ((string.IsNullOrEmpty(text) ? 1 : 0) == ResourceData.ReadInt32(20856)) {
+                fbd.SelectedPath = text;
+            }
+            var res = fbd.ShowDialog();
+            if ((int)res != ResourceData.ReadInt32(20860) ? ResourceData.ReadInt32(20868) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20864)) {
+                this.primaryFolderTextBox.Text = fbd.SelectedPath;
+            }
+        }
+        private void OnCopyFolderResetClick(object sender, EventArgs e) {
+            this.copyFolderTextBox.Text = string.Empty;
+            this.copyFolderCheckBox.Checked = (ResourceData.ReadInt32(20872) != 0);
+        }
+        private void OnSaveFolderBrowseClick(object sender, EventArgs e) {
+            var text = this.saveFolderTextBox.Text;
+            if ((Directory.Exists(text) ? 1 : 0) == ResourceData.ReadInt32(20876)) {
+                text = string.Empty;
+            }
+            var fbd = new FolderBrowserDialog();
+            if ((string.IsNullOrEmpty(text) ? 1 : 0) == ResourceData.ReadInt32(20880)) {
+                fbd.SelectedPath = text;
+            }
+            var res = fbd.ShowDialog();
+            if ((int)res != ResourceData.ReadInt32(20884) ? ResourceData.ReadInt32(20892) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20888)) {
+                this.saveFolderTextBox.Text = fbd.SelectedPath;
+            }
+        }
+        private void OnSaveFolderResetClick(object sender, EventArgs e) {
+            this.saveFolderTextBox.Text = string.Empty;
+            this.saveFolderCheckBox.Checked = (ResourceData.ReadInt32(20896) != 0);
+        }
+        private void OnSaveReportClick(object sender, EventArgs e) {
+            this.SaveReportSettings();
+        }
+        private void OnHiddenReportComboChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.hiddenReportComboBox;
+            MarkReportComboBoxDirty(comboBox);
+        }
+        private void OnMergeModeChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.mergeModeComboBox;
+            MarkReportComboBoxDirty(comboBox);
+        }
+        private void OnPrinterChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var comboBox = this.printerComboBox;
+            MarkReportComboBoxDirty(comboBox);
+        }
+        private void OnFirstReportOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.firstReportOptionCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnSecondReportOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.secondReportOptionCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnThirdReportOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.thirdReportOptionCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnCopyFolderCheckChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.copyFolderCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnSaveFolderCheckChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.saveFolderCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnSuffixCheckChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.suffixCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+            if (checkBox.Checked) {
+                this.suffixTextBox.Enabled = (ResourceData.ReadInt32(20904) != 0);
+            }
+            else {
+                this.suffixTextBox.Enabled = (ResourceData.ReadInt32(20908) != 0);
+            }
+        }
+        private void OnFirstExtraChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.firstExtraCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnSecondExtraChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.secondExtraCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnPrinterOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.printerOptionCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnReportOptionChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var checkBox = this.reportOptionCheckBox;
+            MarkReportCheckBoxDirty(checkBox);
+        }
+        private void OnFirstLayoutChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.firstLayoutRadioButton;
+            MarkReportRadioDirty(radioButton);
+        }
+        private void OnSecondLayoutChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var radioButton = this.secondLayoutRadioButton;
+            MarkReportRadioDirty(radioButton);
+        }
+        private void OnCopyFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var textBox = this.copyFolderTextBox;
+            var text = textBox.Text;
+            var errorText = StringPool.GetString(22898);
+            if (string.IsNullOrEmpty(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else if (ReportPaths.IsNetworkPath(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else {
+                MarkReportTextBoxInvalid(textBox, errorText);
+            }
+        }
+        private void OnNetworkFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var textBox = this.networkFolderTextBox;
+            var text = textBox.Text;
+            var errorText = StringPool.GetString(22898);
+            if (string.IsNullOrEmpty(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else if (ReportPaths.IsNetworkPath(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else {
+                MarkReportTextBoxInvalid(textBox, errorText);
+            }
+        }
+        private void OnPrinterNumericChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            this.printerNumericUpDown.Tag = ResourceData.ReadInt32(20924);
+            this.saveReportButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeReport = (ResourceData.ReadInt32(20928) != 0);
+            UpdateSaveWarning();
+        }
+        private void LoadReportSettings() {
+            _changesMadeReport = (ResourceData.ReadInt32(20932) != 0);
+            this._reportSettingsSaved = (ResourceData.ReadInt32(20936) != 0);
+            LoadMergeModes();
+            LoadFirstReportOption();
+            LoadSecondReportOption();
+            LoadThirdReportOption();
+            LoadCopyFolderCheck();
+            LoadLayout();
+            LoadPrimaryFolder();
+            LoadCopyFolder();
+            LoadSaveFolderCheck();
+            LoadSaveFolder();
+            LoadSuffix();
+            LoadNetworkFolder();
+            LoadSuffixCheck();
+            LoadFirstExtra();
+            LoadSecondExtra();
+            LoadPrinters();
+            LoadPrinterNumeric();
+            LoadPrinterOption();
+            LoadReportOption();
+        }
+        private void LoadMergeModes() {
+            string data = ReportSettings.C;
+            var combBox = this.mergeModeComboBox;
+            combBox.Tag = ResourceData.ReadInt32(20940);
+            combBox.Items.Clear();
+            combBox.Items.Add(((SettingsEnums.MergeMode)ResourceData.ReadInt32(20944)).ToString());
+            combBox.Items.Add(((SettingsEnums.MergeMode)ResourceData.ReadInt32(20948)).ToString());
+            int index = ResourceData.ReadInt32(20952);
+            foreach (string mode in combBox.Items) {
+                index += ResourceData.ReadInt32(20956);
+                if (mode == data) {
+                    break;
+                }
+            }
+            combBox.SelectedIndex = index;
+        }
+        private void LoadFirstReportOption() {
+            var chkBx = this.firstReportOptionCheckBox;
+            chkBx.Checked = ReportSettings.E;
+            chkBx.Tag = ResourceData.ReadInt32(20960);
+        }
+        private void LoadSecondReportOption() {
+            var checkBox = this.secondReportOptionCheckBox;
+            checkBox.Checked = ReportSettings.U;
+            checkBox.Tag = ResourceData.ReadInt32(20964);
+        }
+        private void LoadThirdReportOption() {
+            var checkBox = this.thirdReportOptionCheckBox;
+            checkBox.Checked = ReportSettings.T;
+            checkBox.Tag = ResourceData.ReadInt32(20968);
+        }
+        private void LoadCopyFolderCheck() {
+            var checkBox = this.copyFolderCheckBox;
+            checkBox.Checked = ReportSettings.O;
+            checkBox.Tag = ResourceData.ReadInt32(20972);
+        }
+        private void LoadLayout() {
+            var flag = ReportSettings.A;
+            this.firstLayoutRadioButton.Tag = ResourceData.ReadInt32(20976);
+            this.secondLayoutRadioButton.Tag = ResourceData.ReadInt32(20980);
+            if (flag) {
+                this.firstLayoutRadioButton.Checked = (ResourceData.ReadInt32(20984) != 0);
+            }
+            else {
+                this.secondLayoutRadioButton.Checked = (ResourceData.ReadInt32(20988) != 0);
+            }
+        }
+        private void LoadPrimaryFolder() {
+            var textBox = this.primaryFolderTextBox;
+            textBox.Text = string.Empty;
+            textBox.Text = ReportSettings.G;
+            textBox.Tag = ResourceData.ReadInt32(20992);
+        }
+        private void LoadCopyFolder() {
+            var textBox = this.copyFolderTextBox;
+            textBox.Text = string.Empty;
+            textBox.Text = ReportSettings.V;
+            textBox.Tag = ResourceData.ReadInt32(20996);
+        }
+        private void LoadSaveFolderCheck() {
+            this.saveFolderCheckBox.Checked = ReportSettings.I;
+            this.saveFolderCheckBox.Tag = ResourceData.ReadInt32(21000);
+        }
+        private void LoadSaveFolder() {
+            this.saveFolderTextBox.Text = ReportSettings.D;
+            this.saveFolderTextBox.Tag = ResourceData.ReadInt32(21004);
+        }
+        private void LoadSuffix() {
+            var control = this.suffixTextBox;
+            control.Text = ReportSettings.B;
+            control.Tag = ResourceData.ReadInt32(21008);
+            if (ReportSettings.L) {
+                control.Enabled = (ResourceData.ReadInt32(21012) != 0);
+            }
+            else {
+                control.Enabled = (ResourceData.ReadInt32(21016) != 0);
+            }
+        }
+        private void LoadNetworkFolder() {
+            this.networkFolderTextBox.Text = ReportSettings.R;
+            this.networkFolderTextBox.Tag = ResourceData.ReadInt32(21020);
+        }
+        private void LoadSuffixCheck() {
+            this.suffixCheckBox.Checked = ReportSettings.L;
+            this.suffixCheckBox.Tag = ResourceData.ReadInt32(21024);
+        }
+        private void LoadFirstExtra() {
+            var chkBox = this.firstExtraCheckBox;
+            chkBox.Checked = ReportSettings.F;
+            chkBox.Tag = ResourceData.ReadInt32(21028);
+        }
+        private void LoadSecondExtra() {
+            var chkBox = this.secondExtraCheckBox;
+            chkBox.Checked = ReportSettings.M;
+            chkBox.Tag = ResourceData.ReadInt32(21032);
+        }
+        private void LoadReportOption() {
+            var chkBox = this.reportOptionCheckBox;
+            chkBox.Checked = ReportSettings.S;
+            chkBox.Tag = ResourceData.ReadInt32(21036);
+        }
+        private void LoadPrinters() {
+            var comboBox = this.printerComboBox;
+            comboBox.Tag = ResourceData.ReadInt32(21040);
+            comboBox.Items.Clear();
+            string data = ReportSettings.N;
+            var selectedIndex = ResourceData.ReadInt32(21044);
+            var list = ApplicationHelpers.GetInstalledPrinterNames();
+            if (list == null) {
+                return;
+            }
+            if (list.Count == ResourceData.ReadInt32(21048)) {
+                return;
+            }
+            for (var index = ResourceData.ReadInt32(21052); index < list.Count; index += ResourceData.ReadInt32(21056)) {
+                comboBox.Items.Add(list[index]);
+                if (list[index].ToUpper() == data.ToUpper()) {
+                    selectedIndex = index;
+                }
+            }
+            comboBox.SelectedIndex = selectedIndex;
+        }
+        private void LoadPrinterNumeric() {
+            this.printerNumericUpDown.Value = (decimal)ReportSettings.Z;
+            this.printerNumericUpDown.Tag = ResourceData.ReadInt32(21060);
+        }
+        private void LoadPrinterOption() {
+            var chkBx = this.printerOptionCheckBox;
+            chkBx.Checked = ReportSettings.K;
+            chkBx.Tag = ResourceData.ReadInt32(21064);
+        }
+        private void MarkReportComboBoxDirty(ComboBox comboBox) {
+            comboBox.Tag = ResourceData.ReadInt32(21068);
+            this.saveReportButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeReport = (ResourceData.ReadInt32(21072) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkReportCheckBoxDirty(CheckBox checkBox) {
+            checkBox.Tag = ResourceData.ReadInt32(21076);
+            this.saveReportButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeReport = (ResourceData.ReadInt32(21080) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkReportRadioDirty(RadioButton radioButton) {
+            radioButton.Tag = ResourceData.ReadInt32(21084);
+            this.saveReportButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeReport = (ResourceData.ReadInt32(21088) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkReportTextBoxDirty(TextBox textBox) {
+            ClearTextBoxError(textBox);
+            textBox.Tag = ResourceData.ReadInt32(21092);
+            this.saveReportButton.BackColor = AppTheme.SaveChangesColor;
+            _changesMadeReport = (ResourceData.ReadInt32(21096) != 0);
+            UpdateSaveWarning();
+        }
+        private void MarkReportTextBoxInvalid(TextBox tBox, string errMsg) {
+            this.errorProvider.SetError(tBox, errMsg);
+            tBox.BackColor = AppTheme.BadTextBoxBackColor;
+        }
+        private void SaveReportSettings() {
+            if (CountReportErrors() > ResourceData.ReadInt32(21100)) {
+                ShowReportErrors();
+                return;
+            }
+            if ((_changesMadeReport ? 1 : 0) == ResourceData.ReadInt32(21104)) {
+                return;
+            }
+            SaveReportTextBoxes();
+            SaveReportComboBoxes();
+            SaveReportCheckBoxes();
+            SaveLayout();
+            SavePrinterNumeric();
+            this.saveReportButton.BackColor = AppTheme.DefaultButtonColor;
+            _changesMadeReport = (ResourceData.ReadInt32(21108) != 0);
+            this._reportSettingsSaved = (ResourceData.ReadInt32(21112) != 0);
+            SetReportTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private void SaveReportComboBoxes() {
+            var comboBox = this.mergeModeComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(21116)) {
+                ReportSettings.C = comboBox.Text;
+            }
+            comboBox.Tag = ResourceData.ReadInt32(21120);
+            comboBox = this.printerComboBox;
+            if ((int)comboBox.Tag == ResourceData.ReadInt32(21124)) {
+                ReportSettings.N = comboBox.Text;
+            }
+            comboBox.Tag = ResourceData.ReadInt32(21128);
+        }
+        private void SaveReportCheckBoxes() {
+            var chkBox = this.firstReportOptionCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21132)) {
+                ReportSettings.E = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21136);
+            }
+            chkBox = this.secondReportOptionCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21140)) {
+                ReportSettings.U = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21144);
+            }
+            chkBox = this.thirdReportOptionCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21148)) {
+                ReportSettings.T = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21152);
+            }
+            chkBox = this.copyFolderCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21156)) {
+                ReportSettings.O = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21160);
+            }
+            chkBox = this.saveFolderCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21164)) {
+                ReportSettings.I = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21168);
+            }
+            chkBox = this.suffixCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21172)) {
+                ReportSettings.L = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21176);
+            }
+            chkBox = this.firstExtraCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21180)) {
+                ReportSettings.F = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21184);
+            }
+            chkBox = this.secondExtraCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21188)) {
+                ReportSettings.M = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21192);
+            }
+            chkBox = this.reportOptionCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21196)) {
+                ReportSettings.S = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21200);
+            }
+            chkBox = this.printerOptionCheckBox;
+            if ((int)chkBox.Tag == ResourceData.ReadInt32(21204)) {
+                ReportSettings.K = chkBox.Checked;
+                chkBox.Tag = ResourceData.ReadInt32(21208);
+            }
+        }
+        private void SaveLayout() {
+            var radioButton = this.firstLayoutRadioButton;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(21212)) {
+                ReportSettings.A = this.firstLayoutRadioButton.Checked;
+            }
+            radioButton = this.secondLayoutRadioButton;
+            if ((int)radioButton.Tag == ResourceData.ReadInt32(21216)) {
+                ReportSettings.A = this.firstLayoutRadioButton.Checked;
+            }
+        }
+        private void ShowReportErrors() {
+            string msg = StringPool.GetString(23218) + Environment.NewLine +
+                      Environment.NewLine;
+            var counts = ResourceData.ReadInt32(21220);
+            TextBox textBox = this.primaryFolderTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(21224)) {
+                counts += ResourceData.ReadInt32(21228);
+                var parts = new string[ResourceData.ReadInt32(21232)];
+                parts[ResourceData.ReadInt32(21236)] = msg;
+                parts[ResourceData.ReadInt32(21240)] = counts.ToString();
+                parts[ResourceData.ReadInt32(21244)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(21248)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(21252)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(21256)] = Environment.NewLine;
+                msg = string.Concat(parts);
+            }
+            textBox = this.copyFolderTextBox;
+            if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(21260)) {
+                counts += ResourceData.ReadInt32(21264);
+                var parts = new string[ResourceData.ReadInt32(21268)];
+                parts[ResourceData.ReadInt32(21272)] = msg;
+                parts[ResourceData.ReadInt32(21276)] = counts.ToString();
+                parts[ResourceData.ReadInt32(21280)] = StringPool.GetString(22301);
+                parts[ResourceData.ReadInt32(21284)] = this.errorProvider.GetError(textBox);
+                parts[ResourceData.ReadInt32(21288)] = Environment.NewLine;
+                parts[ResourceData.ReadInt32(21292)] = Environment.NewLine;
+                msg = string.Concat(parts);
+            }
+            if (counts == ResourceData.ReadInt32(21296)) {
+                return;
+            }
+            MessageBox.Show(msg, AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(21300),
+                (MessageBoxIcon)ResourceData.ReadInt32(21304));
+        }
+        private void SaveReportTextBoxes() {
+            TextBox txtBox;
+            var surfix = string.Empty;
+
+            txtBox = this.primaryFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(21308)) {
+                ReportSettings.G = txtBox.Text;
+                txtBox.Tag = ResourceData.ReadInt32(21312);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.copyFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(21316)) {
+                ReportSettings.V = txtBox.Text;
+                txtBox.Tag = ResourceData.ReadInt32(21320);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.saveFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(21324)) {
+                surfix = txtBox.Text.Trim();
+                ReportSettings.D = surfix;
+                txtBox.Tag = ResourceData.ReadInt32(21328);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.suffixTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(21332)) {
+                surfix = txtBox.Text.Trim();
+                ReportSettings.B = surfix;
+                txtBox.Tag = ResourceData.ReadInt32(21336);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+            txtBox = this.networkFolderTextBox;
+            if ((int)txtBox.Tag == ResourceData.ReadInt32(21340)) {
+                surfix = txtBox.Text.Trim();
+                ReportSettings.R = surfix;
+                txtBox.Tag = ResourceData.ReadInt32(21344);
+                txtBox.BackColor = AppTheme.CleanColor;
+            }
+        }
+        private void SetReportTextBoxColor(Color color) {
+            this.primaryFolderTextBox.BackColor = color;
+            this.copyFolderTextBox.BackColor = color;
+            this.saveFolderTextBox.BackColor = color;
+            this.suffixTextBox.BackColor = color;
+            this.networkFolderTextBox.BackColor = color;
+        }
+        private void SavePrinterNumeric() {
+            if ((int)this.printerNumericUpDown.Tag == ResourceData.ReadInt32(21348)) {
+                ReportSettings.Z = (int)this.printerNumericUpDown.Value;
+                this.printerNumericUpDown.Tag = ResourceData.ReadInt32(21352);
+            }
+        }
+        private void RevertReportSettings() {
+            LoadReportSettings();
+            _changesMadeReport = (ResourceData.ReadInt32(21356) != 0);
+            this.saveReportButton.BackColor = AppTheme.DefaultButtonColor;
+            SetReportTextBoxColor(Color.White);
+            UpdateSaveWarning();
+        }
+        private int CountReportErrors() {
+            TextBox txtBox;
+            var errCounts = ResourceData.ReadInt32(21360);
+            txtBox = this.primaryFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21364)) {
+                errCounts += ResourceData.ReadInt32(21368);
+            }
+            txtBox = this.copyFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21372)) {
+                errCounts += ResourceData.ReadInt32(21376);
+            }
+            txtBox = this.saveFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21380)) {
+                errCounts += ResourceData.ReadInt32(21384);
+            }
+            txtBox = this.suffixTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21388)) {
+                errCounts += ResourceData.ReadInt32(21392);
+            }
+            txtBox = this.networkFolderTextBox;
+            if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21396)) {
+                errCounts += ResourceData.ReadInt32(21400);
+            }
+            return errCounts;
+        }
+        #endregion REPORT
+
+        private bool IsKnownComponent(string compName) {
+            if (this._components == null) {
+                return ResourceData.ReadInt32(21404) != 0;
+            }
+            if (this._components.Count == ResourceData.ReadInt32(21408)) {
+                return ResourceData.ReadInt32(21412) != 0;
+            }
+            foreach (var component in this._components) {
+                if (component.ComponentName.ToUpper() == compName.ToUpper()) {
+                    return ResourceData.ReadInt32(21416) != 0;
+                }
+            }
+            return ResourceData.ReadInt32(21420) != 0;
+        }
+        private double GetBoilingPointFahrenheit(string compName) {
+            if (this._components == null) {
+                return ResourceData.ReadDouble(21424);
+            }
+            if (this._components.Count == ResourceData.ReadInt32(21432)) {
+                return ResourceData.ReadDouble(21436);
+            }
+            foreach (var component in this._components) {
+                if (component.ComponentName.ToUpper() == compName.ToUpper()) {
+                    return Math.Round(component.BpF, ProfileSeries.DefaultDecimals);
+                }
+            }
+            return ResourceData.ReadDouble(21444);
+        }
+        private double GetBoilingPointCelsius(string compName) {
+            if (this._components == null) {
+                return ResourceData.ReadDouble(21452);
+            }
+            if (this._components.Count == ResourceData.ReadInt32(21460)) {
+                return ResourceData.ReadDouble(21464);
+            }
+            foreach (var component in this._components) {
+                if (component.ComponentName.ToUpper() == compName.ToUpper()) {
+                    return Math.Round(component.BpC, ProfileSeries.DefaultSampleCount);
+                }
+            }
+            return ResourceData.ReadDouble(21472);
+        }
+        private string GetSelectedTabName() {
+            if (this.tabControl.TabPages.Count == ResourceData.ReadInt32(21480)) {
+                return string.Empty;
+            }
+            if (this.tabControl.SelectedTab.TabIndex < ResourceData.ReadInt32(21484)) {
+                return string.Empty;
+            }
+            return this.tabControl.SelectedTab.Name;
+        }
+        private void RevertCurrentTab() {
+            string name = this.tabControl.SelectedTab.Name;
+            if (name == StringPool.GetString(23402)) {
+                RevertDataSettings();
+            }
+            else if (name == StringPool.GetString(23425)) {
+                RevertChartSettings();
+            }
+            else if (name == StringPool.GetString(23444)) {
+                RevertFolderSettings();
+            }
+            else if (name == StringPool.GetString(23481)) {
+                RevertReportSettings();
+            }
+        }
+        private void ClearTextBoxError(TextBox textBox) {
+            this.errorProvider.SetError(textBox, string.Empty);
+            textBox.BackColor = AppTheme.GoodTextBoxBackColor;
+        }
+        private void UpdateSaveWarning() {
+            string text = StringPool.GetString(23506);
+            List<string> list = new List<string>();
+            if (_changesMade) {
+                list.Add(StringPool.GetString(23575));
+            }
+            if (_changesMadeGraph) {
+                list.Add(StringPool.GetString(23592));
+            }
+            if (_changesMadeFolders) {
+                list.Add(StringPool.GetString(23603));
+            }
+            if (_changesMadeReport) {
+                list.Add(StringPool.GetString(23636));
+            }
+            if (list.Count == ResourceData.ReadInt32(21488)) {
+                this.saveWarningLabel.Visible = ResourceData.ReadInt32(21492) != 0;
+                return;
+            }
+            if (list.Count == ResourceData.ReadInt32(21496)) {
+                text = text + list[ResourceData.ReadInt32(21500)] + StringPool.GetString(23655);
+                this.saveWarningLabel.Text = text;
+                this.saveWarningLabel.Visible = ResourceData.ReadInt32(21504) != 0;
+                return;
+            }
+            if (list.Count == ResourceData.ReadInt32(21508)) {
+                var parts = new string[ResourceData.ReadInt32(21512)];
+                parts[ResourceData.ReadInt32(21516)] = text;
+                parts[ResourceData.ReadInt32(21520)] = list[ResourceData.ReadInt32(21524)];
+                parts[ResourceData.ReadInt32(21528)] = StringPool.GetString(23672);
+                parts[ResourceData.ReadInt32(21532)] = list[ResourceData.ReadInt32(21536)];
+                parts[ResourceData.ReadInt32(21540)] = StringPool.GetString(23655);
+                text = string.Concat(parts);
+                this.saveWarningLabel.Text = text;
+                this.saveWarningLabel.Visible = ResourceData.ReadInt32(21544) != 0;
+                return;
+            }
+            if (list.Count > ResourceData.ReadInt32(21548)) {
+                for (int i = ResourceData.ReadInt32(21552); i < list.Count - ResourceData.ReadInt32(21560); i += ResourceData.ReadInt32(21556)) {
+                    text = text + list[i] + StringPool.GetString(23683);
+                }
+                string text2 = text.Remove(text.Length - ResourceData.ReadInt32(21564), ResourceData.ReadInt32(21568));
+                text2 = text2 + StringPool.GetString(23688) + list[list.Count - ResourceData.ReadInt32(21572)] + StringPool.GetString(23655);
+                this.saveWarningLabel.Text = text2;
+                this.saveWarningLabel.Visible = ResourceData.ReadInt32(21576) != 0;
+            }
+        }
+        private void ApplyChartChanges() {
+            MainController.ResetCharts();
+            if (this._chartRefreshNeeded) {
+                MainController.RefreshCharts();
+            }
+        }
+        private void ApplyReportChanges() {
+        }
+        private SettingsEnums.NavigationTarget GetNavigationTarget() {
+            string tabName = this.GetSelectedTabName();
+            if (string.IsNullOrEmpty(tabName)) {
+                return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21612);
+            }
+            if (tabName == StringPool.GetString(23402)) {
+                return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21616);
+            }
+            if (tabName == StringPool.GetString(23425)) {
+                return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21620);
+            }
+            if (tabName == StringPool.GetString(23444)) {
+                return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21624);
+            }
+            if (tabName == StringPool.GetString(23481)) {
+                return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21628);
+            }
+            return (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(21632);
+        }
+        protected override void Dispose(bool disposing) {
+            if (disposing ? this.components != null : ResourceData.ReadInt32(21636) != 0) {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent() {
+            this.components = new Container();
+            this.saveWarningLabel = new Label();
+            this.closeButton = new Button();
+            this.revertButton = new Button();
+            this.tabControl = new TabControl();
+            this.dataTabPage = new TabPage();
+            this.dataSplitContainer = new SplitContainer();
+            this.secondHelpLabel = new Label();
+            this.fourthValueLabel = new Label();
+            this.fourthValueTextBox = new TextBox();
+            this.firstHelpLabel = new Label();
+            this.thirdValueLabel = new Label();
+            this.thirdValueTextBox = new TextBox();
+            this.dhaGroupBox = new GroupBox();
+            this.boilingPointCelsiusLabel = new Label();
+            this.boilingPointCelsiusTextBox = new TextBox();
+            this.dhaWeightLabel = new Label();
+            this.dhaWeightComboBox = new ComboBox();
+            this.dhaNoteLabel = new Label();
+            this.boilingPointFahrenheitLabel = new Label();
+            this.boilingPointFahrenheitTextBox = new TextBox();
+            this.componentLabel = new Label();
+            this.componentComboBox = new ComboBox();
+            this.dhaSourceLabel = new Label();
+            this.dhaSourceComboBox = new ComboBox();
+            this.extraOptionLabel = new Label();
+            this.extraOptionCheckBox = new CheckBox();
+            this.secondValueLabel = new Label();
+            this.componentNameLabel = new Label();
+            this.secondValueTextBox = new TextBox();
+            this.componentNameComboBox = new ComboBox();
+            this.firstValueLabel = new Label();
+            this.firstValueTextBox = new TextBox();
+            this.simdisGroupBox = new GroupBox();
+            this.secondModeCheckBox = new CheckBox();
+            this.firstModeCheckBox = new CheckBox();
+            this.simdisOptionCheckBox = new CheckBox();
+            this.simdisWeightComboBox = new ComboBox();
+            this.simdisNoteLabel = new Label();
+            this.simdisSourceLabel = new Label();
+            this.simdisSourceComboBox = new ComboBox();
+            this.saveDataButton = new Button();
+            this.chartTabPage = new TabPage();
+            this.chartSplitContainer = new SplitContainer();
+            this.chartRefreshCheckBox = new CheckBox();
+            this.chartOptionsGroupBox = new GroupBox();
+            this.secondChartOptionCheckBox = new CheckBox();
+            this.firstChartOptionCheckBox = new CheckBox();
+            this.colorGroupBox = new GroupBox();
+            this.secondColorTitleLabel = new Label();
+            this.secondColorHintLabel = new Label();
+            this.secondColorLabel = new Label();
+            this.secondColorCaptionLabel = new Label();
+            this.firstColorTitleLabel = new Label();
+            this.firstColorHintLabel = new Label();
+            this.firstColorLabel = new Label();
+            this.firstColorCaptionLabel = new Label();
+            this.saveChartButton = new Button();
+            this.folderTabPage = new TabPage();
+            this.folderSplitContainer = new SplitContainer();
+            this.folderOptionCheckBox = new CheckBox();
+            this.outputFormatGroupBox = new GroupBox();
+            this.formatRadioButton10 = new RadioButton();
+            this.formatRadioButton9 = new RadioButton();
+            this.formatRadioButton8 = new RadioButton();
+            this.formatRadioButton7 = new RadioButton();
+            this.formatRadioButton6 = new RadioButton();
+            this.formatRadioButton5 = new RadioButton();
+            this.formatRadioButton4 = new RadioButton();
+            this.formatRadioButton3 = new RadioButton();
+            this.formatRadioButton2 = new RadioButton();
+            this.formatRadioButton1 = new RadioButton();
+            this.folderGroupBox = new GroupBox();
+            this.thirdFolderBrowseButton = new Button();
+            this.thirdFolderTextBox = new TextBox();
+            this.thirdFolderLabel = new Label();
+            this.secondFolderBrowseButton = new Button();
+            this.secondFolderTextBox = new TextBox();
+            this.secondFolderLabel = new Label();
+            this.firstFolderBrowseButton = new Button();
+            this.firstFolderTextBox = new TextBox();
+            this.firstFolderLabel = new Label();
+            this.saveFolderButton = new Button();
+            this.reportTabPage = new TabPage();
+            this.reportSplitContainer = new SplitContainer();
+            this.reportOptionCheckBox = new CheckBox();
+            this.printerGroupBox = new GroupBox();
+            this.printerOptionCheckBox = new CheckBox();
+            this.printerNumericUpDown = new NumericUpDown();
+            this.printerNumericLabel = new Label();
+            this.printerComboBox = new ComboBox();
+            this.printerLabel = new Label();
+            this.reportExtrasGroupBox = new GroupBox();
+            this.secondExtraCheckBox = new CheckBox();
+            this.firstExtraCheckBox = new CheckBox();
+            this.reportFolderGroupBox = new GroupBox();
+            this.networkFolderTextBox = new TextBox();
+            this.networkFolderLabel = new Label();
+            this.thirdReportOptionCheckBox = new CheckBox();
+            this.suffixCheckBox = new CheckBox();
+            this.mergeModeLabel = new Label();
+            this.mergeModeComboBox = new ComboBox();
+            this.suffixTextBox = new TextBox();
+            this.suffixLabel = new Label();
+            this.saveFolderNoteLabel = new Label();
+            this.saveFolderResetButton = new Button();
+            this.saveFolderBrowseButton = new Button();
+            this.saveFolderTextBox = new TextBox();
+            this.saveFolderCheckBox = new CheckBox();
+            this.copyFolderTextBox = new TextBox();
+            this.copyFolderLabel = new Label();
+            this.copyFolderNoteLabel = new Label();
+            this.firstLayoutRadioButton = new RadioButton();
+            this.secondLayoutRadioButton = new RadioButton();
+            this.copyFolderCheckBox = new CheckBox();
+            this.copyFolderResetButton = new Button();
+            this.primaryFolderBrowseButton = new Button();
+            this.primaryFolderTextBox = new TextBox();
+            this.primaryFolderLabel = new Label();
+            this.firstReportOptionCheckBox = new CheckBox();
+            this.secondReportOptionCheckBox = new CheckBox();
+            this.reportOptionsNoteLabel = new Label();
+            this.hiddenReportComboBox = new ComboBox();
+            this.hiddenReportLabel = new Label();
+            this.saveReportButton = new Button();
+            this.errorProvider = new ErrorProvider(this.components);
+            this.toolTip = new ToolTip(this.components);
+            this.folderBrowserDialog = new FolderBrowserDialog();
+            this.colorDialog = new ColorDialog();
+            this.tabControl.SuspendLayout();
+            this.dataTabPage.SuspendLayout();
+            ((ISupportInitialize)this.dataSplitContainer).BeginInit();
+            this.dataSplitContainer.Panel1.SuspendLayout();
+            this.dataSplitContainer.Panel2.SuspendLayout();
+            this.dataSplitContainer.SuspendLayout();
+            this.dhaGroupBox.SuspendLayout();
+            this.simdisGroupBox.SuspendLayout();
+            this.chartTabPage.SuspendLayout();
+            ((ISupportInitialize)this.chartSplitContainer).BeginInit();
+            this.chartSplitContainer.Panel1.SuspendLayout();
+            this.chartSplitContainer.Panel2.SuspendLayout();
+            this.chartSplitContainer.SuspendLayout();
+            this.chartOptionsGroupBox.SuspendLayout();
+            this.colorGroupBox.SuspendLayout();
+            this.folderTabPage.SuspendLayout();
+            ((ISupportInitialize)this.folderSplitContainer).BeginInit();
+            this.folderSplitContainer.Panel1.SuspendLayout();
+            this.folderSplitContainer.Panel2.SuspendLayout();
+            this.folderSplitContainer.SuspendLayout();
+            this.outputFormatGroupBox.SuspendLayout();
+            this.folderGroupBox.SuspendLayout();
+            this.reportTabPage.SuspendLayout();
+            ((ISupportInitialize)this.reportSplitContainer).BeginInit();
+            this.reportSplitContainer.Panel1.SuspendLayout();
+            this.reportSplitContainer.Panel2.SuspendLayout();
+            this.reportSplitContainer.SuspendLayout();
+            this.printerGroupBox.SuspendLayout();
+            ((ISupportInitialize)this.printerNumericUpDown).BeginInit();
+            this.reportExtrasGroupBox.SuspendLayout();
+            this.reportFolderGroupBox.SuspendLayout();
+            ((ISupportInitialize)this.errorProvider).BeginInit();
+            this.SuspendLayout();
+            this.saveWarningLabel.Location = new Point(ResourceData.ReadInt32(21640), ResourceData.ReadInt32(21644));
+            this.saveWarningLabel.Name = StringPool.GetString(23780);
+            this.saveWarningLabel.Size = new Size(ResourceData.ReadInt32(21648), ResourceData.ReadInt32(21652));
+            this.saveWarningLabel.TabIndex = ResourceData.ReadInt32(21656);
+            this.saveWarningLabel.Text = StringPool.GetString(23803);
+            this.saveWarningLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(21660);
+            this.closeButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21664), (FontStyle)ResourceData.ReadInt32(21668), (GraphicsUnit)ResourceData.ReadInt32(21672), (byte)ResourceData.ReadInt32(21676));
+            this.closeButton.Location = new Point(ResourceData.ReadInt32(21680), ResourceData.ReadInt32(21684));
+            this.closeButton.Margin = new Padding(ResourceData.ReadInt32(21688), ResourceData.ReadInt32(21692), ResourceData.ReadInt32(21696), ResourceData.ReadInt32(21700));
+            this.closeButton.Name = StringPool.GetString(16139);
+            this.closeButton.Size = new Size(ResourceData.ReadInt32(21704), ResourceData.ReadInt32(21708));
+            this.closeButton.TabIndex = ResourceData.ReadInt32(21712);
+            this.closeButton.Text = StringPool.GetString(19698);
+            this.closeButton.UseVisualStyleBackColor = ResourceData.ReadInt32(21716) != 0;
+            this.closeButton.Click += new EventHandler(this.OnCloseClick);
+            this.revertButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21720), (FontStyle)ResourceData.ReadInt32(21724), (GraphicsUnit)ResourceData.ReadInt32(21728), (byte)ResourceData.ReadInt32(21732));
+            this.revertButton.Location = new Point(ResourceData.ReadInt32(21736), ResourceData.ReadInt32(21740));
+            this.revertButton.Margin = new Padding(ResourceData.ReadInt32(21744), ResourceData.ReadInt32(21748), ResourceData.ReadInt32(21752), ResourceData.ReadInt32(21756));
+            this.revertButton.Name = StringPool.GetString(16107);
+            this.revertButton.Size = new Size(ResourceData.ReadInt32(21760), ResourceData.ReadInt32(21764));
+            this.revertButton.TabIndex = ResourceData.ReadInt32(21768);
+            this.revertButton.Text = StringPool.GetString(19917);
+            this.revertButton.UseVisualStyleBackColor = ResourceData.ReadInt32(21772) != 0;
+            this.revertButton.Click += new EventHandler(this.OnRevertClick);
+            this.tabControl.Controls.Add(this.dataTabPage);
+            this.tabControl.Controls.Add(this.chartTabPage);
+            this.tabControl.Controls.Add(this.folderTabPage);
+            this.tabControl.Controls.Add(this.reportTabPage);
+            this.tabControl.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21776), (FontStyle)ResourceData.ReadInt32(21780), (GraphicsUnit)ResourceData.ReadInt32(21784), (byte)ResourceData.ReadInt32(21788));
+            this.tabControl.ItemSize = new Size(ResourceData.ReadInt32(21792), ResourceData.ReadInt32(21796));
+            this.tabControl.Location = new Point(ResourceData.ReadInt32(21800), ResourceData.ReadInt32(21804));
+            this.tabControl.Name = StringPool.GetString(23820);
+            this.tabControl.SelectedIndex = ResourceData.ReadInt32(21808);
+            this.tabControl.Size = new Size(ResourceData.ReadInt32(21812), ResourceData.ReadInt32(21816));
+            this.tabControl.TabIndex = ResourceData.ReadInt32(21820);
+            this.dataTabPage.BackColor = Color.LightYellow;
+            this.dataTabPage.Controls.Add(this.dataSplitContainer);
+            this.dataTabPage.Location = new Point(ResourceData.ReadInt32(21824), ResourceData.ReadInt32(21828));
+            this.dataTabPage.Name = StringPool.GetString(23402);
+            this.dataTabPage.Padding = new Padding(ResourceData.ReadInt32(21832));
+            this.dataTabPage.Size = new Size(ResourceData.ReadInt32(21836), ResourceData.ReadInt32(21840));
+            this.dataTabPage.TabIndex = ResourceData.ReadInt32(21844);
+            this.dataTabPage.Text = StringPool.GetString(23575);
+            this.dataSplitContainer.FixedPanel = (FixedPanel)ResourceData.ReadInt32(21848);
+            this.dataSplitContainer.IsSplitterFixed = ResourceData.ReadInt32(21852) != 0;
+            this.dataSplitContainer.Location = new Point(ResourceData.ReadInt32(21856), ResourceData.ReadInt32(21860));
+            this.dataSplitContainer.Name = StringPool.GetString(23841);
+            this.dataSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(21864);
+            this.dataSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(21868) != 0;
+            this.dataSplitContainer.Panel1.Controls.Add(this.secondHelpLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.fourthValueLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.fourthValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.firstHelpLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.thirdValueLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.thirdValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.dhaGroupBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.extraOptionLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.extraOptionCheckBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.secondValueLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.componentNameLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.secondValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.componentNameComboBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.firstValueLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.firstValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.simdisGroupBox);
+            this.dataSplitContainer.Panel2.Controls.Add(this.saveDataButton);
+            this.dataSplitContainer.Size = new Size(ResourceData.ReadInt32(21872), ResourceData.ReadInt32(21876));
+            this.dataSplitContainer.SplitterDistance = ResourceData.ReadInt32(21880);
+            this.dataSplitContainer.TabIndex = ResourceData.ReadInt32(21884);
+            this.secondHelpLabel.AutoSize = ResourceData.ReadInt32(21888) != 0;
+            this.secondHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21892), (FontStyle)ResourceData.ReadInt32(21896), (GraphicsUnit)ResourceData.ReadInt32(21900), (byte)ResourceData.ReadInt32(21904));
+            this.secondHelpLabel.ForeColor = Color.Blue;
+            this.secondHelpLabel.Location = new Point(ResourceData.ReadInt32(21908), ResourceData.ReadInt32(21912));
+            this.secondHelpLabel.Name = StringPool.GetString(23868);
+            this.secondHelpLabel.Size = new Size(ResourceData.ReadInt32(21916), ResourceData.ReadInt32(21920));
+            this.secondHelpLabel.TabIndex = ResourceData.ReadInt32(21924);
+            this.secondHelpLabel.Text = StringPool.GetString(3980);
+            this.secondHelpLabel.Click += new EventHandler(this.OnSecondHelpClick);
+            this.fourthValueLabel.ForeColor = Color.Black;
+            this.fourthValueLabel.Location = new Point(ResourceData.ReadInt32(21928), ResourceData.ReadInt32(21932));
+            this.fourthValueLabel.Name = StringPool.GetString(23963);
+            this.fourthValueLabel.Size = new Size(ResourceData.ReadInt32(21936), ResourceData.ReadInt32(21940));
+            this.fourthValueLabel.TabIndex = ResourceData.ReadInt32(21944);
+            this.fourthValueLabel.Text = StringPool.GetString(23978);
+            this.fourthValueTextBox.Location = new Point(ResourceData.ReadInt32(21948), ResourceData.ReadInt32(21952));
+            this.fourthValueTextBox.Name = StringPool.GetString(24037);
+            this.fourthValueTextBox.Size = new Size(ResourceData.ReadInt32(21956), ResourceData.ReadInt32(21960));
+            this.fourthValueTextBox.TabIndex = ResourceData.ReadInt32(21964);
+            this.fourthValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(21968);
+            this.fourthValueTextBox.TextChanged += new EventHandler(this.OnFourthValueTextChanged);
+            this.firstHelpLabel.AutoSize = ResourceData.ReadInt32(21972) != 0;
+            this.firstHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21976), (FontStyle)ResourceData.ReadInt32(21980), (GraphicsUnit)ResourceData.ReadInt32(21984), (byte)ResourceData.ReadInt32(21988));
+            this.firstHelpLabel.ForeColor = Color.Blue;
+            this.firstHelpLabel.Location = new Point(ResourceData.ReadInt32(21992), ResourceData.ReadInt32(21996));
+            this.firstHelpLabel.Name = StringPool.GetString(24110);
+            this.firstHelpLabel.Size = new Size(ResourceData.ReadInt32(22000), ResourceData.ReadInt32(22004));
+            this.firstHelpLabel.TabIndex = ResourceData.ReadInt32(22008);
+            this.firstHelpLabel.Text = StringPool.GetString(3980);
+            this.firstHelpLabel.Click += new EventHandler(this.OnFirstHelpClick);
+            this.firstHelpLabel.MouseHover += new EventHandler(this.OnFirstHelpMouseHover);
+            this.thirdValueLabel.AutoSize = ResourceData.ReadInt32(22012) != 0;
+            this.thirdValueLabel.ForeColor = Color.Black;
+            this.thirdValueLabel.Location = new Point(ResourceData.ReadInt32(22016), ResourceData.ReadInt32(22020));
+            this.thirdValueLabel.Name = StringPool.GetString(24165);
+            this.thirdValueLabel.Size = new Size(ResourceData.ReadInt32(22024), ResourceData.ReadInt32(22028));
+            this.thirdValueLabel.TabIndex = ResourceData.ReadInt32(22032);
+            this.thirdValueLabel.Text = StringPool.GetString(24180);
+            this.thirdValueTextBox.Location = new Point(ResourceData.ReadInt32(22036), ResourceData.ReadInt32(22040));
+            this.thirdValueTextBox.Name = StringPool.GetString(24203);
+            this.thirdValueTextBox.Size = new Size(ResourceData.ReadInt32(22044), ResourceData.ReadInt32(22048));
+            this.thirdValueTextBox.TabIndex = ResourceData.ReadInt32(22052);
+            this.thirdValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22056);
+            this.thirdValueTextBox.TextChanged += new EventHandler(this.OnThirdValueTextChanged);
+            this.dhaGroupBox.Controls.Add(this.boilingPointCelsiusLabel);
+            this.dhaGroupBox.Controls.Add(this.boilingPointCelsiusTextBox);
+            this.dhaGroupBox.Controls.Add(this.dhaWeightLabel);
+            this.dhaGroupBox.Controls.Add(this.dhaWeightComboBox);
+            this.dhaGroupBox.Controls.Add(this.dhaNoteLabel);
+            this.dhaGroupBox.Controls.Add(this.boilingPointFahrenheitLabel);
+            this.dhaGroupBox.Controls.Add(this.boilingPointFahrenheitTextBox);
+            this.dhaGroupBox.Controls.Add(this.componentLabel);
+            this.dhaGroupBox.Controls.Add(this.componentComboBox);
+            this.dhaGroupBox.Controls.Add(this.dhaSourceLabel);
+            this.dhaGroupBox.Controls.Add(this.dhaSourceComboBox);
+            this.dhaGroupBox.Location = new Point(ResourceData.ReadInt32(22060), ResourceData.ReadInt32(22064));
+            this.dhaGroupBox.Name = StringPool.GetString(24246);
+            this.dhaGroupBox.Size = new Size(ResourceData.ReadInt32(22068), ResourceData.ReadInt32(22072));
+            this.dhaGroupBox.TabIndex = ResourceData.ReadInt32(22076);
+            this.dhaGroupBox.TabStop = ResourceData.ReadInt32(22080) != 0;
+            this.dhaGroupBox.Text = StringPool.GetString(24289);
+            this.boilingPointCelsiusLabel.AutoSize = ResourceData.ReadInt32(22084) != 0;
+            this.boilingPointCelsiusLabel.ForeColor = Color.Black;
+            this.boilingPointCelsiusLabel.Location = new Point(ResourceData.ReadInt32(22088), ResourceData.ReadInt32(22092));
+            this.boilingPointCelsiusLabel.Name = StringPool.GetString(24296);
+            this.boilingPointCelsiusLabel.Size = new Size(ResourceData.ReadInt32(22096), ResourceData.ReadInt32(22100));
+            this.boilingPointCelsiusLabel.TabIndex = ResourceData.ReadInt32(22104);
+            this.boilingPointCelsiusLabel.Text = StringPool.GetString(7552);
+            this.boilingPointCelsiusTextBox.Location = new Point(ResourceData.ReadInt32(22108), ResourceData.ReadInt32(22112));
+            this.boilingPointCelsiusTextBox.Name = StringPool.GetString(24311);
+            this.boilingPointCelsiusTextBox.Size = new Size(ResourceData.ReadInt32(22116), ResourceData.ReadInt32(22120));
+            this.boilingPointCelsiusTextBox.TabIndex = ResourceData.ReadInt32(22124);
+            this.boilingPointCelsiusTextBox.TabStop = ResourceData.ReadInt32(22128) != 0;
+            this.boilingPointCelsiusTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22132);
+            this.boilingPointCelsiusTextBox.TextChanged += new EventHandler(this.OnBoilingPointCelsiusTextChanged);
+            this.dhaWeightLabel.AutoSize = ResourceData.ReadInt32(22136) != 0;
+            this.dhaWeightLabel.ForeColor = Color.Black;
+            this.dhaWeightLabel.Location = new Point(ResourceData.ReadInt32(22140), ResourceData.ReadInt32(22144));
+            this.dhaWeightLabel.Name = StringPool.GetString(24368);
+            this.dhaWeightLabel.Size = new Size(ResourceData.ReadInt32(22148), ResourceData.ReadInt32(22152));
+            this.dhaWeightLabel.TabIndex = ResourceData.ReadInt32(22156);
+            this.dhaWeightLabel.Text = StringPool.GetString(7584);
+            this.dhaWeightComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22160);
+            this.dhaWeightComboBox.FormattingEnabled = ResourceData.ReadInt32(22164) != 0;
+            this.dhaWeightComboBox.Location = new Point(ResourceData.ReadInt32(22168), ResourceData.ReadInt32(22172));
+            this.dhaWeightComboBox.Name = StringPool.GetString(24383);
+            this.dhaWeightComboBox.Size = new Size(ResourceData.ReadInt32(22176), ResourceData.ReadInt32(22180));
+            this.dhaWeightComboBox.TabIndex = ResourceData.ReadInt32(22184);
+            this.dhaWeightComboBox.SelectedIndexChanged += new EventHandler(this.OnDhaWeightChanged);
+            this.dhaNoteLabel.AutoSize = ResourceData.ReadInt32(22188) != 0;
+            this.dhaNoteLabel.ForeColor = Color.Black;
+            this.dhaNoteLabel.Location = new Point(ResourceData.ReadInt32(22192), ResourceData.ReadInt32(22196));
+            this.dhaNoteLabel.Name = StringPool.GetString(9304);
+            this.dhaNoteLabel.Size = new Size(ResourceData.ReadInt32(22200), ResourceData.ReadInt32(22204));
+            this.dhaNoteLabel.TabIndex = ResourceData.ReadInt32(22208);
+            this.dhaNoteLabel.Text = StringPool.GetString(24440);
+            this.boilingPointFahrenheitLabel.AutoSize = ResourceData.ReadInt32(22212) != 0;
+            this.boilingPointFahrenheitLabel.ForeColor = Color.Black;
+            this.boilingPointFahrenheitLabel.Location = new Point(ResourceData.ReadInt32(22216), ResourceData.ReadInt32(22220));
+            this.boilingPointFahrenheitLabel.Name = StringPool.GetString(8364);
+            this.boilingPointFahrenheitLabel.Size = new Size(ResourceData.ReadInt32(22224), ResourceData.ReadInt32(22228));
+            this.boilingPointFahrenheitLabel.TabIndex = ResourceData.ReadInt32(22232);
+            this.boilingPointFahrenheitLabel.Text = StringPool.GetString(24471);
+            this.boilingPointFahrenheitTextBox.Location = new Point(ResourceData.ReadInt32(22236), ResourceData.ReadInt32(22240));
+            this.boilingPointFahrenheitTextBox.Name = StringPool.GetString(24506);
+            this.boilingPointFahrenheitTextBox.Size = new Size(ResourceData.ReadInt32(22244), ResourceData.ReadInt32(22248));
+            this.boilingPointFahrenheitTextBox.TabIndex = ResourceData.ReadInt32(22252);
+            this.boilingPointFahrenheitTextBox.TabStop = ResourceData.ReadInt32(22256) != 0;
+            this.boilingPointFahrenheitTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22260);
+            this.boilingPointFahrenheitTextBox.TextChanged += new EventHandler(this.OnBoilingPointFahrenheitTextChanged);
+            this.componentLabel.AutoSize = ResourceData.ReadInt32(22264) != 0;
+            this.componentLabel.ForeColor = Color.Black;
+            this.componentLabel.Location = new Point(ResourceData.ReadInt32(22268), ResourceData.ReadInt32(22272));
+            this.componentLabel.Name = StringPool.GetString(9542);
+            this.componentLabel.Size = new Size(ResourceData.ReadInt32(22276), ResourceData.ReadInt32(22280));
+            this.componentLabel.TabIndex = ResourceData.ReadInt32(22284);
+            this.componentLabel.Text = StringPool.GetString(24563);
+            this.componentComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22288);
+            this.componentComboBox.FormattingEnabled = ResourceData.ReadInt32(22292) != 0;
+            this.componentComboBox.Location = new Point(ResourceData.ReadInt32(22296), ResourceData.ReadInt32(22300));
+            this.componentComboBox.Name = StringPool.GetString(24594);
+            this.componentComboBox.Size = new Size(ResourceData.ReadInt32(22304), ResourceData.ReadInt32(22308));
+            this.componentComboBox.TabIndex = ResourceData.ReadInt32(22312);
+            this.componentComboBox.SelectedIndexChanged += new EventHandler(this.OnComponentChanged);
+            this.dhaSourceLabel.AutoSize = ResourceData.ReadInt32(22316) != 0;
+            this.dhaSourceLabel.ForeColor = Color.Black;
+            this.dhaSourceLabel.Location = new Point(ResourceData.ReadInt32(22320), ResourceData.ReadInt32(22324));
+            this.dhaSourceLabel.Name = StringPool.GetString(7616);
+            this.dhaSourceLabel.Size = new Size(ResourceData.ReadInt32(22328), ResourceData.ReadInt32(22332));
+            this.dhaSourceLabel.TabIndex = ResourceData.ReadInt32(22336);
+            this.dhaSourceLabel.Text = StringPool.GetString(24645);
+            this.dhaSourceComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22340);
+            this.dhaSourceComboBox.FormattingEnabled = ResourceData.ReadInt32(22344) != 0;
+            this.dhaSourceComboBox.Location = new Point(ResourceData.ReadInt32(22348), ResourceData.ReadInt32(22352));
+            this.dhaSourceComboBox.Name = StringPool.GetString(24668);
+            this.dhaSourceComboBox.Size = new Size(ResourceData.ReadInt32(22356), ResourceData.ReadInt32(22360));
+            this.dhaSourceComboBox.TabIndex = ResourceData.ReadInt32(22364);
+            this.dhaSourceComboBox.SelectedIndexChanged += new EventHandler(this.OnDhaSourceChanged);
+            this.extraOptionLabel.AutoSize = ResourceData.ReadInt32(22368) != 0;
+            this.extraOptionLabel.ForeColor = Color.Black;
+            this.extraOptionLabel.Location = new Point(ResourceData.ReadInt32(22372), ResourceData.ReadInt32(22376));
+            this.extraOptionLabel.Name = StringPool.GetString(12404);
+            this.extraOptionLabel.Size = new Size(ResourceData.ReadInt32(22380), ResourceData.ReadInt32(22384));
+            this.extraOptionLabel.TabIndex = ResourceData.ReadInt32(22388);
+            this.extraOptionLabel.Text = StringPool.GetString(24717);
+            this.extraOptionCheckBox.AutoSize = ResourceData.ReadInt32(22392) != 0;
+            this.extraOptionCheckBox.ForeColor = Color.Red;
+            this.extraOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22396), ResourceData.ReadInt32(22400));
+            this.extraOptionCheckBox.Name = StringPool.GetString(24720);
+            this.extraOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22404), ResourceData.ReadInt32(22408));
+            this.extraOptionCheckBox.TabIndex = ResourceData.ReadInt32(22412);
+            this.extraOptionCheckBox.Text = StringPool.GetString(24799);
+            this.extraOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22416) != 0;
+            this.extraOptionCheckBox.Visible = ResourceData.ReadInt32(22420) != 0;
+            this.extraOptionCheckBox.CheckedChanged += new EventHandler(this.OnExtraOptionChanged);
+            this.secondValueLabel.AutoSize = ResourceData.ReadInt32(22424) != 0;
+            this.secondValueLabel.ForeColor = Color.Black;
+            this.secondValueLabel.Location = new Point(ResourceData.ReadInt32(22428), ResourceData.ReadInt32(22432));
+            this.secondValueLabel.Name = StringPool.GetString(9962);
+            this.secondValueLabel.Size = new Size(ResourceData.ReadInt32(22436), ResourceData.ReadInt32(22440));
+            this.secondValueLabel.TabIndex = ResourceData.ReadInt32(22444);
+            this.secondValueLabel.Text = StringPool.GetString(24876);
+            this.componentNameLabel.AutoSize = ResourceData.ReadInt32(22448) != 0;
+            this.componentNameLabel.ForeColor = Color.Red;
+            this.componentNameLabel.Location = new Point(ResourceData.ReadInt32(22452), ResourceData.ReadInt32(22456));
+            this.componentNameLabel.Name = StringPool.GetString(10041);
+            this.componentNameLabel.Size = new Size(ResourceData.ReadInt32(22460), ResourceData.ReadInt32(22464));
+            this.componentNameLabel.TabIndex = ResourceData.ReadInt32(22468);
+            this.componentNameLabel.Text = StringPool.GetString(24909);
+            this.componentNameLabel.Visible = ResourceData.ReadInt32(22472) != 0;
+            this.secondValueTextBox.Location = new Point(ResourceData.ReadInt32(22476), ResourceData.ReadInt32(22480));
+            this.secondValueTextBox.Name = StringPool.GetString(24938);
+            this.secondValueTextBox.Size = new Size(ResourceData.ReadInt32(22484), ResourceData.ReadInt32(22488));
+            this.secondValueTextBox.TabIndex = ResourceData.ReadInt32(22492);
+            this.secondValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22496);
+            this.secondValueTextBox.TextChanged += new EventHandler(this.OnSecondValueTextChanged);
+            this.componentNameComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22500);
+            this.componentNameComboBox.FormattingEnabled = ResourceData.ReadInt32(22504) != 0;
+            this.componentNameComboBox.Location = new Point(ResourceData.ReadInt32(22508), ResourceData.ReadInt32(22512));
+            this.componentNameComboBox.Name = StringPool.GetString(24991);
+            this.componentNameComboBox.Size = new Size(ResourceData.ReadInt32(22516), ResourceData.ReadInt32(22520));
+            this.componentNameComboBox.TabIndex = ResourceData.ReadInt32(22524);
+            this.componentNameComboBox.Visible = ResourceData.ReadInt32(22528) != 0;
+            this.componentNameComboBox.SelectedIndexChanged += new EventHandler(this.OnComponentNameChanged);
+            this.firstValueLabel.AutoSize = ResourceData.ReadInt32(22532) != 0;
+            this.firstValueLabel.ForeColor = Color.Black;
+            this.firstValueLabel.Location = new Point(ResourceData.ReadInt32(22536), ResourceData.ReadInt32(22540));
+            this.firstValueLabel.Name = StringPool.GetString(10379);
+            this.firstValueLabel.Size = new Size(ResourceData.ReadInt32(22544), ResourceData.ReadInt32(22548));
+            this.firstValueLabel.TabIndex = ResourceData.ReadInt32(22552);
+            this.firstValueLabel.Text = StringPool.GetString(25040);
+            this.firstValueTextBox.Location = new Point(ResourceData.ReadInt32(22556), ResourceData.ReadInt32(22560));
+            this.firstValueTextBox.Name = StringPool.GetString(25069);
+            this.firstValueTextBox.Size = new Size(ResourceData.ReadInt32(22564), ResourceData.ReadInt32(22568));
+            this.firstValueTextBox.TabIndex = ResourceData.ReadInt32(22572);
+            this.firstValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22576);
+            this.firstValueTextBox.TextChanged += new EventHandler(this.OnFirstValueTextChanged);
+            this.simdisGroupBox.Controls.Add(this.secondModeCheckBox);
+            this.simdisGroupBox.Controls.Add(this.firstModeCheckBox);
+            this.simdisGroupBox.Controls.Add(this.simdisOptionCheckBox);
+            this.simdisGroupBox.Controls.Add(this.simdisWeightComboBox);
+            this.simdisGroupBox.Controls.Add(this.simdisNoteLabel);
+            this.simdisGroupBox.Controls.Add(this.simdisSourceLabel);
+            this.simdisGroupBox.Controls.Add(this.simdisSourceComboBox);
+            this.simdisGroupBox.Location = new Point(ResourceData.ReadInt32(22580), ResourceData.ReadInt32(22584));
+            this.simdisGroupBox.Name = StringPool.GetString(25118);
+            this.simdisGroupBox.Size = new Size(ResourceData.ReadInt32(22588), ResourceData.ReadInt32(22592));
+            this.simdisGroupBox.TabIndex = ResourceData.ReadInt32(22596);
+            this.simdisGroupBox.TabStop = ResourceData.ReadInt32(22600) != 0;
+            this.simdisGroupBox.Text = StringPool.GetString(25167);
+            this.secondModeCheckBox.AutoSize = ResourceData.ReadInt32(22604) != 0;
+            this.secondModeCheckBox.Location = new Point(ResourceData.ReadInt32(22608), ResourceData.ReadInt32(22612));
+            this.secondModeCheckBox.Name = StringPool.GetString(25180);
+            this.secondModeCheckBox.Size = new Size(ResourceData.ReadInt32(22616), ResourceData.ReadInt32(22620));
+            this.secondModeCheckBox.TabIndex = ResourceData.ReadInt32(22624);
+            this.secondModeCheckBox.Text = StringPool.GetString(25241);
+            this.secondModeCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22628) != 0;
+            this.secondModeCheckBox.CheckedChanged += new EventHandler(this.OnSecondModeChanged);
+            this.firstModeCheckBox.AutoSize = ResourceData.ReadInt32(22632) != 0;
+            this.firstModeCheckBox.Location = new Point(ResourceData.ReadInt32(22636), ResourceData.ReadInt32(22640));
+            this.firstModeCheckBox.Name = StringPool.GetString(25274);
+            this.firstModeCheckBox.Size = new Size(ResourceData.ReadInt32(22644), ResourceData.ReadInt32(22648));
+            this.firstModeCheckBox.TabIndex = ResourceData.ReadInt32(22652);
+            this.firstModeCheckBox.Text = StringPool.GetString(25335);
+            this.firstModeCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22656) != 0;
+            this.firstModeCheckBox.CheckedChanged += new EventHandler(this.OnFirstModeChanged);
+            this.simdisOptionCheckBox.AutoSize = ResourceData.ReadInt32(22660) != 0;
+            this.simdisOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22664), ResourceData.ReadInt32(22668));
+            this.simdisOptionCheckBox.Name = StringPool.GetString(25368);
+            this.simdisOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22672), ResourceData.ReadInt32(22676));
+            this.simdisOptionCheckBox.TabIndex = ResourceData.ReadInt32(22680);
+            this.simdisOptionCheckBox.Text = StringPool.GetString(25459);
+            this.simdisOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22684) != 0;
+            this.simdisOptionCheckBox.CheckedChanged += new EventHandler(this.OnSimdisOptionChanged);
+            this.simdisWeightComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22688);
+            this.simdisWeightComboBox.FormattingEnabled = ResourceData.ReadInt32(22692) != 0;
+            this.simdisWeightComboBox.Location = new Point(ResourceData.ReadInt32(22696), ResourceData.ReadInt32(22700));
+            this.simdisWeightComboBox.Name = StringPool.GetString(25522);
+            this.simdisWeightComboBox.Size = new Size(ResourceData.ReadInt32(22704), ResourceData.ReadInt32(22708));
+            this.simdisWeightComboBox.TabIndex = ResourceData.ReadInt32(22712);
+            this.simdisWeightComboBox.SelectedIndexChanged += new EventHandler(this.OnSimdisWeightChanged);
+            this.simdisNoteLabel.AutoSize = ResourceData.ReadInt32(22716) != 0;
+            this.simdisNoteLabel.ForeColor = Color.Black;
+            this.simdisNoteLabel.Location = new Point(ResourceData.ReadInt32(22720), ResourceData.ReadInt32(22724));
+            this.simdisNoteLabel.Name = StringPool.GetString(10210);
+            this.simdisNoteLabel.Size = new Size(ResourceData.ReadInt32(22728), ResourceData.ReadInt32(22732));
+            this.simdisNoteLabel.TabIndex = ResourceData.ReadInt32(22736);
+            this.simdisNoteLabel.Text = StringPool.GetString(24440);
+            this.simdisSourceLabel.AutoSize = ResourceData.ReadInt32(22740) != 0;
+            this.simdisSourceLabel.ForeColor = Color.Black;
+            this.simdisSourceLabel.Location = new Point(ResourceData.ReadInt32(22744), ResourceData.ReadInt32(22748));
+            this.simdisSourceLabel.Name = StringPool.GetString(10544);
+            this.simdisSourceLabel.Size = new Size(ResourceData.ReadInt32(22752), ResourceData.ReadInt32(22756));
+            this.simdisSourceLabel.TabIndex = ResourceData.ReadInt32(22760);
+            this.simdisSourceLabel.Text = StringPool.GetString(24645);
+            this.simdisSourceComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22764);
+            this.simdisSourceComboBox.FormattingEnabled = ResourceData.ReadInt32(22768) != 0;
+            this.simdisSourceComboBox.Location = new Point(ResourceData.ReadInt32(22772), ResourceData.ReadInt32(22776));
+            this.simdisSourceComboBox.Name = StringPool.GetString(25585);
+            this.simdisSourceComboBox.Size = new Size(ResourceData.ReadInt32(22780), ResourceData.ReadInt32(22784));
+            this.simdisSourceComboBox.TabIndex = ResourceData.ReadInt32(22788);
+            this.simdisSourceComboBox.SelectedIndexChanged += new EventHandler(this.OnSimdisSourceChanged);
+            this.saveDataButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(22792);
+            this.saveDataButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(22796), (FontStyle)ResourceData.ReadInt32(22800), (GraphicsUnit)ResourceData.ReadInt32(22804), (byte)ResourceData.ReadInt32(22808));
+            this.saveDataButton.Location = new Point(ResourceData.ReadInt32(22812), ResourceData.ReadInt32(22816));
+            this.saveDataButton.Margin = new Padding(ResourceData.ReadInt32(22820), ResourceData.ReadInt32(22824), ResourceData.ReadInt32(22828), ResourceData.ReadInt32(22832));
+            this.saveDataButton.Name = StringPool.GetString(25640);
+            this.saveDataButton.Size = new Size(ResourceData.ReadInt32(22836), ResourceData.ReadInt32(22840));
+            this.saveDataButton.TabIndex = ResourceData.ReadInt32(22844);
+            this.saveDataButton.Text = StringPool.GetString(19419);
+            this.saveDataButton.UseVisualStyleBackColor = ResourceData.ReadInt32(22848) != 0;
+            this.saveDataButton.Click += new EventHandler(this.OnSaveDataClick);
+            this.chartTabPage.BackColor = Color.LightYellow;
+            this.chartTabPage.Controls.Add(this.chartSplitContainer);
+            this.chartTabPage.Location = new Point(ResourceData.ReadInt32(22852), ResourceData.ReadInt32(22856));
+            this.chartTabPage.Name = StringPool.GetString(23425);
+            this.chartTabPage.Padding = new Padding(ResourceData.ReadInt32(22860));
+            this.chartTabPage.Size = new Size(ResourceData.ReadInt32(22864), ResourceData.ReadInt32(22868));
+            this.chartTabPage.TabIndex = ResourceData.ReadInt32(22872);
+            this.chartTabPage.Text = StringPool.GetString(25685);
+            this.chartSplitContainer.FixedPanel = (FixedPanel)ResourceData.ReadInt32(22876);
+            this.chartSplitContainer.IsSplitterFixed = ResourceData.ReadInt32(22880) != 0;
+            this.chartSplitContainer.Location = new Point(ResourceData.ReadInt32(22884), ResourceData.ReadInt32(22888));
+            this.chartSplitContainer.Name = StringPool.GetString(25698);
+            this.chartSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(22892);
+            this.chartSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(22896) != 0;
+            this.chartSplitContainer.Panel1.Controls.Add(this.chartRefreshCheckBox);
+            this.chartSplitContainer.Panel1.Controls.Add(this.chartOptionsGroupBox);
+            this.chartSplitContainer.Panel1.Controls.Add(this.colorGroupBox);
+            this.chartSplitContainer.Panel2.Controls.Add(this.saveChartButton);
+            this.chartSplitContainer.Size = new Size(ResourceData.ReadInt32(22900), ResourceData.ReadInt32(22904));
+            this.chartSplitContainer.SplitterDistance = ResourceData.ReadInt32(22908);
+            this.chartSplitContainer.TabIndex = ResourceData.ReadInt32(22912);
+            this.chartRefreshCheckBox.AutoSize = ResourceData.ReadInt32(22916) != 0;
+            this.chartRefreshCheckBox.ForeColor = Color.Red;
+            this.chartRefreshCheckBox.Location = new Point(ResourceData.ReadInt32(22920), ResourceData.ReadInt32(22924));
+            this.chartRefreshCheckBox.Name = StringPool.GetString(25721);
+            this.chartRefreshCheckBox.Size = new Size(ResourceData.ReadInt32(22928), ResourceData.ReadInt32(22932));
+            this.chartRefreshCheckBox.TabIndex = ResourceData.ReadInt32(22936);
+            this.chartRefreshCheckBox.Text = StringPool.GetString(25764);
+            this.chartRefreshCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22940) != 0;
+            this.chartRefreshCheckBox.Visible = ResourceData.ReadInt32(22944) != 0;
+            this.chartRefreshCheckBox.CheckedChanged += new EventHandler(this.OnChartRefreshChanged);
+            this.chartOptionsGroupBox.Controls.Add(this.secondChartOptionCheckBox);
+            this.chartOptionsGroupBox.Controls.Add(this.firstChartOptionCheckBox);
+            this.chartOptionsGroupBox.Location = new Point(ResourceData.ReadInt32(22948), ResourceData.ReadInt32(22952));
+            this.chartOptionsGroupBox.Name = StringPool.GetString(25918);
+            this.chartOptionsGroupBox.Size = new Size(ResourceData.ReadInt32(22956), ResourceData.ReadInt32(22960));
+            this.chartOptionsGroupBox.TabIndex = ResourceData.ReadInt32(22964);
+            this.chartOptionsGroupBox.TabStop = ResourceData.ReadInt32(22968) != 0;
+            this.chartOptionsGroupBox.Text = StringPool.GetString(25961);
+            this.secondChartOptionCheckBox.AutoSize = ResourceData.ReadInt32(22972) != 0;
+            this.secondChartOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22976), ResourceData.ReadInt32(22980));
+            this.secondChartOptionCheckBox.Name = StringPool.GetString(25988);
+            this.secondChartOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22984), ResourceData.ReadInt32(22988));
+            this.secondChartOptionCheckBox.TabIndex = ResourceData.ReadInt32(22992);
+            this.secondChartOptionCheckBox.Text = StringPool.GetString(26039);
+            this.secondChartOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22996) != 0;
+            this.secondChartOptionCheckBox.CheckedChanged += new EventHandler(this.OnSecondChartOptionChanged);
+            this.firstChartOptionCheckBox.AutoSize = ResourceData.ReadInt32(23000) != 0;
+            this.firstChartOptionCheckBox.Location = new Point(ResourceData.ReadInt32(23004), ResourceData.ReadInt32(23008));
+            this.firstChartOptionCheckBox.Name = StringPool.GetString(26102);
+            this.firstChartOptionCheckBox.Size = new Size(ResourceData.ReadInt32(23012), ResourceData.ReadInt32(23016));
+            this.firstChartOptionCheckBox.TabIndex = ResourceData.ReadInt32(23020);
+            this.firstChartOptionCheckBox.Text = StringPool.GetString(26147);
+            this.firstChartOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23024) != 0;
+            this.firstChartOptionCheckBox.CheckedChanged += new EventHandler(this.OnFirstChartOptionChanged);
+            this.colorGroupBox.Controls.Add(this.secondColorTitleLabel);
+            this.colorGroupBox.Controls.Add(this.secondColorHintLabel);
+            this.colorGroupBox.Controls.Add(this.secondColorLabel);
+            this.colorGroupBox.Controls.Add(this.secondColorCaptionLabel);
+            this.colorGroupBox.Controls.Add(this.firstColorTitleLabel);
+            this.colorGroupBox.Controls.Add(this.firstColorHintLabel);
+            this.colorGroupBox.Controls.Add(this.firstColorLabel);
+            this.colorGroupBox.Controls.Add(this.firstColorCaptionLabel);
+            this.colorGroupBox.Location = new Point(ResourceData.ReadInt32(23028), ResourceData.ReadInt32(23032));
+            this.colorGroupBox.Name = StringPool.GetString(26204);
+            this.colorGroupBox.Size = new Size(ResourceData.ReadInt32(23036), ResourceData.ReadInt32(23040));
+            this.colorGroupBox.TabIndex = ResourceData.ReadInt32(23044);
+            this.colorGroupBox.TabStop = ResourceData.ReadInt32(23048) != 0;
+            this.colorGroupBox.Text = StringPool.GetString(26241);
+            this.secondColorTitleLabel.AutoSize = ResourceData.ReadInt32(23052) != 0;
+            this.secondColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23056), ResourceData.ReadInt32(23060));
+            this.secondColorTitleLabel.Name = StringPool.GetString(26268);
+            this.secondColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23064), ResourceData.ReadInt32(23068));
+            this.secondColorTitleLabel.TabIndex = ResourceData.ReadInt32(23072);
+            this.secondColorTitleLabel.Text = StringPool.GetString(26283);
+            this.secondColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23076);
+            this.secondColorHintLabel.Location = new Point(ResourceData.ReadInt32(23080), ResourceData.ReadInt32(23084));
+            this.secondColorHintLabel.Name = StringPool.GetString(26294);
+            this.secondColorHintLabel.Size = new Size(ResourceData.ReadInt32(23088), ResourceData.ReadInt32(23092));
+            this.secondColorHintLabel.TabIndex = ResourceData.ReadInt32(23096);
+            this.secondColorHintLabel.Text = StringPool.GetString(26309);
+            this.secondColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23100);
+            this.secondColorLabel.BackColor = Color.Gray;
+            this.secondColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23104);
+            this.secondColorLabel.Location = new Point(ResourceData.ReadInt32(23108), ResourceData.ReadInt32(23112));
+            this.secondColorLabel.Name = StringPool.GetString(26318);
+            this.secondColorLabel.Size = new Size(ResourceData.ReadInt32(23116), ResourceData.ReadInt32(23120));
+            this.secondColorLabel.TabIndex = ResourceData.ReadInt32(23124);
+            this.secondColorLabel.Click += new EventHandler(this.OnSecondColorClick);
+            this.secondColorCaptionLabel.BackColor = SystemColors.Control;
+            this.secondColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23128);
+            this.secondColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23132), ResourceData.ReadInt32(23136));
+            this.secondColorCaptionLabel.Name = StringPool.GetString(26367);
+            this.secondColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23140), ResourceData.ReadInt32(23144));
+            this.secondColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23148);
+            this.secondColorCaptionLabel.Text = StringPool.GetString(26406);
+            this.secondColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23152);
+            this.firstColorTitleLabel.AutoSize = ResourceData.ReadInt32(23156) != 0;
+            this.firstColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23160), ResourceData.ReadInt32(23164));
+            this.firstColorTitleLabel.Name = StringPool.GetString(26429);
+            this.firstColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23168), ResourceData.ReadInt32(23172));
+            this.firstColorTitleLabel.TabIndex = ResourceData.ReadInt32(23176);
+            this.firstColorTitleLabel.Text = StringPool.GetString(26283);
+            this.firstColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23180);
+            this.firstColorHintLabel.Location = new Point(ResourceData.ReadInt32(23184), ResourceData.ReadInt32(23188));
+            this.firstColorHintLabel.Name = StringPool.GetString(26444);
+            this.firstColorHintLabel.Size = new Size(ResourceData.ReadInt32(23192), ResourceData.ReadInt32(23196));
+            this.firstColorHintLabel.TabIndex = ResourceData.ReadInt32(23200);
+            this.firstColorHintLabel.Text = StringPool.GetString(26309);
+            this.firstColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23204);
+            this.firstColorLabel.BackColor = Color.Gray;
+            this.firstColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23208);
+            this.firstColorLabel.Location = new Point(ResourceData.ReadInt32(23212), ResourceData.ReadInt32(23216));
+            this.firstColorLabel.Name = StringPool.GetString(26459);
+            this.firstColorLabel.Size = new Size(ResourceData.ReadInt32(23220), ResourceData.ReadInt32(23224));
+            this.firstColorLabel.TabIndex = ResourceData.ReadInt32(23228);
+            this.firstColorLabel.Click += new EventHandler(this.OnFirstColorClick);
+            this.firstColorCaptionLabel.BackColor = SystemColors.Control;
+            this.firstColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23232);
+            this.firstColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23236), ResourceData.ReadInt32(23240));
+            this.firstColorCaptionLabel.Name = StringPool.GetString(26502);
+            this.firstColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23244), ResourceData.ReadInt32(23248));
+            this.firstColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23252);
+            this.firstColorCaptionLabel.Text = StringPool.GetString(26535);
+            this.firstColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23256);
+            this.saveChartButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(23260);
+            this.saveChartButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23264), (FontStyle)ResourceData.ReadInt32(23268), (GraphicsUnit)ResourceData.ReadInt32(23272), (byte)ResourceData.ReadInt32(23276));
+            this.saveChartButton.Location = new Point(ResourceData.ReadInt32(23280), ResourceData.ReadInt32(23284));
+            this.saveChartButton.Margin = new Padding(ResourceData.ReadInt32(23288), ResourceData.ReadInt32(23292), ResourceData.ReadInt32(23296), ResourceData.ReadInt32(23300));
+            this.saveChartButton.Name = StringPool.GetString(26552);
+            this.saveChartButton.Size = new Size(ResourceData.ReadInt32(23304), ResourceData.ReadInt32(23308));
+            this.saveChartButton.TabIndex = ResourceData.ReadInt32(23312);
+            this.saveChartButton.Text = StringPool.GetString(19419);
+            this.saveChartButton.UseVisualStyleBackColor = ResourceData.ReadInt32(23316) != 0;
+            this.saveChartButton.Click += new EventHandler(this.OnSaveChartClick);
+            this.folderTabPage.BackColor = Color.LightYellow;
+            this.folderTabPage.Controls.Add(this.folderSplitContainer);
+            this.folderTabPage.Location = new Point(ResourceData.ReadInt32(23320), ResourceData.ReadInt32(23324));
+            this.folderTabPage.Name = StringPool.GetString(23444);
+            this.folderTabPage.Padding = new Padding(ResourceData.ReadInt32(23328));
+            this.folderTabPage.Size = new Size(ResourceData.ReadInt32(23332), ResourceData.ReadInt32(23336));
+            this.folderTabPage.TabIndex = ResourceData.ReadInt32(23340);
+            this.folderTabPage.Text = StringPool.GetString(26593);
+            this.folderSplitContainer.FixedPanel = (FixedPanel)ResourceData.ReadInt32(23344);
+            this.folderSplitContainer.IsSplitterFixed = ResourceData.ReadInt32(23348) != 0;
+            this.folderSplitContainer.Location = new Point(ResourceData.ReadInt32(23352), ResourceData.ReadInt32(23356));
+            this.folderSplitContainer.Name = StringPool.GetString(26628);
+            this.folderSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(23360);
+            this.folderSplitContainer.Panel1.Controls.Add(this.folderOptionCheckBox);
+            this.folderSplitContainer.Panel1.Controls.Add(this.outputFormatGroupBox);
+            this.folderSplitContainer.Panel1.Controls.Add(this.folderGroupBox);
+            this.folderSplitContainer.Panel2.Controls.Add(this.saveFolderButton);
+            this.folderSplitContainer.Size = new Size(ResourceData.ReadInt32(23364), ResourceData.ReadInt32(23368));
+            this.folderSplitContainer.SplitterDistance = ResourceData.ReadInt32(23372);
+            this.folderSplitContainer.TabIndex = ResourceData.ReadInt32(23376);
+            this.folderOptionCheckBox.Location = new Point(ResourceData.ReadInt32(23380), ResourceData.ReadInt32(23384));
+            this.folderOptionCheckBox.Name = StringPool.GetString(26667);
+            this.folderOptionCheckBox.Size = new Size(ResourceData.ReadInt32(23388), ResourceData.ReadInt32(23392));
+            this.folderOptionCheckBox.TabIndex = ResourceData.ReadInt32(23396);
+            this.folderOptionCheckBox.Text = StringPool.GetString(26728);
+            this.folderOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23400) != 0;
+            this.folderOptionCheckBox.CheckedChanged += new EventHandler(this.OnFolderOptionChanged);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton10);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton9);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton8);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton7);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton6);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton5);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton4);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton3);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton2);
+            this.outputFormatGroupBox.Controls.Add(this.formatRadioButton1);
+            this.outputFormatGroupBox.Location = new Point(ResourceData.ReadInt32(23404), ResourceData.ReadInt32(23408));
+            this.outputFormatGroupBox.Name = StringPool.GetString(26801);
+            this.outputFormatGroupBox.Size = new Size(ResourceData.ReadInt32(23412), ResourceData.ReadInt32(23416));
+            this.outputFormatGroupBox.TabIndex = ResourceData.ReadInt32(23420);
+            this.outputFormatGroupBox.TabStop = ResourceData.ReadInt32(23424) != 0;
+            this.outputFormatGroupBox.Text = StringPool.GetString(26852);
+            this.formatRadioButton10.AutoSize = ResourceData.ReadInt32(23428) != 0;
+            this.formatRadioButton10.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23432), (FontStyle)ResourceData.ReadInt32(23436), (GraphicsUnit)ResourceData.ReadInt32(23440), (byte)ResourceData.ReadInt32(23444));
+            this.formatRadioButton10.Location = new Point(ResourceData.ReadInt32(23448), ResourceData.ReadInt32(23452));
+            this.formatRadioButton10.Name = StringPool.GetString(26899);
+            this.formatRadioButton10.Size = new Size(ResourceData.ReadInt32(23456), ResourceData.ReadInt32(23460));
+            this.formatRadioButton10.TabIndex = ResourceData.ReadInt32(23464);
+            this.formatRadioButton10.TabStop = ResourceData.ReadInt32(23468) != 0;
+            this.formatRadioButton10.Tag = "";
+            this.formatRadioButton10.Text = StringPool.GetString(26976);
+            this.formatRadioButton10.UseVisualStyleBackColor = ResourceData.ReadInt32(23472) != 0;
+            this.formatRadioButton10.CheckedChanged += new EventHandler(this.OnFormat10Changed);
+            this.formatRadioButton9.AutoSize = ResourceData.ReadInt32(23476) != 0;
+            this.formatRadioButton9.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23480), (FontStyle)ResourceData.ReadInt32(23484), (GraphicsUnit)ResourceData.ReadInt32(23488), (byte)ResourceData.ReadInt32(23492));
+            this.formatRadioButton9.Location = new Point(ResourceData.ReadInt32(23496), ResourceData.ReadInt32(23500));
+            this.formatRadioButton9.Name = StringPool.GetString(27037);
+            this.formatRadioButton9.Size = new Size(ResourceData.ReadInt32(23504), ResourceData.ReadInt32(23508));
+            this.formatRadioButton9.TabIndex = ResourceData.ReadInt32(23512);
+            this.formatRadioButton9.TabStop = ResourceData.ReadInt32(23516) != 0;
+            this.formatRadioButton9.Tag = "";
+            this.formatRadioButton9.Text = StringPool.GetString(27114);
+            this.formatRadioButton9.UseVisualStyleBackColor = ResourceData.ReadInt32(23520) != 0;
+            this.formatRadioButton9.CheckedChanged += new EventHandler(this.OnFormat9Changed);
+            this.formatRadioButton8.AutoSize = ResourceData.ReadInt32(23524) != 0;
+            this.formatRadioButton8.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23528), (FontStyle)ResourceData.ReadInt32(23532), (GraphicsUnit)ResourceData.ReadInt32(23536), (byte)ResourceData.ReadInt32(23540));
+            this.formatRadioButton8.Location = new Point(ResourceData.ReadInt32(23544), ResourceData.ReadInt32(23548));
+            this.formatRadioButton8.Name = StringPool.GetString(27175);
+            this.formatRadioButton8.Size = new Size(ResourceData.ReadInt32(23552), ResourceData.ReadInt32(23556));
+            this.formatRadioButton8.TabIndex = ResourceData.ReadInt32(23560);
+            this.formatRadioButton8.TabStop = ResourceData.ReadInt32(23564) != 0;
+            this.formatRadioButton8.Tag = "";
+            this.formatRadioButton8.Text = StringPool.GetString(27242);
+            this.formatRadioButton8.UseVisualStyleBackColor = ResourceData.ReadInt32(23568) != 0;
+            this.formatRadioButton8.CheckedChanged += new EventHandler(this.OnFormat8Changed);
+            this.formatRadioButton7.AutoSize = ResourceData.ReadInt32(23572) != 0;
+            this.formatRadioButton7.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23576), (FontStyle)ResourceData.ReadInt32(23580), (GraphicsUnit)ResourceData.ReadInt32(23584), (byte)ResourceData.ReadInt32(23588));
+            this.formatRadioButton7.ForeColor = Color.Black;
+            this.formatRadioButton7.Location = new Point(ResourceData.ReadInt32(23592), ResourceData.ReadInt32(23596));
+            this.formatRadioButton7.Name = StringPool.GetString(27293);
+            this.formatRadioButton7.Size = new Size(ResourceData.ReadInt32(23600), ResourceData.ReadInt32(23604));
+            this.formatRadioButton7.TabIndex = ResourceData.ReadInt32(23608);
+            this.formatRadioButton7.TabStop = ResourceData.ReadInt32(23612) != 0;
+            this.formatRadioButton7.Tag = "";
+            this.formatRadioButton7.Text = StringPool.GetString(27370);
+            this.formatRadioButton7.UseVisualStyleBackColor = ResourceData.ReadInt32(23616) != 0;
+            this.formatRadioButton7.CheckedChanged += new EventHandler(this.OnFormat7Changed);
+            this.formatRadioButton6.AutoSize = ResourceData.ReadInt32(23620) != 0;
+            this.formatRadioButton6.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23624), (FontStyle)ResourceData.ReadInt32(23628), (GraphicsUnit)ResourceData.ReadInt32(23632), (byte)ResourceData.ReadInt32(23636));
+            this.formatRadioButton6.ForeColor = Color.Black;
+            this.formatRadioButton6.Location = new Point(ResourceData.ReadInt32(23640), ResourceData.ReadInt32(23644));
+            this.formatRadioButton6.Name = StringPool.GetString(27431);
+            this.formatRadioButton6.Size = new Size(ResourceData.ReadInt32(23648), ResourceData.ReadInt32(23652));
+            this.formatRadioButton6.TabIndex = ResourceData.ReadInt32(23656);
+            this.formatRadioButton6.TabStop = ResourceData.ReadInt32(23660) != 0;
+            this.formatRadioButton6.Tag = "";
+            this.formatRadioButton6.Text = StringPool.GetString(27498);
+            this.formatRadioButton6.UseVisualStyleBackColor = ResourceData.ReadInt32(23664) != 0;
+            this.formatRadioButton6.CheckedChanged += new EventHandler(this.OnFormat6Changed);
+            this.formatRadioButton5.AutoSize = ResourceData.ReadInt32(23668) != 0;
+            this.formatRadioButton5.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23672), (FontStyle)ResourceData.ReadInt32(23676), (GraphicsUnit)ResourceData.ReadInt32(23680), (byte)ResourceData.ReadInt32(23684));
+            this.formatRadioButton5.Location = new Point(ResourceData.ReadInt32(23688), ResourceData.ReadInt32(23692));
+            this.formatRadioButton5.Name = StringPool.GetString(27549);
+            this.formatRadioButton5.Size = new Size(ResourceData.ReadInt32(23696), ResourceData.ReadInt32(23700));
+            this.formatRadioButton5.TabIndex = ResourceData.ReadInt32(23704);
+            this.formatRadioButton5.TabStop = ResourceData.ReadInt32(23708) != 0;
+            this.formatRadioButton5.Tag = "";
+            this.formatRadioButton5.Text = StringPool.GetString(27620);
+            this.formatRadioButton5.UseVisualStyleBackColor = ResourceData.ReadInt32(23712) != 0;
+            this.formatRadioButton5.CheckedChanged += new EventHandler(this.OnFormat5Changed);
+            this.formatRadioButton4.AutoSize = ResourceData.ReadInt32(23716) != 0;
+            this.formatRadioButton4.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23720), (FontStyle)ResourceData.ReadInt32(23724), (GraphicsUnit)ResourceData.ReadInt32(23728), (byte)ResourceData.ReadInt32(23732));
+            this.formatRadioButton4.Location = new Point(ResourceData.ReadInt32(23736), ResourceData.ReadInt32(23740));
+            this.formatRadioButton4.Name = StringPool.GetString(27675);
+            this.formatRadioButton4.Size = new Size(ResourceData.ReadInt32(23744), ResourceData.ReadInt32(23748));
+            this.formatRadioButton4.TabIndex = ResourceData.ReadInt32(23752);
+            this.formatRadioButton4.TabStop = ResourceData.ReadInt32(23756) != 0;
+            this.formatRadioButton4.Tag = "";
+            this.formatRadioButton4.Text = StringPool.GetString(27746);
+            this.formatRadioButton4.UseVisualStyleBackColor = ResourceData.ReadInt32(23760) != 0;
+            this.formatRadioButton4.CheckedChanged += new EventHandler(this.OnFormat4Changed);
+            this.formatRadioButton3.AutoSize = ResourceData.ReadInt32(23764) != 0;
+            this.formatRadioButton3.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23768), (FontStyle)ResourceData.ReadInt32(23772), (GraphicsUnit)ResourceData.ReadInt32(23776), (byte)ResourceData.ReadInt32(23780));
+            this.formatRadioButton3.Location = new Point(ResourceData.ReadInt32(23784), ResourceData.ReadInt32(23788));
+            this.formatRadioButton3.Name = StringPool.GetString(27801);
+            this.formatRadioButton3.Size = new Size(ResourceData.ReadInt32(23792), ResourceData.ReadInt32(23796));
+            this.formatRadioButton3.TabIndex = ResourceData.ReadInt32(23800);
+            this.formatRadioButton3.TabStop = ResourceData.ReadInt32(23804) != 0;
+            this.formatRadioButton3.Tag = "";
+            this.formatRadioButton3.Text = StringPool.GetString(27862);
+            this.formatRadioButton3.UseVisualStyleBackColor = ResourceData.ReadInt32(23808) != 0;
+            this.formatRadioButton3.CheckedChanged += new EventHandler(this.OnFormat3Changed);
+            this.formatRadioButton2.AutoSize = ResourceData.ReadInt32(23812) != 0;
+            this.formatRadioButton2.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23816), (FontStyle)ResourceData.ReadInt32(23820), (GraphicsUnit)ResourceData.ReadInt32(23824), (byte)ResourceData.ReadInt32(23828));
+            this.formatRadioButton2.Location = new Point(ResourceData.ReadInt32(23832), ResourceData.ReadInt32(23836));
+            this.formatRadioButton2.Name = StringPool.GetString(27907);
+            this.formatRadioButton2.Size = new Size(ResourceData.ReadInt32(23840), ResourceData.ReadInt32(23844));
+            this.formatRadioButton2.TabIndex = ResourceData.ReadInt32(23848);
+            this.formatRadioButton2.TabStop = ResourceData.ReadInt32(23852) != 0;
+            this.formatRadioButton2.Tag = "";
+            this.formatRadioButton2.Text = StringPool.GetString(27978);
+            this.formatRadioButton2.UseVisualStyleBackColor = ResourceData.ReadInt32(23856) != 0;
+            this.formatRadioButton2.CheckedChanged += new EventHandler(this.OnFormat2Changed);
+            this.formatRadioButton1.AutoSize = ResourceData.ReadInt32(23860) != 0;
+            this.formatRadioButton1.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23864), (FontStyle)ResourceData.ReadInt32(23868), (GraphicsUnit)ResourceData.ReadInt32(23872), (byte)ResourceData.ReadInt32(23876));
+            this.formatRadioButton1.Location = new Point(ResourceData.ReadInt32(23880), ResourceData.ReadInt32(23884));
+            this.formatRadioButton1.Name = StringPool.GetString(28033);
+            this.formatRadioButton1.Size = new Size(ResourceData.ReadInt32(23888), ResourceData.ReadInt32(23892));
+            this.formatRadioButton1.TabIndex = ResourceData.ReadInt32(23896);
+            this.formatRadioButton1.TabStop = ResourceData.ReadInt32(23900) != 0;
+            this.formatRadioButton1.Tag = "";
+            this.formatRadioButton1.Text = StringPool.GetString(28094);
+            this.formatRadioButton1.UseVisualStyleBackColor = ResourceData.ReadInt32(23904) != 0;
+            this.formatRadioButton1.CheckedChanged += new EventHandler(this.OnFormat1Changed);
+            this.folderGroupBox.Controls.Add(this.thirdFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.thirdFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.thirdFolderLabel);
+            this.folderGroupBox.Controls.Add(this.secondFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.secondFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.secondFolderLabel);
+            this.folderGroupBox.Controls.Add(this.firstFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.firstFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.firstFolderLabel);
+            this.folderGroupBox.Location = new Point(ResourceData.ReadInt32(23908), ResourceData.ReadInt32(23912));
+            this.folderGroupBox.Name = StringPool.GetString(28139);
+            this.folderGroupBox.Size = new Size(ResourceData.ReadInt32(23916), ResourceData.ReadInt32(23920));
+            this.folderGroupBox.TabIndex = ResourceData.ReadInt32(23924);
+            this.folderGroupBox.TabStop = ResourceData.ReadInt32(23928) != 0;
+            this.folderGroupBox.Text = StringPool.GetString(28188);
+            this.thirdFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23932), (FontStyle)ResourceData.ReadInt32(23936), (GraphicsUnit)ResourceData.ReadInt32(23940), (byte)ResourceData.ReadInt32(23944));
+            this.thirdFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(23948), ResourceData.ReadInt32(23952));
+            this.thirdFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(23956), ResourceData.ReadInt32(23960), ResourceData.ReadInt32(23964), ResourceData.ReadInt32(23968));
+            this.thirdFolderBrowseButton.Name = StringPool.GetString(28219);
+            this.thirdFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(23972), ResourceData.ReadInt32(23976));
+            this.thirdFolderBrowseButton.TabIndex = ResourceData.ReadInt32(23980);
+            this.thirdFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.thirdFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23984);
+            this.thirdFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(23988) != 0;
+            this.thirdFolderBrowseButton.Click += new EventHandler(this.OnThirdFolderBrowseClick);
+            this.thirdFolderTextBox.Location = new Point(ResourceData.ReadInt32(23992), ResourceData.ReadInt32(23996));
+            this.thirdFolderTextBox.Name = StringPool.GetString(28307);
+            this.thirdFolderTextBox.Size = new Size(ResourceData.ReadInt32(24000), ResourceData.ReadInt32(24004));
+            this.thirdFolderTextBox.TabIndex = ResourceData.ReadInt32(24008);
+            this.thirdFolderTextBox.TextChanged += new EventHandler(this.OnThirdFolderTextChanged);
+            this.thirdFolderLabel.AutoSize = ResourceData.ReadInt32(24012) != 0;
+            this.thirdFolderLabel.Location = new Point(ResourceData.ReadInt32(24016), ResourceData.ReadInt32(24020));
+            this.thirdFolderLabel.Name = StringPool.GetString(9780);
+            this.thirdFolderLabel.Size = new Size(ResourceData.ReadInt32(24024), ResourceData.ReadInt32(24028));
+            this.thirdFolderLabel.TabIndex = ResourceData.ReadInt32(24032);
+            this.thirdFolderLabel.Text = StringPool.GetString(28388);
+            this.thirdFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24036);
+            this.secondFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24040), (FontStyle)ResourceData.ReadInt32(24044), (GraphicsUnit)ResourceData.ReadInt32(24048), (byte)ResourceData.ReadInt32(24052));
+            this.secondFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24056), ResourceData.ReadInt32(24060));
+            this.secondFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24064), ResourceData.ReadInt32(24068), ResourceData.ReadInt32(24072), ResourceData.ReadInt32(24076));
+            this.secondFolderBrowseButton.Name = StringPool.GetString(28443);
+            this.secondFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24080), ResourceData.ReadInt32(24084));
+            this.secondFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24088);
+            this.secondFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.secondFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24092);
+            this.secondFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24096) != 0;
+            this.secondFolderBrowseButton.Click += new EventHandler(this.OnSecondFolderBrowseClick);
+            this.secondFolderTextBox.Location = new Point(ResourceData.ReadInt32(24100), ResourceData.ReadInt32(24104));
+            this.secondFolderTextBox.Name = StringPool.GetString(28524);
+            this.secondFolderTextBox.Size = new Size(ResourceData.ReadInt32(24108), ResourceData.ReadInt32(24112));
+            this.secondFolderTextBox.TabIndex = ResourceData.ReadInt32(24116);
+            this.secondFolderTextBox.TextChanged += new EventHandler(this.OnSecondFolderTextChanged);
+            this.secondFolderLabel.AutoSize = ResourceData.ReadInt32(24120) != 0;
+            this.secondFolderLabel.Location = new Point(ResourceData.ReadInt32(24124), ResourceData.ReadInt32(24128));
+            this.secondFolderLabel.Name = StringPool.GetString(9881);
+            this.secondFolderLabel.Size = new Size(ResourceData.ReadInt32(24132), ResourceData.ReadInt32(24136));
+            this.secondFolderLabel.TabIndex = ResourceData.ReadInt32(24140);
+            this.secondFolderLabel.Text = StringPool.GetString(28605);
+            this.secondFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24144);
+            this.firstFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24148), (FontStyle)ResourceData.ReadInt32(24152), (GraphicsUnit)ResourceData.ReadInt32(24156), (byte)ResourceData.ReadInt32(24160));
+            this.firstFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24164), ResourceData.ReadInt32(24168));
+            this.firstFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24172), ResourceData.ReadInt32(24176), ResourceData.ReadInt32(24180), ResourceData.ReadInt32(24184));
+            this.firstFolderBrowseButton.Name = StringPool.GetString(28660);
+            this.firstFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24188), ResourceData.ReadInt32(24192));
+            this.firstFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24196);
+            this.firstFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.firstFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24200);
+            this.firstFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24204) != 0;
+            this.firstFolderBrowseButton.Click += new EventHandler(this.OnFirstFolderBrowseClick);
+            this.firstFolderTextBox.Location = new Point(ResourceData.ReadInt32(24208), ResourceData.ReadInt32(24212));
+            this.firstFolderTextBox.Name = StringPool.GetString(28735);
+            this.firstFolderTextBox.Size = new Size(ResourceData.ReadInt32(24216), ResourceData.ReadInt32(24220));
+            this.firstFolderTextBox.TabIndex = ResourceData.ReadInt32(24224);
+            this.firstFolderTextBox.TextChanged += new EventHandler(this.OnFirstFolderTextChanged);
+            this.firstFolderLabel.AutoSize = ResourceData.ReadInt32(24228) != 0;
+            this.firstFolderLabel.Location = new Point(ResourceData.ReadInt32(24232), ResourceData.ReadInt32(24236));
+            this.firstFolderLabel.Name = StringPool.GetString(28810);
+            this.firstFolderLabel.Size = new Size(ResourceData.ReadInt32(24240), ResourceData.ReadInt32(24244));
+            this.firstFolderLabel.TabIndex = ResourceData.ReadInt32(24248);
+            this.firstFolderLabel.Text = StringPool.GetString(28825);
+            this.firstFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24252);
+            this.saveFolderButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24256), (FontStyle)ResourceData.ReadInt32(24260), (GraphicsUnit)ResourceData.ReadInt32(24264), (byte)ResourceData.ReadInt32(24268));
+            this.saveFolderButton.Location = new Point(ResourceData.ReadInt32(24272), ResourceData.ReadInt32(24276));
+            this.saveFolderButton.Margin = new Padding(ResourceData.ReadInt32(24280), ResourceData.ReadInt32(24284), ResourceData.ReadInt32(24288), ResourceData.ReadInt32(24292));
+            this.saveFolderButton.Name = StringPool.GetString(28874);
+            this.saveFolderButton.Size = new Size(ResourceData.ReadInt32(24296), ResourceData.ReadInt32(24300));
+            this.saveFolderButton.TabIndex = ResourceData.ReadInt32(24304);
+            this.saveFolderButton.Text = StringPool.GetString(28917);
+            this.saveFolderButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24308) != 0;
+            this.saveFolderButton.Click += new EventHandler(this.OnSaveFolderClick);
+            this.reportTabPage.BackColor = Color.LightYellow;
+            this.reportTabPage.Controls.Add(this.reportSplitContainer);
+            this.reportTabPage.Location = new Point(ResourceData.ReadInt32(24312), ResourceData.ReadInt32(24316));
+            this.reportTabPage.Name = StringPool.GetString(23481);
+            this.reportTabPage.Size = new Size(ResourceData.ReadInt32(24320), ResourceData.ReadInt32(24324));
+            this.reportTabPage.TabIndex = ResourceData.ReadInt32(24328);
+            this.reportTabPage.Text = StringPool.GetString(23636);
+            this.reportSplitContainer.FixedPanel = (FixedPanel)ResourceData.ReadInt32(24332);
+            this.reportSplitContainer.IsSplitterFixed = ResourceData.ReadInt32(24336) != 0;
+            this.reportSplitContainer.Location = new Point(ResourceData.ReadInt32(24340), ResourceData.ReadInt32(24344));
+            this.reportSplitContainer.Name = StringPool.GetString(28944);
+            this.reportSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(24348);
+            this.reportSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(24352) != 0;
+            this.reportSplitContainer.Panel1.Controls.Add(this.reportOptionCheckBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.printerGroupBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.reportExtrasGroupBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.reportFolderGroupBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.hiddenReportComboBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.hiddenReportLabel);
+            this.reportSplitContainer.Panel2.Controls.Add(this.saveReportButton);
+            this.reportSplitContainer.Size = new Size(ResourceData.ReadInt32(24356), ResourceData.ReadInt32(24360));
+            this.reportSplitContainer.SplitterDistance = ResourceData.ReadInt32(24364);
+            this.reportSplitContainer.TabIndex = ResourceData.ReadInt32(24368);
+            this.reportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24372), ResourceData.ReadInt32(24376));
+            this.reportOptionCheckBox.Name = StringPool.GetString(28973);
+            this.reportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24380), ResourceData.ReadInt32(24384));
+            this.reportOptionCheckBox.TabIndex = ResourceData.ReadInt32(24388);
+            this.reportOptionCheckBox.Text = StringPool.GetString(29070);
+            this.reportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24392) != 0;
+            this.reportOptionCheckBox.CheckedChanged += new EventHandler(this.OnReportOptionChanged);
+            this.printerGroupBox.Controls.Add(this.printerOptionCheckBox);
+            this.printerGroupBox.Controls.Add(this.printerNumericUpDown);
+            this.printerGroupBox.Controls.Add(this.printerNumericLabel);
+            this.printerGroupBox.Controls.Add(this.printerComboBox);
+            this.printerGroupBox.Controls.Add(this.printerLabel);
+            this.printerGroupBox.Location = new Point(ResourceData.ReadInt32(24396), ResourceData.ReadInt32(24400));
+            this.printerGroupBox.Name = StringPool.GetString(29159);
+            this.printerGroupBox.Size = new Size(ResourceData.ReadInt32(24404), ResourceData.ReadInt32(24408));
+            this.printerGroupBox.TabIndex = ResourceData.ReadInt32(24412);
+            this.printerGroupBox.TabStop = ResourceData.ReadInt32(24416) != 0;
+            this.printerGroupBox.Text = StringPool.GetString(29194);
+            this.printerOptionCheckBox.AutoSize = ResourceData.ReadInt32(24420) != 0;
+            this.printerOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24424), ResourceData.ReadInt32(24428));
+            this.printerOptionCheckBox.Name = StringPool.GetString(29221);
+            this.printerOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24432), ResourceData.ReadInt32(24436));
+            this.printerOptionCheckBox.TabIndex = ResourceData.ReadInt32(24440);
+            this.printerOptionCheckBox.Text = StringPool.GetString(29266);
+            this.printerOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24444) != 0;
+            this.printerOptionCheckBox.CheckedChanged += new EventHandler(this.OnPrinterOptionChanged);
+            this.printerNumericUpDown.Location = new Point(ResourceData.ReadInt32(24448), ResourceData.ReadInt32(24452));
+            this.printerNumericUpDown.Name = StringPool.GetString(29293);
+            this.printerNumericUpDown.Size = new Size(ResourceData.ReadInt32(24456), ResourceData.ReadInt32(24460));
+            this.printerNumericUpDown.TabIndex = ResourceData.ReadInt32(24464);
+            this.printerNumericUpDown.ValueChanged += new EventHandler(this.OnPrinterNumericChanged);
+            this.printerNumericLabel.AutoSize = ResourceData.ReadInt32(24468) != 0;
+            this.printerNumericLabel.Location = new Point(ResourceData.ReadInt32(24472), ResourceData.ReadInt32(24476));
+            this.printerNumericLabel.Name = StringPool.GetString(29346);
+            this.printerNumericLabel.Size = new Size(ResourceData.ReadInt32(24480), ResourceData.ReadInt32(24484));
+            this.printerNumericLabel.TabIndex = ResourceData.ReadInt32(24488);
+            this.printerNumericLabel.Text = StringPool.GetString(29361);
+            this.printerComboBox.FormattingEnabled = ResourceData.ReadInt32(24492) != 0;
+            this.printerComboBox.Location = new Point(ResourceData.ReadInt32(24496), ResourceData.ReadInt32(24500));
+            this.printerComboBox.Name = StringPool.GetString(29394);
+            this.printerComboBox.Size = new Size(ResourceData.ReadInt32(24504), ResourceData.ReadInt32(24508));
+            this.printerComboBox.TabIndex = ResourceData.ReadInt32(24512);
+            this.printerComboBox.SelectedIndexChanged += new EventHandler(this.OnPrinterChanged);
+            this.printerLabel.AutoSize = ResourceData.ReadInt32(24516) != 0;
+            this.printerLabel.Location = new Point(ResourceData.ReadInt32(24520), ResourceData.ReadInt32(24524));
+            this.printerLabel.Name = StringPool.GetString(29433);
+            this.printerLabel.Size = new Size(ResourceData.ReadInt32(24528), ResourceData.ReadInt32(24532));
+            this.printerLabel.TabIndex = ResourceData.ReadInt32(24536);
+            this.printerLabel.Text = StringPool.GetString(29448);
+            this.reportExtrasGroupBox.Controls.Add(this.secondExtraCheckBox);
+            this.reportExtrasGroupBox.Controls.Add(this.firstExtraCheckBox);
+            this.reportExtrasGroupBox.Location = new Point(ResourceData.ReadInt32(24540), ResourceData.ReadInt32(24544));
+            this.reportExtrasGroupBox.Name = StringPool.GetString(29463);
+            this.reportExtrasGroupBox.Size = new Size(ResourceData.ReadInt32(24548), ResourceData.ReadInt32(24552));
+            this.reportExtrasGroupBox.TabIndex = ResourceData.ReadInt32(24556);
+            this.reportExtrasGroupBox.TabStop = ResourceData.ReadInt32(24560) != 0;
+            this.reportExtrasGroupBox.Text = StringPool.GetString(29518);
+            this.secondExtraCheckBox.AutoSize = ResourceData.ReadInt32(24564) != 0;
+            this.secondExtraCheckBox.Location = new Point(ResourceData.ReadInt32(24568), ResourceData.ReadInt32(24572));
+            this.secondExtraCheckBox.Name = StringPool.GetString(29553);
+            this.secondExtraCheckBox.Size = new Size(ResourceData.ReadInt32(24576), ResourceData.ReadInt32(24580));
+            this.secondExtraCheckBox.TabIndex = ResourceData.ReadInt32(24584);
+            this.secondExtraCheckBox.Text = StringPool.GetString(29626);
+            this.secondExtraCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24588) != 0;
+            this.secondExtraCheckBox.CheckedChanged += new EventHandler(this.OnSecondExtraChanged);
+            this.firstExtraCheckBox.AutoSize = ResourceData.ReadInt32(24592) != 0;
+            this.firstExtraCheckBox.Location = new Point(ResourceData.ReadInt32(24596), ResourceData.ReadInt32(24600));
+            this.firstExtraCheckBox.Name = StringPool.GetString(29683);
+            this.firstExtraCheckBox.Size = new Size(ResourceData.ReadInt32(24604), ResourceData.ReadInt32(24608));
+            this.firstExtraCheckBox.TabIndex = ResourceData.ReadInt32(24612);
+            this.firstExtraCheckBox.Text = StringPool.GetString(29766);
+            this.firstExtraCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24616) != 0;
+            this.firstExtraCheckBox.CheckedChanged += new EventHandler(this.OnFirstExtraChanged);
+            this.reportFolderGroupBox.Controls.Add(this.networkFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.networkFolderLabel);
+            this.reportFolderGroupBox.Controls.Add(this.thirdReportOptionCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.suffixCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.mergeModeLabel);
+            this.reportFolderGroupBox.Controls.Add(this.mergeModeComboBox);
+            this.reportFolderGroupBox.Controls.Add(this.suffixTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.suffixLabel);
+            this.reportFolderGroupBox.Controls.Add(this.saveFolderNoteLabel);
+            this.reportFolderGroupBox.Controls.Add(this.saveFolderResetButton);
+            this.reportFolderGroupBox.Controls.Add(this.saveFolderBrowseButton);
+            this.reportFolderGroupBox.Controls.Add(this.saveFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.saveFolderCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.copyFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.copyFolderLabel);
+            this.reportFolderGroupBox.Controls.Add(this.copyFolderNoteLabel);
+            this.reportFolderGroupBox.Controls.Add(this.firstLayoutRadioButton);
+            this.reportFolderGroupBox.Controls.Add(this.secondLayoutRadioButton);
+            this.reportFolderGroupBox.Controls.Add(this.copyFolderCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.copyFolderResetButton);
+            this.reportFolderGroupBox.Controls.Add(this.primaryFolderBrowseButton);
+            this.reportFolderGroupBox.Controls.Add(this.primaryFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.primaryFolderLabel);
+            this.reportFolderGroupBox.Controls.Add(this.firstReportOptionCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.secondReportOptionCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.reportOptionsNoteLabel);
+            this.reportFolderGroupBox.ForeColor = Color.Black;
+            this.reportFolderGroupBox.Location = new Point(ResourceData.ReadInt32(24620), ResourceData.ReadInt32(24624));
+            this.reportFolderGroupBox.Name = StringPool.GetString(29835);
+            this.reportFolderGroupBox.Size = new Size(ResourceData.ReadInt32(24628), ResourceData.ReadInt32(24632));
+            this.reportFolderGroupBox.TabIndex = ResourceData.ReadInt32(24636);
+            this.reportFolderGroupBox.TabStop = ResourceData.ReadInt32(24640) != 0;
+            this.reportFolderGroupBox.Text = StringPool.GetString(29886);
+            this.networkFolderTextBox.Location = new Point(ResourceData.ReadInt32(24644), ResourceData.ReadInt32(24648));
+            this.networkFolderTextBox.Name = StringPool.GetString(29925);
+            this.networkFolderTextBox.Size = new Size(ResourceData.ReadInt32(24652), ResourceData.ReadInt32(24656));
+            this.networkFolderTextBox.TabIndex = ResourceData.ReadInt32(24660);
+            this.networkFolderTextBox.TextChanged += new EventHandler(this.OnNetworkFolderTextChanged);
+            this.networkFolderLabel.Location = new Point(ResourceData.ReadInt32(24664), ResourceData.ReadInt32(24668));
+            this.networkFolderLabel.Name = StringPool.GetString(29994);
+            this.networkFolderLabel.Size = new Size(ResourceData.ReadInt32(24672), ResourceData.ReadInt32(24676));
+            this.networkFolderLabel.TabIndex = ResourceData.ReadInt32(24680);
+            this.networkFolderLabel.Text = StringPool.GetString(30009);
+            this.thirdReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24684), ResourceData.ReadInt32(24688));
+            this.thirdReportOptionCheckBox.Name = StringPool.GetString(30060);
+            this.thirdReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24692), ResourceData.ReadInt32(24696));
+            this.thirdReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(24700);
+            this.thirdReportOptionCheckBox.Text = StringPool.GetString(30139);
+            this.thirdReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24704) != 0;
+            this.thirdReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnThirdReportOptionChanged);
+            this.suffixCheckBox.AutoSize = ResourceData.ReadInt32(24708) != 0;
+            this.suffixCheckBox.Location = new Point(ResourceData.ReadInt32(24712), ResourceData.ReadInt32(24716));
+            this.suffixCheckBox.Name = StringPool.GetString(30220);
+            this.suffixCheckBox.Size = new Size(ResourceData.ReadInt32(24720), ResourceData.ReadInt32(24724));
+            this.suffixCheckBox.TabIndex = ResourceData.ReadInt32(24728);
+            this.suffixCheckBox.Text = StringPool.GetString(30333);
+            this.suffixCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24732) != 0;
+            this.suffixCheckBox.CheckedChanged += new EventHandler(this.OnSuffixCheckChanged);
+            this.mergeModeLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24736), (FontStyle)ResourceData.ReadInt32(24740), (GraphicsUnit)ResourceData.ReadInt32(24744), (byte)ResourceData.ReadInt32(24748));
+            this.mergeModeLabel.Location = new Point(ResourceData.ReadInt32(24752), ResourceData.ReadInt32(24756));
+            this.mergeModeLabel.Name = StringPool.GetString(30446);
+            this.mergeModeLabel.Size = new Size(ResourceData.ReadInt32(24760), ResourceData.ReadInt32(24764));
+            this.mergeModeLabel.TabIndex = ResourceData.ReadInt32(24768);
+            this.mergeModeLabel.Text = StringPool.GetString(30461);
+            this.mergeModeComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(24772);
+            this.mergeModeComboBox.FormattingEnabled = ResourceData.ReadInt32(24776) != 0;
+            this.mergeModeComboBox.Location = new Point(ResourceData.ReadInt32(24780), ResourceData.ReadInt32(24784));
+            this.mergeModeComboBox.Name = StringPool.GetString(30482);
+            this.mergeModeComboBox.Size = new Size(ResourceData.ReadInt32(24788), ResourceData.ReadInt32(24792));
+            this.mergeModeComboBox.TabIndex = ResourceData.ReadInt32(24796);
+            this.mergeModeComboBox.SelectedIndexChanged += new EventHandler(this.OnMergeModeChanged);
+            this.suffixTextBox.Location = new Point(ResourceData.ReadInt32(24800), ResourceData.ReadInt32(24804));
+            this.suffixTextBox.Name = StringPool.GetString(30565);
+            this.suffixTextBox.Size = new Size(ResourceData.ReadInt32(24808), ResourceData.ReadInt32(24812));
+            this.suffixTextBox.TabIndex = ResourceData.ReadInt32(24816);
+            this.suffixTextBox.TextChanged += new EventHandler(this.OnSuffixTextChanged);
+            this.suffixLabel.Location = new Point(ResourceData.ReadInt32(24820), ResourceData.ReadInt32(24824));
+            this.suffixLabel.Name = StringPool.GetString(30624);
+            this.suffixLabel.Size = new Size(ResourceData.ReadInt32(24828), ResourceData.ReadInt32(24832));
+            this.suffixLabel.TabIndex = ResourceData.ReadInt32(24836);
+            this.suffixLabel.Text = StringPool.GetString(30639);
+            this.saveFolderNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24840), (FontStyle)ResourceData.ReadInt32(24844), (GraphicsUnit)ResourceData.ReadInt32(24848), (byte)ResourceData.ReadInt32(24852));
+            this.saveFolderNoteLabel.Location = new Point(ResourceData.ReadInt32(24856), ResourceData.ReadInt32(24860));
+            this.saveFolderNoteLabel.Name = StringPool.GetString(30682);
+            this.saveFolderNoteLabel.Size = new Size(ResourceData.ReadInt32(24864), ResourceData.ReadInt32(24868));
+            this.saveFolderNoteLabel.TabIndex = ResourceData.ReadInt32(24872);
+            this.saveFolderNoteLabel.Text = StringPool.GetString(30697);
+            this.saveFolderResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24876);
+            this.saveFolderResetButton.BackColor = Color.LightYellow;
+            this.saveFolderResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24880), (FontStyle)ResourceData.ReadInt32(24884), (GraphicsUnit)ResourceData.ReadInt32(24888), (byte)ResourceData.ReadInt32(24892));
+            this.saveFolderResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24896);
+            this.saveFolderResetButton.Location = new Point(ResourceData.ReadInt32(24900), ResourceData.ReadInt32(24904));
+            this.saveFolderResetButton.Name = StringPool.GetString(30718);
+            this.saveFolderResetButton.Size = new Size(ResourceData.ReadInt32(24908), ResourceData.ReadInt32(24912));
+            this.saveFolderResetButton.TabIndex = ResourceData.ReadInt32(24916);
+            this.saveFolderResetButton.Text = StringPool.GetString(30789);
+            this.saveFolderResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24920);
+            this.saveFolderResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24924) != 0;
+            this.saveFolderResetButton.Click += new EventHandler(this.OnSaveFolderResetClick);
+            this.saveFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24928);
+            this.saveFolderBrowseButton.BackColor = Color.LightYellow;
+            this.saveFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24932), (FontStyle)ResourceData.ReadInt32(24936), (GraphicsUnit)ResourceData.ReadInt32(24940), (byte)ResourceData.ReadInt32(24944));
+            this.saveFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24948);
+            this.saveFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24952), ResourceData.ReadInt32(24956));
+            this.saveFolderBrowseButton.Name = StringPool.GetString(30800);
+            this.saveFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24960), ResourceData.ReadInt32(24964));
+            this.saveFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24968);
+            this.saveFolderBrowseButton.Text = StringPool.GetString(30873);
+            this.saveFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24972);
+            this.saveFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24976) != 0;
+            this.saveFolderBrowseButton.Click += new EventHandler(this.OnSaveFolderBrowseClick);
+            this.saveFolderTextBox.Location = new Point(ResourceData.ReadInt32(24980), ResourceData.ReadInt32(24984));
+            this.saveFolderTextBox.Name = StringPool.GetString(30886);
+            this.saveFolderTextBox.Size = new Size(ResourceData.ReadInt32(24988), ResourceData.ReadInt32(24992));
+            this.saveFolderTextBox.TabIndex = ResourceData.ReadInt32(24996);
+            this.saveFolderTextBox.TextChanged += new EventHandler(this.OnSaveFolderTextChanged);
+            this.saveFolderCheckBox.AutoSize = ResourceData.ReadInt32(25000) != 0;
+            this.saveFolderCheckBox.Location = new Point(ResourceData.ReadInt32(25004), ResourceData.ReadInt32(25008));
+            this.saveFolderCheckBox.Name = StringPool.GetString(30955);
+            this.saveFolderCheckBox.Size = new Size(ResourceData.ReadInt32(25012), ResourceData.ReadInt32(25016));
+            this.saveFolderCheckBox.TabIndex = ResourceData.ReadInt32(25020);
+            this.saveFolderCheckBox.Text = StringPool.GetString(31030);
+            this.saveFolderCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25024) != 0;
+            this.saveFolderCheckBox.CheckedChanged += new EventHandler(this.OnSaveFolderCheckChanged);
+            this.copyFolderTextBox.Location = new Point(ResourceData.ReadInt32(25028), ResourceData.ReadInt32(25032));
+            this.copyFolderTextBox.Name = StringPool.GetString(31075);
+            this.copyFolderTextBox.Size = new Size(ResourceData.ReadInt32(25036), ResourceData.ReadInt32(25040));
+            this.copyFolderTextBox.TabIndex = ResourceData.ReadInt32(25044);
+            this.copyFolderTextBox.TextChanged += new EventHandler(this.OnCopyFolderTextChanged);
+            this.copyFolderLabel.Location = new Point(ResourceData.ReadInt32(25048), ResourceData.ReadInt32(25052));
+            this.copyFolderLabel.Name = StringPool.GetString(31150);
+            this.copyFolderLabel.Size = new Size(ResourceData.ReadInt32(25056), ResourceData.ReadInt32(25060));
+            this.copyFolderLabel.TabIndex = ResourceData.ReadInt32(25064);
+            this.copyFolderLabel.Text = StringPool.GetString(30009);
+            this.copyFolderNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25068), (FontStyle)ResourceData.ReadInt32(25072), (GraphicsUnit)ResourceData.ReadInt32(25076), (byte)ResourceData.ReadInt32(25080));
+            this.copyFolderNoteLabel.Location = new Point(ResourceData.ReadInt32(25084), ResourceData.ReadInt32(25088));
+            this.copyFolderNoteLabel.Name = StringPool.GetString(31165);
+            this.copyFolderNoteLabel.Size = new Size(ResourceData.ReadInt32(25092), ResourceData.ReadInt32(25096));
+            this.copyFolderNoteLabel.TabIndex = ResourceData.ReadInt32(25100);
+            this.copyFolderNoteLabel.Text = StringPool.GetString(30697);
+            this.firstLayoutRadioButton.AutoSize = ResourceData.ReadInt32(25104) != 0;
+            this.firstLayoutRadioButton.Location = new Point(ResourceData.ReadInt32(25108), ResourceData.ReadInt32(25112));
+            this.firstLayoutRadioButton.Name = StringPool.GetString(31180);
+            this.firstLayoutRadioButton.Size = new Size(ResourceData.ReadInt32(25116), ResourceData.ReadInt32(25120));
+            this.firstLayoutRadioButton.TabIndex = ResourceData.ReadInt32(25124);
+            this.firstLayoutRadioButton.TabStop = ResourceData.ReadInt32(25128) != 0;
+            this.firstLayoutRadioButton.Text = StringPool.GetString(31243);
+            this.firstLayoutRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25132) != 0;
+            this.firstLayoutRadioButton.CheckedChanged += new EventHandler(this.OnFirstLayoutChanged);
+            this.secondLayoutRadioButton.AutoSize = ResourceData.ReadInt32(25136) != 0;
+            this.secondLayoutRadioButton.Location = new Point(ResourceData.ReadInt32(25140), ResourceData.ReadInt32(25144));
+            this.secondLayoutRadioButton.Name = StringPool.GetString(31278);
+            this.secondLayoutRadioButton.Size = new Size(ResourceData.ReadInt32(25148), ResourceData.ReadInt32(25152));
+            this.secondLayoutRadioButton.TabIndex = ResourceData.ReadInt32(25156);
+            this.secondLayoutRadioButton.TabStop = ResourceData.ReadInt32(25160) != 0;
+            this.secondLayoutRadioButton.Text = StringPool.GetString(31341);
+            this.secondLayoutRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25164) != 0;
+            this.secondLayoutRadioButton.CheckedChanged += new EventHandler(this.OnSecondLayoutChanged);
+            this.copyFolderCheckBox.AutoSize = ResourceData.ReadInt32(25168) != 0;
+            this.copyFolderCheckBox.Location = new Point(ResourceData.ReadInt32(25172), ResourceData.ReadInt32(25176));
+            this.copyFolderCheckBox.Name = StringPool.GetString(31376);
+            this.copyFolderCheckBox.Size = new Size(ResourceData.ReadInt32(25180), ResourceData.ReadInt32(25184));
+            this.copyFolderCheckBox.TabIndex = ResourceData.ReadInt32(25188);
+            this.copyFolderCheckBox.Text = StringPool.GetString(31445);
+            this.copyFolderCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25192) != 0;
+            this.copyFolderCheckBox.CheckedChanged += new EventHandler(this.OnCopyFolderCheckChanged);
+            this.copyFolderResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25196);
+            this.copyFolderResetButton.BackColor = Color.LightYellow;
+            this.copyFolderResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25200), (FontStyle)ResourceData.ReadInt32(25204), (GraphicsUnit)ResourceData.ReadInt32(25208), (byte)ResourceData.ReadInt32(25212));
+            this.copyFolderResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25216);
+            this.copyFolderResetButton.Location = new Point(ResourceData.ReadInt32(25220), ResourceData.ReadInt32(25224));
+            this.copyFolderResetButton.Name = StringPool.GetString(31486);
+            this.copyFolderResetButton.Size = new Size(ResourceData.ReadInt32(25228), ResourceData.ReadInt32(25232));
+            this.copyFolderResetButton.TabIndex = ResourceData.ReadInt32(25236);
+            this.copyFolderResetButton.Text = StringPool.GetString(30789);
+            this.copyFolderResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25240);
+            this.copyFolderResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25244) != 0;
+            this.copyFolderResetButton.Click += new EventHandler(this.OnCopyFolderResetClick);
+            this.primaryFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25248);
+            this.primaryFolderBrowseButton.BackColor = Color.LightYellow;
+            this.primaryFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25252), (FontStyle)ResourceData.ReadInt32(25256), (GraphicsUnit)ResourceData.ReadInt32(25260), (byte)ResourceData.ReadInt32(25264));
+            this.primaryFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25268);
+            this.primaryFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(25272), ResourceData.ReadInt32(25276));
+            this.primaryFolderBrowseButton.Name = StringPool.GetString(31563);
+            this.primaryFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(25280), ResourceData.ReadInt32(25284));
+            this.primaryFolderBrowseButton.TabIndex = ResourceData.ReadInt32(25288);
+            this.primaryFolderBrowseButton.Text = StringPool.GetString(30873);
+            this.primaryFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25292);
+            this.primaryFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25296) != 0;
+            this.primaryFolderBrowseButton.Click += new EventHandler(this.OnPrimaryFolderBrowseClick);
+            this.primaryFolderTextBox.Location = new Point(ResourceData.ReadInt32(25300), ResourceData.ReadInt32(25304));
+            this.primaryFolderTextBox.Name = StringPool.GetString(31642);
+            this.primaryFolderTextBox.Size = new Size(ResourceData.ReadInt32(25308), ResourceData.ReadInt32(25312));
+            this.primaryFolderTextBox.TabIndex = ResourceData.ReadInt32(25316);
+            this.primaryFolderTextBox.TextChanged += new EventHandler(this.OnPrimaryFolderTextChanged);
+            this.primaryFolderLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(25320);
+            this.primaryFolderLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25324), (FontStyle)ResourceData.ReadInt32(25328), (GraphicsUnit)ResourceData.ReadInt32(25332), (byte)ResourceData.ReadInt32(25336));
+            this.primaryFolderLabel.Location = new Point(ResourceData.ReadInt32(25340), ResourceData.ReadInt32(25344));
+            this.primaryFolderLabel.Name = StringPool.GetString(31709);
+            this.primaryFolderLabel.Size = new Size(ResourceData.ReadInt32(25348), ResourceData.ReadInt32(25352));
+            this.primaryFolderLabel.TabIndex = ResourceData.ReadInt32(25356);
+            this.primaryFolderLabel.Text = StringPool.GetString(31724);
+            this.primaryFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(25360);
+            this.firstReportOptionCheckBox.AutoSize = ResourceData.ReadInt32(25364) != 0;
+            this.firstReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(25368), ResourceData.ReadInt32(25372));
+            this.firstReportOptionCheckBox.Name = StringPool.GetString(31777);
+            this.firstReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(25376), ResourceData.ReadInt32(25380));
+            this.firstReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(25384);
+            this.firstReportOptionCheckBox.Text = StringPool.GetString(31832);
+            this.firstReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25388) != 0;
+            this.firstReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnFirstReportOptionChanged);
+            this.secondReportOptionCheckBox.AutoSize = ResourceData.ReadInt32(25392) != 0;
+            this.secondReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(25396), ResourceData.ReadInt32(25400));
+            this.secondReportOptionCheckBox.Name = StringPool.GetString(31873);
+            this.secondReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(25404), ResourceData.ReadInt32(25408));
+            this.secondReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(25412);
+            this.secondReportOptionCheckBox.Text = StringPool.GetString(31928);
+            this.secondReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25416) != 0;
+            this.secondReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnSecondReportOptionChanged);
+            this.reportOptionsNoteLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(25420);
+            this.reportOptionsNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25424), (FontStyle)ResourceData.ReadInt32(25428), (GraphicsUnit)ResourceData.ReadInt32(25432), (byte)ResourceData.ReadInt32(25436));
+            this.reportOptionsNoteLabel.Location = new Point(ResourceData.ReadInt32(25440), ResourceData.ReadInt32(25444));
+            this.reportOptionsNoteLabel.Name = StringPool.GetString(31969);
+            this.reportOptionsNoteLabel.Size = new Size(ResourceData.ReadInt32(25448), ResourceData.ReadInt32(25452));
+            this.reportOptionsNoteLabel.TabIndex = ResourceData.ReadInt32(25456);
+            this.reportOptionsNoteLabel.Text = StringPool.GetString(31984);
+            this.reportOptionsNoteLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(25460);
+            this.hiddenReportComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(25464);
+            this.hiddenReportComboBox.FormattingEnabled = ResourceData.ReadInt32(25468) != 0;
+            this.hiddenReportComboBox.Location = new Point(ResourceData.ReadInt32(25472), ResourceData.ReadInt32(25476));
+            this.hiddenReportComboBox.Name = StringPool.GetString(32031);
+            this.hiddenReportComboBox.Size = new Size(ResourceData.ReadInt32(25480), ResourceData.ReadInt32(25484));
+            this.hiddenReportComboBox.TabIndex = ResourceData.ReadInt32(25488);
+            this.hiddenReportComboBox.Visible = ResourceData.ReadInt32(25492) != 0;
+            this.hiddenReportComboBox.SelectedIndexChanged += new EventHandler(this.OnHiddenReportComboChanged);
+            this.hiddenReportLabel.AutoSize = ResourceData.ReadInt32(25496) != 0;
+            this.hiddenReportLabel.ForeColor = Color.Red;
+            this.hiddenReportLabel.Location = new Point(ResourceData.ReadInt32(25500), ResourceData.ReadInt32(25504));
+            this.hiddenReportLabel.Name = StringPool.GetString(32086);
+            this.hiddenReportLabel.Size = new Size(ResourceData.ReadInt32(25508), ResourceData.ReadInt32(25512));
+            this.hiddenReportLabel.TabIndex = ResourceData.ReadInt32(25516);
+            this.hiddenReportLabel.Text = StringPool.GetString(24440);
+            this.hiddenReportLabel.Visible = ResourceData.ReadInt32(25520) != 0;
+            this.saveReportButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25524);
+            this.saveReportButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25528), (FontStyle)ResourceData.ReadInt32(25532), (GraphicsUnit)ResourceData.ReadInt32(25536), (byte)ResourceData.ReadInt32(25540));
+            this.saveReportButton.Location = new Point(ResourceData.ReadInt32(25544), ResourceData.ReadInt32(25548));
+            this.saveReportButton.Margin = new Padding(ResourceData.ReadInt32(25552), ResourceData.ReadInt32(25556), ResourceData.ReadInt32(25560), ResourceData.ReadInt32(25564));
+            this.saveReportButton.Name = StringPool.GetString(32101);
+            this.saveReportButton.Size = new Size(ResourceData.ReadInt32(25568), ResourceData.ReadInt32(25572));
+            this.saveReportButton.TabIndex = ResourceData.ReadInt32(25576);
+            this.saveReportButton.Text = StringPool.GetString(19419);
+            this.saveReportButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25580) != 0;
+            this.saveReportButton.Click += new EventHandler(this.OnSaveReportClick);
+            this.errorProvider.ContainerControl = this;
+            this.AutoScaleDimensions = new SizeF(ResourceData.ReadSingle(25584), ResourceData.ReadSingle(25588));
+            this.AutoScaleMode = (AutoScaleMode)ResourceData.ReadInt32(25592);
+            this.ClientSize = new Size(ResourceData.ReadInt32(25596), ResourceData.ReadInt32(25600));
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.revertButton);
+            this.Controls.Add(this.saveWarningLabel);
+            this.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25604), (FontStyle)ResourceData.ReadInt32(25608), (GraphicsUnit)ResourceData.ReadInt32(25612), (byte)ResourceData.ReadInt32(25616));
+            this.FormBorderStyle = (FormBorderStyle)ResourceData.ReadInt32(25620);
+            this.KeyPreview = ResourceData.ReadInt32(25624) != 0;
+            this.MaximizeBox = ResourceData.ReadInt32(25628) != 0;
+            this.Name = StringPool.GetString(32148);
+            this.Text = StringPool.GetString(32171);
+            this.FormClosing += new FormClosingEventHandler(this.OnFormClosing);
+            this.Load += new EventHandler(this.OnFormLoad);
+            this.KeyDown += new KeyEventHandler(this.OnKeyDown);
+            this.tabControl.ResumeLayout(ResourceData.ReadInt32(25632) != 0);
+            this.dataTabPage.ResumeLayout(ResourceData.ReadInt32(25636) != 0);
+            this.dataSplitContainer.Panel1.ResumeLayout(ResourceData.ReadInt32(25640) != 0);
+            this.dataSplitContainer.Panel1.PerformLayout();
+            this.dataSplitContainer.Panel2.ResumeLayout(ResourceData.ReadInt32(25644) != 0);
+            ((ISupportInitialize)this.dataSplitContainer).EndInit();
+            this.dataSplitContainer.ResumeLayout(ResourceData.ReadInt32(25648) != 0);
+            this.dhaGroupBox.ResumeLayout(ResourceData.ReadInt32(25652) != 0);
+            this.dhaGroupBox.PerformLayout();
+            this.simdisGroupBox.ResumeLayout(ResourceData.ReadInt32(25656) != 0);
+            this.simdisGroupBox.PerformLayout();
+            this.chartTabPage.ResumeLayout(ResourceData.ReadInt32(25660) != 0);
+            this.chartSplitContainer.Panel1.ResumeLayout(ResourceData.ReadInt32(25664) != 0);
+            this.chartSplitContainer.Panel1.PerformLayout();
+            this.chartSplitContainer.Panel2.ResumeLayout(ResourceData.ReadInt32(25668) != 0);
+            ((ISupportInitialize)this.chartSplitContainer).EndInit();
+            this.chartSplitContainer.ResumeLayout(ResourceData.ReadInt32(25672) != 0);
+            this.chartOptionsGroupBox.ResumeLayout(ResourceData.ReadInt32(25676) != 0);
+            this.chartOptionsGroupBox.PerformLayout();
+            this.colorGroupBox.ResumeLayout(ResourceData.ReadInt32(25680) != 0);
+            this.colorGroupBox.PerformLayout();
+            this.folderTabPage.ResumeLayout(ResourceData.ReadInt32(25684) != 0);
+            this.folderSplitContainer.Panel1.ResumeLayout(ResourceData.ReadInt32(25688) != 0);
+            this.folderSplitContainer.Panel2.ResumeLayout(ResourceData.ReadInt32(25692) != 0);
+            ((ISupportInitialize)this.folderSplitContainer).EndInit();
+            this.folderSplitContainer.ResumeLayout(ResourceData.ReadInt32(25696) != 0);
+            this.outputFormatGroupBox.ResumeLayout(ResourceData.ReadInt32(25700) != 0);
+            this.outputFormatGroupBox.PerformLayout();
+            this.folderGroupBox.ResumeLayout(ResourceData.ReadInt32(25704) != 0);
+            this.folderGroupBox.PerformLayout();
+            this.reportTabPage.ResumeLayout(ResourceData.ReadInt32(25708) != 0);
+            this.reportSplitContainer.Panel1.ResumeLayout(ResourceData.ReadInt32(25712) != 0);
+            this.reportSplitContainer.Panel1.PerformLayout();
+            this.reportSplitContainer.Panel2.ResumeLayout(ResourceData.ReadInt32(25716) != 0);
+            ((ISupportInitialize)this.reportSplitContainer).EndInit();
+            this.reportSplitContainer.ResumeLayout(ResourceData.ReadInt32(25720) != 0);
+            this.printerGroupBox.ResumeLayout(ResourceData.ReadInt32(25724) != 0);
+            this.printerGroupBox.PerformLayout();
+            ((ISupportInitialize)this.printerNumericUpDown).EndInit();
+            this.reportExtrasGroupBox.ResumeLayout(ResourceData.ReadInt32(25728) != 0);
+            this.reportExtrasGroupBox.PerformLayout();
+            this.reportFolderGroupBox.ResumeLayout(ResourceData.ReadInt32(25732) != 0);
+            this.reportFolderGroupBox.PerformLayout();
+            ((ISupportInitialize)this.errorProvider).EndInit();
+            this.ResumeLayout(ResourceData.ReadInt32(25736) != 0);
+        }
+    }
+}

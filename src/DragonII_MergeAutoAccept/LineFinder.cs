@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace App
+{
+    public sealed partial class LineFinder
+    {
+        public LineFinder()
+        {
+        }
+
+        public static string FindLine(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return string.Empty;
+            if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26192)) return string.Empty;
+
+            string header = ComponentResultsSettings.ValueHeader;
+            if (string.IsNullOrEmpty(header)) return null;
+            string value = ExtractValue(header, path);
+            return value;
+        }
+
+        public static List<DistillationPoint> FindEntries(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return null;
+            if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26196)) return null;
+
+            string header = ComponentResultsSettings.TableHeader;
+            if (string.IsNullOrEmpty(header)) return null;
+            var entries = ExtractEntries(header, path);
+            return entries;
+        }
+
+        private static string ExtractValue(string header, string path)
+        {
+            int lineIndex = ResourceData.ReadInt32(26200);
+            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26204) != 0);
+            if (lineIndex < ResourceData.ReadInt32(26208)) return null;
+
+            List<string> lines = new List<string>();
+            string line, value;
+            try { lines = File.ReadAllLines(path, Encoding.Default).ToList(); }
+            catch (Exception) { return null; }
+
+            line = lines[lineIndex];
+            value = line.Replace(header, "");
+            value = value.Replace(StringPool.GetString(13995), "");
+            return value;
+        }
+
+        private static List<DistillationPoint> ExtractEntries(string header, string path)
+        {
+            int lineIndex = ResourceData.ReadInt32(26212);
+            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26216) != 0);
+            if (lineIndex < ResourceData.ReadInt32(26220)) return null;
+
+            List<string> lines = new List<string>();
+            List<DistillationPoint> points;
+            try { lines = File.ReadAllLines(path, Encoding.Default).ToList(); }
+            catch (Exception) { return null; }
+
+            if (lineIndex == lines.Count) return null;
+
+            points = new List<DistillationPoint>();
+            for (int index = lineIndex + ResourceData.ReadInt32(26224); index < lines.Count; index += ResourceData.ReadInt32(26228))
+            {
+                string text = lines[index];
+                if (string.IsNullOrEmpty(text))
+                {
+                    break;
+                }
+
+                DistillationPoint point = ParseLine(text);
+                if (point == null)
+                {
+                    break;
+                }
+
+                points.Add(point);
+            }
+
+            return points;
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace App
+{
+    public sealed partial class ValueFinder
+    {
+        public ValueFinder()
+        {
+        }
+
+        public static string FindValue(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return string.Empty;
+            if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26420)) return string.Empty;
+
+            string header = SimdisResultsSettings.ValueHeader;
+            if (string.IsNullOrEmpty(header)) return null;
+            string value = ExtractValue(header, path);
+            return value;
+        }
+
+        public static List<DistillationPoint> FindRecords(string path)
+        {
+            if (string.IsNullOrEmpty(path)) return null;
+            if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26424)) return null;
+
+            string header = SimdisResultsSettings.TableHeader;
+            if (string.IsNullOrEmpty(header)) return null;
+            List<DistillationPoint> records = ExtractRecords(header, path);
+            return records;
+        }
+
+        private static string ExtractValue(string header, string path)
+        {
+            int lineIndex = ResourceData.ReadInt32(26428);
+            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26432) != 0);
+            if (lineIndex < ResourceData.ReadInt32(26436)) return null;
+
+            List<string> lines = new List<string>();
+            string line, value;
+            try { lines = File.ReadAllLines(path, Encoding.Default).ToList(); }
+            catch (Exception) { return null; }
+
+            line = lines[lineIndex];
+            value = line.Replace(header, "");
+            return value;
+        }
+
+        private static List<DistillationPoint> ExtractRecords(string header, string path)
+        {
+            int lineIndex = ResourceData.ReadInt32(26440);
+            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26444) != 0);
+            if (lineIndex < ResourceData.ReadInt32(26448)) return null;
+
+            List<string> lines = new List<string>();
+            List<DistillationPoint> points;
+            try { lines = File.ReadAllLines(path, Encoding.Default).ToList(); }
+            catch (Exception) { return null; }
+
+            if (lineIndex == lines.Count) return null;
+
+            points = new List<DistillationPoint>();
+            for (int index = lineIndex + ResourceData.ReadInt32(26452); index < lines.Count; index += ResourceData.ReadInt32(26456))
+            {
+                string text = lines[index];
+                if (string.IsNullOrEmpty(text))
+                {
+                    break;
+                }
+
+                DistillationPoint point = ParseLine(text);
+                if (point == null)
+                {
+                    break;
+                }
+
+                points.Add(point);
+            }
+
+            return points;
+        }
+    }
+}

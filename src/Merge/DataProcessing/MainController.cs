@@ -1,0 +1,936 @@
+namespace App
+{
+    using System;
+    using System.IO;
+    using System.Windows.Forms;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+
+    using SettingsEnums;
+
+    public sealed class MainController
+    {
+        public MainController()
+        {
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static MainForm3 mainForm;
+
+        private static int maxArchiveIndex = 6005;
+
+        public static MainForm3 MainForm
+        {
+            get => MainController.mainForm;
+            set => MainController.mainForm = value;
+        }
+
+        private static string defaultFileName = "App_Backup";
+        private static string defaultFolderName = "App_Backup2";
+
+        public static void ShowSettingsDialog()
+        {
+            S locationinfo = new S();
+            locationinfo.StartPosition = FormStartPosition.CenterScreen;
+            DialogResult dialogResult = locationinfo.ShowDialog();
+        }
+
+        public static void ShowAboutDialog()
+        {
+            K sensormap = new K();
+            sensormap.StartPosition = FormStartPosition.CenterScreen;
+            sensormap.ShowDialog();
+        }
+
+        public static void LoadSampleData()
+        {
+            Logger.WriteTraceLog("Calling merger library: BaseProfileDataClick", true);
+
+            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+
+            SessionState.Assay = null;
+            SessionState.Library = null;
+
+            ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.First);
+            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+
+            Logger.WriteTraceLog("Completed library: BaseProfileDataClick", true);
+        }
+
+        public static void LoadFirstFile(string s_laptop_fname)
+        {
+            if (MainController.HasFirstData() == false) return; // no base param addon is loaded
+
+            if (File.Exists(s_laptop_fname) != true) return; // no base data file selected
+
+            //
+            // laptop data
+            //
+
+            Logger.WriteTraceLog("Calling merger library: BaseProfileDataLaptopOpenFileDialog_FileOk", true);
+            
+            string s_base_name = Settings.E;
+            if (String.IsNullOrEmpty(s_base_name)) return;
+
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
+
+            SessionState.Assay = null;
+
+            // data
+            SessionState.Assay = new CrudeAssay(s_laptop_fname, s_base_name);
+
+            if (SessionState.Assay == null) return;
+            if (SessionState.Assay.T == null) return;
+            if (SessionState.Assay.T.Count == 0) return;
+
+            MainController.MainForm.ShowResults(SessionState.Assay.T);
+
+            if (SessionState.Assay.F == null) return;
+            if (SessionState.Assay.F.Count == 0) return;
+
+            MainController.MainForm.ShowPrimaryRows(SessionState.Assay.F);
+            MainController.MainForm.ApplyViewMode(DisplayField.First);
+
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
+            Logger.WriteTraceLog("Completed library: BaseProfileDataLaptopOpenFileDialog_FileOk", true);
+        }
+
+        public static bool HasFirstData()
+        {
+            bool b_has_base_param_addon = false;
+
+            if (SessionState.Assay != null) b_has_base_param_addon = true;
+            return b_has_base_param_addon;
+        }
+
+        public static List<double> GetFirstTemperatures()
+        {
+            if (SessionState.Assay == null) return null;
+            if (SessionState.Assay.F == null) return null;
+            if (SessionState.Assay.F.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            if (Settings.D == true)
+            {
+                foreach (DistillationPoint l in SessionState.Assay.F)
+                {
+                    list.Add(l.DegF);
+                }
+            }
+            else
+            {
+                foreach (DistillationPoint l in SessionState.Assay.F)
+                {
+                    list.Add(l.DegC);
+                }
+            }
+
+            return list;
+        }
+
+        public static List<double> GetFirstWeights()
+        {
+            if (SessionState.Assay == null) return null;
+            if(SessionState.Assay.F == null) return null;
+            if (SessionState.Assay.F.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            foreach (DistillationPoint l in SessionState.Assay.F)
+            {
+                list.Add(l.WeightPercentOff);
+            }
+
+            return list;
+        }
+
+        public static string GetFirstName()
+        {
+            if(MainController.HasFirstData() == false) return string.Empty;
+
+            return SessionState.Assay.L;
+        }
+
+        public static void ResetFirstFlag(ref bool b_stopped)
+        {
+            return;
+        }
+
+        public static void ClearSecondData()
+        {
+            Logger.WriteTraceLog("Calling merger library: ReferenceProfileDataClick", true);
+
+            if (MainController.HasSecondData() == false) return; // no reference data param addon is loaded
+
+            SessionState.Options = null;
+            SessionState.Library = null;
+
+            ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.Second);
+            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+
+            Logger.WriteTraceLog("Completed library: ReferenceProfileDataClick", true);
+        }
+
+        public static void LoadSecondFile(string s_laptop_fname)
+        {
+            if (MainController.HasSecondData() == false) return; // no reference data param addon is loaded
+
+            if (File.Exists(s_laptop_fname) != true) return; // no reference data file selected
+
+            //
+            // laptop data
+            //
+
+            Logger.WriteTraceLog("Calling merger library: ReferenceProfileDataLaptopOpenFileDialog_FileOk", true);
+
+            string s_refer_name = Settings.A;
+            if (String.IsNullOrEmpty(s_refer_name)) return;
+
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
+
+            SessionState.Options = null;
+
+            // data
+            SessionState.Options = new ProfileSource(s_laptop_fname, s_refer_name);
+
+            if (SessionState.Options == null) return;
+            if (SessionState.Options.A == null) return;
+            if (SessionState.Options.A.Count == 0) return;
+
+            MainController.MainForm.ShowSecondaryRows(SessionState.Options.A);
+            MainController.MainForm.ApplyViewMode(DisplayField.First);
+
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
+            Logger.WriteTraceLog("Completed library: ReferenceProfileDataLaptopOpenFileDialog_FileOk", true);
+        }
+
+        public static bool HasSecondData()
+        {
+            bool b_has_reference_param_addon = false;
+
+            if (SessionState.Options != null) b_has_reference_param_addon = true;
+            return b_has_reference_param_addon;
+        }
+
+        public static List<double> GetSecondTemperatures()
+        {
+            if (SessionState.Options == null) return null;
+            if (SessionState.Options.A == null) return null;
+            if (SessionState.Options.A.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            if (Settings.D == true)
+            {
+                foreach (DistillationPoint l in SessionState.Options.A)
+                {
+                    DistillationPoint t = l;
+                    list.Add(t.DegF);
+                }
+            }
+            else
+            {
+                foreach (DistillationPoint l in SessionState.Options.A)
+                {
+                    DistillationPoint t = l;
+                    list.Add(t.DegC);
+                }
+            }
+
+            return list;
+        }
+
+        public static List<double> GetSecondWeights()
+        {
+            if (SessionState.Options == null) return null;
+            if (SessionState.Options.A == null) return null;
+            if (SessionState.Options.A.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            foreach (DistillationPoint l in SessionState.Options.A)
+            {
+                list.Add(l.WeightPercentOff);
+            }
+
+            return list;
+        }
+
+        public static string GetSecondName()
+        {
+            if(MainController.HasSecondData() == false) return string.Empty;
+
+            return SessionState.Options.M;
+        }
+
+        public static void MergeData(ref bool b_stopped)
+        {
+            if (!MainController.HasFirstData() || !MainController.HasSecondData())
+            {
+                Logger.ShowMessage(Logger.GetTextBlockB(),
+                     AppTheme.MessageBoxTitle,
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Error,
+                     true);
+
+                return;
+            }
+
+            Logger.WriteTraceLog("Calling merger library: CalculationsClick", true);
+
+            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+            b_stopped = false;
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
+
+            SessionState.Library = null;
+
+            List<DistillationPoint> baseList = DistillationPoint.ClonePoints(SessionState.Assay.F); // clone
+            List<DistillationPoint> refList = DistillationPoint.ClonePoints(SessionState.Options.A); // clone
+
+            SessionState.Library = new ProfileSeries(baseList, refList); // calculation
+
+            if (SessionState.Library.IE == null) return;
+            if (SessionState.Library.IE.Count == 0) return;
+            if (SessionState.Library.LE == null) return;
+            if (SessionState.Library.LE.Count == 0) return;
+
+            MainController.MainForm.ShowTertiaryRows(SessionState.Library.IE);
+            MainController.MainForm.ShowQuaternaryRows(SessionState.Library.LE);
+
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Third, ChartReportManager.R);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Fourth, ChartReportManager.R);
+
+            MainController.MainForm.ApplyViewMode(DisplayField.First);
+            ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
+            b_stopped = false;
+
+            Logger.WriteTraceLog("Completed library: CalculationsClick", true);
+        }
+
+        public static bool HasMergeResult()
+        {
+            if (SessionState.Library == null) return false;
+            if (SessionState.Library.IE == null) return false;
+            if (SessionState.Library.IE.Count == 0) return false;
+            if (SessionState.Library.LE == null) return false;
+            if (SessionState.Library.LE.Count == 0) return false;
+
+            return true;
+        }
+
+        public static bool IsMergeBelowMaximum()
+        {
+            if (SessionState.Library == null) return false;
+            if (Double.IsNaN(SessionState.Library.KE)) return false;
+
+            double d_variation = Settings.K;
+
+            if (Double.IsNaN(d_variation)) return false;
+
+            if (SessionState.Library.KE <= d_variation)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public static bool IsMergeAboveMinimum()
+        {
+            if (SessionState.Library == null) return false;
+            if (Double.IsNaN(SessionState.Library.GE)) return false;
+
+            double d_variation = Settings.C;
+
+            if (Double.IsNaN(d_variation)) return false;
+
+            if (SessionState.Library.GE <= d_variation)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public static string GetUnitLabel()
+        {
+            return Settings.O;
+        }
+
+        public static List<double> GetMergedFirstTemperatures() // baseline calc data values
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.IE == null) return null;
+            if (SessionState.Library.IE.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            if (Settings.D == true)
+            {
+                foreach (DistillationPoint l in SessionState.Library.IE)
+                {
+                    list.Add(l.DegF);
+                }
+            }
+            else
+            {
+                foreach (DistillationPoint l in SessionState.Library.IE)
+                {
+                    list.Add(l.DegC);
+                }
+            }
+
+            return list;
+        }
+
+        public static List<double> GetMergedFirstWeights() // baseline calc levels
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.IE == null) return null;
+            if (SessionState.Library.IE.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            foreach (DistillationPoint l in SessionState.Library.IE)
+            {
+                list.Add(l.WeightPercentOff);
+            }
+
+            return list;
+        }
+
+        public static List<double> GetMergedSecondTemperatures() // reference calc data values
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.LE == null) return null;
+            if (SessionState.Library.LE.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            if (Settings.D == true)
+            {
+                foreach (DistillationPoint l in SessionState.Library.LE)
+                {
+                    list.Add(l.DegF);
+                }
+            }
+            else
+            {
+                foreach (DistillationPoint l in SessionState.Library.LE)
+                {
+                    list.Add(l.DegC);
+                }
+            }
+
+            return list;
+        }
+
+        public static List<double> GetMergedSecondWeights() // reference calc levels
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.LE == null) return null;
+            if (SessionState.Library.LE.Count == 0) return null;
+
+            List<double> list = new List<double>();
+
+            foreach (DistillationPoint l in SessionState.Library.LE)
+            {
+                list.Add(l.WeightPercentOff);
+            }
+
+            return list;
+        }
+
+        public static List<double> GetEmptySeries(ChartType e_chart)
+        {
+            return null;
+        }
+
+        public static List<double> GetSeriesRange(ChartType e_chart)
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.IE == null) return null;
+            if (SessionState.Library.IE.Count == 0) return null;
+            if (e_chart == ChartType.Fourth || e_chart == ChartType.Third) return null;
+
+            List<double> list = new List<double>(); // return list
+
+            int i_start_index = 0; // start list element to take from base list
+            int i_end_index = 0; // end list element to take from base list
+
+            if (e_chart == ChartType.First)
+            {
+                i_start_index = 0;
+                i_end_index = SessionState.Library.ME;
+            }
+            else
+            {
+                i_start_index = SessionState.Library.ME;
+                i_end_index = SessionState.Library.IE.Count - 1;
+            }
+
+            if (Settings.D == true)
+            {
+                if (e_chart == ChartType.Second) list.Add(SessionState.Library.IE[i_start_index - 1].DegF);
+
+                for (int i = i_start_index; i < i_end_index; i += 2)
+                {
+                    list.Add(SessionState.Library.IE[i].DegF);
+                }
+            }
+
+            if (Settings.D == false)
+            {
+                if (e_chart == ChartType.Second) list.Add(SessionState.Library.IE[i_start_index - 1].DegC);
+
+                for (int i = i_start_index; i < i_end_index; i += 2)
+                {
+                    list.Add(SessionState.Library.IE[i].DegC);
+                }
+            }
+
+            return list;
+        }
+
+        public static double GetMergeStart()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.VE;
+        }
+
+        public static double GetConfigF()
+        {
+            return Settings.F;
+        }
+
+        public static double GetMergeEnd()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.DE;
+        }
+
+        public static double GetConfigM()
+        {
+            return Settings.M;
+        }
+
+        public static double GetConfigI()
+        {
+            return Settings.I;
+        }
+
+        public static double GetMergeMaxF()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.KE;
+        }
+
+        public static double GetConfigK()
+        {
+            return Settings.K;
+        }
+
+        public static double GetMergeMinF()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.GE;
+        }
+        public static double GetConfigC()
+        {
+            return Settings.C;
+        }
+
+        public static double GetMergeSE()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.SE;
+        }
+
+        public static double GetMergeCE()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.CE;
+        }
+
+        public static double GetMergeYE()
+        {
+            if (SessionState.Library == null) return double.NaN;
+
+            return SessionState.Library.YE;
+        }
+
+        public static void UpdateChartAxes(ref bool b_stopped)
+        {
+            b_stopped = false;
+
+            Logger.WriteTraceLog("Calling Merger Library: JoinDataAndReport", true);
+
+            if (ReportSettings.I == false) return;
+
+            if (SessionState.Library == null)
+            {
+                return;
+            }
+
+            if (SessionState.Library.IE == null) return;
+            if (SessionState.Library.LE == null) return;
+
+            string s_file = String.Empty; // report file name
+
+            ReportWriter.SaveDefaultReport(ref s_file, ref b_stopped);
+
+            Logger.WriteTraceLog("Completed Merger Library: JoinDataAndReport", true);
+        }
+
+        public static List<string> ReadSeriesFromFolder(string s_param_type)
+        {
+            if (string.IsNullOrEmpty(s_param_type)) return null;
+
+            List<string> archive_fnames = new List<string>();
+
+            string s_fname = ApplicationHelpers.GetAppIniPath();
+            
+            if (string.IsNullOrEmpty(s_fname)) return null;
+            if (File.Exists(s_fname) != true) return null;
+            
+            for (int i = 0; i < MainController.maxArchiveIndex + 20; i += 25)
+            {
+                string s_index = i.ToString();
+                string s_archive_fname = IniFileApi.ReadIniValue(s_fname, s_param_type, s_index);
+
+                if (string.IsNullOrEmpty(s_archive_fname))
+                {
+                }
+                else archive_fnames.Add(s_archive_fname);
+            }
+
+            return archive_fnames;
+        }
+
+        public static string GetDefaultFileName()
+        {
+            return MainController.defaultFileName;
+        }
+
+        public static string GetDefaultFolderName()
+        {
+            return MainController.defaultFolderName;
+        }
+
+        public static void ExportSeries(string s_param_type, string s_archive_fname)
+        {
+            if (string.IsNullOrEmpty(s_archive_fname)) return;
+            if (File.Exists(s_archive_fname) != true) return;
+
+            List<string> archive_fnames = MainController.ReadSeriesFromFolder(s_param_type); // find index archived file names
+
+            MainController.ClearLogEntries(s_param_type); // clear params archive index
+            MainController.WriteLogEntry(s_param_type, 0, s_archive_fname);
+
+            if (archive_fnames == null) return;
+            if (archive_fnames.Count == 0) return;
+
+            int i = 0;
+            foreach (string s in archive_fnames)
+            {
+                if (s.ToUpper() == s_archive_fname.ToUpper())
+                {
+                    continue;
+                }
+
+                i += 25;
+
+                if (i > MainController.maxArchiveIndex) break;
+
+                MainController.WriteLogEntry(s_param_type, i, s);
+            }
+        }
+
+        public static void ClearLogEntries(string s_param_type)
+        {
+            string s_fname = ApplicationHelpers.GetAppIniPath();
+            IniFileApi.WriteIniValue(s_fname, s_param_type, null, null);
+        }
+
+        public static void WriteLogEntry(string s_param_type, int i_index, string s_archive_fname)
+        {
+            if (i_index < 0) return;
+            if (String.IsNullOrEmpty(s_archive_fname))
+            {
+            }
+            else
+            {
+                string s_fname = ApplicationHelpers.GetAppIniPath();
+                if (string.IsNullOrEmpty(s_fname)) return;
+                if (File.Exists(s_fname) != true) return;
+
+                IniFileApi.WriteIniValue(s_fname, s_param_type, i_index.ToString(), s_archive_fname);
+            }
+        }
+
+        public static void ShowMergeDialog()
+        {
+            Logger.WriteTraceLog("Calling merger library: GraphDataAnalysisTool", true);
+
+            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+
+            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+
+            if (MainController.HasMergeResult() == false) return; // no merged calculation
+
+            Form gda = new N();
+            gda.StartPosition = FormStartPosition.CenterParent;
+
+            gda.ShowDialog();
+
+            Logger.WriteTraceLog("Completed library: GraphDataAnalysisTool", true);
+        }
+
+        public static string GetActiveTitle()
+        {
+            string s_project_name = "File Name Not Set";
+            string s_s3_name = string.Empty;
+            string s_hmi_name = string.Empty;
+
+            if (SessionState.Assay == null && SessionState.Options == null)
+            {
+                return s_project_name; // neither base nor reference is loaded
+            }
+
+            if (SessionState.Assay != null && SessionState.Options == null) // only base is loaded
+            {
+                s_s3_name = SessionState.Assay.I; // addon base project name
+
+                if (string.IsNullOrEmpty(s_s3_name)) return s_project_name;
+
+                s_project_name = s_s3_name;
+            }
+
+            if (SessionState.Assay == null && SessionState.Options != null) // only reference is loaded
+            {
+                s_hmi_name = SessionState.Options.F; // addon reference project name
+
+                if (string.IsNullOrEmpty(s_hmi_name)) return s_project_name;
+
+                s_project_name = s_hmi_name;
+            }
+
+            if (SessionState.Assay != null && SessionState.Options != null) // both are loaded
+            {
+                s_project_name = SessionState.Assay.I;
+            }
+
+            return s_project_name;
+        }
+
+        public static void SaveMergedData()
+        {
+            Logger.WriteTraceLog("Calling merger library: TestRunResults", true);
+
+            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+
+            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+
+            if (MainController.HasMergeResult() == false) return; // no merged calculation
+
+            if (ReportPrinter.IsPdfPrinterSelected())
+            {
+                ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
+
+                SaveMergedFile();
+
+                ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
+            }
+            else
+            {
+                ReportPrinter.PreviewReport();
+            }
+
+            Logger.WriteTraceLog("Completed library: TestRunResults", true);
+        }
+
+        public static void SaveMergedFile()
+        {
+            Logger.WriteTraceLog("Calling merger library: TestRunDataClick", true);
+
+            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+
+            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+
+            if (MainController.HasMergeResult() == false) return; // no merged calculation
+
+            bool b_cancelled = false;
+
+            string s_file = ReportPaths.ResolveReportPath();
+            if (string.IsNullOrEmpty(s_file)) return;
+
+            if (Directory.Exists(Path.GetDirectoryName(s_file)))
+            {
+                bool sn = false;
+                FileOperations.TryCreateDirectory(s_file, ref sn);
+                if (sn == true) s_file = string.Empty;
+            }
+
+            ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.AppTitle);
+
+            if (b_cancelled) return;
+
+            ReportPrinter.ExportReportToPdf(s_file);
+
+            Logger.WriteTraceLog("Completed merger library: TestRunDataClick", true);
+        }
+
+        public static void RefreshTable(bool b_base)
+        {
+            bool b_use_ref = false;
+
+            if (Settings.D) b_use_ref = true; // units are IMP set to Ref data unit F
+
+            string s_laptop_file = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
+
+            List<Cut> list_data = YieldCalculator.M(b_use_ref, s_laptop_file);
+            if (list_data == null) return;
+            if (list_data.Count == 0) return;
+
+            MainController.MainForm.FillGridRows(list_data, b_base);
+            MainController.MainForm.RecalculateGrid();
+            MainController.MainForm.MarkButtonDirty(MainController.MainForm.applyButton);
+        }
+
+        public static List<Cut> GetTableRows()
+        {
+            return MainController.MainForm.ReadRangesFromGrid();
+        }
+
+        public static void HighlightControls(Control control)
+        {
+            ControlHighlighter MCT = new ControlHighlighter(control);
+            MCT.Apply();
+        }
+
+        public static void CheckForUpdates()
+        {
+            bool sn = false;
+            FileOperations.CheckAllDirectories(ref sn);
+            if(sn == true)
+            {
+                Logger.ShowMessage(Logger.GetLogHeader(),
+                     AppTheme.MessageBoxTitle,
+                     MessageBoxButtons.OK,
+                     MessageBoxIcon.Warning,
+                     true);
+            }
+        }
+
+        public static void OpenErrorLog() // show error log
+        {
+            string fname = AppPaths.ErrorLogFile;
+            bool b_not_found = false;
+            string s_message = "Error Log File (check) \n" + Environment.NewLine + fname;
+
+            if (String.IsNullOrEmpty(fname)) b_not_found = true;
+            if (File.Exists(fname) == false) b_not_found = true;
+
+            if(b_not_found)
+            {
+                Logger.ShowMessage(s_message, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, true);
+            }
+            else System.Diagnostics.Process.Start(fname);
+        }
+
+        public static void OpenMessageLog() // show app message info
+        {
+            string fname = AppPaths.MessageLogFile;
+            bool b_not_found = false;
+            string s_message = "App Message File Not Found (or created no messages) \n" + Environment.NewLine + fname;
+
+            if (String.IsNullOrEmpty(fname)) b_not_found = true;
+            if (File.Exists(fname) == false) b_not_found = true;
+
+            if (b_not_found)
+            {
+                Logger.ShowMessage(s_message, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, true);
+            }
+            else System.Diagnostics.Process.Start(fname);
+        }
+
+        public static void OpenTraceLog() // show UI info
+        {
+            string fname = AppPaths.TraceLogFile;
+            bool b_not_found = false;
+            string s_message = "Trace Log File (check) \n" + Environment.NewLine + fname;
+
+            if (String.IsNullOrEmpty(fname)) b_not_found = true;
+            if (File.Exists(fname) == false) b_not_found = true;
+
+            if (b_not_found)
+            {
+                Logger.ShowMessage(s_message, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, true);
+            }
+            else System.Diagnostics.Process.Start(fname);
+        }
+
+        public static void ResetCharts()
+        {
+            ChartReportManager.ColorAllSeries();
+
+            ChartReportManager.CE(ResultKind.MainSmall);
+            ChartReportManager.CE(ResultKind.TRSmall);
+            ChartReportManager.CE(ResultKind.TrendSmall);
+
+            MainController.MainForm.UpdateButtonColors();
+            MainController.MainForm.UpdateOtherButtonColors();
+        }
+
+        public static void RefreshCharts()
+        {
+            if (MainController.HasFirstData())
+            {
+                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.First, SessionState.Assay.L);
+            }
+
+            if (MainController.HasSecondData())
+            {
+                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.Second, SessionState.Options.M);
+            }
+
+            if (SessionState.Library != null)
+            {
+                if (SessionState.Library.IE != null)
+                {
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Third, ChartReportManager.R);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Fourth, ChartReportManager.R);
+                }
+            }
+
+            ChartReportManager.CE(ResultKind.MainBig);
+            ChartReportManager.CE(ResultKind.TRBig);
+            ChartReportManager.CE(ResultKind.TrendBig);
+
+            MainController.MainForm.RefreshAllViews();
+        }
+
+        public static string GetFirstTitle()
+        {
+            if (MainController.HasFirstData() == false) return "Not File Name";
+            if (String.IsNullOrEmpty(SessionState.Assay.I)) return "Not File Name";
+
+            return SessionState.Assay.I;
+        }
+
+        public static string GetSecondTitle()
+        {
+            if (MainController.HasSecondData() == false) return "Not File Name";
+            if (String.IsNullOrEmpty(SessionState.Options.F)) return "Not File Name";
+
+            return SessionState.Options.F;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace App
+{
+	public sealed class SessionState
+	{
+		public static CrudeAssay Assay;
+
+		public static ProfileSource Options;
+
+		public static ProfileSeries Library;
+	}
+}
