@@ -1,0 +1,19 @@
+using System.IO;
+using Xunit;
+
+namespace App.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void SavedValueIsReadBackFromAppIni()
+        {
+            Settings.MaterialBalance = 98.5;
+            Settings.MergeComponent = "n-Decane";
+
+            Assert.Equal(98.5, Settings.MaterialBalance);
+            Assert.Equal("n-Decane", Settings.MergeComponent);
+            Assert.Contains("MaterialBalance=98.5", File.ReadAllText(AppPaths.AppIniPath));
+        }
+    }
+}
