@@ -21,7 +21,7 @@ namespace App
             else
             {
                 GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(952);
-                GridView.Font = ApplicationHelpers.GridFont;
+                GridView.Font = ApplicationHelpers.MediumFont;
                 GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(956) != 0);
                 GridView.Columns[global::App.ResourceData.ReadInt32(960)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCutPointText();
                 GridView.Columns[global::App.ResourceData.ReadInt32(964)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankGridText();
@@ -132,7 +132,7 @@ namespace App
             return;
             {
                 GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1044);
-                GridView.Font = ApplicationHelpers.GridFont;
+                GridView.Font = ApplicationHelpers.MediumFont;
                 GridView.RowHeadersVisible = global::App.ResourceData.ReadInt32(1048) != 0;
                 GridView.Columns[global::App.ResourceData.ReadInt32(1052)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromWCutPoint();
                 GridView.Columns[global::App.ResourceData.ReadInt32(1056)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankHeaderText();
@@ -240,7 +240,7 @@ namespace App
             else
             {
                 GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1116);
-                GridView.Font = ApplicationHelpers.GridFont;
+                GridView.Font = ApplicationHelpers.MediumFont;
                 GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1120) != 0);
                 GridView.Columns[global::App.ResourceData.ReadInt32(1124)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromECutPoint();
                 GridView.Columns[global::App.ResourceData.ReadInt32(1128)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankStatusText();
@@ -345,7 +345,7 @@ namespace App
             else
             {
                 GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1188);
-                GridView.Font = ApplicationHelpers.GridFont;
+                GridView.Font = ApplicationHelpers.MediumFont;
                 GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1192) != 0);
                 GridView.Columns[global::App.ResourceData.ReadInt32(1196)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromMinimumCutPoint();
                 GridView.Columns[global::App.ResourceData.ReadInt32(1200)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankTooltipText();
@@ -442,7 +442,7 @@ namespace App
             else
             {
                 GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1260);
-                GridView.Font = ApplicationHelpers.GridFont;
+                GridView.Font = ApplicationHelpers.MediumFont;
                 GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1264) != 0);
                 GridView.Columns[global::App.ResourceData.ReadInt32(1268)].DefaultCellStyle.Format = ApplicationHelpers.GetDashLabelText();
                 GridView.Columns[global::App.ResourceData.ReadInt32(1272)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSummaryText();
@@ -766,7 +766,7 @@ namespace App
         private void RefreshFromFile(string DocPath)
         {
             bool flag = (global::App.ResourceData.ReadInt32(1604) != 0);
-            if (global::App.Settings.UseSiUnits)
+            if (global::App.Settings.SimdisResultsInDegF)
                 flag = (global::App.ResourceData.ReadInt32(1608) != 0);
             LoadRecordsFromFile(flag, DocPath);
             searchTextBox.Text = GetUnitName(flag);
@@ -775,7 +775,7 @@ namespace App
         private void LoadRecordsFromFile(bool isSiT, string txtPath)
         {
             filterGrid.Rows.Clear();
-            List<global::App.Cut> pathData = global::App.YieldCalculator.ReadCuts(isSiT, txtPath);
+            List<global::App.Cut> pathData = global::App.YieldCalculator.LoadCuts(isSiT, txtPath);
             if (pathData == null)
                 return;
             if (pathData.Count == global::App.ResourceData.ReadInt32(1612))
@@ -821,7 +821,7 @@ namespace App
         public void RecalculateGrid()
         {
             bool flag = global::App.ResourceData.ReadInt32(1652) != 0;
-            if (global::App.Settings.UseSiUnits)
+            if (global::App.Settings.SimdisResultsInDegF)
                 flag = (global::App.ResourceData.ReadInt32(1656) != 0);
             ComputeAndFillGrid(flag);
             MarkButtonClean(helpButtonTwo);
@@ -881,7 +881,7 @@ namespace App
                                 ? global::App.ResourceData.ReadInt32(1684)
                                 : ((double.IsNaN(weightPercent) ? 1 : 0) == global::App.ResourceData.ReadInt32(1680) ? 1 : 0)) != 0)
                         {
-                            MethodResult.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.WeightFormat);
+                            MethodResult.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.Label);
                         }
                     }
                 }
@@ -908,7 +908,7 @@ namespace App
         public void WriteRecordsToFile(List<global::App.Cut> ValueToSave, string DocPath)
         {
             bool isSiT = global::App.ResourceData.ReadInt32(1692) != 0;
-            if (global::App.Settings.UseSiUnits)
+            if (global::App.Settings.SimdisResultsInDegF)
                 isSiT = (global::App.ResourceData.ReadInt32(1696) != 0);
             if (File.Exists(DocPath))
             {
@@ -976,9 +976,9 @@ namespace App
                 return;
             DataGridView grid = filterGrid;
             bool isSiT = (global::App.ResourceData.ReadInt32(1740) != 0);
-            if (global::App.Settings.UseSiUnits)
+            if (global::App.Settings.SimdisResultsInDegF)
                 isSiT = (global::App.ResourceData.ReadInt32(1744) != 0);
-            List<global::App.Cut> CanonMethodProject = global::App.YieldCalculator.ReadCuts(isSiT, pjFile);
+            List<global::App.Cut> CanonMethodProject = global::App.YieldCalculator.LoadCuts(isSiT, pjFile);
             if (CanonMethodProject == null)
             {
             }

@@ -88,6 +88,11 @@ namespace App
         public double JoinedEndWeight { get { return this.joinedEnd; } }
 
         /// <summary>
+        /// total non normalized recovery - last weight percent off of the joined curve before the gradient as a fraction
+        /// </summary>
+        public double TotalRecovery { get { return this.joinedEnd / ResourceData.ReadDouble(37344); } }
+
+        /// <summary>
         /// last weight percent off of the evened curve
         /// </summary>
         public double EvenedEndWeight { get { return evenedEnd; } }
@@ -151,8 +156,8 @@ namespace App
             evenedEndDegF = ResourceData.ReadDouble(37448);
             evenedEndDegC = ResourceData.ReadDouble(37456);
             gradient = ResourceData.ReadDouble(37464);
-            primarySpread = Settings.L;
-            mergedSpread = Settings.S;
+            primarySpread = Settings.DhaMergePrecision;
+            mergedSpread = Settings.SimdisMergePrecision;
             
             if (source1 == null) return;
             if (source2 == null) return;
@@ -165,7 +170,7 @@ namespace App
 
             var slope = ResourceData.ReadDouble(37480);
 
-            if (Settings.G)
+            if (Settings.PreserveD7169MatBal)
             {
                 var firstFlag = ResourceData.ReadInt32(37488) != 0;
                 slope = ComputeGradient(firstFlag);
@@ -174,7 +179,7 @@ namespace App
             }
 
             var lastWeight = joined[joined.Count - ResourceData.ReadInt32(37492)].WeightPercentOff;
-            var endWeight = Settings.F;
+            var endWeight = Settings.MaterialBalance;
 
             if (lastWeight > endWeight)
             {
@@ -293,8 +298,8 @@ namespace App
             if (source == null) return null;
             if (source.Count == ResourceData.ReadInt32(37132)) return null;
             
-            Double assaySpread = DistillationPoint.GetWeightSpread(SessionState.Assay.F);
-            Double optionsSpread = DistillationPoint.GetWeightSpread(SessionState.Options.A);
+            Double assaySpread = DistillationPoint.GetWeightSpread(SessionState.Assay.Points);
+            Double optionsSpread = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
 
             if (step > ResourceData.ReadDouble(37136))
             {
@@ -368,7 +373,7 @@ namespace App
             if (source == null) return ResourceData.ReadInt32(37296);
             if (source.Count == ResourceData.ReadInt32(37300)) return ResourceData.ReadInt32(37304);
 
-            Double threshold = Settings.M;
+            Double threshold = Settings.MergeTemperatureF;
             if (Double.IsNaN(threshold)) return ResourceData.ReadInt32(37308);
 
             Int32 count = ResourceData.ReadInt32(37312);
@@ -394,7 +399,7 @@ namespace App
             {
                 if (item < step) return step;
             }
-            return (Int32)(item + Settings.S);
+            return (Int32)(item + Settings.SimdisMergePrecision);
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace App
             var points = this.ReadPoints(dataSource, filename);
 
             this.rawPoints = DistillationPoint.ClonePoints(points);
-            List<DistillationPoint> normalized = DistillationPoint.NormalizeCurve(points, Settings.S);
+            List<DistillationPoint> normalized = DistillationPoint.NormalizeCurve(points, Settings.SimdisMergePrecision);
 
             this.normalizedPoints = DistillationPoint.ClonePoints(normalized);
             return;

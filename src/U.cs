@@ -1,46 +1,6 @@
 using App;
 namespace App {
     public sealed partial class MainForm3 : System.Windows.Forms.Form {
-        private int refreshCounter;
-        private bool isDirty;
-        private System.Windows.Forms.ToolStripMenuItem fileMenu;
-        private System.Windows.Forms.ToolStripMenuItem helpMenuItem;
-        private System.Windows.Forms.SplitContainer mainSplitter;
-        private System.Windows.Forms.Panel chartPanel;
-        internal System.Windows.Forms.Button calculateButton;
-        private System.Windows.Forms.Button analysisButton;
-        private System.Windows.Forms.TabPage detailTab;
-        public System.Windows.Forms.Label statusLabel;
-        private System.Windows.Forms.ToolStripMenuItem exportMenuItem2;
-        private System.Windows.Forms.SplitContainer contentSplitter;
-        private System.Windows.Forms.Label statusLabel2;
-        public System.Windows.Forms.DataGridView detailsGrid;
-        private System.Windows.Forms.DataGridViewTextBoxColumn riColumn;
-        private System.Windows.Forms.Label boxSubtitleLabel;
-        private System.Windows.Forms.Label meanLabel;
-        private System.Windows.Forms.Label massPercentLabel;
-        private System.Windows.Forms.Label bpcLabel;
-        private System.Windows.Forms.Label indexLabel;
-        private System.Windows.Forms.Label rowCountLabel;
-        private Steema.TeeChart.Styles.FastLine chartLine;
-        private System.Windows.Forms.ToolStripMenuItem firstGroupItem;
-        private System.Windows.Forms.Label averageLabel;
-        internal System.Windows.Forms.Button helpButtonTwo;
-        internal System.Windows.Forms.Button addButton;
-        internal System.Windows.Forms.Button deleteButton;
-        internal System.Windows.Forms.TextBox searchTextBox;
-        internal System.Windows.Forms.DataGridView filterGrid;
-        internal System.Windows.Forms.Button addRowButton;
-        internal System.Windows.Forms.Button moveDownButton2;
-        internal System.Windows.Forms.Button applyFilterButton;
-        internal System.Windows.Forms.Button moveDownButton;
-        internal System.Windows.Forms.TextBox nameTextBox;
-        internal System.Windows.Forms.Button editButton;
-        internal System.Windows.Forms.TextBox endTextBox;
-        internal System.Windows.Forms.TextBox startTextBox;
-        private System.Windows.Forms.ErrorProvider errorProvider;
-        public System.Windows.Forms.Button applyButton;
-        private System.ComponentModel.IContainer components;
         public void OnCalculate() {
             if (string.IsNullOrEmpty(startTextBox.Text)) {
             } else {
@@ -227,12 +187,12 @@ namespace App {
             }
         }
         private void ShowMinLimit() {
-            if (double.IsNaN(global::App.SessionState.Library.MinLimit)) {
-            } else this.massPercentLabel.Text = global::App.SessionState.Library.MinLimit.ToString();
+            if (double.IsNaN(global::App.SessionState.Library.PrimaryEndWeight)) {
+            } else this.massPercentLabel.Text = global::App.SessionState.Library.PrimaryEndWeight.ToString();
         }
         private void ShowCurrentLimit() {
-            if (double.IsNaN(global::App.SessionState.Library.CurrentLimit)) return;
-            this.meanLabel.Text = global::App.SessionState.Library.CurrentLimit.ToString();
+            if (double.IsNaN(global::App.SessionState.Library.SecondaryStartWeight)) return;
+            this.meanLabel.Text = global::App.SessionState.Library.SecondaryStartWeight.ToString();
         }
         private void ShowStepSize() {
             double value = global::App.MainController.GetMergeMinF();
@@ -246,13 +206,13 @@ namespace App {
             }
         }
         private void ShowRowStats() {
-            this.rowCountLabel.Text = global::App.Settings.RowCount.ToString();
-            this.indexLabel.Text = global::App.Settings.Index.ToString();
+            this.rowCountLabel.Text = global::App.Settings.MergeTemperatureF.ToString();
+            this.indexLabel.Text = global::App.Settings.MergeTemperatureC.ToString();
         }
         private void ShowRatio() {
-            if (double.IsNaN(global::App.SessionState.Library.Ratio)) return;
+            if (double.IsNaN(global::App.SessionState.Library.Gradient)) return;
             System.Windows.Forms.Label label = averageLabel;
-            double ratio = global::App.SessionState.Library.Ratio;
+            double ratio = global::App.SessionState.Library.Gradient;
             label.Text = ratio.ToString(global::App.StringPool.GetString(4034));
         }
         private SettingsEnums.NavigationTarget GetSelectedUnit() {

@@ -318,6 +318,35 @@ namespace App
 			return UnknownColor;
 		}
 
+		public static SettingsEnums.ResultColumn GetHydrocarbonFromGroup(string group)
+		{
+			if (ComponentLibrary.IsCodeI(group))
+			{
+				return SettingsEnums.ResultColumn.First;
+			}
+			if (ComponentLibrary.IsCodeL(group))
+			{
+				return SettingsEnums.ResultColumn.Second;
+			}
+			if (ComponentLibrary.IsCodeK(group))
+			{
+				return SettingsEnums.ResultColumn.Third;
+			}
+			if (ComponentLibrary.IsCodeG(group))
+			{
+				return SettingsEnums.ResultColumn.Fourth;
+			}
+			if (ComponentLibrary.IsPrefixedCode(group))
+			{
+				return SettingsEnums.ResultColumn.Fifth;
+			}
+			if (ComponentLibrary.IsCodeC(group))
+			{
+				return SettingsEnums.ResultColumn.Sixth;
+			}
+			return SettingsEnums.ResultColumn.Eighth;
+		}
+
 		public static Color ColorFromWin32(int win32Color)
 		{
 			if (win32Color < 0)
@@ -569,11 +598,11 @@ namespace App
 
 		public static string GetLabelFromWCutPoint()
 		{
-			if (SessionState.Assay.F == null)
+			if (SessionState.Assay.Points == null)
 			{
 				return DefaultPrecisionLabel;
 			}
-			int num = CountDecimalPlaces(DistillationPoint.GetWeightSpread(SessionState.Assay.F).ToString());
+			int num = CountDecimalPlaces(DistillationPoint.GetWeightSpread(SessionState.Assay.Points).ToString());
 			if (num < 0)
 			{
 				return DefaultPrecisionLabel;
@@ -593,11 +622,11 @@ namespace App
 
 		public static string GetLabelFromECutPoint()
 		{
-			if (SessionState.Options.A == null)
+			if (SessionState.Options.NormalizedPoints == null)
 			{
 				return DefaultPrecisionLabel;
 			}
-			double value = DistillationPoint.GetWeightSpread(SessionState.Options.A);
+			double value = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
 			int num = CountDecimalPlaces(value.ToString());
 			if (num < 0)
 			{
@@ -618,13 +647,13 @@ namespace App
 
 		public static string GetLabelFromMinimumCutPoint()
 		{
-			if (SessionState.Library.FE)
+			if (SessionState.Library.IsGradientApplied)
 			{
 				return StringPool.GetString(4034);
 			}
 			double num = ResourceData.ReadDouble(31404);
-			double num2 = DistillationPoint.GetWeightSpread(SessionState.Assay.F);
-			double num3 = DistillationPoint.GetWeightSpread(SessionState.Options.A);
+			double num2 = DistillationPoint.GetWeightSpread(SessionState.Assay.Points);
+			double num3 = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
 			if (num2 > ResourceData.ReadDouble(31412) && num2 < num)
 			{
 				num = num2;

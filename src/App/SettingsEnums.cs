@@ -180,5 +180,15 @@ namespace App
 
             pgeCutPoints
         }
+
+        public enum ChartView
+        {
+            MainSmall,
+            TRSmall,
+            TrendSmall,
+            MainBig,
+            TRBig,
+            TrendBig
+        }
     }
 }

@@ -97,13 +97,13 @@ namespace App
 				success = false;
 			}
 			exists = false;
-			EnsureDirectory(OutputFolderSettings.get_E(), ref exists);
+			EnsureDirectory(OutputFolderSettings.DefaultDHAResultsInputFolder, ref exists);
 			if (exists == false)
 			{
 				success = false;
 			}
 			exists = false;
-			EnsureDirectory(OutputFolderSettings.get_U(), ref exists);
+			EnsureDirectory(OutputFolderSettings.DefaultSimdisResultsInputFolder, ref exists);
 			if (exists == false)
 			{
 				success = false;
@@ -251,11 +251,11 @@ namespace App
 			{
 				return result;
 			}
-			if (source == SettingsEnums.DHADataSource.Simdis2000.ToString())
+			if (source == SettingsEnums.DHADataSource.DragonI.ToString())
 			{
 				return "No Entries";
 			}
-			if (source == SettingsEnums.DHADataSource.Dragon4.ToString())
+			if (source == SettingsEnums.DHADataSource.DragonII.ToString())
 			{
 				return "No Entries";
 			}
@@ -278,11 +278,11 @@ namespace App
 			{
 				return "No Entries";
 			}
-			if (source == SettingsEnums.SimdisDataSource.Dragon1.ToString())
+			if (source == SettingsEnums.SimdisDataSource.DragonI.ToString())
 			{
 				return "No Entries";
 			}
-			if (source == SettingsEnums.SimdisDataSource.Dragon4.ToString())
+			if (source == SettingsEnums.SimdisDataSource.DragonII.ToString())
 			{
 				return "No Entries";
 			}

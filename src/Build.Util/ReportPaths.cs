@@ -8,7 +8,7 @@ namespace App
 		{
 			var result = string.Empty;
 			var fileName = GetOutputFileName();
-			var folder = OutputFolderSettings.get_O();
+			var folder = OutputFolderSettings.DefaultMergeResultsFolder;
 			if (string.IsNullOrEmpty(folder))
 			{
 				folder = AppPaths.DefaultReportsFolder;
@@ -22,7 +22,7 @@ namespace App
 			{
 				suffix = "-DirectionalStability";
 			}
-			bool useDateFolder = OutputFolderSettings.get_T();
+			bool useDateFolder = OutputFolderSettings.DefaultCreateDatedSubFolders;
 			if (useDateFolder)
 			{
 				var dateFolder = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss");
@@ -51,12 +51,12 @@ namespace App
 
 		public static string GetOutputFileName()
 		{
-			var nameOnly = ReportSettings.get_T();
+			var nameOnly = ReportSettings.ExcludeDateFileFlag;
 			var firstTitle = MainController.GetFirstTitle();
 			var secondTitle = MainController.GetSecondTitle();
 			ApplicationHelpers.RemoveInvalidFileNameChars(ref firstTitle);
 			ApplicationHelpers.RemoveInvalidFileNameChars(ref secondTitle);
-			var naming = OutputFolderSettings.get_A();
+			var naming = OutputFolderSettings.DefaultFileNamingConvention;
 			var result = firstTitle;
 
 			switch ((SettingsEnums.ColumnKind)naming)

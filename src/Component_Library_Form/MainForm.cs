@@ -129,7 +129,7 @@ namespace App
         private void UI_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1)
-                HelpLauncher.ShowHelp(this, SettingsEnums.NavigationTarget.ComponentLibrary);
+                HelpLauncher.ShowHelp(this, SettingsEnums.NavigationTarget.TOOLS_MASTER_COMPONENT_LIBRARY_EDITOR);
         } 
 
         // Button states
@@ -421,6 +421,20 @@ namespace App
                 glibMasterAdvanced.ClearSelection();
             }
         }
+
+        /// <summary>Enables Delete or Undo for a newly selected row, depending on whether it is active.</summary>
+        /// <param name="sender">Calling object.</param>
+        /// <param name="e">Event arguments.</param>
+        private void Glibmaster_Advanced_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
+        {
+            if (e.StateChanged != DataGridViewElementStates.Selected) return;
+            if (e.Row.Selected == false) return;
+
+            if (IsComponentActive(glibMasterAdvanced, e.Row.Index))
+                OnSaveButtonStates(GridSaveStates.ActiveRowSelected);
+            else
+                OnSaveButtonStates(GridSaveStates.InactiveRowSelected);
+        }
         #endregion
 
 
@@ -607,7 +621,7 @@ namespace App
             if (gridControl.Columns.Count == 0) return;
 
             gridControl.ScrollBars                  = ScrollBars.Both;
-            gridControl.Font                        = ApplicationHelpers.GridFont;
+            gridControl.Font                        = ApplicationHelpers.MediumFont;
             gridControl.EnableHeadersVisualStyles   = false;
             gridControl.ColumnHeadersDefaultCellStyle.BackColor = ApplicationHelpers.GridWriteColor;
             gridControl.RowHeadersDefaultCellStyle.BackColor = ApplicationHelpers.GridWriteColor;
@@ -668,7 +682,7 @@ namespace App
             gridControl.Columns.Clear();
 
             // Load values from the library
-            List<ComponentRecord> componentList = ReadFromMasterComponentLibrary(isRestoreMasterLibrary, ref readSuccess);
+            List<ComponentLibrary.ComponentRecord> componentList = ReadFromMasterComponentLibrary(isRestoreMasterLibrary, ref readSuccess);
 
             if (componentList == null)
                 return;
@@ -682,7 +696,7 @@ namespace App
                 gridControl.Columns.Add(element.ToString(), element.ToString());
             }
             int currentRow = 0;
-            foreach (ComponentRecord component in componentList)
+            foreach (ComponentLibrary.ComponentRecord component in componentList)
             {
                 gridControl.Rows.Add();
                 gridControl.Rows[currentRow].Cells[(int)GridColumnPositions.Active].Value           = component.Active;
@@ -1110,7 +1124,7 @@ namespace App
 
         /// <summary>Read the master component library file from local drive.</summary>
         /// <returns><see cref="List{T}"/> Of <see cref="ComponentRecord"/> objects from filepath.</returns>
-        private List<ComponentRecord> ReadFromMasterComponentLibrary(bool isRestoreMasterLibrary, ref bool readSuccess)
+        private List<ComponentLibrary.ComponentRecord> ReadFromMasterComponentLibrary(bool isRestoreMasterLibrary, ref bool readSuccess)
         {
             readSuccess = false;
             string masterLibraryPath = string.Empty;
@@ -1119,7 +1133,7 @@ namespace App
             if (isRestoreMasterLibrary)
                 masterLibraryPath = AppPaths.MasterComponentLibraryRestorePath;
 
-            List<ComponentRecord> listOfComponentObjects = ComponentLibrary.ParseComponentRecords(masterLibraryPath);
+            List<ComponentLibrary.ComponentRecord> listOfComponentObjects = ComponentLibrary.ParseComponentRecords(masterLibraryPath);
 
             if (listOfComponentObjects == null)
                 return null;

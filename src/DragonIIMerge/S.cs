@@ -428,16 +428,16 @@ namespace App {
         }
         private void LoadFirstValue() {
             var textBox = this.firstValueTextBox;
-            textBox.Text = Settings.T.ToString();
+            textBox.Text = Settings.IbpDefinition.ToString();
             textBox.Tag = ResourceData.ReadInt32(19456);
         }
         private void LoadSecondValue() {
             var textBox = this.secondValueTextBox;
-            textBox.Text = Settings.F.ToString();
+            textBox.Text = Settings.MaterialBalance.ToString();
             textBox.Tag = ResourceData.ReadInt32(19460);
         }
         private void LoadDhaSources() {
-            var valueName = Settings.E;
+            var valueName = Settings.DhaDataSource;
             var comboBox = this.dhaSourceComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19464);
             comboBox.Items.Clear();
@@ -455,7 +455,7 @@ namespace App {
             comboBox.SelectedIndex = selectedIndex;
         }
         private void LoadComponentNames() {
-            var value = Settings.U;
+            var value = Settings.IstdComponent;
             var comboBox = this.componentNameComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19488);
             comboBox.Items.Clear();
@@ -485,7 +485,7 @@ namespace App {
             }
         }
         private void LoadDhaWeights() {
-            var data = Settings.L;
+            var data = Settings.DhaMergePrecision;
             var control = this.dhaWeightComboBox;
             control.Tag = ResourceData.ReadInt32(19512);
             control.Items.Clear();
@@ -501,7 +501,7 @@ namespace App {
             control.SelectedIndex = selectedIndex;
         }
         private void LoadComponents() {
-            var value = Settings.O;
+            var value = Settings.MergeComponent;
             var comboBox = this.componentComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19528);
             comboBox.Items.Clear();
@@ -540,11 +540,11 @@ namespace App {
             if (IsKnownComponent(text2)) {
                 value = GetBoilingPointFahrenheit(text2);
                 if ((double.IsNaN(value) ? 1 : 0) == ResourceData.ReadInt32(19560)) {
-                    Settings.M = value;
+                    Settings.MergeTemperatureF = value;
                 }
             }
             if (double.IsNaN(value)) {
-                value = Settings.M;
+                value = Settings.MergeTemperatureF;
             }
 
             text.Text = value.ToString();
@@ -560,18 +560,18 @@ namespace App {
             if (IsKnownComponent(text2)) {
                 value = GetBoilingPointCelsius(text2);
                 if ((double.IsNaN(value) ? 1 : 0) == ResourceData.ReadInt32(19576)) {
-                    Settings.I = value;
+                    Settings.MergeTemperatureC = value;
                 }
             }
             if (double.IsNaN(value)) {
-                value = Settings.I;
+                value = Settings.MergeTemperatureC;
             }
 
             text.Text = value.ToString();
             text.Tag = ResourceData.ReadInt32(19580);
         }
         private void LoadSimdisSources() {
-            var value = Settings.A;
+            var value = Settings.SimdisDataSource;
             var comboBox = this.simdisSourceComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19584);
             comboBox.Items.Clear();
@@ -589,7 +589,7 @@ namespace App {
             comboBox.SelectedIndex = selectedIndex;
         }
         private void LoadSimdisWeights() {
-            var data = Settings.S;
+            var data = Settings.SimdisMergePrecision;
             var comboBox = this.simdisWeightComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19608);
             comboBox.Items.Clear();
@@ -606,12 +606,12 @@ namespace App {
         }
         private void LoadSimdisOption() {
             var checkBox = this.simdisOptionCheckBox;
-            checkBox.Checked = Settings.G;
+            checkBox.Checked = Settings.PreserveD7169MatBal;
             checkBox.Tag = ResourceData.ReadInt32(19624);
         }
         private void LoadExtraOption() {
             var checkBox = this.extraOptionCheckBox;
-            checkBox.Checked = Settings.V;
+            checkBox.Checked = Settings.FullElutionMethodUsed;
             checkBox.Tag = ResourceData.ReadInt32(19628);
         }
         private void LoadModes() {
@@ -619,7 +619,7 @@ namespace App {
             checkBox.Tag = ResourceData.ReadInt32(19632);
             var checkBox2 = this.secondModeCheckBox;
             checkBox2.Tag = ResourceData.ReadInt32(19636);
-            if (Settings.D) {
+            if (Settings.SimdisResultsInDegF) {
                 this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19640) != 0);
             }
             else {
@@ -628,12 +628,12 @@ namespace App {
         }
         private void LoadThirdValue() {
             var textBox = this.thirdValueTextBox;
-            textBox.Text = Settings.K.ToString();
+            textBox.Text = Settings.DiffXLimit.ToString();
             textBox.Tag = ResourceData.ReadInt32(19648);
         }
         private void LoadFourthValue() {
             var textBox = this.fourthValueTextBox;
-            textBox.Text = Settings.C.ToString();
+            textBox.Text = Settings.TotalNonNormalizedRecoveryLimit.ToString();
             textBox.Tag = ResourceData.ReadInt32(19652);
         }
         private void MarkTextBoxDirty(TextBox tBox) {
@@ -772,7 +772,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(19932)) {
                 double value = ResourceData.ReadDouble(19936);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.T = value;
+                    Settings.IbpDefinition = value;
                     text.Tag = ResourceData.ReadInt32(19944);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(19948) != 0);
@@ -782,7 +782,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(19952)) {
                 double value = ResourceData.ReadDouble(19956);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.F = value;
+                    Settings.MaterialBalance = value;
                     text.Tag = ResourceData.ReadInt32(19964);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(19968) != 0);
@@ -792,7 +792,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(19972)) {
                 double value = ResourceData.ReadDouble(19976);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.M = value;
+                    Settings.MergeTemperatureF = value;
                     text.Tag = ResourceData.ReadInt32(19984);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(19988) != 0);
@@ -802,7 +802,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(19992)) {
                 double value = ResourceData.ReadDouble(19996);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.I = value;
+                    Settings.MergeTemperatureC = value;
                     text.Tag = ResourceData.ReadInt32(20004);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(20008) != 0);
@@ -812,7 +812,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(20012)) {
                 double value = ResourceData.ReadDouble(20016);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.K = value;
+                    Settings.DiffXLimit = value;
                     text.Tag = ResourceData.ReadInt32(20024);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(20028) != 0);
@@ -822,7 +822,7 @@ namespace App {
             if ((int)text.Tag == ResourceData.ReadInt32(20032)) {
                 double value = ResourceData.ReadDouble(20036);
                 if (double.TryParse(text.Text, out value)) {
-                    Settings.C = value;
+                    Settings.TotalNonNormalizedRecoveryLimit = value;
                     text.Tag = ResourceData.ReadInt32(20044);
                     text.BackColor = AppTheme.CleanColor;
                     _settingsUpdated = (ResourceData.ReadInt32(20048) != 0);
@@ -832,19 +832,19 @@ namespace App {
         private void SaveDataComboBoxes() {
             var comboBox = this.dhaSourceComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20052)) {
-                Settings.E = comboBox.Text;
+                Settings.DhaDataSource = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20056) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20060);
             comboBox = this.componentNameComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20064)) {
-                Settings.U = comboBox.Text;
+                Settings.IstdComponent = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20068) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20072);
             comboBox = this.componentComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20076)) {
-                Settings.O = comboBox.Text;
+                Settings.MergeComponent = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20080) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20084);
@@ -852,14 +852,14 @@ namespace App {
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20088)) {
                 double value = ProfileSeries.DefaultTolerance;
                 double.TryParse(comboBox.Text, out value);
-                Settings.L = value;
+                Settings.DhaMergePrecision = value;
                 this._weightsChanged = (ResourceData.ReadInt32(20092) != 0);
                 _settingsUpdated = (ResourceData.ReadInt32(20096) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20100);
             comboBox = this.simdisSourceComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20104)) {
-                Settings.A = comboBox.Text;
+                Settings.SimdisDataSource = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20108) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20112);
@@ -867,7 +867,7 @@ namespace App {
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20116)) {
                 double value = ProfileSeries.DefaultUpperBound;
                 double.TryParse(comboBox.Text, out value);
-                Settings.S = value;
+                Settings.SimdisMergePrecision = value;
                 this._simdisWeightsChanged = (ResourceData.ReadInt32(20120) != 0);
                 _settingsUpdated = (ResourceData.ReadInt32(20124) != 0);
             }
@@ -876,26 +876,26 @@ namespace App {
         private void SaveDataCheckBoxes() {
             CheckBox chBx = this.simdisOptionCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20132)) {
-                Settings.G = chBx.Checked;
+                Settings.PreserveD7169MatBal = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20136);
                 _settingsUpdated = (ResourceData.ReadInt32(20140) != 0);
             }
             chBx = this.extraOptionCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20144)) {
-                Settings.V = chBx.Checked;
+                Settings.FullElutionMethodUsed = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20148);
                 _settingsUpdated = (ResourceData.ReadInt32(20152) != 0);
             }
             chBx = this.firstModeCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20156)) {
-                Settings.D = chBx.Checked;
+                Settings.SimdisResultsInDegF = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20160);
                 _settingsUpdated = (ResourceData.ReadInt32(20164) != 0);
             }
             chBx = this.secondModeCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20168)) {
                 if (chBx.Checked) {
-                    Settings.D = (ResourceData.ReadInt32(20172) != 0);
+                    Settings.SimdisResultsInDegF = (ResourceData.ReadInt32(20172) != 0);
                 }
                 chBx.Tag = ResourceData.ReadInt32(20176);
                 _settingsUpdated = (ResourceData.ReadInt32(20180) != 0);
@@ -989,23 +989,23 @@ namespace App {
             LoadChartRefresh();
         }
         private void LoadFirstColor() {
-            this.firstColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.E);
+            this.firstColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor);
             this.firstColorLabel.Tag = ResourceData.ReadInt32(20244);
         }
         private void LoadSecondColor() {
-            this.secondColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.U);
+            this.secondColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor);
             this.secondColorLabel.Tag = ResourceData.ReadInt32(20248);
         }
         private void LoadFirstChartOption() {
-            this.firstChartOptionCheckBox.Checked = ChartSettings.O;
+            this.firstChartOptionCheckBox.Checked = ChartSettings.ShowDhaFileNameOnCharts;
             this.firstChartOptionCheckBox.Tag = ResourceData.ReadInt32(20252);
         }
         private void LoadSecondChartOption() {
-            this.secondChartOptionCheckBox.Checked = ChartSettings.A;
+            this.secondChartOptionCheckBox.Checked = ChartSettings.ShowSimdisFileNameOnCharts;
             this.secondChartOptionCheckBox.Tag = ResourceData.ReadInt32(20256);
         }
         private void LoadChartRefresh() {
-            this.chartRefreshCheckBox.Checked = ChartSettings.T;
+            this.chartRefreshCheckBox.Checked = ChartSettings.ReverseBpd;
             this.chartRefreshCheckBox.Tag = ResourceData.ReadInt32(20260);
         }
         private void PickColor(Label label, ref bool changed) {
@@ -1023,11 +1023,11 @@ namespace App {
         }
         private void SaveColors() {
             if ((int)this.firstColorLabel.Tag == ResourceData.ReadInt32(20288)) {
-                ChartSettings.E = ColorTranslator.ToWin32(this.firstColorLabel.BackColor);
+                ChartSettings.DhaDataColor = ColorTranslator.ToWin32(this.firstColorLabel.BackColor);
                 this.firstColorLabel.Tag = ResourceData.ReadInt32(20292);
             }
             if ((int)this.secondColorLabel.Tag == ResourceData.ReadInt32(20296)) {
-                ChartSettings.U = ColorTranslator.ToWin32(this.secondColorLabel.BackColor);
+                ChartSettings.SimdisDataColor = ColorTranslator.ToWin32(this.secondColorLabel.BackColor);
                 this.secondColorLabel.Tag = ResourceData.ReadInt32(20300);
             }
         }
@@ -1040,17 +1040,17 @@ namespace App {
         private void SaveChartCheckBoxes() {
             CheckBox checkBox = this.firstChartOptionCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20312)) {
-                ChartSettings.O = checkBox.Checked;
+                ChartSettings.ShowDhaFileNameOnCharts = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20316);
             }
             checkBox = this.secondChartOptionCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20320)) {
-                ChartSettings.A = checkBox.Checked;
+                ChartSettings.ShowSimdisFileNameOnCharts = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20324);
             }
             checkBox = this.chartRefreshCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20328)) {
-                ChartSettings.T = checkBox.Checked;
+                ChartSettings.ReverseBpd = checkBox.Checked;
                 this._chartRefreshNeeded = (ResourceData.ReadInt32(20332) != 0);
                 checkBox.Tag = ResourceData.ReadInt32(20336);
             }
@@ -1220,23 +1220,23 @@ namespace App {
         private void LoadFirstFolder() {
             var textBox = this.firstFolderTextBox;
             textBox.Text = string.Empty;
-            textBox.Text = OutputFolderSettings.E;
+            textBox.Text = OutputFolderSettings.DefaultDHAResultsInputFolder;
             textBox.Tag = ResourceData.ReadInt32(20372);
         }
         private void LoadSecondFolder() {
             var textBox = this.secondFolderTextBox;
             textBox.Text = string.Empty;
-            textBox.Text = OutputFolderSettings.U;
+            textBox.Text = OutputFolderSettings.DefaultSimdisResultsInputFolder;
             textBox.Tag = ResourceData.ReadInt32(20376);
         }
         private void LoadThirdFolder() {
             var textBox = this.thirdFolderTextBox;
             textBox.Text = string.Empty;
-            textBox.Text = OutputFolderSettings.O;
+            textBox.Text = OutputFolderSettings.DefaultMergeResultsFolder;
             textBox.Tag = ResourceData.ReadInt32(20380);
         }
         private void LoadFormat() {
-            int format = OutputFolderSettings.A;
+            int format = OutputFolderSettings.DefaultFileNamingConvention;
             if (format == ResourceData.ReadInt32(20384)) this.formatRadioButton1.Checked = (ResourceData.ReadInt32(20388) != 0);
             if (format == ResourceData.ReadInt32(20392)) this.formatRadioButton2.Checked = (ResourceData.ReadInt32(20396) != 0);
             if (format == ResourceData.ReadInt32(20400)) this.formatRadioButton3.Checked = (ResourceData.ReadInt32(20404) != 0);
@@ -1250,7 +1250,7 @@ namespace App {
             ResetFormatTags();
         }
         private void LoadFolderOption() {
-            this.folderOptionCheckBox.Checked = OutputFolderSettings.T;
+            this.folderOptionCheckBox.Checked = OutputFolderSettings.DefaultCreateDatedSubFolders;
             this.folderOptionCheckBox.Tag = ResourceData.ReadInt32(20464);
         }
         private void MarkFolderTextBoxDirty(TextBox textBox) {
@@ -1362,19 +1362,19 @@ namespace App {
             TextBox txtBox;
             txtBox = this.firstFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20672)) {
-                OutputFolderSettings.E = txtBox.Text;
+                OutputFolderSettings.DefaultDHAResultsInputFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20676);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.secondFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20680)) {
-                OutputFolderSettings.U = txtBox.Text;
+                OutputFolderSettings.DefaultSimdisResultsInputFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20684);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.thirdFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20688)) {
-                OutputFolderSettings.O = txtBox.Text;
+                OutputFolderSettings.DefaultMergeResultsFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20692);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
@@ -1382,68 +1382,68 @@ namespace App {
         private void SaveFormat() {
             RadioButton radioButton = this.formatRadioButton1;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20696)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20700);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20700);
                 radioButton.Tag = ResourceData.ReadInt32(20704);
                 return;
             }
             radioButton = this.formatRadioButton2;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20708)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20712);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20712);
                 radioButton.Tag = ResourceData.ReadInt32(20716);
                 return;
             }
             radioButton = this.formatRadioButton3;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20720)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20724);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20724);
                 radioButton.Tag = ResourceData.ReadInt32(20728);
                 return;
             }
             radioButton = this.formatRadioButton4;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20732)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20736);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20736);
                 radioButton.Tag = ResourceData.ReadInt32(20740);
                 return;
             }
             radioButton = this.formatRadioButton5;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20744)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20748);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20748);
                 radioButton.Tag = ResourceData.ReadInt32(20752);
                 return;
             }
             radioButton = this.formatRadioButton6;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20756)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20760);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20760);
                 radioButton.Tag = ResourceData.ReadInt32(20764);
                 return;
             }
             radioButton = this.formatRadioButton7;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20768)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20772);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20772);
                 radioButton.Tag = ResourceData.ReadInt32(20776);
                 return;
             }
             radioButton = this.formatRadioButton8;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20780)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20784);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20784);
                 radioButton.Tag = ResourceData.ReadInt32(20788);
                 return;
             }
             radioButton = this.formatRadioButton9;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20792)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20796);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20796);
                 radioButton.Tag = ResourceData.ReadInt32(20800);
                 return;
             }
             radioButton = this.formatRadioButton10;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(20804)) {
-                OutputFolderSettings.A = ResourceData.ReadInt32(20808);
+                OutputFolderSettings.DefaultFileNamingConvention = ResourceData.ReadInt32(20808);
                 radioButton.Tag = ResourceData.ReadInt32(20812);
             }
         }
         private void SaveFolderOption() {
             CheckBox checkBox = this.folderOptionCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20816)) {
-                OutputFolderSettings.T = checkBox.Checked;
+                OutputFolderSettings.DefaultCreateDatedSubFolders = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20820);
             }
         }
@@ -1652,6 +1652,51 @@ namespace App {
                 MarkReportTextBoxInvalid(textBox, errorText);
             }
         }
+        private void OnSuffixTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var textBox = this.suffixTextBox;
+            var text = textBox.Text;
+            var errorText = "The value pair file name contains characters that are not allowed in a file name.";
+            if (string.IsNullOrEmpty(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else if (ReportPaths.IsValidFileName(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else {
+                MarkReportTextBoxInvalid(textBox, errorText);
+            }
+        }
+        private void OnSaveFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var textBox = this.saveFolderTextBox;
+            var text = textBox.Text;
+            var errorText = "The value pair output folder is not a valid path.";
+            if (string.IsNullOrEmpty(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else if (ReportPaths.IsValidPath(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else {
+                MarkReportTextBoxInvalid(textBox, errorText);
+            }
+        }
+        private void OnPrimaryFolderTextChanged(object sender, EventArgs e) {
+            if (_loading) {
+                return;
+            }
+            var textBox = this.primaryFolderTextBox;
+            var text = textBox.Text;
+            var errorText = "The LIMS download folder is not a valid path.";
+            if (string.IsNullOrEmpty(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else if (ReportPaths.IsValidPath(text)) {
+                MarkReportTextBoxDirty(textBox);
+            } else {
+                MarkReportTextBoxInvalid(textBox, errorText);
+            }
+        }
         private void OnPrinterNumericChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
@@ -1685,7 +1730,7 @@ namespace App {
             LoadReportOption();
         }
         private void LoadMergeModes() {
-            string data = ReportSettings.C;
+            string data = ReportSettings.MergeMode;
             var combBox = this.mergeModeComboBox;
             combBox.Tag = ResourceData.ReadInt32(20940);
             combBox.Items.Clear();
@@ -1702,26 +1747,26 @@ namespace App {
         }
         private void LoadFirstReportOption() {
             var chkBx = this.firstReportOptionCheckBox;
-            chkBx.Checked = ReportSettings.E;
+            chkBx.Checked = ReportSettings.mCreateOutputFileFlag;
             chkBx.Tag = ResourceData.ReadInt32(20960);
         }
         private void LoadSecondReportOption() {
             var checkBox = this.secondReportOptionCheckBox;
-            checkBox.Checked = ReportSettings.U;
+            checkBox.Checked = ReportSettings.msOutputTABflag;
             checkBox.Tag = ResourceData.ReadInt32(20964);
         }
         private void LoadThirdReportOption() {
             var checkBox = this.thirdReportOptionCheckBox;
-            checkBox.Checked = ReportSettings.T;
+            checkBox.Checked = ReportSettings.ExcludeDateFileFlag;
             checkBox.Tag = ResourceData.ReadInt32(20968);
         }
         private void LoadCopyFolderCheck() {
             var checkBox = this.copyFolderCheckBox;
-            checkBox.Checked = ReportSettings.O;
+            checkBox.Checked = ReportSettings.mCreateLIMSDownloadFlag;
             checkBox.Tag = ResourceData.ReadInt32(20972);
         }
         private void LoadLayout() {
-            var flag = ReportSettings.A;
+            var flag = ReportSettings.LIMSDownloadFileIsCSVFlag;
             this.firstLayoutRadioButton.Tag = ResourceData.ReadInt32(20976);
             this.secondLayoutRadioButton.Tag = ResourceData.ReadInt32(20980);
             if (flag) {
@@ -1734,28 +1779,28 @@ namespace App {
         private void LoadPrimaryFolder() {
             var textBox = this.primaryFolderTextBox;
             textBox.Text = string.Empty;
-            textBox.Text = ReportSettings.G;
+            textBox.Text = ReportSettings.mLIMSDownloadFilePath;
             textBox.Tag = ResourceData.ReadInt32(20992);
         }
         private void LoadCopyFolder() {
             var textBox = this.copyFolderTextBox;
             textBox.Text = string.Empty;
-            textBox.Text = ReportSettings.V;
+            textBox.Text = ReportSettings.mLIMSDownloadFileExtensionString;
             textBox.Tag = ResourceData.ReadInt32(20996);
         }
         private void LoadSaveFolderCheck() {
-            this.saveFolderCheckBox.Checked = ReportSettings.I;
+            this.saveFolderCheckBox.Checked = ReportSettings.mCreateValuePairOutputFileFlag;
             this.saveFolderCheckBox.Tag = ResourceData.ReadInt32(21000);
         }
         private void LoadSaveFolder() {
-            this.saveFolderTextBox.Text = ReportSettings.D;
+            this.saveFolderTextBox.Text = ReportSettings.ValuePairOutputFile;
             this.saveFolderTextBox.Tag = ResourceData.ReadInt32(21004);
         }
         private void LoadSuffix() {
             var control = this.suffixTextBox;
-            control.Text = ReportSettings.B;
+            control.Text = ReportSettings.ValuePairOutputFileName;
             control.Tag = ResourceData.ReadInt32(21008);
-            if (ReportSettings.L) {
+            if (ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag) {
                 control.Enabled = (ResourceData.ReadInt32(21012) != 0);
             }
             else {
@@ -1763,33 +1808,33 @@ namespace App {
             }
         }
         private void LoadNetworkFolder() {
-            this.networkFolderTextBox.Text = ReportSettings.R;
+            this.networkFolderTextBox.Text = ReportSettings.ValuePairOutputFileExtension;
             this.networkFolderTextBox.Tag = ResourceData.ReadInt32(21020);
         }
         private void LoadSuffixCheck() {
-            this.suffixCheckBox.Checked = ReportSettings.L;
+            this.suffixCheckBox.Checked = ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag;
             this.suffixCheckBox.Tag = ResourceData.ReadInt32(21024);
         }
         private void LoadFirstExtra() {
             var chkBox = this.firstExtraCheckBox;
-            chkBox.Checked = ReportSettings.F;
+            chkBox.Checked = ReportSettings.IncludeCutpointsInOutputFilesFlag;
             chkBox.Tag = ResourceData.ReadInt32(21028);
         }
         private void LoadSecondExtra() {
             var chkBox = this.secondExtraCheckBox;
-            chkBox.Checked = ReportSettings.M;
+            chkBox.Checked = ReportSettings.IncludeCutpointsInReportFlag;
             chkBox.Tag = ResourceData.ReadInt32(21032);
         }
         private void LoadReportOption() {
             var chkBox = this.reportOptionCheckBox;
-            chkBox.Checked = ReportSettings.S;
+            chkBox.Checked = ReportSettings.mIncludeResultsSubFlag;
             chkBox.Tag = ResourceData.ReadInt32(21036);
         }
         private void LoadPrinters() {
             var comboBox = this.printerComboBox;
             comboBox.Tag = ResourceData.ReadInt32(21040);
             comboBox.Items.Clear();
-            string data = ReportSettings.N;
+            string data = ReportSettings.DefaultPrinter;
             var selectedIndex = ResourceData.ReadInt32(21044);
             var list = ApplicationHelpers.GetInstalledPrinterNames();
             if (list == null) {
@@ -1807,12 +1852,12 @@ namespace App {
             comboBox.SelectedIndex = selectedIndex;
         }
         private void LoadPrinterNumeric() {
-            this.printerNumericUpDown.Value = (decimal)ReportSettings.Z;
+            this.printerNumericUpDown.Value = (decimal)ReportSettings.PrintCopies;
             this.printerNumericUpDown.Tag = ResourceData.ReadInt32(21060);
         }
         private void LoadPrinterOption() {
             var chkBx = this.printerOptionCheckBox;
-            chkBx.Checked = ReportSettings.K;
+            chkBx.Checked = ReportSettings.PrintChartFlag;
             chkBx.Tag = ResourceData.ReadInt32(21064);
         }
         private void MarkReportComboBoxDirty(ComboBox comboBox) {
@@ -1866,75 +1911,75 @@ namespace App {
         private void SaveReportComboBoxes() {
             var comboBox = this.mergeModeComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(21116)) {
-                ReportSettings.C = comboBox.Text;
+                ReportSettings.MergeMode = comboBox.Text;
             }
             comboBox.Tag = ResourceData.ReadInt32(21120);
             comboBox = this.printerComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(21124)) {
-                ReportSettings.N = comboBox.Text;
+                ReportSettings.DefaultPrinter = comboBox.Text;
             }
             comboBox.Tag = ResourceData.ReadInt32(21128);
         }
         private void SaveReportCheckBoxes() {
             var chkBox = this.firstReportOptionCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21132)) {
-                ReportSettings.E = chkBox.Checked;
+                ReportSettings.mCreateOutputFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21136);
             }
             chkBox = this.secondReportOptionCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21140)) {
-                ReportSettings.U = chkBox.Checked;
+                ReportSettings.msOutputTABflag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21144);
             }
             chkBox = this.thirdReportOptionCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21148)) {
-                ReportSettings.T = chkBox.Checked;
+                ReportSettings.ExcludeDateFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21152);
             }
             chkBox = this.copyFolderCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21156)) {
-                ReportSettings.O = chkBox.Checked;
+                ReportSettings.mCreateLIMSDownloadFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21160);
             }
             chkBox = this.saveFolderCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21164)) {
-                ReportSettings.I = chkBox.Checked;
+                ReportSettings.mCreateValuePairOutputFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21168);
             }
             chkBox = this.suffixCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21172)) {
-                ReportSettings.L = chkBox.Checked;
+                ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21176);
             }
             chkBox = this.firstExtraCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21180)) {
-                ReportSettings.F = chkBox.Checked;
+                ReportSettings.IncludeCutpointsInOutputFilesFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21184);
             }
             chkBox = this.secondExtraCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21188)) {
-                ReportSettings.M = chkBox.Checked;
+                ReportSettings.IncludeCutpointsInReportFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21192);
             }
             chkBox = this.reportOptionCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21196)) {
-                ReportSettings.S = chkBox.Checked;
+                ReportSettings.mIncludeResultsSubFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21200);
             }
             chkBox = this.printerOptionCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21204)) {
-                ReportSettings.K = chkBox.Checked;
+                ReportSettings.PrintChartFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21208);
             }
         }
         private void SaveLayout() {
             var radioButton = this.firstLayoutRadioButton;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(21212)) {
-                ReportSettings.A = this.firstLayoutRadioButton.Checked;
+                ReportSettings.LIMSDownloadFileIsCSVFlag = this.firstLayoutRadioButton.Checked;
             }
             radioButton = this.secondLayoutRadioButton;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(21216)) {
-                ReportSettings.A = this.firstLayoutRadioButton.Checked;
+                ReportSettings.LIMSDownloadFileIsCSVFlag = this.firstLayoutRadioButton.Checked;
             }
         }
         private void ShowReportErrors() {
@@ -1977,34 +2022,34 @@ namespace App {
 
             txtBox = this.primaryFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21308)) {
-                ReportSettings.G = txtBox.Text;
+                ReportSettings.mLIMSDownloadFilePath = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(21312);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.copyFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21316)) {
-                ReportSettings.V = txtBox.Text;
+                ReportSettings.mLIMSDownloadFileExtensionString = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(21320);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.saveFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21324)) {
                 surfix = txtBox.Text.Trim();
-                ReportSettings.D = surfix;
+                ReportSettings.ValuePairOutputFile = surfix;
                 txtBox.Tag = ResourceData.ReadInt32(21328);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.suffixTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21332)) {
                 surfix = txtBox.Text.Trim();
-                ReportSettings.B = surfix;
+                ReportSettings.ValuePairOutputFileName = surfix;
                 txtBox.Tag = ResourceData.ReadInt32(21336);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
             txtBox = this.networkFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21340)) {
                 surfix = txtBox.Text.Trim();
-                ReportSettings.R = surfix;
+                ReportSettings.ValuePairOutputFileExtension = surfix;
                 txtBox.Tag = ResourceData.ReadInt32(21344);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
@@ -2018,7 +2063,7 @@ namespace App {
         }
         private void SavePrinterNumeric() {
             if ((int)this.printerNumericUpDown.Tag == ResourceData.ReadInt32(21348)) {
-                ReportSettings.Z = (int)this.printerNumericUpDown.Value;
+                ReportSettings.PrintCopies = (int)this.printerNumericUpDown.Value;
                 this.printerNumericUpDown.Tag = ResourceData.ReadInt32(21352);
             }
         }
@@ -2172,6 +2217,23 @@ namespace App {
                 this.saveWarningLabel.Text = text2;
                 this.saveWarningLabel.Visible = ResourceData.ReadInt32(21576) != 0;
             }
+        }
+        private void ApplyDataChanges() {
+            if (_weightsChanged && MainController.HasFirstData()) {
+                MainController.LoadFirstFile(SessionState.Assay.FilePath);
+            }
+            if (_simdisWeightsChanged && MainController.HasSecondData()) {
+                MainController.LoadSecondFile(SessionState.Options.FilePath);
+            }
+            if (!_settingsUpdated) {
+                return;
+            }
+            if (MainController.HasMergeResult()) {
+                var stopped = false;
+                MainController.MergeData(ref stopped);
+                MainController.MainForm.RecalculateGrid();
+            }
+            MainController.RefreshCharts();
         }
         private void ApplyChartChanges() {
             MainController.ResetCharts();

@@ -38,9 +38,9 @@ namespace App
         public static void Reload()
         {
             if (SessionState.Library == null) return;
-            if (SessionState.Library.DistillationPoints == null) return;
+            if (SessionState.Library.EvenedPoints == null) return;
 
-            if (SessionState.Library.DistillationPoints.Count == ResourceData.ReadInt32(29784))
+            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29784))
             {
             }
             else
@@ -59,11 +59,11 @@ namespace App
 
 
             if (SessionState.Library == null) return;
-            if (SessionState.Library.DistillationPoints == null) return;
-            if (SessionState.Library.DistillationPoints.Count == ResourceData.ReadInt32(29788)) return;
+            if (SessionState.Library.EvenedPoints == null) return;
+            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29788)) return;
 
 
-            int maxCount = SessionState.Library.DistillationPoints.Count / _max_Groups_WidthMod;
+            int maxCount = SessionState.Library.EvenedPoints.Count / _max_Groups_WidthMod;
             if (maxCount < _min_Groups_WidthMod) maxCount = _min_Groups_WidthMod;
 
 
@@ -71,79 +71,79 @@ namespace App
             int counter = ResourceData.ReadInt32(29796);
             WidthModList = new List<DistillationPoint>();
 
-            for (int i = ResourceData.ReadInt32(29800); i < SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29816); i += ResourceData.ReadInt32(29812))
+            for (int i = ResourceData.ReadInt32(29800); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29816); i += ResourceData.ReadInt32(29812))
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.DistillationPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.DistillationPoints[i].DegF;
-                newRec.DegC = SessionState.Library.DistillationPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
 
                 WidthModList.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29804);
                 idx = i;
-                if (SessionState.Library.DistillationPoints[i + ResourceData.ReadInt32(29808)] == null)
+                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29808)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
             //get remaining records
-            if (idx == SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29820)) //already sampled last record
+            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29820)) //already sampled last record
                 return;
 
             WidthModListWide = new List<DistillationPoint>();
             counter = ResourceData.ReadInt32(29824); //restart counter
-            for (int i = idx + ResourceData.ReadInt32(29828); i < SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29844); i += ResourceData.ReadInt32(29840)) //sample rest 
+            for (int i = idx + ResourceData.ReadInt32(29828); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29844); i += ResourceData.ReadInt32(29840)) //sample rest 
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.DistillationPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.DistillationPoints[i].DegF;
-                newRec.DegC = SessionState.Library.DistillationPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
 
                 WidthModListWide.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29832);
                 idx = i;
-                if (SessionState.Library.DistillationPoints[i + ResourceData.ReadInt32(29836)] == null)
+                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29836)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
 
-            if (idx == SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29848)) //already sampled last record
+            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29848)) //already sampled last record
                 return;
 
             WidthIdealList = new List<DistillationPoint>();
 
             counter = ResourceData.ReadInt32(29852); //restart counter
-            for (int i = idx + ResourceData.ReadInt32(29856); i < SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29872); i += ResourceData.ReadInt32(29868)) //sample rest 
+            for (int i = idx + ResourceData.ReadInt32(29856); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29872); i += ResourceData.ReadInt32(29868)) //sample rest 
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.DistillationPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.DistillationPoints[i].DegF;
-                newRec.DegC = SessionState.Library.DistillationPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
 
                 WidthIdealList.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29860);
                 idx = i;
-                if (SessionState.Library.DistillationPoints[i + ResourceData.ReadInt32(29864)] == null)
+                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29864)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
 
-            if (idx == SessionState.Library.DistillationPoints.Count - ResourceData.ReadInt32(29876)) //already sampled last record
+            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29876)) //already sampled last record
                 return;
 
             counter = ResourceData.ReadInt32(29880);
             WidthTopWidthList = new List<DistillationPoint>();
-            for (int i = idx + ResourceData.ReadInt32(29884); i < SessionState.Library.DistillationPoints.Count; i += ResourceData.ReadInt32(29892))
+            for (int i = idx + ResourceData.ReadInt32(29884); i < SessionState.Library.EvenedPoints.Count; i += ResourceData.ReadInt32(29892))
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.DistillationPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.DistillationPoints[i].DegF;
-                newRec.DegC = SessionState.Library.DistillationPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
 
                 WidthTopWidthList.Add(newRec);
                 newRec = null;
@@ -160,21 +160,21 @@ namespace App
             MaterialStatsList = null;
             MaterialStatsSubList = null;
 
-            if ((ReportSettings.IncludeMaterialSummary ? 1 : 0) == ResourceData.ReadInt32(29896)) return;
+            if ((ReportSettings.IncludeCutpointsInReportFlag ? 1 : 0) == ResourceData.ReadInt32(29896)) return;
 
             if (SessionState.Library == null) return;
-            if (SessionState.Library.Cuts == null) return;
-            if (SessionState.Library.Cuts.Count == ResourceData.ReadInt32(29900)) return;
+            if (SessionState.Library.EvenedPoints == null) return;
+            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29900)) return;
 
             bool block = ResourceData.ReadInt32(29904) != 0; 
-            if ((Settings.UseEnglishUnits ? 1 : 0) == ResourceData.ReadInt32(29908))
+            if ((Settings.SimdisResultsInDegF ? 1 : 0) == ResourceData.ReadInt32(29908))
                 block = ResourceData.ReadInt32(29912) != 0;
 
             List<Cut> MaterialStatsListTEMP = MainController.GetTableRows();
             if (MaterialStatsListTEMP == null) return;
             if (MaterialStatsListTEMP.Count == ResourceData.ReadInt32(29916)) return;
 
-            List<Cut> MaterialStatsSubTEMP = new YieldCalculator(block, MaterialStatsListTEMP).Results;
+            List<Cut> MaterialStatsSubTEMP = new YieldCalculator(block, MaterialStatsListTEMP).Cuts;
             if (MaterialStatsSubTEMP == null) return;
             if (MaterialStatsSubTEMP.Count == ResourceData.ReadInt32(29920)) return;
 
@@ -241,7 +241,7 @@ namespace App
 
         public static void AddSubreportHandler(LocalReport report)
         {
-            if ((ReportSettings.IncludeMaterialSummary ? 1 : 0) == ResourceData.ReadInt32(29968))
+            if ((ReportSettings.IncludeCutpointsInReportFlag ? 1 : 0) == ResourceData.ReadInt32(29968))
                 return;
 
             AttachOverallSummaryHandler(report);
@@ -260,7 +260,7 @@ namespace App
 
         public static void ApplySecondarySubreport(LocalReport report)
         {
-            if ((ReportSettings.IncludeSubreport ? 1 : 0) == ResourceData.ReadInt32(29972)) return;
+            if ((ReportSettings.PrintChartFlag ? 1 : 0) == ResourceData.ReadInt32(29972)) return;
 
             AttachSubreportHandler(report);
         }
@@ -301,7 +301,7 @@ namespace App
 
         private static void SendReportToPrinter(LocalReport report)
         {
-            short copies = (short)ReportSettings.Copies;
+            short copies = (short)ReportSettings.PrintCopies;
 
             string printer = ReportPrinter.GetPrinterName();
 
@@ -422,10 +422,31 @@ namespace App
             }
         }
 
+        private static List<ReportParameter> GetParameters()
+        {
+            List<ReportParameter> parameters = new List<ReportParameter>();
+            parameters.Add(new ReportParameter("SampleCount", GetCurrentSampleCount()));
+            parameters.Add(new ReportParameter("HotModSampleCount", GetCurrentHotModSampleCount()));
+            parameters.Add(new ReportParameter("BlockNo", GetCurrentBlockNo()));
+            parameters.Add(new ReportParameter("Microns", GetCurrentMicrons()));
+            parameters.Add(new ReportParameter("Mils", GetCurrentMils()));
+            parameters.Add(new ReportParameter("MicronsWide", GetCurrentMicronsWide()));
+            parameters.Add(new ReportParameter("LaRT", GetCurrentLaRT()));
+            parameters.Add(new ReportParameter("WaterTemps", GetCurrentWaterTemps()));
+            parameters.Add(new ReportParameter("WaterFLow", GetCurrentWaterFLow()));
+            parameters.Add(new ReportParameter("WaterFlowAlarm", GetCurrentWaterFlowAlarm()));
+            parameters.Add(new ReportParameter("WidthRangeEinf", GetCurrentWidthRangeEinf()));
+            parameters.Add(new ReportParameter("WidthRangeMetric", GetCurrentWidthRangeMetric()));
+            parameters.Add(new ReportParameter("StartingHS", GetCurrentStartingHS()));
+            parameters.Add(new ReportParameter("EndingHS", GetCurrentEndingHS()));
+            parameters.Add(new ReportParameter("SampleIntervals", GetCurrentSampleIntervals()));
+            return parameters;
+        }
+
 
         public static string GetPrinterName()
         {
-            string printer = ReportSettings.PrinterName;
+            string printer = ReportSettings.DefaultPrinter;
             if (string.IsNullOrEmpty(printer)) printer = PrintReportNatively();
             if (string.IsNullOrEmpty(printer)) printer = GetSpecificPrinter(ResourceData.ReadInt32(30128));
 
@@ -628,7 +649,7 @@ namespace App
 
         public static bool IsPdfPrinterSelected()
         {
-            string printer = ReportSettings.PrinterName;
+            string printer = ReportSettings.DefaultPrinter;
             if (string.IsNullOrEmpty(printer)) return ResourceData.ReadInt32(30172) != 0;
             if (printer.ToUpper().Contains(StringPool.GetString(35117))) return ResourceData.ReadInt32(30176) != 0;
             else return ResourceData.ReadInt32(30180) != 0;

@@ -18,7 +18,7 @@ namespace App
             if (string.IsNullOrEmpty(path)) return string.Empty;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26308)) return string.Empty;
 
-            string header = ResultsParsingSettings.ValueHeader;
+            string header = ResultsParsingSettings.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(header)) return null;
             string value = ExtractValue(header, path);
             return value;
@@ -29,8 +29,8 @@ namespace App
             if (string.IsNullOrEmpty(path)) return null;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26312)) return null;
 
-            string header = ResultsParsingSettings.TableHeader;
-            int rowOffset = ResultsParsingSettings.TableOffset;
+            string header = ResultsParsingSettings.SimdisResultsHeader;
+            int rowOffset = ResultsParsingSettings.SimdisResultsLineOffset;
             if (string.IsNullOrEmpty(header)) return null;
             List<DistillationPoint> readings = ExtractReadings(header, rowOffset, path);
             return readings;
@@ -97,11 +97,11 @@ namespace App
             string[] fields = line.Split(separators.ToCharArray());
             if ((fields.Length == ResourceData.ReadInt32(26356) ? 1 : 0) == ResourceData.ReadInt32(26360)) return null;
 
-            bool useFahrenheit = Settings.UseFahrenheit;
+            bool useFahrenheit = Settings.SimdisResultsInDegF;
             string weightText = fields[ResourceData.ReadInt32(26364)];
             if (weightText.Trim().ToUpper() == StringPool.GetString(32835))
             {
-                weightText = Settings.InitialWeightPercent.ToString();
+                weightText = Settings.IbpDefinition.ToString();
             }
             if ((ApplicationHelpers.IsDoubleValue(weightText) ? 1 : 0) == ResourceData.ReadInt32(26368)) return null;
 

@@ -80,27 +80,27 @@ namespace App
         /// <summary>
         /// Gets the Host Sample Chart Series Color
         /// </summary>
-        public static Color HostSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.HostSeriesColor); } }
+        public static Color HostSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor); } }
 
         /// <summary>
         /// Gets the Slave Sample Chart Series Color
         /// </summary>
-        public static Color SlaveSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.SlaveSeriesColor); } }
+        public static Color SlaveSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor); } }
 
         /// <summary>
         /// Gets whether or not the Raw Merge Chart is a DHA Trace
         /// </summary>
-        public static bool IsRawMergeChartDhaTrace { get { return ChartSettings.IsDhaTrace; } }
+        public static bool IsRawMergeChartDhaTrace { get { return ChartSettings.ShowDhaFileNameOnCharts; } }
 
         /// <summary>
         /// Gets whether or not the Raw Merge Chart is a Simdis Trace
         /// </summary>
-        public static bool IsRawMergeChartSimdisTrace { get { return ChartSettings.IsSimdisTrace; } }
+        public static bool IsRawMergeChartSimdisTrace { get { return ChartSettings.ShowSimdisFileNameOnCharts; } }
 
         /// <summary>
         /// Gets whether or not the Final Merge Chart is an X Axis Trace
         /// </summary>
-        public static bool IsFinalMergeChartXAxisTrace { get { return ChartSettings.IsXAxisTrace; } }
+        public static bool IsFinalMergeChartXAxisTrace { get { return ChartSettings.ReverseBpd; } }
 
         /// <summary>
         /// Gets the Image Extension
@@ -448,7 +448,7 @@ namespace App
         /// <param name="chart">GALDETRO Chart</param>
         public static void StyleChartAxes(TChart chart)
         {
-            Font chartNewFont = ApplicationHelpers.ChartLabelFont;
+            Font chartNewFont = ApplicationHelpers.LargeFont;
 
             // Panning
             chart.Zoom.Direction = ZoomDirections.Both;
@@ -557,7 +557,7 @@ namespace App
         /// </summary>
         public static void SetPrimaryRowHeights()
         {
-            var spacerRowHeight = MainForm.ChartCanvasSpacerRowHeight;
+            var spacerRowHeight = MainForm.Percentage;
             var currentPage = MainForm.GetCurrentPage();
 
             switch (currentPage)
@@ -590,7 +590,7 @@ namespace App
         /// </summary>
         public static void SetSecondaryRowHeights()
         {
-            var spacerRowHeight = MainForm.ChartCanvasSpacerRowHeight;
+            var spacerRowHeight = MainForm.Percentage;
             var currentPage = MainForm.GetCurrentPage();
 
             switch (currentPage)
@@ -719,7 +719,7 @@ namespace App
             if (SessionState.Library == null) isMergeSeenOnFinalMergeChart = false;
             if (SessionState.Library != null)
             {
-                if (SessionState.Library.MergeResult == null) isMergeSeenOnFinalMergeChart = false;
+                if (SessionState.Library.EvenedPoints == null) isMergeSeenOnFinalMergeChart = false;
             }
 
             switch (currentMergeType)
@@ -771,6 +771,51 @@ namespace App
                     SetSampleLeftMax();
                     SetFinalBottomMax();
                     SetFinalLeftMax();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Show the Sample Chart Title of the selected page's file, if that file's name is shown on the charts
+        /// </summary>
+        /// <param name="currentMergeType">GALDETRO Selected Page</param>
+        public static void ApplyPageSettings(SettingsEnums.ResultKind currentMergeType)
+        {
+            switch (currentMergeType)
+            {
+                case SettingsEnums.ResultKind.pgeDHAResults:
+                    if (MainController.HasFirstData()) SetChartHeader(SampleChart, MainController.GetFirstName(), SettingsEnums.ChartType.First);
+                    SampleChart.Header.Visible = IsRawMergeChartDhaTrace;
+                    break;
+
+                case SettingsEnums.ResultKind.pgeSimdisResults:
+                    if (MainController.HasSecondData()) SetChartHeader(SampleChart, MainController.GetSecondName(), SettingsEnums.ChartType.Second);
+                    SampleChart.Header.Visible = IsRawMergeChartSimdisTrace;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Re-apply the Axes, Zoom, Panel and Legend style to one Chart
+        /// </summary>
+        /// <param name="chartView">GALDETRO Chart View</param>
+        public static void CE(SettingsEnums.ChartView chartView)
+        {
+            switch (chartView)
+            {
+                case SettingsEnums.ChartView.MainSmall:
+                case SettingsEnums.ChartView.MainBig:
+                    StyleChartAxes(SampleChart);
+                    break;
+
+                case SettingsEnums.ChartView.TRSmall:
+                case SettingsEnums.ChartView.TRBig:
+                    StyleChartAxes(RawMergeChart);
+                    break;
+
+                case SettingsEnums.ChartView.TrendSmall:
+                case SettingsEnums.ChartView.TrendBig:
+                    StyleChartAxes(FinalMergeChart);
                     break;
             }
         }
@@ -848,7 +893,7 @@ namespace App
 
             string unitLabel = string.Empty;
 
-            if (Settings.UseEmptyUnitLabel)
+            if (Settings.SimdisResultsInDegF)
             {
                 unitLabel = ApplicationHelpers.GetEmptyUnitLabel();
             }
@@ -879,7 +924,7 @@ namespace App
 
             string unitLabel = string.Empty;
 
-            if (Settings.UseEmptyUnitLabel)
+            if (Settings.SimdisResultsInDegF)
             {
                 unitLabel = ApplicationHelpers.GetEmptyUnitLabel();
             }

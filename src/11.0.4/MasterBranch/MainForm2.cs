@@ -39,7 +39,7 @@ namespace App {
 
 			bool primaryUnits = ( ResourceData.ReadInt32( 15428 ) != 0 );
 
-			if ( Settings.D )
+			if ( Settings.SimdisResultsInDegF )
 				primaryUnits = ( ResourceData.ReadInt32( 15432 ) != 0 );
 
 			this.SetUnits( primaryUnits );
@@ -126,6 +126,11 @@ namespace App {
 		} // End of 儲存格驗證事件
 
 
+		private void EE(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+			this.applyButton.BackColor = this.dirtyColor;
+		} // End of EE
+
+
 		private void TitleComboBox_SelectedIndexChanged(object sender, EventArgs e) {
 		} // End of 選擇
 
@@ -161,7 +166,7 @@ namespace App {
 			grid.Rows.Clear();
 
 			string path = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
-			System.Collections.Generic.List<Cut> cuts = YieldCalculator.M( primaryUnits , path );
+			System.Collections.Generic.List<Cut> cuts = YieldCalculator.LoadCuts( primaryUnits , path );
 
 			if ( cuts == null )
 				return;
@@ -291,6 +296,22 @@ namespace App {
 
 			} // END IF
 		} // End of ApplyChanges
+
+
+		/// <summary>
+		///   結束編輯後檢查每一列的起始/結束溫度，無法解析者設定列錯誤文字。
+		/// </summary>
+		private void CE() {
+			System.Windows.Forms.DataGridView grid = this.TemperatureGrid;
+			grid.EndEdit();
+
+			foreach ( System.Windows.Forms.DataGridViewRow row in grid.Rows ) {
+				if ( !ApplicationHelpers.IsDoubleValue( Convert.ToString( row.Cells[ ResourceData.ReadInt32( 15480 ) ].Value ) ) )
+					row.ErrorText = StringPool.GetString( 14937 );
+				else if ( !ApplicationHelpers.IsDoubleValue( Convert.ToString( row.Cells[ ResourceData.ReadInt32( 15488 ) ].Value ) ) )
+					row.ErrorText = StringPool.GetString( 15071 );
+			} // NEXT row
+		} // End of CE
 
 
 		private void SaveCutPoints() {

@@ -18,7 +18,7 @@ namespace App
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, AppearanceKey.Appearance.ToString());
                 if (text == "")
                 {
-                    return SettingsEnums.LayoutStyle.Default.ToString();
+                    return SettingsEnums.LayoutStyle.Modern.ToString();
                 }
                 else
                     return text;
@@ -28,7 +28,7 @@ namespace App
                 if (value == "")
                 {
                     String iniPath = ApplicationHelpers.GetAppIniPath();
-                    IniFileApi.WriteIniValue(iniPath, SectionName, AppearanceKey.Appearance.ToString(), SettingsEnums.LayoutStyle.Default.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, AppearanceKey.Appearance.ToString(), SettingsEnums.LayoutStyle.Modern.ToString());
                 }
                 else
                 {

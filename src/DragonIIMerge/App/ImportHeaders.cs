@@ -37,7 +37,7 @@ namespace App
         {
             get
             {
-                String iniPath = ApplicationHelpers.GetDragonIdhaParserIniPath();
+                String iniPath = ApplicationHelpers.GetDragonIIdhaParserIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, ImportHeaderKey.SimdisResultsHeader.ToString());
 
                 return text;

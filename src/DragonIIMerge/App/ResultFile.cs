@@ -35,7 +35,7 @@ namespace App
             if (String.IsNullOrEmpty(path)) return Int32.MinValue;
             if (File.Exists(path) == false) return Int32.MinValue;
             if (index < 0) return Int32.MinValue;
-            if (index > YieldCalculator.A) return Int32.MinValue;
+            if (index > YieldCalculator.Code) return Int32.MinValue;
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
             var number = Double.NaN;
@@ -48,7 +48,7 @@ namespace App
             if (String.IsNullOrEmpty(path)) return Int32.MaxValue;
             if (File.Exists(path) == false) return Int32.MaxValue;
             if (index < 0) return Int32.MaxValue;
-            if (index > YieldCalculator.A) return Int32.MaxValue;
+            if (index > YieldCalculator.Code) return Int32.MaxValue;
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
             var number = Double.NaN;
@@ -89,9 +89,9 @@ namespace App
             if (String.IsNullOrEmpty(path)) return String.Empty;
             if (File.Exists(path) == false) return String.Empty;
             if (index < 0) return String.Empty;
-            if (index > YieldCalculator.A) return String.Empty;
+            if (index > YieldCalculator.Code) return String.Empty;
 
-            var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.PlusComponent.ToString());
+            var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
             return text;
         }
 
@@ -121,7 +121,7 @@ namespace App
             }
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.A) return;
+            if (index > YieldCalculator.Code) return;
 
             IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.Name.ToString(), text);
         }
@@ -131,7 +131,7 @@ namespace App
             if (String.IsNullOrEmpty(path)) return;
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.A) return;
+            if (index > YieldCalculator.Code) return;
 
             if (Double.IsNaN(value))
             {
@@ -149,7 +149,7 @@ namespace App
             }
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.A) return;
+            if (index > YieldCalculator.Code) return;
             if (Double.IsNaN(value)) return;
 
             IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString(), value.ToString());
@@ -163,7 +163,7 @@ namespace App
             }
             if (File.Exists(path) == false) return;
 
-            for (var index = 0; index < (YieldCalculator.A + 1); index += 1)
+            for (var index = 0; index < (YieldCalculator.Code + 1); index += 1)
             {
                 IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.Name.ToString(), null);
                 IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString(), null);
@@ -188,7 +188,7 @@ namespace App
                 keep = false;
                 if (line.StartsWith("["))
                 {
-                    for (var section = 0; section <= (YieldCalculator.A + 1); section += 1)
+                    for (var section = 0; section <= (YieldCalculator.Code + 1); section += 1)
                     {
                         if (line == "[" + section.ToString() + "]")
                         {

@@ -321,7 +321,7 @@ namespace App
             filterMenu.DropDown.Close();
 
             // Value
-            AppearanceSettings.LayoutName = e.ClickedItem.Text;
+            AppearanceSettings.Appearance = e.ClickedItem.Text;
             string text = StringPool.GetString(1028) + e.ClickedItem.Text + StringPool.GetString(1143);
 
             // Message
@@ -445,14 +445,14 @@ namespace App
 
         private void HandleToggleModeClick(object sender, EventArgs e)
         {
-            bool enabled = ChartSettings.ToggleEnabled;
+            bool enabled = ChartSettings.ReverseBpd;
             if (enabled == true)
             {
-                ChartSettings.ToggleEnabled = ResourceData.ReadInt32(180) != 0;
+                ChartSettings.ReverseBpd = ResourceData.ReadInt32(180) != 0;
             }
             else
             {
-                ChartSettings.ToggleEnabled = ResourceData.ReadInt32(184) != 0;
+                ChartSettings.ReverseBpd = ResourceData.ReadInt32(184) != 0;
             }
             UpdateToggleText();
             MainController.RefreshCharts();
@@ -604,6 +604,41 @@ namespace App
             statusLabel.BackColor = backColor;
         }
 
+        // Views .. Reset: every Open/Close data button available
+        public void ResetViewState()
+        {
+            cleanButton.Enabled = true;
+            dirtyButton.Enabled = true;
+            analysisButton.Enabled = true;
+            summaryButton.Enabled = true;
+        }
+
+        // Views .. DHA: Open or Close, as the DHA data is loaded
+        public void UpdatePrimaryView(SettingsEnums.DisplayField field)
+        {
+            if (MainController.HasFirstData() == true)
+            {
+                cleanButton.Enabled = false;
+            }
+            else
+            {
+                dirtyButton.Enabled = false;
+            }
+        }
+
+        // Views .. SimDis: Open or Close, as the SimDis data is loaded
+        public void UpdateSecondaryView(SettingsEnums.DisplayField field)
+        {
+            if (MainController.HasSecondData() == true)
+            {
+                analysisButton.Enabled = false;
+            }
+            else
+            {
+                summaryButton.Enabled = false;
+            }
+        }
+
         public void RefreshAllViews()
         {
             UpdateChartVisibility();
@@ -743,20 +778,20 @@ namespace App
 
         public void UpdateButtonColors()
         {
-            dirtyButton.ForeColor = ChartReportManager.PrimaryTextColor;
-            cleanButton.ForeColor = ChartReportManager.PrimaryTextColor;
+            dirtyButton.ForeColor = ChartReportManager.HostSampleChartSeriesColor;
+            cleanButton.ForeColor = ChartReportManager.HostSampleChartSeriesColor;
         }
 
         public void UpdateOtherButtonColors()
         {
-            analysisButton.ForeColor = ChartReportManager.SecondaryTextColor;
-            summaryButton.ForeColor = ChartReportManager.SecondaryTextColor;
+            analysisButton.ForeColor = ChartReportManager.SlaveSampleChartSeriesColor;
+            summaryButton.ForeColor = ChartReportManager.SlaveSampleChartSeriesColor;
         }
 
         public void UpdateToggleText()
         {
             Button button = toggleButton;
-            bool enabled = ChartSettings.ToggleEnabled;
+            bool enabled = ChartSettings.ReverseBpd;
             if (enabled == true)
             {
                 button.Text = AppTheme.ToggledText;
@@ -803,7 +838,7 @@ namespace App
         {
             sortMenu.DropDownItems.Clear();
             string itemText = string.Empty;
-            string layout = AppearanceSettings.LayoutName;
+            string layout = AppearanceSettings.Appearance;
             if (layout == ((SettingsEnums.LayoutStyle)ResourceData.ReadInt32(680)).ToString())
             {
                 itemText = ((SettingsEnums.LayoutStyle)ResourceData.ReadInt32(684)).ToString();
@@ -819,12 +854,48 @@ namespace App
             ToolStripItem item = sortMenu.DropDownItems.Add(itemText);
         }
 
+        // Open DHA results (browse when no path is given)
+        public void ApplyFileFilter(string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultDHAResultsInputFolder, FileOperations.GetDhaSourceSuffix(Settings.DhaDataSource));
+            }
+            if (string.IsNullOrEmpty(path)) return;
+
+            ApplicationHelpers.SetWaitCursor(this, true, null);
+            MainController.LoadFirstFile(path);
+            MainController.ExportSeries(MainController.GetDefaultFileName(), path);
+            ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, SettingsEnums.ChartType.First, MainController.GetFirstName());
+            RecalculateGrid();
+            ApplicationHelpers.SetWaitCursor(this, false, null);
+            UpdateMenuVisibility();
+        }
+
         public void ResetFilterState()
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(744) != 0, null);
             MainController.LoadSampleData();
             RecalculateGrid();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(748) != 0, null);
+            UpdateMenuVisibility();
+        }
+
+        // Open SimDis results (browse when no path is given)
+        public void ApplyGroupFilter(string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultSimdisResultsInputFolder, FileOperations.GetSimdisSourceSuffix(Settings.SimdisDataSource));
+            }
+            if (string.IsNullOrEmpty(path)) return;
+
+            ApplicationHelpers.SetWaitCursor(this, true, null);
+            MainController.LoadSecondFile(path);
+            MainController.ExportSeries(MainController.GetDefaultFolderName(), path);
+            ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, SettingsEnums.ChartType.Second, MainController.GetSecondName());
+            RecalculateGrid();
+            ApplicationHelpers.SetWaitCursor(this, false, null);
             UpdateMenuVisibility();
         }
 

@@ -17,7 +17,7 @@ namespace App
             if (File.Exists(data) == false)
                 return null;
 
-            string K = ResultHeaders.Mol;
+            string K = ResultHeaders.ComponentResultsHeader;
             if (string.IsNullOrEmpty(K))
                 return null;
             List<Fraction> S = SimMol(K, data);
@@ -31,7 +31,7 @@ namespace App
             if (File.Exists(data) == false)
                 return null;
 
-            string K = ResultHeaders.Pbp;
+            string K = ResultHeaders.SimdisResultsHeader;
             if (string.IsNullOrEmpty(K))
                 return null;
             List<DistillationPoint> S = SimPbP(K, data);
@@ -45,7 +45,7 @@ namespace App
             if (File.Exists(data) == false)
                 return string.Empty;
 
-            string K = ResultHeaders.Summary;
+            string K = ResultHeaders.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(K))
                 return null;
             string S = SimFeed_Performance(K, data);
@@ -89,7 +89,7 @@ namespace App
             }
             if (i == alllines.Count)
                 return null;
-            List<ComponentRecord> X = ComponentLibrary.LoadComponentRecords();
+            List<ComponentLibrary.ComponentRecord> X = ComponentLibrary.LoadComponentRecords();
             List<Fraction> M = new List<Fraction>();
             double mass_fraction = 0;
             for (int j = i + ResourceData.ReadInt32(35612); j < alllines.Count; j++)
@@ -188,7 +188,7 @@ namespace App
             }
             if (i == alllines.Count)
                 return null;
-            double HC = Settings.PbpHiCutPoint;
+            double HC = Settings.MergeTemperatureF;
             List<DistillationPoint> ret = new List<DistillationPoint>();
             for (int j = i + ResourceData.ReadInt32(35780); j < alllines.Count; j++)
             {

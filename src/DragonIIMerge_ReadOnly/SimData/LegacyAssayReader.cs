@@ -17,7 +17,7 @@ namespace App
             if (File.Exists(data) == false)
                 return null;
 
-            string K = ImportHeaders.Mol;
+            string K = ImportHeaders.ComponentResultsHeader;
             if (string.IsNullOrEmpty(K))
                 return null;
             List<Fraction> S = SimMol(K, data);
@@ -31,7 +31,7 @@ namespace App
             if (File.Exists(data) == false)
                 return string.Empty;
 
-            string K = ImportHeaders.Summary;
+            string K = ImportHeaders.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(K))
                 return null;
             string S = SimFeed_Performance(K, data);
@@ -45,7 +45,7 @@ namespace App
             if (File.Exists(data) == false)
                 return null;
 
-            string K = ImportHeaders.Pbp;
+            string K = ImportHeaders.SimdisResultsHeader;
             if (string.IsNullOrEmpty(K))
                 return null;
             List<DistillationPoint> S = SimPbP(K, data);
@@ -89,7 +89,7 @@ namespace App
             }
             if (i == alllines.Count)
                 return null;
-            List<ComponentRecord> X = ComponentLibrary.LoadComponentRecords();
+            List<ComponentLibrary.ComponentRecord> X = ComponentLibrary.LoadComponentRecords();
             List<Fraction> M = new List<Fraction>();
             double mass_fraction = 0;
             for (int j = i + ResourceData.ReadInt32(35904); j < alllines.Count; j++)
@@ -188,7 +188,7 @@ namespace App
             }
             if (i == alllines.Count)
                 return null;
-            double HC = Settings.PbpHiCutPoint;
+            double HC = Settings.MergeTemperatureF;
             List<DistillationPoint> ret = new List<DistillationPoint>();
             for (int j = i + ResourceData.ReadInt32(36072); j < alllines.Count; j++)
             {

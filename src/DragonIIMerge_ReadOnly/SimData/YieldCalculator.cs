@@ -46,13 +46,46 @@ namespace App
             get { return cuts; }
         }
 
+        public static List<Cut> LoadCuts(bool useCelsius, string path)
+        {
+            bool inDegC = ResultFile.IsFlagSet(path);
+            List<Cut> list = new List<Cut>();
+            for (int index = 0; index <= Code; index += 1)
+            {
+                string name = ResultFile.ReadText(index, path);
+                if (string.IsNullOrEmpty(name))
+                    continue;
+                Cut cut = new Cut();
+                cut.Name = name;
+                cut.StartTemp = ResultFile.ReadThirdValue(index, path);
+                cut.EndTemp = ResultFile.ReadFourthValue(index, path);
+                if (inDegC != useCelsius)
+                {
+                    if (useCelsius)
+                    {
+                        cut.StartTemp = ApplicationHelpers.ConvertToCelsius(cut.StartTemp);
+                        if (cut.EndTemp != ReferenceTemp)
+                            cut.EndTemp = ApplicationHelpers.ConvertToCelsius(cut.EndTemp);
+                    }
+                    else
+                    {
+                        cut.StartTemp = ApplicationHelpers.ConvertToFahrenheit(cut.StartTemp);
+                        if (cut.EndTemp != ReferenceTemp)
+                            cut.EndTemp = ApplicationHelpers.ConvertToFahrenheit(cut.EndTemp);
+                    }
+                }
+                list.Add(cut);
+            }
+            return list;
+        }
+
         private void CalculateWeights(bool useCelsius)
         {
             if (SessionState.Library == null)
                 return;
-            if (SessionState.Library.Points == null)
+            if (SessionState.Library.EvenedPoints == null)
                 return;
-            if (SessionState.Library.Points.Count == 0)
+            if (SessionState.Library.EvenedPoints.Count == 0)
                 return;
             if (cuts == null)
                 return;
@@ -93,9 +126,9 @@ namespace App
         {
             if (SessionState.Library == null)
                 return ResourceData.ReadDouble(36268);
-            else if (SessionState.Library.Points == null)
+            else if (SessionState.Library.EvenedPoints == null)
                 return ResourceData.ReadDouble(36276);
-            else if (SessionState.Library.Points.Count == 0)
+            else if (SessionState.Library.EvenedPoints.Count == 0)
                 return ResourceData.ReadDouble(36288);
             else if (cut == null)
                 return ResourceData.ReadDouble(36296);
@@ -112,7 +145,7 @@ namespace App
             int index = -1;
             if (useCelsius == false)
             {
-                foreach (DistillationPoint point in SessionState.Library.Points)
+                foreach (DistillationPoint point in SessionState.Library.EvenedPoints)
                 {
                     if (point.DegF >= cut.EndTemp)
                         break;
@@ -130,13 +163,13 @@ namespace App
                     startWeight = InterpolateWeight(cut.StartTemp, first.Key, useCelsius, true);
                 if (last.Value.DegF != cut.EndTemp)
                     endWeight = InterpolateWeight(cut.EndTemp, last.Key, useCelsius, false);
-                if (first.Value.WeightPercentOff == Settings.InitialWeightPercentOff)
+                if (first.Value.WeightPercentOff == Settings.IbpDefinition)
                     startWeight = ResourceData.ReadDouble(36408);
                 return endWeight - startWeight;
             }
             else
             {
-                foreach (DistillationPoint point in SessionState.Library.Points)
+                foreach (DistillationPoint point in SessionState.Library.EvenedPoints)
                 {
                     if (point.DegC >= cut.EndTemp)
                         break;
@@ -154,7 +187,7 @@ namespace App
                     startWeight = InterpolateWeight(cut.StartTemp, first.Key, useCelsius, true);
                 if (last.Value.DegC != cut.EndTemp)
                     endWeight = InterpolateWeight(cut.EndTemp, last.Key, useCelsius, false);
-                if (first.Value.WeightPercentOff == Settings.InitialWeightPercentOff)
+                if (first.Value.WeightPercentOff == Settings.IbpDefinition)
                     startWeight = ResourceData.ReadDouble(36456);
                 return endWeight - startWeight;
             }
@@ -164,14 +197,14 @@ namespace App
         {
             if (SessionState.Library == null)
                 return ResourceData.ReadDouble(36472);
-            else if (SessionState.Library.Points == null)
+            else if (SessionState.Library.EvenedPoints == null)
                 return ResourceData.ReadDouble(36480);
-            else if (SessionState.Library.Points.Count == 0)
+            else if (SessionState.Library.EvenedPoints.Count == 0)
                 return ResourceData.ReadDouble(36492);
             else if (double.IsNaN(temp))
                 return ResourceData.ReadDouble(36500);
 
-            List<DistillationPoint> points = SessionState.Library.Points;
+            List<DistillationPoint> points = SessionState.Library.EvenedPoints;
             double lastWeight = points[points.Count - 1].WeightPercentOff;
             if (index < ResourceData.ReadInt32(36512))
                 return ResourceData.ReadDouble(36516);

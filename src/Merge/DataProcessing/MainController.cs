@@ -6,7 +6,7 @@ namespace App
     using System.Collections.Generic;
     using System.Diagnostics;
 
-    using SettingsEnums;
+    using static App.SettingsEnums;
 
     public sealed class MainController
     {
@@ -30,14 +30,14 @@ namespace App
 
         public static void ShowSettingsDialog()
         {
-            S locationinfo = new S();
+            SettingsForm locationinfo = new SettingsForm();
             locationinfo.StartPosition = FormStartPosition.CenterScreen;
             DialogResult dialogResult = locationinfo.ShowDialog();
         }
 
         public static void ShowAboutDialog()
         {
-            K sensormap = new K();
+            ComponentLibraryForm sensormap = new ComponentLibraryForm();
             sensormap.StartPosition = FormStartPosition.CenterScreen;
             sensormap.ShowDialog();
         }
@@ -69,7 +69,7 @@ namespace App
 
             Logger.WriteTraceLog("Calling merger library: BaseProfileDataLaptopOpenFileDialog_FileOk", true);
             
-            string s_base_name = Settings.E;
+            string s_base_name = Settings.DhaDataSource;
             if (String.IsNullOrEmpty(s_base_name)) return;
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
@@ -80,15 +80,15 @@ namespace App
             SessionState.Assay = new CrudeAssay(s_laptop_fname, s_base_name);
 
             if (SessionState.Assay == null) return;
-            if (SessionState.Assay.T == null) return;
-            if (SessionState.Assay.T.Count == 0) return;
+            if (SessionState.Assay.Components == null) return;
+            if (SessionState.Assay.Components.Count == 0) return;
 
-            MainController.MainForm.ShowResults(SessionState.Assay.T);
+            MainController.MainForm.ShowResults(SessionState.Assay.Components);
 
-            if (SessionState.Assay.F == null) return;
-            if (SessionState.Assay.F.Count == 0) return;
+            if (SessionState.Assay.Points == null) return;
+            if (SessionState.Assay.Points.Count == 0) return;
 
-            MainController.MainForm.ShowPrimaryRows(SessionState.Assay.F);
+            MainController.MainForm.ShowPrimaryRows(SessionState.Assay.Points);
             MainController.MainForm.ApplyViewMode(DisplayField.First);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -106,21 +106,21 @@ namespace App
         public static List<double> GetFirstTemperatures()
         {
             if (SessionState.Assay == null) return null;
-            if (SessionState.Assay.F == null) return null;
-            if (SessionState.Assay.F.Count == 0) return null;
+            if (SessionState.Assay.Points == null) return null;
+            if (SessionState.Assay.Points.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            if (Settings.D == true)
+            if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Assay.F)
+                foreach (DistillationPoint l in SessionState.Assay.Points)
                 {
                     list.Add(l.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Assay.F)
+                foreach (DistillationPoint l in SessionState.Assay.Points)
                 {
                     list.Add(l.DegC);
                 }
@@ -132,12 +132,12 @@ namespace App
         public static List<double> GetFirstWeights()
         {
             if (SessionState.Assay == null) return null;
-            if(SessionState.Assay.F == null) return null;
-            if (SessionState.Assay.F.Count == 0) return null;
+            if(SessionState.Assay.Points == null) return null;
+            if (SessionState.Assay.Points.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Assay.F)
+            foreach (DistillationPoint l in SessionState.Assay.Points)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -149,7 +149,7 @@ namespace App
         {
             if(MainController.HasFirstData() == false) return string.Empty;
 
-            return SessionState.Assay.L;
+            return SessionState.Assay.FilePath;
         }
 
         public static void ResetFirstFlag(ref bool b_stopped)
@@ -184,7 +184,7 @@ namespace App
 
             Logger.WriteTraceLog("Calling merger library: ReferenceProfileDataLaptopOpenFileDialog_FileOk", true);
 
-            string s_refer_name = Settings.A;
+            string s_refer_name = Settings.SimdisDataSource;
             if (String.IsNullOrEmpty(s_refer_name)) return;
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
@@ -195,10 +195,10 @@ namespace App
             SessionState.Options = new ProfileSource(s_laptop_fname, s_refer_name);
 
             if (SessionState.Options == null) return;
-            if (SessionState.Options.A == null) return;
-            if (SessionState.Options.A.Count == 0) return;
+            if (SessionState.Options.NormalizedPoints == null) return;
+            if (SessionState.Options.NormalizedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowSecondaryRows(SessionState.Options.A);
+            MainController.MainForm.ShowSecondaryRows(SessionState.Options.NormalizedPoints);
             MainController.MainForm.ApplyViewMode(DisplayField.First);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -216,14 +216,14 @@ namespace App
         public static List<double> GetSecondTemperatures()
         {
             if (SessionState.Options == null) return null;
-            if (SessionState.Options.A == null) return null;
-            if (SessionState.Options.A.Count == 0) return null;
+            if (SessionState.Options.NormalizedPoints == null) return null;
+            if (SessionState.Options.NormalizedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            if (Settings.D == true)
+            if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Options.A)
+                foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
                 {
                     DistillationPoint t = l;
                     list.Add(t.DegF);
@@ -231,7 +231,7 @@ namespace App
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Options.A)
+                foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
                 {
                     DistillationPoint t = l;
                     list.Add(t.DegC);
@@ -244,12 +244,12 @@ namespace App
         public static List<double> GetSecondWeights()
         {
             if (SessionState.Options == null) return null;
-            if (SessionState.Options.A == null) return null;
-            if (SessionState.Options.A.Count == 0) return null;
+            if (SessionState.Options.NormalizedPoints == null) return null;
+            if (SessionState.Options.NormalizedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Options.A)
+            foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -261,7 +261,7 @@ namespace App
         {
             if(MainController.HasSecondData() == false) return string.Empty;
 
-            return SessionState.Options.M;
+            return SessionState.Options.FilePath;
         }
 
         public static void MergeData(ref bool b_stopped)
@@ -285,21 +285,21 @@ namespace App
 
             SessionState.Library = null;
 
-            List<DistillationPoint> baseList = DistillationPoint.ClonePoints(SessionState.Assay.F); // clone
-            List<DistillationPoint> refList = DistillationPoint.ClonePoints(SessionState.Options.A); // clone
+            List<DistillationPoint> baseList = DistillationPoint.ClonePoints(SessionState.Assay.Points); // clone
+            List<DistillationPoint> refList = DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints); // clone
 
             SessionState.Library = new ProfileSeries(baseList, refList); // calculation
 
-            if (SessionState.Library.IE == null) return;
-            if (SessionState.Library.IE.Count == 0) return;
-            if (SessionState.Library.LE == null) return;
-            if (SessionState.Library.LE.Count == 0) return;
+            if (SessionState.Library.AnalysisPoints == null) return;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return;
+            if (SessionState.Library.EvenedPoints == null) return;
+            if (SessionState.Library.EvenedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowTertiaryRows(SessionState.Library.IE);
-            MainController.MainForm.ShowQuaternaryRows(SessionState.Library.LE);
+            MainController.MainForm.ShowTertiaryRows(SessionState.Library.AnalysisPoints);
+            MainController.MainForm.ShowQuaternaryRows(SessionState.Library.EvenedPoints);
 
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Third, ChartReportManager.R);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Fourth, ChartReportManager.R);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Third, ChartReportManager.ImageExtension);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Fourth, ChartReportManager.ImageExtension);
 
             MainController.MainForm.ApplyViewMode(DisplayField.First);
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -311,10 +311,10 @@ namespace App
         public static bool HasMergeResult()
         {
             if (SessionState.Library == null) return false;
-            if (SessionState.Library.IE == null) return false;
-            if (SessionState.Library.IE.Count == 0) return false;
-            if (SessionState.Library.LE == null) return false;
-            if (SessionState.Library.LE.Count == 0) return false;
+            if (SessionState.Library.AnalysisPoints == null) return false;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return false;
+            if (SessionState.Library.EvenedPoints == null) return false;
+            if (SessionState.Library.EvenedPoints.Count == 0) return false;
 
             return true;
         }
@@ -322,13 +322,13 @@ namespace App
         public static bool IsMergeBelowMaximum()
         {
             if (SessionState.Library == null) return false;
-            if (Double.IsNaN(SessionState.Library.KE)) return false;
+            if (Double.IsNaN(SessionState.Library.StartGap)) return false;
 
-            double d_variation = Settings.K;
+            double d_variation = Settings.DiffXLimit;
 
             if (Double.IsNaN(d_variation)) return false;
 
-            if (SessionState.Library.KE <= d_variation)
+            if (SessionState.Library.StartGap <= d_variation)
             {
                 return true;
             }
@@ -339,13 +339,13 @@ namespace App
         public static bool IsMergeAboveMinimum()
         {
             if (SessionState.Library == null) return false;
-            if (Double.IsNaN(SessionState.Library.GE)) return false;
+            if (Double.IsNaN(SessionState.Library.TotalRecovery)) return false;
 
-            double d_variation = Settings.C;
+            double d_variation = Settings.TotalNonNormalizedRecoveryLimit;
 
             if (Double.IsNaN(d_variation)) return false;
 
-            if (SessionState.Library.GE <= d_variation)
+            if (SessionState.Library.TotalRecovery <= d_variation)
             {
                 return true;
             }
@@ -355,27 +355,27 @@ namespace App
 
         public static string GetUnitLabel()
         {
-            return Settings.O;
+            return Settings.MergeComponent;
         }
 
         public static List<double> GetMergedFirstTemperatures() // baseline calc data values
         {
             if (SessionState.Library == null) return null;
-            if (SessionState.Library.IE == null) return null;
-            if (SessionState.Library.IE.Count == 0) return null;
+            if (SessionState.Library.AnalysisPoints == null) return null;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            if (Settings.D == true)
+            if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Library.IE)
+                foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
                 {
                     list.Add(l.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Library.IE)
+                foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
                 {
                     list.Add(l.DegC);
                 }
@@ -387,12 +387,12 @@ namespace App
         public static List<double> GetMergedFirstWeights() // baseline calc levels
         {
             if (SessionState.Library == null) return null;
-            if (SessionState.Library.IE == null) return null;
-            if (SessionState.Library.IE.Count == 0) return null;
+            if (SessionState.Library.AnalysisPoints == null) return null;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Library.IE)
+            foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -403,21 +403,21 @@ namespace App
         public static List<double> GetMergedSecondTemperatures() // reference calc data values
         {
             if (SessionState.Library == null) return null;
-            if (SessionState.Library.LE == null) return null;
-            if (SessionState.Library.LE.Count == 0) return null;
+            if (SessionState.Library.EvenedPoints == null) return null;
+            if (SessionState.Library.EvenedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            if (Settings.D == true)
+            if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Library.LE)
+                foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
                 {
                     list.Add(l.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Library.LE)
+                foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
                 {
                     list.Add(l.DegC);
                 }
@@ -429,12 +429,12 @@ namespace App
         public static List<double> GetMergedSecondWeights() // reference calc levels
         {
             if (SessionState.Library == null) return null;
-            if (SessionState.Library.LE == null) return null;
-            if (SessionState.Library.LE.Count == 0) return null;
+            if (SessionState.Library.EvenedPoints == null) return null;
+            if (SessionState.Library.EvenedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Library.LE)
+            foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -450,8 +450,8 @@ namespace App
         public static List<double> GetSeriesRange(ChartType e_chart)
         {
             if (SessionState.Library == null) return null;
-            if (SessionState.Library.IE == null) return null;
-            if (SessionState.Library.IE.Count == 0) return null;
+            if (SessionState.Library.AnalysisPoints == null) return null;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
             if (e_chart == ChartType.Fourth || e_chart == ChartType.Third) return null;
 
             List<double> list = new List<double>(); // return list
@@ -462,32 +462,65 @@ namespace App
             if (e_chart == ChartType.First)
             {
                 i_start_index = 0;
-                i_end_index = SessionState.Library.ME;
+                i_end_index = SessionState.Library.CrossingIndex;
             }
             else
             {
-                i_start_index = SessionState.Library.ME;
-                i_end_index = SessionState.Library.IE.Count - 1;
+                i_start_index = SessionState.Library.CrossingIndex;
+                i_end_index = SessionState.Library.AnalysisPoints.Count - 1;
             }
 
-            if (Settings.D == true)
+            if (Settings.SimdisResultsInDegF == true)
             {
-                if (e_chart == ChartType.Second) list.Add(SessionState.Library.IE[i_start_index - 1].DegF);
+                if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegF);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
-                    list.Add(SessionState.Library.IE[i].DegF);
+                    list.Add(SessionState.Library.AnalysisPoints[i].DegF);
                 }
             }
 
-            if (Settings.D == false)
+            if (Settings.SimdisResultsInDegF == false)
             {
-                if (e_chart == ChartType.Second) list.Add(SessionState.Library.IE[i_start_index - 1].DegC);
+                if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegC);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
-                    list.Add(SessionState.Library.IE[i].DegC);
+                    list.Add(SessionState.Library.AnalysisPoints[i].DegC);
                 }
+            }
+
+            return list;
+        }
+
+        public static List<double> GetSeriesWeights(ChartType e_chart)
+        {
+            if (SessionState.Library == null) return null;
+            if (SessionState.Library.AnalysisPoints == null) return null;
+            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
+            if (e_chart == ChartType.Fourth || e_chart == ChartType.Third) return null;
+
+            List<double> list = new List<double>(); // return list
+
+            int i_start_index = 0; // start list element to take from base list
+            int i_end_index = 0; // end list element to take from base list
+
+            if (e_chart == ChartType.First)
+            {
+                i_start_index = 0;
+                i_end_index = SessionState.Library.CrossingIndex;
+            }
+            else
+            {
+                i_start_index = SessionState.Library.CrossingIndex;
+                i_end_index = SessionState.Library.AnalysisPoints.Count - 1;
+            }
+
+            if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].WeightPercentOff);
+
+            for (int i = i_start_index; i < i_end_index; i += 2)
+            {
+                list.Add(SessionState.Library.AnalysisPoints[i].WeightPercentOff);
             }
 
             return list;
@@ -497,73 +530,73 @@ namespace App
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.VE;
+            return SessionState.Library.PrimaryEndWeight;
         }
 
         public static double GetConfigF()
         {
-            return Settings.F;
+            return Settings.MaterialBalance;
         }
 
         public static double GetMergeEnd()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.DE;
+            return SessionState.Library.SecondaryStartWeight;
         }
 
         public static double GetConfigM()
         {
-            return Settings.M;
+            return Settings.MergeTemperatureF;
         }
 
         public static double GetConfigI()
         {
-            return Settings.I;
+            return Settings.MergeTemperatureC;
         }
 
         public static double GetMergeMaxF()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.KE;
+            return SessionState.Library.StartGap;
         }
 
         public static double GetConfigK()
         {
-            return Settings.K;
+            return Settings.DiffXLimit;
         }
 
         public static double GetMergeMinF()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.GE;
+            return SessionState.Library.TotalRecovery;
         }
         public static double GetConfigC()
         {
-            return Settings.C;
+            return Settings.TotalNonNormalizedRecoveryLimit;
         }
 
         public static double GetMergeSE()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.SE;
+            return SessionState.Library.EvenedEndDegF;
         }
 
         public static double GetMergeCE()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.CE;
+            return SessionState.Library.EvenedEndDegC;
         }
 
         public static double GetMergeYE()
         {
             if (SessionState.Library == null) return double.NaN;
 
-            return SessionState.Library.YE;
+            return SessionState.Library.Gradient;
         }
 
         public static void UpdateChartAxes(ref bool b_stopped)
@@ -572,19 +605,19 @@ namespace App
 
             Logger.WriteTraceLog("Calling Merger Library: JoinDataAndReport", true);
 
-            if (ReportSettings.I == false) return;
+            if (ReportSettings.mCreateValuePairOutputFileFlag == false) return;
 
             if (SessionState.Library == null)
             {
                 return;
             }
 
-            if (SessionState.Library.IE == null) return;
-            if (SessionState.Library.LE == null) return;
+            if (SessionState.Library.AnalysisPoints == null) return;
+            if (SessionState.Library.EvenedPoints == null) return;
 
             string s_file = String.Empty; // report file name
 
-            ReportWriter.SaveDefaultReport(ref s_file, ref b_stopped);
+            ReportPrinter.ExportReportToPdf(s_file);
 
             Logger.WriteTraceLog("Completed Merger Library: JoinDataAndReport", true);
         }
@@ -685,7 +718,7 @@ namespace App
 
             if (MainController.HasMergeResult() == false) return; // no merged calculation
 
-            Form gda = new N();
+            Form gda = new GraphDataAnalysisForm();
             gda.StartPosition = FormStartPosition.CenterParent;
 
             gda.ShowDialog();
@@ -706,7 +739,7 @@ namespace App
 
             if (SessionState.Assay != null && SessionState.Options == null) // only base is loaded
             {
-                s_s3_name = SessionState.Assay.I; // addon base project name
+                s_s3_name = SessionState.Assay.Header; // addon base project name
 
                 if (string.IsNullOrEmpty(s_s3_name)) return s_project_name;
 
@@ -715,7 +748,7 @@ namespace App
 
             if (SessionState.Assay == null && SessionState.Options != null) // only reference is loaded
             {
-                s_hmi_name = SessionState.Options.F; // addon reference project name
+                s_hmi_name = SessionState.Options.SourceName; // addon reference project name
 
                 if (string.IsNullOrEmpty(s_hmi_name)) return s_project_name;
 
@@ -724,7 +757,7 @@ namespace App
 
             if (SessionState.Assay != null && SessionState.Options != null) // both are loaded
             {
-                s_project_name = SessionState.Assay.I;
+                s_project_name = SessionState.Assay.Header;
             }
 
             return s_project_name;
@@ -791,11 +824,11 @@ namespace App
         {
             bool b_use_ref = false;
 
-            if (Settings.D) b_use_ref = true; // units are IMP set to Ref data unit F
+            if (Settings.SimdisResultsInDegF) b_use_ref = true; // units are IMP set to Ref data unit F
 
             string s_laptop_file = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
 
-            List<Cut> list_data = YieldCalculator.M(b_use_ref, s_laptop_file);
+            List<Cut> list_data = YieldCalculator.LoadCuts(!b_use_ref, s_laptop_file);
             if (list_data == null) return;
             if (list_data.Count == 0) return;
 
@@ -881,9 +914,9 @@ namespace App
         {
             ChartReportManager.ColorAllSeries();
 
-            ChartReportManager.CE(ResultKind.MainSmall);
-            ChartReportManager.CE(ResultKind.TRSmall);
-            ChartReportManager.CE(ResultKind.TrendSmall);
+            ChartReportManager.CE(ChartView.MainSmall);
+            ChartReportManager.CE(ChartView.TRSmall);
+            ChartReportManager.CE(ChartView.TrendSmall);
 
             MainController.MainForm.UpdateButtonColors();
             MainController.MainForm.UpdateOtherButtonColors();
@@ -893,26 +926,26 @@ namespace App
         {
             if (MainController.HasFirstData())
             {
-                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.First, SessionState.Assay.L);
+                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.First, SessionState.Assay.FilePath);
             }
 
             if (MainController.HasSecondData())
             {
-                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.Second, SessionState.Options.M);
+                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.Second, SessionState.Options.FilePath);
             }
 
             if (SessionState.Library != null)
             {
-                if (SessionState.Library.IE != null)
+                if (SessionState.Library.AnalysisPoints != null)
                 {
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Third, ChartReportManager.R);
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Fourth, ChartReportManager.R);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Third, ChartReportManager.ImageExtension);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Fourth, ChartReportManager.ImageExtension);
                 }
             }
 
-            ChartReportManager.CE(ResultKind.MainBig);
-            ChartReportManager.CE(ResultKind.TRBig);
-            ChartReportManager.CE(ResultKind.TrendBig);
+            ChartReportManager.CE(ChartView.MainBig);
+            ChartReportManager.CE(ChartView.TRBig);
+            ChartReportManager.CE(ChartView.TrendBig);
 
             MainController.MainForm.RefreshAllViews();
         }
@@ -920,17 +953,17 @@ namespace App
         public static string GetFirstTitle()
         {
             if (MainController.HasFirstData() == false) return "Not File Name";
-            if (String.IsNullOrEmpty(SessionState.Assay.I)) return "Not File Name";
+            if (String.IsNullOrEmpty(SessionState.Assay.Header)) return "Not File Name";
 
-            return SessionState.Assay.I;
+            return SessionState.Assay.Header;
         }
 
         public static string GetSecondTitle()
         {
             if (MainController.HasSecondData() == false) return "Not File Name";
-            if (String.IsNullOrEmpty(SessionState.Options.F)) return "Not File Name";
+            if (String.IsNullOrEmpty(SessionState.Options.SourceName)) return "Not File Name";
 
-            return SessionState.Options.F;
+            return SessionState.Options.SourceName;
         }
     }
 }

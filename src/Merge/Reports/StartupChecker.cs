@@ -20,7 +20,7 @@ namespace App
             }
             else
             {
-                RegistryLicense.TraceDisabled = LogSettings.O;
+                RegistryLicense.TraceDisabled = LogSettings.EnableTraceLog;
 
                 Logger.WriteTraceLog("Test: Archive After: ", true);
 

@@ -4,7 +4,7 @@ namespace App
     using System.Drawing;
     using System.Windows.Forms;
 
-    using SettingsEnums;
+    using static App.SettingsEnums;
 
     public sealed class ControlHighlighter
     {
@@ -50,8 +50,8 @@ namespace App
 
         private void ResetHighlight()
         {
-            string radioButtonColor = AppearanceSettings.E;
-            if (radioButtonColor == LayoutStyle.AppColorLightGrey.ToString()) return;
+            string radioButtonColor = AppearanceSettings.Appearance;
+            if (radioButtonColor == LayoutStyle.Traditional.ToString()) return;
 
             foreach (Control control in this.ControlList)
             {

@@ -36,7 +36,8 @@ namespace App
             ValuePairFileName,
             ValuePairFileExtension,
             DefaultPrinter,
-            PrintCopies
+            PrintCopies,
+            MergeMode
         }
 
         #endregion
@@ -403,6 +404,77 @@ namespace App
             set
             {
                 SetFlagValue(ReportSettingKey.CreateValuePairOutputFile, value);      
+            }
+        }
+
+        /// <summary>
+        /// Whether the LIMS download file is a .csv file (otherwise a .tab file).
+        /// </summary>
+        public static bool LIMSDownloadFileIsCSVFlag
+        {
+            get
+            {
+                bool flag = FlagValue(ReportSettingKey.LIMSDownloadFileIsCSV);
+                return flag;
+            }
+            set
+            {
+                SetFlagValue(ReportSettingKey.LIMSDownloadFileIsCSV, value);
+            }
+        }
+
+        /// <summary>
+        /// Whether the cut points are included in the output files.
+        /// </summary>
+        public static bool IncludeCutpointsInOutputFilesFlag
+        {
+            get
+            {
+                bool flag = FlagValue(ReportSettingKey.IncludeCutpointsInOutputFiles);
+                return flag;
+            }
+            set
+            {
+                SetFlagValue(ReportSettingKey.IncludeCutpointsInOutputFiles, value);
+            }
+        }
+
+        /// <summary>
+        /// Whether the cut points are included in the report.
+        /// </summary>
+        public static bool IncludeCutpointsInReportFlag
+        {
+            get
+            {
+                bool flag = FlagValue(ReportSettingKey.IncludeCutpointsInReport);
+                return flag;
+            }
+            set
+            {
+                SetFlagValue(ReportSettingKey.IncludeCutpointsInReport, value);
+            }
+        }
+
+        /// <summary>
+        /// The name of the selected merge mode (a SettingsEnums.MergeMode name).
+        /// </summary>
+        public static string MergeMode
+        {
+            get
+            {
+                string fileName = ApplicationHelpers.GetAppIniPath();
+                string setting = ReportSettingKey.MergeMode.ToString();
+                string value = IniFileApi.ReadIniValue(fileName, SectionName, setting);
+
+                return value;
+            }
+            set
+            {
+                string fileName = ApplicationHelpers.GetAppIniPath();
+                string setting = ReportSettingKey.MergeMode.ToString();
+                string value1 = value;
+
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
             }
         }
 

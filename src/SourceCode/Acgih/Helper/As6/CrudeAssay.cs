@@ -56,7 +56,7 @@ namespace App
 			this.components = this.ReadComponents(u, s);
 			List<DistillationPoint> v = this.ReadPoints(u, s);
 			this.rawPoints = DistillationPoint.ClonePoints(v);
-			List<DistillationPoint> w = DistillationPoint.NormalizeCurve(v, Settings.L);
+			List<DistillationPoint> w = DistillationPoint.NormalizeCurve(v, Settings.DhaMergePrecision);
 			this.points = DistillationPoint.ClonePoints(w);
 		}
 

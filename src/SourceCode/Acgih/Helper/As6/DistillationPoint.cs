@@ -83,7 +83,7 @@ namespace App
 			}
 			List<DistillationPoint> u = new List<DistillationPoint>();
 			u = DistillationPoint.SortByDegF(s);
-			double v = Settings.T;
+			double v = Settings.IbpDefinition;
 			u = DistillationPoint.FilterAboveWeight(v, u);
 			if (u == null)
 			{
@@ -211,8 +211,8 @@ namespace App
 
 		public static List<DistillationPoint> ExtrapolateLow(double s, List<DistillationPoint> t)
 		{
-			double u = Settings.L;
-			double v = Settings.M;
+			double u = Settings.DhaMergePrecision;
+			double v = Settings.MergeTemperatureF;
 			if (t == null)
 			{
 				return null;
@@ -282,8 +282,8 @@ namespace App
 
 		public static List<DistillationPoint> ExtrapolateHigh(double s, List<DistillationPoint> t)
 		{
-			double u = Settings.S;
-			double v = Settings.M;
+			double u = Settings.SimdisMergePrecision;
+			double v = Settings.MergeTemperatureF;
 			if (t == null)
 			{
 				return null;

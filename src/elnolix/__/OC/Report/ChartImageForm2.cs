@@ -25,7 +25,7 @@ namespace App {
         }
         private void ChartImageForm2_Load(object sender, EventArgs e) {
             Visible = true;
-            bool isExecutive = ReportSettings.IsExecutive;
+            bool isExecutive = ReportSettings.PrintChartFlag;
             if (isExecutive == false)
                 Close();
             bool headerVisible              = sourceChart.Header.Visible;
