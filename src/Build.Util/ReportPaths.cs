@@ -175,7 +175,7 @@ namespace App
 
 		public static bool HasExpectedExtension(string fileName)
 		{
-			return fileName != null && fileName.Length > 4 && fileName.Substring(fileName.Length - 4).ToUpper() == ".TXT";
+			return fileName != null && fileName.Length > 4 && fileName.Substring(fileName.Length - 4).ToUpper() == ".PDF";
 		}
 	}
 }

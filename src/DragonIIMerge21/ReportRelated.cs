@@ -395,7 +395,7 @@ namespace App
 
         private static void PrintPage(object sender, PrintPageEventArgs ev)
         {
-            Metafile pageImage = new Metafile(m_streams[_currentPage]);
+            Image pageImage = Image.FromStream(m_streams[_currentPage]);
 
             Rectangle pageRect = new Rectangle(
                 ev.PageBounds.Left - (int)ev.PageSettings.HardMarginX,
@@ -425,21 +425,22 @@ namespace App
         private static List<ReportParameter> GetParameters()
         {
             List<ReportParameter> parameters = new List<ReportParameter>();
-            parameters.Add(new ReportParameter("SampleCount", GetCurrentSampleCount()));
-            parameters.Add(new ReportParameter("HotModSampleCount", GetCurrentHotModSampleCount()));
-            parameters.Add(new ReportParameter("BlockNo", GetCurrentBlockNo()));
-            parameters.Add(new ReportParameter("Microns", GetCurrentMicrons()));
-            parameters.Add(new ReportParameter("Mils", GetCurrentMils()));
-            parameters.Add(new ReportParameter("MicronsWide", GetCurrentMicronsWide()));
-            parameters.Add(new ReportParameter("LaRT", GetCurrentLaRT()));
-            parameters.Add(new ReportParameter("WaterTemps", GetCurrentWaterTemps()));
-            parameters.Add(new ReportParameter("WaterFLow", GetCurrentWaterFLow()));
-            parameters.Add(new ReportParameter("WaterFlowAlarm", GetCurrentWaterFlowAlarm()));
-            parameters.Add(new ReportParameter("WidthRangeEinf", GetCurrentWidthRangeEinf()));
-            parameters.Add(new ReportParameter("WidthRangeMetric", GetCurrentWidthRangeMetric()));
-            parameters.Add(new ReportParameter("StartingHS", GetCurrentStartingHS()));
-            parameters.Add(new ReportParameter("EndingHS", GetCurrentEndingHS()));
-            parameters.Add(new ReportParameter("SampleIntervals", GetCurrentSampleIntervals()));
+            parameters.Add(new ReportParameter("DhaFile", GetCurrentSampleCount()));
+            parameters.Add(new ReportParameter("SimdisFile", GetCurrentHotModSampleCount()));
+            parameters.Add(new ReportParameter("DhaSampleName", GetCurrentBlockNo()));
+            parameters.Add(new ReportParameter("SimdisSampleName", MainController.GetSecondTitle()));
+            parameters.Add(new ReportParameter("DhaEndWeight", GetCurrentMicrons()));
+            parameters.Add(new ReportParameter("SimdisStartWeight", GetCurrentMils()));
+            parameters.Add(new ReportParameter("MaterialBalance", GetCurrentMicronsWide()));
+            parameters.Add(new ReportParameter("MergeComponent", GetCurrentLaRT()));
+            parameters.Add(new ReportParameter("MergeTemperature", GetCurrentWaterTemps()));
+            parameters.Add(new ReportParameter("StartGap", GetCurrentWaterFLow()));
+            parameters.Add(new ReportParameter("StartGapResult", GetCurrentWaterFlowAlarm()));
+            parameters.Add(new ReportParameter("StartGapLimit", GetCurrentWidthRangeEinf()));
+            parameters.Add(new ReportParameter("RecoveryLimit", GetCurrentWidthRangeMetric()));
+            parameters.Add(new ReportParameter("EndTemperatureF", GetCurrentStartingHS()));
+            parameters.Add(new ReportParameter("EndTemperatureC", GetCurrentEndingHS()));
+            parameters.Add(new ReportParameter("Gradient", GetCurrentSampleIntervals()));
             return parameters;
         }
 

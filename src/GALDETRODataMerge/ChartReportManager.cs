@@ -862,7 +862,7 @@ namespace App
             // Load the image from memory so the file can be overwritten
             using (Bitmap bitmap = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName))))
             {
-                bitmap.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                bitmap.RotateFlip(RotateFlipType.RotateNoneFlipNone);
 
                 bitmap.Save(fileName);
             }

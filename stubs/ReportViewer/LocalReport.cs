@@ -44,6 +44,7 @@ namespace Microsoft.Reporting.WinForms
             List<List<Item>> pages = Layout();
             using (PdfDocument document = new PdfDocument())
             {
+                document.Options.CompressContentStreams = false; // page text stays readable in the file
                 XFont regular = new XFont("Arial", FontSize, XFontStyleEx.Regular);
                 XFont bold = new XFont("Arial", FontSize + 2, XFontStyleEx.Bold);
                 foreach (List<Item> items in pages)

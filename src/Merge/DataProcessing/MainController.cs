@@ -804,16 +804,16 @@ namespace App
             string s_file = ReportPaths.ResolveReportPath();
             if (string.IsNullOrEmpty(s_file)) return;
 
-            if (Directory.Exists(Path.GetDirectoryName(s_file)))
+            if (!Directory.Exists(Path.GetDirectoryName(s_file)))
             {
                 bool sn = false;
                 FileOperations.TryCreateDirectory(s_file, ref sn);
-                if (sn == true) s_file = string.Empty;
+                if (sn == false) s_file = string.Empty;
             }
 
             ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.AppTitle);
 
-            if (b_cancelled) return;
+            if (!b_cancelled) return; // the dialog's isValid lands in b_cancelled
 
             ReportPrinter.ExportReportToPdf(s_file);
 
