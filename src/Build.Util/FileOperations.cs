@@ -401,7 +401,7 @@ namespace App
 					var cleanLine = line.Replace(((char)13).ToString(), "");
 					if (cleanLine == text)
 					{
-						break;
+						return index;
 					}
 				}
 			}
@@ -417,11 +417,11 @@ namespace App
 					var cleanLine = line.Replace(((char)13).ToString(), "");
 					if (cleanLine.Contains(text))
 					{
-						break;
+						return index;
 					}
 				}
 			}
-			return index;
+			return -1;
 		}
 	}
 }

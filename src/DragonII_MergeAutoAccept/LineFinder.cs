@@ -87,48 +87,7 @@ namespace App
 
         private static DistillationPoint ParseLine(string line)
         {
-            if (string.IsNullOrEmpty(line)) return null;
-            string separators = StringPool.GetString(32832);
-            line = line.Replace(StringPool.GetString(13995), "");
-            int separatorCount = line.Split(separators.ToCharArray()).Length - ResourceData.ReadInt32(26232);
-            if ((separatorCount == ResourceData.ReadInt32(26236) ? 1 : 0) == ResourceData.ReadInt32(26240)) return null;
-            string[] fields = line.Split(separators.ToCharArray());
-            if ((fields.Length == ResourceData.ReadInt32(26244) ? 1 : 0) == ResourceData.ReadInt32(26248)) return null;
-
-            bool useFahrenheit = Settings.SimdisResultsInDegF;
-            string weightText = fields[ResourceData.ReadInt32(26252)];
-            if (weightText.Trim().ToUpper() == StringPool.GetString(32835))
-            {
-                weightText = Settings.IbpDefinition.ToString();
-            }
-            if ((ApplicationHelpers.IsDoubleValue(weightText) ? 1 : 0) == ResourceData.ReadInt32(26256)) return null;
-
-            if (fields[ResourceData.ReadInt32(26260)].Contains(StringPool.GetString(32865)))
-            {
-                fields[ResourceData.ReadInt32(26264)] = fields[ResourceData.ReadInt32(26268)].Replace(StringPool.GetString(32865), "");
-            }
-
-            DistillationPoint point = new DistillationPoint();
-            double weight = ResourceData.ReadDouble(26272);
-            double.TryParse(weightText, out weight);
-            point.WeightPercentOff = weight;
-            if (useFahrenheit)
-            {
-                double degF = ResourceData.ReadDouble(26280);
-                double.TryParse(fields[ResourceData.ReadInt32(26288)], out degF);
-                point.DegF = degF;
-                point.DegC = ApplicationHelpers.ConvertToCelsius(degF);
-            }
-
-            if ((useFahrenheit ? 1 : 0) == ResourceData.ReadInt32(26292))
-            {
-                double degC = ResourceData.ReadDouble(26296);
-                double.TryParse(fields[ResourceData.ReadInt32(26304)], out degC);
-                point.DegC = degC;
-                point.DegF = ApplicationHelpers.ConvertToFahrenheit(degC);
-            }
-
-            return point;
+            return ReadingFinder.ParseLine(line);
         }
     }
 }

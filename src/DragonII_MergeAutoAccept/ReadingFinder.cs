@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -87,7 +88,7 @@ namespace App
             return points;
         }
 
-        private static DistillationPoint ParseLine(string line)
+        internal static DistillationPoint ParseLine(string line)
         {
             if (string.IsNullOrEmpty(line)) return null;
             string separators = StringPool.GetString(32832);
@@ -101,7 +102,7 @@ namespace App
             string weightText = fields[ResourceData.ReadInt32(26364)];
             if (weightText.Trim().ToUpper() == StringPool.GetString(32835))
             {
-                weightText = Settings.IbpDefinition.ToString();
+                weightText = Settings.IbpDefinition.ToString(CultureInfo.InvariantCulture);
             }
             if ((ApplicationHelpers.IsDoubleValue(weightText) ? 1 : 0) == ResourceData.ReadInt32(26368)) return null;
 
@@ -112,12 +113,12 @@ namespace App
 
             DistillationPoint point = new DistillationPoint();
             double weight = ResourceData.ReadDouble(26384);
-            double.TryParse(weightText, out weight);
+            double.TryParse(weightText, NumberStyles.Float, CultureInfo.InvariantCulture, out weight);
             point.WeightPercentOff = weight;
             if (useFahrenheit)
             {
                 double degF = ResourceData.ReadDouble(26392);
-                double.TryParse(fields[ResourceData.ReadInt32(26400)], out degF);
+                double.TryParse(fields[ResourceData.ReadInt32(26400)], NumberStyles.Float, CultureInfo.InvariantCulture, out degF);
                 point.DegF = degF;
                 point.DegC = ApplicationHelpers.ConvertToCelsius(degF);
             }
@@ -125,7 +126,7 @@ namespace App
             if ((useFahrenheit ? 1 : 0) == ResourceData.ReadInt32(26404))
             {
                 double degC = ResourceData.ReadDouble(26408);
-                bool parsed = double.TryParse(fields[ResourceData.ReadInt32(26416)], out degC);
+                bool parsed = double.TryParse(fields[ResourceData.ReadInt32(26416)], NumberStyles.Float, CultureInfo.InvariantCulture, out degC);
                 point.DegC = degC;
                 point.DegF = ApplicationHelpers.ConvertToFahrenheit(degC);
             }

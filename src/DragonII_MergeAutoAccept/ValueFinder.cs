@@ -86,48 +86,7 @@ namespace App
 
         private static DistillationPoint ParseLine(string line)
         {
-            if (string.IsNullOrEmpty(line)) return null;
-            string separators = StringPool.GetString(32832);
-            line = line.Replace(StringPool.GetString(13995), "");
-            int separatorCount = line.Split(separators.ToCharArray()).Length - ResourceData.ReadInt32(26460);
-            if ((separatorCount == ResourceData.ReadInt32(26464) ? 1 : 0) == ResourceData.ReadInt32(26468)) return null;
-            string[] fields = line.Split(separators.ToCharArray());
-            if ((fields.Length == ResourceData.ReadInt32(26472) ? 1 : 0) == ResourceData.ReadInt32(26476)) return null;
-
-            bool useFahrenheit = Settings.SimdisResultsInDegF;
-            string weightText = fields[ResourceData.ReadInt32(26480)];
-            if (weightText.Trim().ToUpper() == StringPool.GetString(32835))
-            {
-                weightText = Settings.IbpDefinition.ToString();
-            }
-            if ((ApplicationHelpers.IsDoubleValue(weightText) ? 1 : 0) == ResourceData.ReadInt32(26484)) return null;
-
-            if (fields[ResourceData.ReadInt32(26488)].Contains(StringPool.GetString(32865)))
-            {
-                fields[ResourceData.ReadInt32(26492)] = fields[ResourceData.ReadInt32(26496)].Replace(StringPool.GetString(32865), "");
-            }
-
-            DistillationPoint point = new DistillationPoint();
-            double weight = ResourceData.ReadDouble(26500);
-            double.TryParse(weightText, out weight);
-            point.WeightPercentOff = weight;
-            if (useFahrenheit)
-            {
-                double degF = ResourceData.ReadDouble(26508);
-                double.TryParse(fields[ResourceData.ReadInt32(26516)], out degF);
-                point.DegF = degF;
-                point.DegC = ApplicationHelpers.ConvertToCelsius(degF);
-            }
-
-            if ((useFahrenheit ? 1 : 0) == ResourceData.ReadInt32(26520))
-            {
-                double degC = ResourceData.ReadDouble(26524);
-                double.TryParse(fields[ResourceData.ReadInt32(26532)], out degC);
-                point.DegC = degC;
-                point.DegF = ApplicationHelpers.ConvertToFahrenheit(degC);
-            }
-
-            return point;
+            return ReadingFinder.ParseLine(line);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -136,14 +137,14 @@ namespace App
 
             string I = x_t[ResourceData.ReadInt32(35664)];
             double i = 0;
-            if (double.TryParse(I, out i) == false)
+            if (double.TryParse(I, NumberStyles.Float, CultureInfo.InvariantCulture, out i) == false)
                 return null;
             Fraction M = new Fraction();
             M.RT = i;
 
             string Ki = x_t[ResourceData.ReadInt32(35680)];
             double mi = 0;
-            double.TryParse(Ki, out mi);
+            double.TryParse(Ki, NumberStyles.Float, CultureInfo.InvariantCulture, out mi);
             M.RI = mi;
 
             int L = s.IndexOf((char)ResourceData.ReadInt32(35692));
@@ -166,7 +167,7 @@ namespace App
             string[] x_t_1 = E_S.Split(splliter_str.ToCharArray());
             string m = x_t_1[ResourceData.ReadInt32(35756)];
             double mf = 0;
-            double.TryParse(m, out mf);
+            double.TryParse(m, NumberStyles.Float, CultureInfo.InvariantCulture, out mf);
             M.MassPercent = mf;
             return M;
         }
@@ -228,13 +229,13 @@ namespace App
             DistillationPoint ret = new DistillationPoint();
             v0 = v0.Replace(StringPool.GetString(24717), "");
             double f = 0;
-            double.TryParse(v0, out f);
+            double.TryParse(v0, NumberStyles.Float, CultureInfo.InvariantCulture, out f);
             ret.WeightPercentOff = f;
             double DC = 0;
-            double.TryParse(v[ResourceData.ReadInt32(35840)], out DC);
+            double.TryParse(v[ResourceData.ReadInt32(35840)], NumberStyles.Float, CultureInfo.InvariantCulture, out DC);
             ret.DegC = DC;
             double DF = 0;
-            double.TryParse(v[ResourceData.ReadInt32(35852)], out DF);
+            double.TryParse(v[ResourceData.ReadInt32(35852)], NumberStyles.Float, CultureInfo.InvariantCulture, out DF);
             ret.DegF = DF;
             return ret;
         }

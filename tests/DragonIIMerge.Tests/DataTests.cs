@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace App.Tests
+{
+    // Reading DHA and SimDis results, merging them and cut yields (issue 4), on the reports in Data/data.
+    public class DataTests : IDisposable
+    {
+        private readonly string appIni;
+
+        public DataTests()
+        {
+            appIni = File.ReadAllText(AppPaths.AppIniPath);
+            Settings.DhaDataSource = "DragonI";
+            Settings.SimdisDataSource = "DragonII";
+            Settings.MergeTemperatureF = 303.5;
+            Settings.MergeTemperatureC = 150.8;
+            Settings.DhaMergePrecision = 0.1;
+            Settings.SimdisMergePrecision = 0.1;
+            Settings.IbpDefinition = 0.5;
+            Settings.MaterialBalance = 100;
+            Settings.DiffXLimit = 1;
+            Settings.TotalNonNormalizedRecoveryLimit = 1;
+            Settings.PreserveD7169MatBal = false;
+            Settings.SimdisResultsInDegF = false;
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText(AppPaths.AppIniPath, appIni);
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data", name);
+        }
+
+        // both files loaded and merged as MainController.LoadFirstFile / LoadSecondFile / MergeData do
+        private static ProfileSeries LoadAndMerge()
+        {
+            SessionState.Assay = new CrudeAssay(Sample("dha_dragon1.txt"), Settings.DhaDataSource);
+            SessionState.Options = new ProfileSource(Sample("simdis_dragon2.txt"), Settings.SimdisDataSource);
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            return SessionState.Library;
+        }
+
+        [Fact]
+        public void DhaResultsAreReadForEachDhaSource()
+        {
+            foreach (var source in new[] { new[] { "DragonI", "dha_dragon1.txt", "CRUDE-0425" }, new[] { "DragonII", "dha_dragon2.txt", "CRUDE-0425-B" } })
+            {
+                Settings.DhaDataSource = source[0];
+                var assay = new CrudeAssay(Sample(source[1]), Settings.DhaDataSource);
+
+                Assert.Equal(source[2], assay.Header);
+                Assert.Equal(16, assay.Components.Count);
+                var nonane = assay.Components.Last();
+                Assert.Equal(("n-Nonane", 28.05, 900.0, 0.795, 150.8, 303.5), (nonane.Name, nonane.RT, nonane.RI, nonane.MassPercent, nonane.BPC, nonane.BPF));
+                Assert.Equal(13.0, nonane.CummulativeMassPercent, 3);
+                var unknown = assay.Components.Single(c => c.Name == "2,3-Dimethylbutane");
+                Assert.True(double.IsNaN(unknown.BPC) && double.IsNaN(unknown.BPF));
+
+                // 0 % row skipped, rows above the merge temperature (303.5 F) dropped, 1 % steps filled in 0.1 % steps
+                Assert.Equal(13, assay.RawPoints.Count);
+                Assert.Equal(121, assay.Points.Count);
+                Assert.Equal((1.0, -0.5, 31.1), (assay.Points[0].WeightPercentOff, assay.Points[0].DegC, assay.Points[0].DegF));
+                Assert.Equal((13.0, 303.4), (assay.Points[120].WeightPercentOff, assay.Points[120].DegF));
+                Assert.Equal(1.5, assay.Points[5].WeightPercentOff, 6);
+                Assert.Equal((-0.5 + 27.8) / 2, assay.Points[5].DegC, 1);
+            }
+        }
+
+        [Fact]
+        public void SimdisResultsAreReadForEachSimdisSource()
+        {
+            foreach (var source in new[] { new[] { "Simdis2000", "simdis_2000.txt" }, new[] { "DragonI", "simdis_dragon1.txt" }, new[] { "DragonII", "simdis_dragon2.txt" } })
+            {
+                Settings.SimdisDataSource = source[0];
+                var simdis = new ProfileSource(Sample(source[1]), Settings.SimdisDataSource);
+
+                Assert.Equal("CRUDE-0425", simdis.SourceName);
+                // IBP row at the IBP definition (0.5 %), 1 ... 99 %, the FBP row ends the table
+                Assert.Equal(100, simdis.RawPoints.Count);
+                Assert.Equal((0.5, 25.0, 77.0), (simdis.RawPoints[0].WeightPercentOff, simdis.RawPoints[0].DegC, simdis.RawPoints[0].DegF));
+                Assert.Equal((99.0, 719.0), (simdis.RawPoints[99].WeightPercentOff, simdis.RawPoints[99].DegC));
+                Assert.Equal(986, simdis.NormalizedPoints.Count);
+                Assert.Equal(0.1, DistillationPoint.GetWeightSpread(simdis.NormalizedPoints));
+            }
+        }
+
+        [Fact]
+        public void ReportWithoutTheHeaderLinesGivesNoData()
+        {
+            // a SimDis report read as DHA results, a DHA report read as SimDis results
+            var assay = new CrudeAssay(Sample("simdis_2000.txt"), "DragonI");
+            Assert.Null(assay.Header);
+            Assert.Null(assay.Components);
+            Assert.Null(assay.Points);
+
+            var simdis = new ProfileSource(Sample("dha_dragon2.txt"), "Simdis2000");
+            Assert.Null(simdis.SourceName);
+            Assert.Null(simdis.NormalizedPoints);
+        }
+
+        [Fact]
+        public void MissingFilesGiveNoData()
+        {
+            var missing = Sample("missing.txt");
+            Assert.Null(new CrudeAssay(missing, "DragonII").Components);
+            Assert.Null(new ProfileSource(missing, "DragonII").NormalizedPoints);
+            Assert.Null(new YieldCalculator(true, missing).Cuts);
+            Assert.False(ResultFile.IsFlagSet(missing));
+        }
+
+        [Fact]
+        public void SimdisTemperaturesAreReadInTheUnitTheSettingsName()
+        {
+            var inC = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+            Settings.SimdisResultsInDegF = true;
+            var inF = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+
+            Assert.Equal((12.0, 150.0, 302.0), (inC.WeightPercentOff, inC.DegC, inC.DegF));
+            Assert.Equal((12.0, 150.0), (inF.WeightPercentOff, inF.DegF));
+            Assert.Equal((150 - 32) / 1.8, inF.DegC, 6);
+        }
+    }
+}
