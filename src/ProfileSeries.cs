@@ -161,6 +161,7 @@ namespace App
             
             if (source1 == null) return;
             if (source2 == null) return;
+            if (FindCrossingIndex(source2) == source2.Count) return;
             
             primarySpread = DistillationPoint.GetWeightSpread(source1);
             secondaryEnd = source2[source2.Count - ResourceData.ReadInt32(37472)].WeightPercentOff;

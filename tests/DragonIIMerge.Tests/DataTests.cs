@@ -95,6 +95,50 @@ namespace App.Tests
         }
 
         [Fact]
+        public void MergeJoinsTheCurvesAtTheMergeTemperature()
+        {
+            var merge = LoadAndMerge();
+
+            // DHA ends at 13 % (303.4 F); SimDis first reaches 303.5 F at 12.2 %
+            Assert.Equal(13.0, merge.PrimaryEndWeight);
+            Assert.Equal(12.2, merge.SecondaryStartWeight, 6);
+            Assert.Equal(0.8, merge.StartGap, 6);
+            Assert.True(MainController.IsMergeBelowMaximum());
+
+            var joined = merge.AnalysisPoints;
+            Assert.Equal(121 + 869, joined.Count);
+            Assert.Equal(121, merge.CrossingIndex);
+            Assert.Equal((13.1, 151.0, 303.8), (joined[121].WeightPercentOff, joined[121].DegC, joined[121].DegF));
+            Assert.Equal((99.9, 719.0), (joined.Last().WeightPercentOff, joined.Last().DegC));
+            Assert.Equal(0.999, merge.TotalRecovery, 6);
+            Assert.True(MainController.IsMergeAboveMinimum());
+            Assert.False(merge.IsGradientApplied);
+
+            // whole percents from the first point on, then the last point
+            var evened = merge.EvenedPoints.Select(p => p.WeightPercentOff).ToList();
+            Assert.Equal(new[] { 1.0 }.Concat(Enumerable.Range(2, 98).Select(i => (double)i)).Concat(new[] { 99.9 }), evened.Select(w => Math.Round(w, 6)));
+            Assert.Equal((99.9, 719.0), (merge.EvenedEndWeight, merge.EvenedEndDegC));
+        }
+
+        [Fact]
+        public void GradientRescalesTheSimdisPartWhenAskedOrAboveTheMaterialBalance()
+        {
+            Settings.PreserveD7169MatBal = true;
+            var preserved = LoadAndMerge();
+            Assert.True(preserved.IsGradientApplied);
+            Assert.Equal(86 / 86.9, preserved.Gradient, 6);
+            Assert.Equal(99.0, preserved.AnalysisPoints.Last().WeightPercentOff, 2);
+            Assert.Equal(13.0, preserved.AnalysisPoints[120].WeightPercentOff);
+
+            Settings.PreserveD7169MatBal = false;
+            Settings.MaterialBalance = 99;
+            var balanced = LoadAndMerge();
+            Assert.True(balanced.IsGradientApplied);
+            Assert.Equal(87 / 86.9, balanced.Gradient, 6);
+            Assert.Equal(100.0, balanced.AnalysisPoints.Last().WeightPercentOff, 2);
+        }
+
+        [Fact]
         public void ReportWithoutTheHeaderLinesGivesNoData()
         {
             // a SimDis report read as DHA results, a DHA report read as SimDis results
@@ -128,6 +172,18 @@ namespace App.Tests
             Assert.Equal((12.0, 150.0, 302.0), (inC.WeightPercentOff, inC.DegC, inC.DegF));
             Assert.Equal((12.0, 150.0), (inF.WeightPercentOff, inF.DegF));
             Assert.Equal((150 - 32) / 1.8, inF.DegC, 6);
+        }
+
+        [Fact]
+        public void MergeWithoutSimdisPointAtTheMergeTemperatureGivesNoResult()
+        {
+            LoadAndMerge();
+            var belowMerge = SessionState.Options.NormalizedPoints.Where(p => p.DegF < Settings.MergeTemperatureF).ToList();
+
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), belowMerge);
+
+            Assert.Null(SessionState.Library.AnalysisPoints);
+            Assert.False(MainController.HasMergeResult());
         }
     }
 }
