@@ -139,6 +139,101 @@ namespace App.Tests
         }
 
         [Fact]
+        public void CutYieldsAreComputedInFahrenheitAndCelsius()
+        {
+            LoadAndMerge();
+
+            // the shipped default cut set (in F), the last cut open-ended
+            var inF = new YieldCalculator(false, AppPaths.CutPointsIniPath).Cuts;
+            var inC = new YieldCalculator(true, AppPaths.CutPointsIniPath).Cuts;
+
+            Assert.Equal(new[] { "IBP-160", "160-350", "350-500", "500-650", "650-1000", "1000+" }, inF.Select(c => c.Name));
+            Assert.Equal((160.0, 350.0), (inF[1].StartTemp, inF[1].EndTemp));
+            Assert.Equal((160 - 32) / 1.8, inC[1].StartTemp, 6);
+            Assert.Equal(YieldCalculator.ReferenceTemp, inC[5].EndTemp);
+            // 160 F lies between 5 % (155.7 F) and 6 % (177.3 F)
+            Assert.Equal(5 + (160 - 155.7) / (177.3 - 155.7), inF[0].WeightPercent, 6);
+            Assert.Equal(100.0, inF.Sum(c => c.WeightPercent), 6);
+            for (int i = 0; i < inF.Count; i++)
+            {
+                Assert.True(inF[i].WeightPercent > 0);
+                Assert.Equal(inF[i].WeightPercent, inC[i].WeightPercent, 0.05);
+            }
+        }
+
+        [Fact]
+        public void CutPointFileReadsBackWhatWasWritten()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "datatests-cuts.ini");
+            File.WriteAllText(path, "");
+            var cuts = new List<Cut>
+            {
+                new Cut { Name = "Naphtha", StartTemp = -40.5, EndTemp = 175.25 },
+                new Cut { Name = "Kerosene", StartTemp = 175.25, EndTemp = 260 },
+                new Cut { Name = "Residue", StartTemp = 260, EndTemp = YieldCalculator.ReferenceTemp },
+            };
+            try
+            {
+                // saved twice the way MainForm3 saves over an existing file, the second time with fewer cuts
+                foreach (var saved in new[] { cuts, cuts.Take(2).ToList() })
+                {
+                    ResultFile.WriteFlag(true, path);
+                    ResultFile.NormalizeFile(path);
+                    for (int i = 0; i < saved.Count; i++)
+                    {
+                        ResultFile.WriteText(i, saved[i].Name, path);
+                        ResultFile.WriteValue(i, saved[i].StartTemp, path);
+                        ResultFile.WriteCheckedValue(i, saved[i].EndTemp, path);
+                    }
+                }
+                ResultFile.WriteText(2, cuts[2].Name, path);
+                ResultFile.WriteValue(2, cuts[2].StartTemp, path);
+                ResultFile.WriteCheckedValue(2, cuts[2].EndTemp, path);
+
+                Assert.True(ResultFile.IsFlagSet(path));
+                var read = YieldCalculator.LoadCuts(true, path);
+                Assert.Equal(cuts.Select(c => (c.Name, c.StartTemp, c.EndTemp)), read.Select(c => (c.Name, c.StartTemp, c.EndTemp)));
+
+                // read in the other unit: converted, except the open end
+                var inF = YieldCalculator.LoadCuts(false, path);
+                Assert.Equal(-40.9, inF[0].StartTemp, 1e-9);
+                Assert.Equal(347.45, inF[0].EndTemp, 1e-9);
+                Assert.Equal((500.0, 0.0), (inF[2].StartTemp, inF[2].EndTemp));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void NumbersAreReadAndWrittenInvariantInACommaDecimalCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var path = Path.Combine(Path.GetTempPath(), "datatests-culture.ini");
+            File.WriteAllText(path, "");
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                var nonane = new CrudeAssay(Sample("dha_dragon2.txt"), "DragonII").Components.Last();
+                var simdis = new ProfileSource(Sample("simdis_dragon1.txt"), "DragonI").RawPoints;
+                ResultFile.WriteText(0, "Naphtha", path);
+                ResultFile.WriteValue(0, 175.25, path);
+                ResultFile.WriteCheckedValue(0, 260.5, path);
+
+                Assert.Equal((28.05, 0.795), (nonane.RT, nonane.MassPercent));
+                Assert.Equal((0.5, 25.0, 150.0), (simdis[0].WeightPercentOff, simdis[0].DegC, simdis[12].DegC));
+                Assert.Contains("StartTemp=175.25", File.ReadAllText(path));
+                Assert.Equal(260.5, YieldCalculator.LoadCuts(false, path)[0].EndTemp);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void ReportWithoutTheHeaderLinesGivesNoData()
         {
             // a SimDis report read as DHA results, a DHA report read as SimDis results
@@ -184,6 +279,23 @@ namespace App.Tests
 
             Assert.Null(SessionState.Library.AnalysisPoints);
             Assert.False(MainController.HasMergeResult());
+        }
+
+        [Fact]
+        public void OpenEndedCutIsTheRestOfTheCurve()
+        {
+            LoadAndMerge();
+            var cuts = new List<Cut>
+            {
+                new Cut { Name = "all", StartTemp = -200, EndTemp = YieldCalculator.ReferenceTemp },
+                new Cut { Name = "1500+", StartTemp = 1500, EndTemp = YieldCalculator.ReferenceTemp },
+            };
+
+            new YieldCalculator(false, cuts);
+
+            // starting below the curve: everything; starting above its end (99.9 %): what was not recovered
+            Assert.Equal(100.0, cuts[0].WeightPercent);
+            Assert.Equal(0.1, cuts[1].WeightPercent, 6);
         }
     }
 }

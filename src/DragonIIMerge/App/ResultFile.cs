@@ -2,6 +2,7 @@ namespace App
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Text;
@@ -65,7 +66,7 @@ namespace App
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString());
             var number = Double.NaN;
-            Double.TryParse(text, out number);
+            Double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
             return number;
         }
 
@@ -79,7 +80,7 @@ namespace App
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString());
             var number = Double.NaN;
-            var parsed = Double.TryParse(text, out number);
+            var parsed = Double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
 
             return number;
         }
@@ -138,7 +139,7 @@ namespace App
                 return;
             }
 
-            IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString(), value.ToString());
+            IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString(), value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void WriteCheckedValue(Int32 index, Double value, String path)
@@ -152,7 +153,7 @@ namespace App
             if (index > YieldCalculator.Code) return;
             if (Double.IsNaN(value)) return;
 
-            IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString(), value.ToString());
+            IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString(), value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void NormalizeFile(String path)
@@ -197,7 +198,7 @@ namespace App
                         }
                     }
                 }
-                if (keep)
+                if (!keep)
                     builder.AppendLine(line);
             }
             try
