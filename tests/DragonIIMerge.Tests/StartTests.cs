@@ -18,11 +18,14 @@ namespace App.Tests
         [Fact]
         public void StartStopsAtTheLicenceCheck()
         {
-            StartupChecker checker = null;
-            List<string[]> shown = CloseMessageBoxes(() => checker = new StartupChecker());
+            WithLogging(false, false, false, () =>
+            {
+                StartupChecker checker = null;
+                List<string[]> shown = CloseMessageBoxes(() => checker = new StartupChecker());
 
-            Assert.False(checker.mergeSucceeded);
-            Assert.Empty(shown);
+                Assert.False(checker.mergeSucceeded);
+                Assert.Empty(shown);
+            });
         }
 
         [Fact]
@@ -110,13 +113,14 @@ namespace App.Tests
         [Fact]
         public void OpenLogWarnsWhenTheLogIsMissing()
         {
-            File.Delete(AppPaths.ErrorLogFile);
+            WithLogging(false, false, false, () =>
+            {
+                List<string[]> shown = CloseMessageBoxes(() => MainController.OpenErrorLog());
 
-            List<string[]> shown = CloseMessageBoxes(() => MainController.OpenErrorLog());
-
-            Assert.Single(shown);
-            Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
-            Assert.Contains(AppPaths.ErrorLogFile, shown[0][1]);
+                Assert.Single(shown);
+                Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
+                Assert.Contains(AppPaths.ErrorLogFile, shown[0][1]);
+            });
         }
 
         // ---- job 4: unhandled exceptions
@@ -202,6 +206,7 @@ namespace App.Tests
             }
 
             string log = File.ReadAllText(AppPaths.SupportLogFile);
+            File.Delete(AppPaths.SupportLogFile);
             Assert.Contains("DragonII Merge support log", log);
             Assert.Contains(Logger.BuildSystemReport().ToString(), log);
         }
