@@ -1,0 +1,301 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace App.Tests
+{
+    // Reading DHA and SimDis results, merging them and cut yields (issue 4), on the reports in Data/data.
+    public class DataTests : IDisposable
+    {
+        private readonly string appIni;
+
+        public DataTests()
+        {
+            appIni = File.ReadAllText(AppPaths.AppIniPath);
+            Settings.DhaDataSource = "DragonI";
+            Settings.SimdisDataSource = "DragonII";
+            Settings.MergeTemperatureF = 303.5;
+            Settings.MergeTemperatureC = 150.8;
+            Settings.DhaMergePrecision = 0.1;
+            Settings.SimdisMergePrecision = 0.1;
+            Settings.IbpDefinition = 0.5;
+            Settings.MaterialBalance = 100;
+            Settings.DiffXLimit = 1;
+            Settings.TotalNonNormalizedRecoveryLimit = 1;
+            Settings.PreserveD7169MatBal = false;
+            Settings.SimdisResultsInDegF = false;
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText(AppPaths.AppIniPath, appIni);
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data", name);
+        }
+
+        // both files loaded and merged as MainController.LoadFirstFile / LoadSecondFile / MergeData do
+        private static ProfileSeries LoadAndMerge()
+        {
+            SessionState.Assay = new CrudeAssay(Sample("dha_dragon1.txt"), Settings.DhaDataSource);
+            SessionState.Options = new ProfileSource(Sample("simdis_dragon2.txt"), Settings.SimdisDataSource);
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            return SessionState.Library;
+        }
+
+        [Fact]
+        public void DhaResultsAreReadForEachDhaSource()
+        {
+            foreach (var source in new[] { new[] { "DragonI", "dha_dragon1.txt", "CRUDE-0425" }, new[] { "DragonII", "dha_dragon2.txt", "CRUDE-0425-B" } })
+            {
+                Settings.DhaDataSource = source[0];
+                var assay = new CrudeAssay(Sample(source[1]), Settings.DhaDataSource);
+
+                Assert.Equal(source[2], assay.Header);
+                Assert.Equal(16, assay.Components.Count);
+                var nonane = assay.Components.Last();
+                Assert.Equal(("n-Nonane", 28.05, 900.0, 0.795, 150.8, 303.5), (nonane.Name, nonane.RT, nonane.RI, nonane.MassPercent, nonane.BPC, nonane.BPF));
+                Assert.Equal(13.0, nonane.CummulativeMassPercent, 3);
+                var unknown = assay.Components.Single(c => c.Name == "2,3-Dimethylbutane");
+                Assert.True(double.IsNaN(unknown.BPC) && double.IsNaN(unknown.BPF));
+
+                // 0 % row skipped, rows above the merge temperature (303.5 F) dropped, 1 % steps filled in 0.1 % steps
+                Assert.Equal(13, assay.RawPoints.Count);
+                Assert.Equal(121, assay.Points.Count);
+                Assert.Equal((1.0, -0.5, 31.1), (assay.Points[0].WeightPercentOff, assay.Points[0].DegC, assay.Points[0].DegF));
+                Assert.Equal((13.0, 303.4), (assay.Points[120].WeightPercentOff, assay.Points[120].DegF));
+                Assert.Equal(1.5, assay.Points[5].WeightPercentOff, 6);
+                Assert.Equal((-0.5 + 27.8) / 2, assay.Points[5].DegC, 1);
+            }
+        }
+
+        [Fact]
+        public void SimdisResultsAreReadForEachSimdisSource()
+        {
+            foreach (var source in new[] { new[] { "Simdis2000", "simdis_2000.txt" }, new[] { "DragonI", "simdis_dragon1.txt" }, new[] { "DragonII", "simdis_dragon2.txt" } })
+            {
+                Settings.SimdisDataSource = source[0];
+                var simdis = new ProfileSource(Sample(source[1]), Settings.SimdisDataSource);
+
+                Assert.Equal("CRUDE-0425", simdis.SourceName);
+                // IBP row at the IBP definition (0.5 %), 1 ... 99 %, the FBP row ends the table
+                Assert.Equal(100, simdis.RawPoints.Count);
+                Assert.Equal((0.5, 25.0, 77.0), (simdis.RawPoints[0].WeightPercentOff, simdis.RawPoints[0].DegC, simdis.RawPoints[0].DegF));
+                Assert.Equal((99.0, 719.0), (simdis.RawPoints[99].WeightPercentOff, simdis.RawPoints[99].DegC));
+                Assert.Equal(986, simdis.NormalizedPoints.Count);
+                Assert.Equal(0.1, DistillationPoint.GetWeightSpread(simdis.NormalizedPoints));
+            }
+        }
+
+        [Fact]
+        public void MergeJoinsTheCurvesAtTheMergeTemperature()
+        {
+            var merge = LoadAndMerge();
+
+            // DHA ends at 13 % (303.4 F); SimDis first reaches 303.5 F at 12.2 %
+            Assert.Equal(13.0, merge.PrimaryEndWeight);
+            Assert.Equal(12.2, merge.SecondaryStartWeight, 6);
+            Assert.Equal(0.8, merge.StartGap, 6);
+            Assert.True(MainController.IsMergeBelowMaximum());
+
+            var joined = merge.AnalysisPoints;
+            Assert.Equal(121 + 869, joined.Count);
+            Assert.Equal(121, merge.CrossingIndex);
+            Assert.Equal((13.1, 151.0, 303.8), (joined[121].WeightPercentOff, joined[121].DegC, joined[121].DegF));
+            Assert.Equal((99.9, 719.0), (joined.Last().WeightPercentOff, joined.Last().DegC));
+            Assert.Equal(0.999, merge.TotalRecovery, 6);
+            Assert.True(MainController.IsMergeAboveMinimum());
+            Assert.False(merge.IsGradientApplied);
+
+            // whole percents from the first point on, then the last point
+            var evened = merge.EvenedPoints.Select(p => p.WeightPercentOff).ToList();
+            Assert.Equal(new[] { 1.0 }.Concat(Enumerable.Range(2, 98).Select(i => (double)i)).Concat(new[] { 99.9 }), evened.Select(w => Math.Round(w, 6)));
+            Assert.Equal((99.9, 719.0), (merge.EvenedEndWeight, merge.EvenedEndDegC));
+        }
+
+        [Fact]
+        public void GradientRescalesTheSimdisPartWhenAskedOrAboveTheMaterialBalance()
+        {
+            Settings.PreserveD7169MatBal = true;
+            var preserved = LoadAndMerge();
+            Assert.True(preserved.IsGradientApplied);
+            Assert.Equal(86 / 86.9, preserved.Gradient, 6);
+            Assert.Equal(99.0, preserved.AnalysisPoints.Last().WeightPercentOff, 2);
+            Assert.Equal(13.0, preserved.AnalysisPoints[120].WeightPercentOff);
+
+            Settings.PreserveD7169MatBal = false;
+            Settings.MaterialBalance = 99;
+            var balanced = LoadAndMerge();
+            Assert.True(balanced.IsGradientApplied);
+            Assert.Equal(87 / 86.9, balanced.Gradient, 6);
+            Assert.Equal(100.0, balanced.AnalysisPoints.Last().WeightPercentOff, 2);
+        }
+
+        [Fact]
+        public void CutYieldsAreComputedInFahrenheitAndCelsius()
+        {
+            LoadAndMerge();
+
+            // the shipped default cut set (in F), the last cut open-ended
+            var inF = new YieldCalculator(false, AppPaths.CutPointsIniPath).Cuts;
+            var inC = new YieldCalculator(true, AppPaths.CutPointsIniPath).Cuts;
+
+            Assert.Equal(new[] { "IBP-160", "160-350", "350-500", "500-650", "650-1000", "1000+" }, inF.Select(c => c.Name));
+            Assert.Equal((160.0, 350.0), (inF[1].StartTemp, inF[1].EndTemp));
+            Assert.Equal((160 - 32) / 1.8, inC[1].StartTemp, 6);
+            Assert.Equal(YieldCalculator.ReferenceTemp, inC[5].EndTemp);
+            // 160 F lies between 5 % (155.7 F) and 6 % (177.3 F)
+            Assert.Equal(5 + (160 - 155.7) / (177.3 - 155.7), inF[0].WeightPercent, 6);
+            Assert.Equal(100.0, inF.Sum(c => c.WeightPercent), 6);
+            for (int i = 0; i < inF.Count; i++)
+            {
+                Assert.True(inF[i].WeightPercent > 0);
+                Assert.Equal(inF[i].WeightPercent, inC[i].WeightPercent, 0.05);
+            }
+        }
+
+        [Fact]
+        public void CutPointFileReadsBackWhatWasWritten()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "datatests-cuts.ini");
+            File.WriteAllText(path, "");
+            var cuts = new List<Cut>
+            {
+                new Cut { Name = "Naphtha", StartTemp = -40.5, EndTemp = 175.25 },
+                new Cut { Name = "Kerosene", StartTemp = 175.25, EndTemp = 260 },
+                new Cut { Name = "Residue", StartTemp = 260, EndTemp = YieldCalculator.ReferenceTemp },
+            };
+            try
+            {
+                // saved twice the way MainForm3 saves over an existing file, the second time with fewer cuts
+                foreach (var saved in new[] { cuts, cuts.Take(2).ToList() })
+                {
+                    ResultFile.WriteFlag(true, path);
+                    ResultFile.NormalizeFile(path);
+                    for (int i = 0; i < saved.Count; i++)
+                    {
+                        ResultFile.WriteText(i, saved[i].Name, path);
+                        ResultFile.WriteValue(i, saved[i].StartTemp, path);
+                        ResultFile.WriteCheckedValue(i, saved[i].EndTemp, path);
+                    }
+                }
+                ResultFile.WriteText(2, cuts[2].Name, path);
+                ResultFile.WriteValue(2, cuts[2].StartTemp, path);
+                ResultFile.WriteCheckedValue(2, cuts[2].EndTemp, path);
+
+                Assert.True(ResultFile.IsFlagSet(path));
+                var read = YieldCalculator.LoadCuts(true, path);
+                Assert.Equal(cuts.Select(c => (c.Name, c.StartTemp, c.EndTemp)), read.Select(c => (c.Name, c.StartTemp, c.EndTemp)));
+
+                // read in the other unit: converted, except the open end
+                var inF = YieldCalculator.LoadCuts(false, path);
+                Assert.Equal(-40.9, inF[0].StartTemp, 1e-9);
+                Assert.Equal(347.45, inF[0].EndTemp, 1e-9);
+                Assert.Equal((500.0, 0.0), (inF[2].StartTemp, inF[2].EndTemp));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void NumbersAreReadAndWrittenInvariantInACommaDecimalCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var path = Path.Combine(Path.GetTempPath(), "datatests-culture.ini");
+            File.WriteAllText(path, "");
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                var nonane = new CrudeAssay(Sample("dha_dragon2.txt"), "DragonII").Components.Last();
+                var simdis = new ProfileSource(Sample("simdis_dragon1.txt"), "DragonI").RawPoints;
+                ResultFile.WriteText(0, "Naphtha", path);
+                ResultFile.WriteValue(0, 175.25, path);
+                ResultFile.WriteCheckedValue(0, 260.5, path);
+
+                Assert.Equal((28.05, 0.795), (nonane.RT, nonane.MassPercent));
+                Assert.Equal((0.5, 25.0, 150.0), (simdis[0].WeightPercentOff, simdis[0].DegC, simdis[12].DegC));
+                Assert.Contains("StartTemp=175.25", File.ReadAllText(path));
+                Assert.Equal(260.5, YieldCalculator.LoadCuts(false, path)[0].EndTemp);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ReportWithoutTheHeaderLinesGivesNoData()
+        {
+            // a SimDis report read as DHA results, a DHA report read as SimDis results
+            var assay = new CrudeAssay(Sample("simdis_2000.txt"), "DragonI");
+            Assert.Null(assay.Header);
+            Assert.Null(assay.Components);
+            Assert.Null(assay.Points);
+
+            var simdis = new ProfileSource(Sample("dha_dragon2.txt"), "Simdis2000");
+            Assert.Null(simdis.SourceName);
+            Assert.Null(simdis.NormalizedPoints);
+        }
+
+        [Fact]
+        public void MissingFilesGiveNoData()
+        {
+            var missing = Sample("missing.txt");
+            Assert.Null(new CrudeAssay(missing, "DragonII").Components);
+            Assert.Null(new ProfileSource(missing, "DragonII").NormalizedPoints);
+            Assert.Null(new YieldCalculator(true, missing).Cuts);
+            Assert.False(ResultFile.IsFlagSet(missing));
+        }
+
+        [Fact]
+        public void SimdisTemperaturesAreReadInTheUnitTheSettingsName()
+        {
+            var inC = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+            Settings.SimdisResultsInDegF = true;
+            var inF = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+
+            Assert.Equal((12.0, 150.0, 302.0), (inC.WeightPercentOff, inC.DegC, inC.DegF));
+            Assert.Equal((12.0, 150.0), (inF.WeightPercentOff, inF.DegF));
+            Assert.Equal((150 - 32) / 1.8, inF.DegC, 6);
+        }
+
+        [Fact]
+        public void MergeWithoutSimdisPointAtTheMergeTemperatureGivesNoResult()
+        {
+            LoadAndMerge();
+            var belowMerge = SessionState.Options.NormalizedPoints.Where(p => p.DegF < Settings.MergeTemperatureF).ToList();
+
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), belowMerge);
+
+            Assert.Null(SessionState.Library.AnalysisPoints);
+            Assert.False(MainController.HasMergeResult());
+        }
+
+        [Fact]
+        public void OpenEndedCutIsTheRestOfTheCurve()
+        {
+            LoadAndMerge();
+            var cuts = new List<Cut>
+            {
+                new Cut { Name = "all", StartTemp = -200, EndTemp = YieldCalculator.ReferenceTemp },
+                new Cut { Name = "1500+", StartTemp = 1500, EndTemp = YieldCalculator.ReferenceTemp },
+            };
+
+            new YieldCalculator(false, cuts);
+
+            // starting below the curve: everything; starting above its end (99.9 %): what was not recovered
+            Assert.Equal(100.0, cuts[0].WeightPercent);
+            Assert.Equal(0.1, cuts[1].WeightPercent, 6);
+        }
+    }
+}
