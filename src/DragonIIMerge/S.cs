@@ -198,7 +198,7 @@ namespace App {
         }
         private void OnCloseClick(object sender, EventArgs e) {
             var flag = (ResourceData.ReadInt32(19252) != 0);
-            if (_changesMade) {
+            if (_changesMade || _changesMadeGraph || _changesMadeFolders || _changesMadeReport) {
                 flag = (ResourceData.ReadInt32(19256) != 0);
             }
             if (flag) {
@@ -533,6 +533,7 @@ namespace App {
         private void LoadBoilingPointFahrenheit() {
             var text = this.boilingPointFahrenheitTextBox;
             var text2 = this.componentComboBox.Text;
+            text.Tag = ResourceData.ReadInt32(19564);
             if (string.IsNullOrEmpty(text2)) {
                 return;
             }
@@ -553,6 +554,7 @@ namespace App {
         private void LoadBoilingPointCelsius() {
             var text = this.boilingPointCelsiusTextBox;
             var text2 = this.componentComboBox.Text;
+            text.Tag = ResourceData.ReadInt32(19580);
             if (string.IsNullOrEmpty(text2)) {
                 return;
             }

@@ -121,7 +121,7 @@ namespace App
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), "-148.0");
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -150,15 +150,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number > 632.0 || number <= -100.0)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -185,10 +185,10 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), ProfileSeries.DefaultIncrement.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), ProfileSeries.DefaultIncrement.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -215,10 +215,10 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), ProfileSeries.DefaultLowerBound.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), ProfileSeries.DefaultLowerBound.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -247,15 +247,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -284,15 +284,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number > 1000.0 || number <= -1000.0)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -321,15 +321,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -358,15 +358,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < 0.9 || number > 1.04)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString());
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), number.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));
             }
         }
 
