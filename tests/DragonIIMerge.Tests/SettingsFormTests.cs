@@ -1,0 +1,351 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace App.Tests
+{
+    /// <summary>
+    /// The Options dialog (SettingsForm), opened as the main window's menu opens it (MainController.ShowSettingsDialog),
+    /// driven through its controls while it is shown; App.ini beside the exe is restored after each test.
+    /// </summary>
+    public class SettingsFormTests : IDisposable
+    {
+        private static MainForm3 mainWindow;
+        private readonly string iniText = File.ReadAllText(AppPaths.AppIniPath);
+        private readonly string libraryPath = AppPaths.MasterComponentLibraryPath;
+        private readonly MainForm3 previousMainWindow = MainController.MainForm;
+
+        public SettingsFormTests()
+        {
+            AppPaths.MasterComponentLibraryPath = DataFile("ComponentLibrary.cmlib");
+            if (mainWindow == null) mainWindow = new MainForm3();
+            MainController.MainForm = mainWindow; // the dialog is opened from the main window, which it updates on close
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText(AppPaths.AppIniPath, iniText);
+            AppPaths.MasterComponentLibraryPath = libraryPath;
+            MainController.MainForm = previousMainWindow;
+        }
+
+        [Fact]
+        public void AnalysisTabLoadsValidatesAndSavesToAppIni()
+        {
+            Settings.MergeComponent = "n-Decane";
+            Settings.TotalNonNormalizedRecoveryLimit = 1.0;
+            string refused = null;
+            InDialog(form =>
+            {
+                var component = Get<ComboBox>(form, "componentComboBox");
+                Assert.Equal("n-Decane", component.Text);
+                Assert.Equal(345.5.ToString(), Get<TextBox>(form, "boilingPointFahrenheitTextBox").Text);
+                component.SelectedItem = "n-Octane";
+                Assert.Equal(125.7.ToString(), Get<TextBox>(form, "boilingPointCelsiusTextBox").Text);
+                Get<TextBox>(form, "fourthValueTextBox").Text = 1.05.ToString();
+                refused = Answer(DialogResult.OK, () => Click(form, "saveDataButton"));
+                Assert.Equal("n-Decane", Settings.MergeComponent);
+                Get<TextBox>(form, "fourthValueTextBox").Text = 0.95.ToString();
+                Assert.Null(Answer(DialogResult.OK, () => Click(form, "saveDataButton")));
+                Assert.Null(Answer(DialogResult.Yes, () => Click(form, "closeButton"))); // saved: closes without asking
+            });
+            Assert.Contains("recovery limit", refused);
+            Assert.Equal("n-Octane", Settings.MergeComponent);
+            Assert.Equal(258.2, Settings.MergeTemperatureF);
+            Assert.Equal(125.7, Settings.MergeTemperatureC);
+            Assert.Equal(0.95, Settings.TotalNonNormalizedRecoveryLimit);
+        }
+
+        [Fact]
+        public void ChartsTabSavesColoursAndFlagsAndRecoloursTheChartsOnClose()
+        {
+            bool showName = ChartSettings.ShowDhaFileNameOnCharts;
+            bool reverse = ChartSettings.ReverseBpd;
+            InDialog(form =>
+            {
+                Show(form, "chartTabPage");
+                PickColor(form, "firstColorLabel", Color.Green);
+                Get<CheckBox>(form, "firstChartOptionCheckBox").Checked = !showName;
+                Get<CheckBox>(form, "chartRefreshCheckBox").Checked = !reverse;
+                Click(form, "saveChartButton");
+                Click(form, "closeButton");
+            });
+            Assert.Equal(ColorTranslator.ToWin32(Color.Green).ToString(), Ini("UISettings", "DHADataColor"));
+            Assert.Equal(!showName, ChartSettings.ShowDhaFileNameOnCharts);
+            Assert.Equal(!reverse, ChartSettings.ReverseBpd);
+            Assert.Equal(Color.Green.ToArgb(), ChartReportManager.SampleChart.Series[0].Color.ToArgb());
+        }
+
+        [Fact]
+        public void FoldersTabNeedsExistingFoldersAndReportPathsUseWhatItSaved()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings-output");
+            Directory.CreateDirectory(folder);
+            string refused = null;
+            InDialog(form =>
+            {
+                Show(form, "folderTabPage");
+                var box = Get<TextBox>(form, "thirdFolderTextBox");
+                box.Text = folder + "-missing";
+                refused = Answer(DialogResult.OK, () => Click(form, "saveFolderButton"));
+                box.Text = folder;
+                Get<RadioButton>(form, "formatRadioButton4").Checked = true;
+                Get<CheckBox>(form, "folderOptionCheckBox").Checked = true;
+                Click(form, "saveFolderButton");
+                Click(form, "closeButton");
+            });
+            string path = ReportPaths.BuildReportPath(SettingsEnums.LogLevel.First);
+            Directory.Delete(folder);
+            Assert.Contains("merge results output folder does not exist", refused);
+            Assert.Equal("3", Ini("MergedFolderPathNames", "FileNamingConvention"));
+            Assert.Matches("^" + Regex.Escape(folder) + @"\\[-0-9]{19}\\\d{8}-\d{6}-Not File Name-Report$", path);
+        }
+
+        [Fact]
+        public void ReportingTabSavesToPvfsGeneralIncludingTheTypedBoxes()
+        {
+            string refused = null;
+            InDialog(form =>
+            {
+                Show(form, "reportTabPage");
+                Get<CheckBox>(form, "suffixCheckBox").Checked = false;
+                Assert.True(Get<TextBox>(form, "suffixTextBox").Enabled);
+                Get<TextBox>(form, "primaryFolderTextBox").Text = "/data/lims";
+                Get<TextBox>(form, "saveFolderTextBox").Text = "/data/pairs";
+                Get<TextBox>(form, "suffixTextBox").Text = "pairs";
+                Get<TextBox>(form, "copyFolderTextBox").Text = "tab";
+                refused = Answer(DialogResult.OK, () => Click(form, "saveReportButton"));
+                Get<TextBox>(form, "copyFolderTextBox").Text = ".tab";
+                Get<RadioButton>(form, "secondLayoutRadioButton").Checked = true;
+                Get<ComboBox>(form, "mergeModeComboBox").SelectedItem = "NONE";
+                Get<NumericUpDown>(form, "printerNumericUpDown").Value = 3;
+                Get<CheckBox>(form, "secondExtraCheckBox").Checked = false;
+                Click(form, "saveReportButton");
+                Click(form, "closeButton");
+            });
+            Assert.Contains("file extension must begin with a period", refused);
+            Assert.Equal("/data/lims", ReportSettings.mLIMSDownloadFilePath);
+            Assert.Equal("/data/pairs", ReportSettings.ValuePairOutputFile);
+            Assert.Equal("pairs", ReportSettings.ValuePairOutputFileName);
+            Assert.False(ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag);
+            Assert.Equal(".tab", ReportSettings.mLIMSDownloadFileExtensionString);
+            Assert.False(ReportSettings.LIMSDownloadFileIsCSVFlag);
+            Assert.Equal("NONE", Ini("PVFS_General", "MergeMode"));
+            Assert.Equal(3, ReportSettings.PrintCopies);
+            Assert.Equal("0", Ini("PVFS_General", "IncludeCutpointsInReport"));
+        }
+
+        [Fact]
+        public void RevertReloadsTheTabAndTheBannerListsTheDirtyTabs()
+        {
+            Settings.IbpDefinition = 0.5;
+            InDialog(form =>
+            {
+                var banner = Get<Label>(form, "saveWarningLabel");
+                Assert.False(banner.Visible);
+                Get<TextBox>(form, "firstValueTextBox").Text = 0.7.ToString();
+                Assert.Equal("There are unsaved changes on the Analysis tab(s).", banner.Text);
+                Show(form, "chartTabPage");
+                Get<CheckBox>(form, "secondChartOptionCheckBox").Checked ^= true;
+                Show(form, "reportTabPage");
+                Get<CheckBox>(form, "printerOptionCheckBox").Checked ^= true;
+                Assert.Equal("There are unsaved changes on the Analysis, Chart and Reporting tab(s).", banner.Text);
+                Show(form, "dataTabPage");
+                Click(form, "revertButton");
+                Assert.Equal(0.5.ToString(), Get<TextBox>(form, "firstValueTextBox").Text);
+                Assert.Equal("There are unsaved changes on the Chart and Reporting tab(s).", banner.Text);
+                Show(form, "chartTabPage");
+                Click(form, "revertButton");
+                Show(form, "reportTabPage");
+                Click(form, "revertButton");
+                Assert.False(banner.Visible);
+                Assert.Null(Answer(DialogResult.No, () => Click(form, "closeButton")));
+            });
+            Assert.Equal(0.5, Settings.IbpDefinition);
+        }
+
+        [Fact]
+        public void CloseAsksWhenAnyTabHasUnsavedChangesAndHelpLabelsExplain()
+        {
+            string help = null, question = null;
+            bool openAfterNo = false;
+            InDialog(form =>
+            {
+                var label = Get<Label>(form, "secondHelpLabel");
+                Assert.Contains("recovery limit", Get<ToolTip>(form, "toolTip").GetToolTip(label));
+                help = Answer(DialogResult.OK, () => Invoke(label, "OnClick", EventArgs.Empty));
+                Show(form, "folderTabPage");
+                Get<CheckBox>(form, "folderOptionCheckBox").Checked ^= true;
+                question = Answer(DialogResult.No, () => Click(form, "closeButton"));
+                openAfterNo = form.Visible;
+                Answer(DialogResult.Yes, () => Click(form, "closeButton"));
+            });
+            Assert.Equal(Logger.GetTextBlockJ(), help);
+            Assert.Contains("unsaved changes", question);
+            Assert.True(openAfterNo);
+            Assert.Equal("0", Ini("MergedFolderPathNames", "CreateDatedSubFolders"));
+        }
+
+        [Fact]
+        public void AnalysisValuesAreCheckedAgainstTheirBounds()
+        {
+            var cases = new (string box, string text, bool valid)[]
+            {
+                ("firstValueTextBox", 0.01.ToString(), false), ("firstValueTextBox", 0.5.ToString(), true), ("firstValueTextBox", "1", false),
+                ("secondValueTextBox", "0", false), ("secondValueTextBox", "1000", true), ("secondValueTextBox", 1000.5.ToString(), false),
+                ("thirdValueTextBox", 0.01.ToString(), false), ("thirdValueTextBox", "1", true), ("thirdValueTextBox", 1.01.ToString(), false),
+                ("fourthValueTextBox", 0.89.ToString(), false), ("fourthValueTextBox", 0.9.ToString(), true),
+                ("fourthValueTextBox", 1.04.ToString(), true), ("fourthValueTextBox", 1.05.ToString(), false),
+                ("fourthValueTextBox", "abc", false), ("boilingPointFahrenheitTextBox", "abc", false),
+            };
+            var wrong = new System.Collections.Generic.List<(string box, string text, bool valid)>();
+            InDialog(form =>
+            {
+                var errors = Get<ErrorProvider>(form, "errorProvider");
+                foreach (var c in cases)
+                {
+                    var box = Get<TextBox>(form, c.box);
+                    box.Text = c.text;
+                    if ((errors.GetError(box).Length == 0) != c.valid) wrong.Add(c);
+                }
+                Click(form, "revertButton");
+                Click(form, "closeButton");
+            });
+            Assert.Empty(wrong);
+        }
+
+        [Fact]
+        public void SavingWithNoMergeComponentSelectedStillSaves()
+        {
+            AppPaths.MasterComponentLibraryPath = DataFile("missing.cmlib");
+            InDialog(form =>
+            {
+                Assert.Equal(string.Empty, Get<ComboBox>(form, "componentComboBox").Text);
+                Get<TextBox>(form, "firstValueTextBox").Text = 0.25.ToString();
+                Click(form, "saveDataButton");
+                Click(form, "closeButton");
+            });
+            Assert.Equal(0.25, Settings.IbpDefinition);
+        }
+
+        [Fact]
+        public void NumbersSavedUnderACommaCultureAreReadBack()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                InDialog(form =>
+                {
+                    Get<TextBox>(form, "firstValueTextBox").Text = "0,75";
+                    Click(form, "saveDataButton");
+                    Click(form, "closeButton");
+                });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("0.75", Ini("ConfigurationSettings", "IBPDefinition"));
+            Assert.Equal(0.75, Settings.IbpDefinition);
+        }
+
+        // Opens the dialog as the Options menu does and runs the script in it once it is shown.
+        private static void InDialog(Action<SettingsForm> script)
+        {
+            Exception failure = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<SettingsForm>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    timer.Stop();
+                    try { script(form); }
+                    catch (Exception ex) { failure = ex; }
+                    if (form.Visible) form.Close();
+                };
+                timer.Start();
+                MainController.ShowSettingsDialog();
+            }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        // Runs the action; answers the message box it shows, if any, and returns that box's text.
+        private static string Answer(DialogResult answer, Action action)
+        {
+            string text = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    if (box == null) return;
+                    timer.Stop();
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.DialogResult = answer;
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+
+        // Clicks the colour label and takes the colour in the colour dialog it opens.
+        private static void PickColor(SettingsForm form, string label, Color color)
+        {
+            var dialog = Get<ColorDialog>(form, "colorDialog");
+            dialog.Color = color;
+            var ok = (Button)typeof(ColorDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    if (ok.FindForm() == null || !ok.FindForm().Visible) return;
+                    timer.Stop();
+                    ok.PerformClick();
+                };
+                timer.Start();
+                Invoke(Get<Label>(form, label), "OnClick", EventArgs.Empty);
+            }
+        }
+
+        private static T Get<T>(SettingsForm form, string field)
+        {
+            return (T)typeof(SettingsForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Show(SettingsForm form, string page)
+        {
+            Get<TabControl>(form, "tabControl").SelectedTab = Get<TabPage>(form, page);
+        }
+
+        private static void Click(SettingsForm form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        private static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        private static string Ini(string section, string key)
+        {
+            return IniFileApi.ReadIniValue(AppPaths.AppIniPath, section, key);
+        }
+
+        private static string DataFile(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "settings", name);
+        }
+    }
+}
