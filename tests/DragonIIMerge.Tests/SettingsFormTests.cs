@@ -25,7 +25,6 @@ namespace App.Tests
 
         public SettingsFormTests()
         {
-            AppPaths.MasterComponentLibraryPath = DataFile("ComponentLibrary.cmlib");
             if (mainWindow == null) mainWindow = new MainForm3();
             MainController.MainForm = mainWindow; // the dialog is opened from the main window, which it updates on close
         }
@@ -40,19 +39,19 @@ namespace App.Tests
         [Fact]
         public void AnalysisTabLoadsValidatesAndSavesToAppIni()
         {
-            Settings.MergeComponent = "n-Decane";
+            Settings.MergeComponent = "n-Nonane";
             Settings.TotalNonNormalizedRecoveryLimit = 1.0;
             string refused = null;
             InDialog(form =>
             {
                 var component = Get<ComboBox>(form, "componentComboBox");
-                Assert.Equal("n-Decane", component.Text);
-                Assert.Equal(345.5.ToString(), Get<TextBox>(form, "boilingPointFahrenheitTextBox").Text);
+                Assert.Equal("n-Nonane", component.Text);
+                Assert.Equal(303.5.ToString(), Get<TextBox>(form, "boilingPointFahrenheitTextBox").Text);
                 component.SelectedItem = "n-Octane";
                 Assert.Equal(125.7.ToString(), Get<TextBox>(form, "boilingPointCelsiusTextBox").Text);
                 Get<TextBox>(form, "fourthValueTextBox").Text = 1.05.ToString();
                 refused = Answer(DialogResult.OK, () => Click(form, "saveDataButton"));
-                Assert.Equal("n-Decane", Settings.MergeComponent);
+                Assert.Equal("n-Nonane", Settings.MergeComponent);
                 Get<TextBox>(form, "fourthValueTextBox").Text = 0.95.ToString();
                 Assert.Null(Answer(DialogResult.OK, () => Click(form, "saveDataButton")));
                 Assert.Null(Answer(DialogResult.Yes, () => Click(form, "closeButton"))); // saved: closes without asking
@@ -225,7 +224,7 @@ namespace App.Tests
         [Fact]
         public void SavingWithNoMergeComponentSelectedStillSaves()
         {
-            AppPaths.MasterComponentLibraryPath = DataFile("missing.cmlib");
+            AppPaths.MasterComponentLibraryPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "missing.cmlib");
             InDialog(form =>
             {
                 Assert.Equal(string.Empty, Get<ComboBox>(form, "componentComboBox").Text);
@@ -341,11 +340,6 @@ namespace App.Tests
         private static string Ini(string section, string key)
         {
             return IniFileApi.ReadIniValue(AppPaths.AppIniPath, section, key);
-        }
-
-        private static string DataFile(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "settings", name);
         }
     }
 }
