@@ -679,6 +679,32 @@ namespace App
             helpButtonOne.Enabled = (global::App.ResourceData.ReadInt32(1436) != 0);
         }
 
+        private void OnCellEndEdit(object s, DataGridViewCellEventArgs t)
+        {
+            DataGridView grid = filterGrid;
+            if (t.ColumnIndex == global::App.ResourceData.ReadInt32(1440) &&
+                Convert.ToString(grid.Rows[t.RowIndex].Cells[global::App.ResourceData.ReadInt32(1444)].Value) == global::App.StringPool.GetString(2561))
+                grid.Rows[t.RowIndex].Cells[global::App.ResourceData.ReadInt32(1448)].Value = global::App.YieldCalculator.ReferenceTemp.ToString();
+            bool rowIsValid = (global::App.ResourceData.ReadInt32(1452) != 0);
+            for (int column = global::App.ResourceData.ReadInt32(1456); column < global::App.ResourceData.ReadInt32(1460); column += global::App.ResourceData.ReadInt32(1464))
+            {
+                if ((ValidateCell(t.RowIndex, column) ? 1 : 0) == global::App.ResourceData.ReadInt32(1468))
+                    rowIsValid = (global::App.ResourceData.ReadInt32(1472) != 0);
+            }
+            if (IsRowEmpty(t.RowIndex))
+                rowIsValid = (global::App.ResourceData.ReadInt32(1476) != 0);
+            if (rowIsValid)
+                grid.Rows[t.RowIndex].ErrorText = string.Empty;
+            else
+                grid.Rows[t.RowIndex].ErrorText = global::App.StringPool.GetString(2570);
+            SetActionButtonsEnabled(global::App.ResourceData.ReadInt32(1480) != 0);
+            applyButton.Enabled = (global::App.ResourceData.ReadInt32(1484) != 0);
+            helpButtonTwo.Enabled = (global::App.ResourceData.ReadInt32(1488) != 0);
+            helpButtonOne.Enabled = (global::App.ResourceData.ReadInt32(1492) != 0);
+            MarkButtonDirty(applyButton);
+            MarkButtonDirty(helpButtonTwo);
+        }
+
         private void OnCellValidating(object s, DataGridViewCellValidatingEventArgs t)
         {
             DataGridView grid = filterGrid;

@@ -1556,6 +1556,7 @@ namespace App
             this.filterGrid.Size = new System.Drawing.Size(610, 472);
             this.filterGrid.TabIndex = 6;
             this.filterGrid.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.OnCellEditStateChanged);
+            this.filterGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnCellEndEdit);
             this.filterGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnCellValidating);
             this.filterGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnEditingControlShowing);
             // 
