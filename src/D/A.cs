@@ -14,9 +14,9 @@ namespace App
             {
                 double value, limit;
                 bool matched = false; 
-                if (row.Cells[ResourceData.ReadInt32(38700)].Value.ToString() == this.ExpectedText && 
-                    double.TryParse(row.Cells[ResourceData.ReadInt32(38704)].Value.ToString(), out value) && 
-                        this.ExpectedValue == value && double.TryParse(row.Cells[ResourceData.ReadInt32(38708)].Value.ToString(), out limit)) 
+                if (System.Convert.ToString(row.Cells[ResourceData.ReadInt32(38700)].Value) == this.ExpectedText && 
+                    double.TryParse(System.Convert.ToString(row.Cells[ResourceData.ReadInt32(38704)].Value), out value) && 
+                        this.ExpectedValue == value && double.TryParse(System.Convert.ToString(row.Cells[ResourceData.ReadInt32(38708)].Value), out limit)) 
                     matched = this.ExpectedLimit == limit;
                 else
                     matched = false; 
