@@ -938,8 +938,8 @@ namespace App
                 isSiT = (global::App.ResourceData.ReadInt32(1696) != 0);
             if (File.Exists(DocPath))
             {
-                global::App.ResultFile.NormalizeFile(DocPath);
                 global::App.ResultFile.WriteFlag(isSiT, DocPath);
+                global::App.ResultFile.NormalizeFile(DocPath);
                 if (ValueToSave == null)
                     return;
                 if (ValueToSave.Count == global::App.ResourceData.ReadInt32(1700))
