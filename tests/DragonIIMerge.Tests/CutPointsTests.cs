@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace App.Tests
+{
+    // Cut points (issue 6): the cut-points tab of MainForm3 and the carbon-number cut-point editor MainForm2,
+    // driven through their event handlers; message boxes and file dialogs are answered as a user would.
+    public class CutPointsTests : IDisposable
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private readonly string appIni, cutPoints, carbonCuts;
+        private readonly MainForm3 form;
+        private readonly DataGridView grid;
+
+        public CutPointsTests()
+        {
+            appIni = File.ReadAllText(AppPaths.AppIniPath);
+            cutPoints = File.ReadAllText(AppPaths.CutPointsIniPath);
+            carbonCuts = File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath);
+            Settings.DhaDataSource = "DragonI";
+            Settings.SimdisDataSource = "DragonII";
+            Settings.SimdisResultsInDegF = false;
+            form = new MainForm3();
+            grid = (DataGridView)Get(form, "filterGrid");
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            File.WriteAllText(AppPaths.AppIniPath, appIni);
+            File.WriteAllText(AppPaths.CutPointsIniPath, cutPoints);
+            File.WriteAllText(AppPaths.CarbonNumberCutPointsIniPath, carbonCuts);
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+        }
+
+        private static object Get(object o, string field) { return o.GetType().GetField(field, Any).GetValue(o); }
+
+        private static void Click(object o, string handler) { o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty }); }
+
+        // Runs the action and answers each message box or file dialog it opens with the next answer
+        // (a button text, or "file:" and a file name); returns the texts of the message boxes.
+        private static List<string> Answer(Action action, params string[] answers)
+        {
+            var queue = new Queue<string>(answers);
+            var texts = new List<string>();
+            var done = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm3 || f is MainForm2) && done.Add(f)).ToList())
+                    {
+                        string answer = queue.Dequeue();
+                        if (answer.StartsWith("file:"))
+                            box.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer.Substring(5);
+                        else
+                            texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                        box.Controls.OfType<Button>().First(b => new[] { answer, "Save", "Open" }.Contains(b.Text.Replace("&", ""))).PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            Assert.Empty(queue);
+            return texts;
+        }
+
+        private static string[] Column(DataGridView g, int column)
+        {
+            return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        private static void LoadAndMerge()
+        {
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data");
+            SessionState.Assay = new CrudeAssay(Path.Combine(data, "dha_dragon1.txt"), Settings.DhaDataSource);
+            SessionState.Options = new ProfileSource(Path.Combine(data, "simdis_dragon2.txt"), Settings.SimdisDataSource);
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+        }
+
+        private void Type(int row, int column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+        }
+
+        [Fact]
+        public void GenerateBuildsCutRangesFromStartEndAndStep()
+        {
+            var start = (TextBox)Get(form, "startTextBox");
+            var errors = (ErrorProvider)Get(form, "errorProvider");
+            start.Text = "abc";
+            Assert.NotEmpty(errors.GetError(start));
+            Assert.Equal(AppTheme.BadTextBoxBackColor, start.BackColor);
+            Assert.Equal(AppTheme.DirtyColor, ((Button)Get(form, "editButton")).BackColor);
+
+            start.Text = "100";
+            ((TextBox)Get(form, "endTextBox")).Text = "250";
+            ((TextBox)Get(form, "nameTextBox")).Text = "40";
+            Assert.Empty(errors.GetError(start));
+            Click(form, "OnSaveClick");
+
+            Assert.Equal(new[] { "100", "140", "180", "220" }, Column(grid, 1));
+            Assert.Equal(new[] { "140", "180", "220", "250" }, Column(grid, 2));
+        }
+
+        [Fact]
+        public void GenerateRefusesBadRangesAndAsksBeforeReplacingRows()
+        {
+            Action generate = () => Click(form, "OnSaveClick");
+            foreach (var input in new[] { new[] { "300", "200", "10" }, new[] { "100", "200", "0" }, new[] { "100", "200", "150" } })
+            {
+                ((TextBox)Get(form, "startTextBox")).Text = input[0];
+                ((TextBox)Get(form, "endTextBox")).Text = input[1];
+                ((TextBox)Get(form, "nameTextBox")).Text = input[2];
+                Assert.Single(Answer(generate, "OK"));
+                Assert.Equal(0, grid.RowCount);
+            }
+            form.FillGridRows(new List<Cut> { new Cut { Name = "kept", StartTemp = 1, EndTemp = 2 } }, true);
+            ((TextBox)Get(form, "nameTextBox")).Text = "50";
+            Answer(generate, "No");
+            Assert.Equal(new[] { "kept" }, Column(grid, 0));
+            Answer(generate, "Yes");
+            Assert.Equal(new[] { "100", "150" }, Column(grid, 1));
+        }
+
+        [Fact]
+        public void RecalculateFillsWtPercentFromTheMergedCurve()
+        {
+            LoadAndMerge();
+            form.LoadFileIntoGrid(AppPaths.CutPointsIniPath);
+
+            Click(form, "OnRefreshClick");
+
+            // the grid is in C (SimdisResultsInDegF=False): the yields of the default file read in C
+            var expected = new YieldCalculator(true, AppPaths.CutPointsIniPath).Cuts;
+            Assert.Equal(expected.Select(c => c.WeightPercent.ToString(YieldCalculator.Label)), Column(grid, 3));
+            Assert.Equal(100.0, Column(grid, 3).Sum(double.Parse), 1);
+        }
+
+        [Fact]
+        public void SaveAsDefaultThenReloadInTheOtherUnit()
+        {
+            form.FillGridRows(new List<Cut> { new Cut { Name = "light", StartTemp = 0, EndTemp = 100 }, new Cut { Name = "rest", StartTemp = 100, EndTemp = YieldCalculator.ReferenceTemp } }, true);
+
+            Assert.Equal(new[] { "Done." }, Answer(() => Click(form, "OnExportClick"), "OK"));
+            Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CutPointsIniPath));
+
+            Settings.SimdisResultsInDegF = true;
+            Click(form, "OnOpenFileClick");
+
+            Assert.Equal(new[] { "light", "rest" }, Column(grid, 0));
+            Assert.Equal(new[] { "32", "212" }, Column(grid, 1));
+            Assert.Equal(new[] { "212", YieldCalculator.ReferenceTemp.ToString() }, Column(grid, 2));
+            Assert.Equal(form.GetUnitName(false), ((TextBox)Get(form, "searchTextBox")).Text);
+        }
+
+        [Fact]
+        public void ExportToConfigsAndImportReplacingOrAppending()
+        {
+            string exported = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configs", "cutpoints-test.ini");
+            Directory.CreateDirectory(Path.GetDirectoryName(exported)); // as at startup
+            try
+            {
+                form.FillGridRows(new List<Cut> { new Cut { Name = "mid", StartTemp = 100, EndTemp = 200 } }, true);
+                Answer(() => Click(form, "OnSaveFileClick"), "file:cutpoints-test.ini", "OK");
+                Assert.Contains("InDegC=True", File.ReadAllText(exported));
+
+                Settings.SimdisResultsInDegF = true;
+                Answer(() => Click(form, "OnImportClick"), "Yes", "file:cutpoints-test.ini", "OK");
+                Assert.Equal(new[] { "212" }, Column(grid, 1));
+                Answer(() => Click(form, "OnImportClick"), "No", "file:cutpoints-test.ini", "OK");
+                Assert.Equal(new[] { "212", "212" }, Column(grid, 1));
+                Assert.Equal(new[] { "392", "392" }, Column(grid, 2));
+            }
+            finally
+            {
+                File.Delete(exported);
+            }
+        }
+
+        [Fact]
+        public void RowsAreAddedInsertedDeletedAndClearedAndTheButtonsComeBackAfterAnEdit()
+        {
+            var rowButtons = new[] { "addRowButton", "moveDownButton", "moveDownButton2", "applyFilterButton", "applyButton", "helpButtonTwo", "helpButtonOne" }
+                .Select(b => (Button)Get(form, b)).ToList();
+            form.FillGridRows(new List<Cut> { new Cut { Name = "a", StartTemp = 0, EndTemp = 100 } }, true);
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+
+            Click(form, "OnInsertRowAboveClick");
+            Assert.True(grid.IsCurrentCellInEditMode);
+            Assert.All(rowButtons, b => Assert.False(b.Enabled));
+            grid.EditingControl.Text = "above";
+            grid.EndEdit();
+            Assert.All(rowButtons, b => Assert.True(b.Enabled));
+
+            Click(form, "OnInsertRowBelowClick");
+            grid.EditingControl.Text = "below";
+            grid.EndEdit();
+            Click(form, "OnAddRowClick");
+            grid.EditingControl.Text = "last";
+            grid.EndEdit();
+            Assert.Equal(new[] { "above", "below", "a", "last" }, Column(grid, 0));
+
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            Click(form, "OnDeleteRowClick");
+            Assert.Equal(new[] { "above", "a", "last" }, Column(grid, 0));
+
+            Answer(() => Click(form, "OnClearGridClick"), "Yes");
+            Assert.Equal(0, grid.RowCount);
+        }
+
+        [Fact]
+        public void CellsTakeANumberOrTheNoneWordForAnOpenEnd()
+        {
+            form.FillGridRows(new List<Cut> { new Cut { Name = "a", StartTemp = 0, EndTemp = 100 } }, true);
+
+            Type(0, 1, "abc");
+            Assert.False(grid.EndEdit());
+            Assert.NotEmpty(grid.Rows[0].ErrorText);
+            grid.EditingControl.Text = "300";
+            Assert.True(grid.EndEdit());
+
+            Type(0, 2, "x");
+            Assert.False(grid.EndEdit());
+            grid.EditingControl.Text = "None";
+            Assert.True(grid.EndEdit());
+            Assert.Equal(YieldCalculator.ReferenceTemp.ToString(), grid.Rows[0].Cells[2].Value);
+            Assert.Empty(grid.Rows[0].ErrorText);
+
+            // an open end takes the rest of the curve above the start
+            LoadAndMerge();
+            Click(form, "OnRefreshClick");
+            double below = YieldCalculator.CutWeight(new Cut { StartTemp = -1000, EndTemp = 300 }, true);
+            Assert.Equal((100 - below).ToString(YieldCalculator.Label), grid.Rows[0].Cells[3].Value);
+        }
+    }
+}
