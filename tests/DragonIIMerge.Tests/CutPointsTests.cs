@@ -243,5 +243,45 @@ namespace App.Tests
             double below = YieldCalculator.CutWeight(new Cut { StartTemp = -1000, EndTemp = 300 }, true);
             Assert.Equal((100 - below).ToString(YieldCalculator.Label), grid.Rows[0].Cells[3].Value);
         }
+
+        [Fact]
+        public void CarbonNumberEditorLoadsInEitherUnitEditsSavesReloadsAndSendsItsTable()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "cutpoints", "CarbonNumberCutPoints.ini"), AppPaths.CarbonNumberCutPointsIniPath, true);
+            using (var editor = new MainForm2())
+            {
+                editor.Show();
+                var cuts = (DataGridView)Get(editor, "TemperatureGrid");
+                Assert.Equal(new[] { "C5", "C6" }, Column(cuts, 0));
+                Assert.Equal(new[] { "0", "50" }, Column(cuts, 1));
+                ((RadioButton)Get(editor, "SecondaryRadio")).Checked = true;
+                Assert.Equal(new[] { "32", "122" }, Column(cuts, 1));
+                ((RadioButton)Get(editor, "PrimaryRadio")).Checked = true;
+
+                Click(editor, "EditRowButton_Click");
+                Assert.False(cuts.Columns[1].ReadOnly);
+                cuts.Rows[1].Cells[2].Value = "bad";
+                Answer(() => Click(editor, "ApplyButton_Click"), "OK");
+                Assert.DoesNotContain("InDegC=True", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
+
+                cuts.Rows[1].Cells[2].Value = "120";
+                cuts.Rows[1].ErrorText = string.Empty;
+                Answer(() => Click(editor, "ApplyButton_Click"), "OK");
+                Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
+                Assert.Contains("EndTemp=120", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
+
+                cuts.Rows[0].Cells[1].Value = "7";
+                Click(editor, "ReloadButton_Click");
+                Assert.Equal(new[] { "0", "50" }, Column(cuts, 1));
+
+                form.FillGridRows(new List<Cut> { new Cut { Name = "gas", StartTemp = -100, EndTemp = 0 } }, true);
+                Answer(() => Click(editor, "ConfirmButton_Click"), "No", "OK");
+                Assert.Equal(new[] { "gas", "C5", "C6" }, Column(grid, 0));
+                Answer(() => Click(editor, "ConfirmButton_Click"), "Yes", "OK");
+                Assert.Equal(new[] { "C5", "C6" }, Column(grid, 0));
+                Assert.Equal(new[] { "50", "120" }, Column(grid, 2));
+                editor.Close();
+            }
+        }
     }
 }
