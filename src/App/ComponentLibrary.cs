@@ -365,13 +365,6 @@ namespace App
                     if (s == "Y" + i.ToString()) return true;
                 }
             }
-            else if (s.StartsWith("Z"))
-            {
-                for (i = 0; i <= MaxDigit; i++)
-                {
-                    if (s == "Z" + i.ToString()) return true;
-                }
-            }
             else
             {
                 return false;
@@ -401,7 +394,7 @@ namespace App
         }   //IsCodeC
 
         /// <summary>
-        /// Returns TRUE if the string is "1" followed by a single digit.
+        /// Returns TRUE if the string is "N" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
         public static bool IsCodeG(string s)
@@ -415,7 +408,7 @@ namespace App
 
             for (i = 0; i <= MaxDigit; i++)
             {
-                if (s == "1" + i.ToString()) return true;
+                if (s == "N" + i.ToString()) return true;
             }
             return false;
         }   //IsCodeG
@@ -602,42 +595,8 @@ namespace App
             if (s.Length < 1) return false;
             if (s.Length > 10) return false;
 
-            // constant strings for comparison
-            string FirstList = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-            string THOList = "ZDX";
-
-
-            int x = ExtractLeadingInteger(s);
-
-            // the number in the string must be a single digit
-            if (x < 0 || x > MaxDigit) return false;
-
-            // first char must be in FirstList
-            string s2 = s.Substring(0, 1);
-            if (FirstList.IndexOf(s2) < 0) return false;
-
-            if (s2 == "Z")
-            {
-                if (IsSpecialToken(s)) return true;
-                if (IsSuffixedNumber(s)) return true;
-                return false;
-            }
-            else
-            {
-                // second char must be in THOList
-                string s3 = s.Substring(1, 1);
-                if (THOList.IndexOf(s3) < 0) return false;
-
-                if (s.Length == 2)
-                {
-                    string s4 = s.Substring(1, 1);
-                    if (THOList.IndexOf(s4) < 0) return false;
-                }
-
-                if (s.Length <= 4) return false;
-
-                return true;
-            }
+            // a valid id is a group code that one of the classifiers knows
+            return IsCodeI(s) || IsCodeL(s) || IsCodeK(s) || IsCodeG(s) || IsPrefixedCode(s) || IsCodeC(s);
 
         }   //IsValidCatalogId
 
