@@ -60,10 +60,10 @@ namespace App
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.glibMasterAdvanced.ColumnHeadersHeight = 46;
-            this.glibMasterAdvanced.Location = new System.Drawing.Point(27, 80);
+            this.glibMasterAdvanced.Location = new System.Drawing.Point(20, 100);
             this.glibMasterAdvanced.MinimumSize = new System.Drawing.Size(800, 400);
             this.glibMasterAdvanced.Name = "glibMasterAdvanced";
-            this.glibMasterAdvanced.Size = new System.Drawing.Size(1819, 1050);
+            this.glibMasterAdvanced.Size = new System.Drawing.Size(1240, 620);
             this.glibMasterAdvanced.TabIndex = 0;
             this.glibMasterAdvanced.TabStop = false;
             this.glibMasterAdvanced.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.OnEditingGrid);
@@ -77,9 +77,9 @@ namespace App
             this.buttonOxygenates.BackColor = System.Drawing.Color.LightGray;
             this.buttonOxygenates.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonOxygenates.ForeColor = System.Drawing.Color.DarkTurquoise;
-            this.buttonOxygenates.Location = new System.Drawing.Point(1214, 33);
+            this.buttonOxygenates.Location = new System.Drawing.Point(890, 28);
             this.buttonOxygenates.Name = "buttonOxygenates";
-            this.buttonOxygenates.Size = new System.Drawing.Size(152, 34);
+            this.buttonOxygenates.Size = new System.Drawing.Size(150, 34);
             this.buttonOxygenates.TabIndex = 7;
             this.buttonOxygenates.Text = "Oxygenates";
             this.buttonOxygenates.UseVisualStyleBackColor = false;
@@ -90,9 +90,9 @@ namespace App
             this.buttonAromatics.BackColor = System.Drawing.Color.LightGray;
             this.buttonAromatics.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonAromatics.ForeColor = System.Drawing.Color.DarkRed;
-            this.buttonAromatics.Location = new System.Drawing.Point(673, 33);
+            this.buttonAromatics.Location = new System.Drawing.Point(570, 28);
             this.buttonAromatics.Name = "buttonAromatics";
-            this.buttonAromatics.Size = new System.Drawing.Size(159, 32);
+            this.buttonAromatics.Size = new System.Drawing.Size(150, 34);
             this.buttonAromatics.TabIndex = 4;
             this.buttonAromatics.Text = "Aromatics";
             this.buttonAromatics.UseVisualStyleBackColor = false;
@@ -103,9 +103,9 @@ namespace App
             this.buttonNaphthenes.BackColor = System.Drawing.Color.LightGray;
             this.buttonNaphthenes.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonNaphthenes.ForeColor = System.Drawing.Color.DimGray;
-            this.buttonNaphthenes.Location = new System.Drawing.Point(489, 32);
+            this.buttonNaphthenes.Location = new System.Drawing.Point(410, 28);
             this.buttonNaphthenes.Name = "buttonNaphthenes";
-            this.buttonNaphthenes.Size = new System.Drawing.Size(158, 34);
+            this.buttonNaphthenes.Size = new System.Drawing.Size(150, 34);
             this.buttonNaphthenes.TabIndex = 3;
             this.buttonNaphthenes.Text = "Naphthenes";
             this.buttonNaphthenes.UseVisualStyleBackColor = false;
@@ -116,9 +116,9 @@ namespace App
             this.buttonOlefins.BackColor = System.Drawing.Color.LightGray;
             this.buttonOlefins.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonOlefins.ForeColor = System.Drawing.Color.OrangeRed;
-            this.buttonOlefins.Location = new System.Drawing.Point(857, 33);
+            this.buttonOlefins.Location = new System.Drawing.Point(730, 28);
             this.buttonOlefins.Name = "buttonOlefins";
-            this.buttonOlefins.Size = new System.Drawing.Size(158, 32);
+            this.buttonOlefins.Size = new System.Drawing.Size(150, 34);
             this.buttonOlefins.TabIndex = 5;
             this.buttonOlefins.Text = "Olefins";
             this.buttonOlefins.UseVisualStyleBackColor = false;
@@ -129,9 +129,9 @@ namespace App
             this.buttonIsoparaffins.BackColor = System.Drawing.Color.LightGray;
             this.buttonIsoparaffins.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonIsoparaffins.ForeColor = System.Drawing.Color.Green;
-            this.buttonIsoparaffins.Location = new System.Drawing.Point(257, 34);
+            this.buttonIsoparaffins.Location = new System.Drawing.Point(250, 28);
             this.buttonIsoparaffins.Name = "buttonIsoparaffins";
-            this.buttonIsoparaffins.Size = new System.Drawing.Size(159, 32);
+            this.buttonIsoparaffins.Size = new System.Drawing.Size(150, 34);
             this.buttonIsoparaffins.TabIndex = 2;
             this.buttonIsoparaffins.Text = "Iso-Paraffins";
             this.buttonIsoparaffins.UseVisualStyleBackColor = false;
@@ -142,9 +142,9 @@ namespace App
             this.buttonParaffins.BackColor = System.Drawing.Color.LightGray;
             this.buttonParaffins.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonParaffins.ForeColor = System.Drawing.Color.Blue;
-            this.buttonParaffins.Location = new System.Drawing.Point(41, 34);
+            this.buttonParaffins.Location = new System.Drawing.Point(90, 28);
             this.buttonParaffins.Name = "buttonParaffins";
-            this.buttonParaffins.Size = new System.Drawing.Size(159, 32);
+            this.buttonParaffins.Size = new System.Drawing.Size(150, 34);
             this.buttonParaffins.TabIndex = 1;
             this.buttonParaffins.Text = "Paraffins";
             this.buttonParaffins.UseVisualStyleBackColor = false;
@@ -156,9 +156,9 @@ namespace App
             this.buttonSaveChanges.BackColor = System.Drawing.Color.LightYellow;
             this.buttonSaveChanges.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonSaveChanges.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonSaveChanges.Location = new System.Drawing.Point(1469, 1142);
+            this.buttonSaveChanges.Location = new System.Drawing.Point(710, 846);
             this.buttonSaveChanges.Name = "buttonSaveChanges";
-            this.buttonSaveChanges.Size = new System.Drawing.Size(183, 34);
+            this.buttonSaveChanges.Size = new System.Drawing.Size(110, 36);
             this.buttonSaveChanges.TabIndex = 14;
             this.buttonSaveChanges.Text = "Save";
             this.buttonSaveChanges.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -171,9 +171,9 @@ namespace App
             this.buttonDeleteRecord.BackColor = System.Drawing.Color.LightYellow;
             this.buttonDeleteRecord.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonDeleteRecord.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonDeleteRecord.Location = new System.Drawing.Point(850, 1142);
+            this.buttonDeleteRecord.Location = new System.Drawing.Point(600, 846);
             this.buttonDeleteRecord.Name = "buttonDeleteRecord";
-            this.buttonDeleteRecord.Size = new System.Drawing.Size(149, 34);
+            this.buttonDeleteRecord.Size = new System.Drawing.Size(100, 36);
             this.buttonDeleteRecord.TabIndex = 17;
             this.buttonDeleteRecord.Text = "Delete";
             this.buttonDeleteRecord.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -186,9 +186,9 @@ namespace App
             this.buttonUndoLast.BackColor = System.Drawing.Color.LightYellow;
             this.buttonUndoLast.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonUndoLast.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonUndoLast.Location = new System.Drawing.Point(1656, 1142);
+            this.buttonUndoLast.Location = new System.Drawing.Point(830, 846);
             this.buttonUndoLast.Name = "buttonUndoLast";
-            this.buttonUndoLast.Size = new System.Drawing.Size(190, 34);
+            this.buttonUndoLast.Size = new System.Drawing.Size(180, 36);
             this.buttonUndoLast.TabIndex = 15;
             this.buttonUndoLast.Text = "Undo Last Save";
             this.buttonUndoLast.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -201,9 +201,9 @@ namespace App
             this.buttonRestoreMasterComponentLibrary.BackColor = System.Drawing.Color.LightYellow;
             this.buttonRestoreMasterComponentLibrary.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonRestoreMasterComponentLibrary.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonRestoreMasterComponentLibrary.Location = new System.Drawing.Point(255, 1142);
+            this.buttonRestoreMasterComponentLibrary.Location = new System.Drawing.Point(140, 846);
             this.buttonRestoreMasterComponentLibrary.Name = "buttonRestoreMasterComponentLibrary";
-            this.buttonRestoreMasterComponentLibrary.Size = new System.Drawing.Size(388, 34);
+            this.buttonRestoreMasterComponentLibrary.Size = new System.Drawing.Size(340, 36);
             this.buttonRestoreMasterComponentLibrary.TabIndex = 24;
             this.buttonRestoreMasterComponentLibrary.Text = "Restore Master Component Library";
             this.buttonRestoreMasterComponentLibrary.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -216,9 +216,9 @@ namespace App
             this.buttonCancel.BackColor = System.Drawing.Color.LightYellow;
             this.buttonCancel.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonCancel.Location = new System.Drawing.Point(29, 1142);
+            this.buttonCancel.Location = new System.Drawing.Point(20, 846);
             this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(160, 34);
+            this.buttonCancel.Size = new System.Drawing.Size(110, 36);
             this.buttonCancel.TabIndex = 18;
             this.buttonCancel.Text = "Exit";
             this.buttonCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -237,9 +237,9 @@ namespace App
             this.GridVisibilityFrameWork.Controls.Add(this.buttonNaphthenes);
             this.GridVisibilityFrameWork.Controls.Add(this.buttonAromatics);
             this.GridVisibilityFrameWork.Controls.Add(this.buttonOxygenates);
-            this.GridVisibilityFrameWork.Location = new System.Drawing.Point(27, 1136);
+            this.GridVisibilityFrameWork.Location = new System.Drawing.Point(20, 728);
             this.GridVisibilityFrameWork.Name = "GridVisibilityFrameWork";
-            this.GridVisibilityFrameWork.Size = new System.Drawing.Size(2239, 89);
+            this.GridVisibilityFrameWork.Size = new System.Drawing.Size(1240, 104);
             this.GridVisibilityFrameWork.TabIndex = 20;
             this.GridVisibilityFrameWork.TabStop = false;
             this.GridVisibilityFrameWork.Text = "Display Component Classes:";
@@ -247,18 +247,18 @@ namespace App
             // labelGroup
             // 
             this.labelGroup.AutoSize = true;
-            this.labelGroup.Location = new System.Drawing.Point(1390, 47);
+            this.labelGroup.Location = new System.Drawing.Point(15, 34);
             this.labelGroup.Name = "labelGroup";
-            this.labelGroup.Size = new System.Drawing.Size(58, 20);
+            this.labelGroup.Size = new System.Drawing.Size(70, 24);
             this.labelGroup.TabIndex = 10;
             this.labelGroup.Text = "Group";
             // 
             // checkBoxOnlyShowActive
             // 
             this.checkBoxOnlyShowActive.AutoSize = true;
-            this.checkBoxOnlyShowActive.Location = new System.Drawing.Point(1551, 44);
+            this.checkBoxOnlyShowActive.Location = new System.Drawing.Point(90, 68);
             this.checkBoxOnlyShowActive.Name = "checkBoxOnlyShowActive";
-            this.checkBoxOnlyShowActive.Size = new System.Drawing.Size(185, 29);
+            this.checkBoxOnlyShowActive.Size = new System.Drawing.Size(200, 30);
             this.checkBoxOnlyShowActive.TabIndex = 8;
             this.checkBoxOnlyShowActive.Text = "Show Active Only";
             this.checkBoxOnlyShowActive.UseVisualStyleBackColor = true;
@@ -267,18 +267,18 @@ namespace App
             // comboboxComponentGroup
             // 
             this.comboboxComponentGroup.FormattingEnabled = true;
-            this.comboboxComponentGroup.Location = new System.Drawing.Point(1746, 44);
+            this.comboboxComponentGroup.Location = new System.Drawing.Point(580, 68);
             this.comboboxComponentGroup.Name = "comboboxComponentGroup";
-            this.comboboxComponentGroup.Size = new System.Drawing.Size(98, 28);
+            this.comboboxComponentGroup.Size = new System.Drawing.Size(100, 28);
             this.comboboxComponentGroup.TabIndex = 9;
             this.comboboxComponentGroup.SelectedIndexChanged += new System.EventHandler(this.OnComponentGroup);
             // 
             // labelShowComponentGroup
             // 
             this.labelShowComponentGroup.AutoSize = true;
-            this.labelShowComponentGroup.Location = new System.Drawing.Point(1506, 87);
+            this.labelShowComponentGroup.Location = new System.Drawing.Point(330, 70);
             this.labelShowComponentGroup.Name = "labelShowComponentGroup";
-            this.labelShowComponentGroup.Size = new System.Drawing.Size(227, 23);
+            this.labelShowComponentGroup.Size = new System.Drawing.Size(240, 26);
             this.labelShowComponentGroup.TabIndex = 11;
             this.labelShowComponentGroup.Text = "Component Group Carbons:";
             // 
@@ -288,9 +288,9 @@ namespace App
             this.buttonUpdateGridView.BackColor = System.Drawing.Color.LightYellow;
             this.buttonUpdateGridView.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonUpdateGridView.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonUpdateGridView.Location = new System.Drawing.Point(1842, 1141);
+            this.buttonUpdateGridView.Location = new System.Drawing.Point(1020, 846);
             this.buttonUpdateGridView.Name = "buttonUpdateGridView";
-            this.buttonUpdateGridView.Size = new System.Drawing.Size(204, 34);
+            this.buttonUpdateGridView.Size = new System.Drawing.Size(110, 36);
             this.buttonUpdateGridView.TabIndex = 23;
             this.buttonUpdateGridView.Text = "Update";
             this.buttonUpdateGridView.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -303,9 +303,9 @@ namespace App
             this.buttonEditMode.BackColor = System.Drawing.Color.LightYellow;
             this.buttonEditMode.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonEditMode.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonEditMode.Location = new System.Drawing.Point(2062, 1141);
+            this.buttonEditMode.Location = new System.Drawing.Point(1140, 846);
             this.buttonEditMode.Name = "buttonEditMode";
-            this.buttonEditMode.Size = new System.Drawing.Size(204, 34);
+            this.buttonEditMode.Size = new System.Drawing.Size(100, 36);
             this.buttonEditMode.TabIndex = 25;
             this.buttonEditMode.Text = "Edit";
             this.buttonEditMode.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -318,9 +318,9 @@ namespace App
             this.buttonNewRecord.BackColor = System.Drawing.Color.LightYellow;
             this.buttonNewRecord.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.buttonNewRecord.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonNewRecord.Location = new System.Drawing.Point(665, 1142);
+            this.buttonNewRecord.Location = new System.Drawing.Point(490, 846);
             this.buttonNewRecord.Name = "buttonNewRecord";
-            this.buttonNewRecord.Size = new System.Drawing.Size(149, 34);
+            this.buttonNewRecord.Size = new System.Drawing.Size(100, 36);
             this.buttonNewRecord.TabIndex = 16;
             this.buttonNewRecord.Text = "New";
             this.buttonNewRecord.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -330,9 +330,9 @@ namespace App
             // labelDirections
             // 
             this.labelDirections.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelDirections.Location = new System.Drawing.Point(200, 87);
+            this.labelDirections.Location = new System.Drawing.Point(20, 68);
             this.labelDirections.Name = "labelDirections";
-            this.labelDirections.Size = new System.Drawing.Size(1361, 29);
+            this.labelDirections.Size = new System.Drawing.Size(1240, 28);
             this.labelDirections.TabIndex = 30;
             this.labelDirections.Text = "Directions: Add \'Yes\' for Active component; Enter value component data including: " +
     "Group, MW, SG, RF, B.P. (c), B.P. (f), RONC";
@@ -342,9 +342,9 @@ namespace App
             // 
             this.labelFilePathGiven.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.labelFilePathGiven.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelFilePathGiven.Location = new System.Drawing.Point(42, 34);
+            this.labelFilePathGiven.Location = new System.Drawing.Point(20, 8);
             this.labelFilePathGiven.Name = "labelFilePathGiven";
-            this.labelFilePathGiven.Size = new System.Drawing.Size(1086, 40);
+            this.labelFilePathGiven.Size = new System.Drawing.Size(1240, 28);
             this.labelFilePathGiven.TabIndex = 27;
             this.labelFilePathGiven.Text = "file path";
             this.labelFilePathGiven.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -353,9 +353,9 @@ namespace App
             // 
             this.labelColumnDescription.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.labelColumnDescription.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelColumnDescription.Location = new System.Drawing.Point(27, 44);
+            this.labelColumnDescription.Location = new System.Drawing.Point(230, 38);
             this.labelColumnDescription.Name = "labelColumnDescription";
-            this.labelColumnDescription.Size = new System.Drawing.Size(998, 70);
+            this.labelColumnDescription.Size = new System.Drawing.Size(1030, 28);
             this.labelColumnDescription.TabIndex = 28;
             this.labelColumnDescription.Text = "If this grid is empty confirm directories are correct and proper data is per MCL" +
     " Library specification.";
@@ -365,9 +365,9 @@ namespace App
             // 
             this.labelRowCountGiven.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.labelRowCountGiven.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelRowCountGiven.Location = new System.Drawing.Point(27, 81);
+            this.labelRowCountGiven.Location = new System.Drawing.Point(20, 38);
             this.labelRowCountGiven.Name = "labelRowCountGiven";
-            this.labelRowCountGiven.Size = new System.Drawing.Size(166, 36);
+            this.labelRowCountGiven.Size = new System.Drawing.Size(200, 28);
             this.labelRowCountGiven.TabIndex = 29;
             this.labelRowCountGiven.Text = "Components:";
             this.labelRowCountGiven.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -377,7 +377,7 @@ namespace App
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightYellow;
-            this.ClientSize = new System.Drawing.Size(2299, 1246);
+            this.ClientSize = new System.Drawing.Size(1280, 896);
             this.Controls.Add(this.labelFilePathGiven);
             this.Controls.Add(this.labelColumnDescription);
             this.Controls.Add(this.labelRowCountGiven);

@@ -427,8 +427,9 @@ namespace App
         /// <param name="e">Event arguments.</param>
         private void Glibmaster_Advanced_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
-            if (e.StateChanged != DataGridViewElementStates.Selected) return;
+            if ((e.StateChanged & DataGridViewElementStates.Selected) == 0) return;
             if (e.Row.Selected == false) return;
+            if (e.Row.Cells[(int)GridColumnPositions.Active].Value == null) return;   // a row being loaded
 
             if (IsComponentActive(glibMasterAdvanced, e.Row.Index))
                 OnSaveButtonStates(GridSaveStates.ActiveRowSelected);
@@ -627,6 +628,7 @@ namespace App
             gridControl.RowHeadersDefaultCellStyle.BackColor = ApplicationHelpers.GridWriteColor;
             gridControl.RowHeadersVisible           = false;
             gridControl.MultiSelect                 = false;
+            gridControl.SelectionMode               = DataGridViewSelectionMode.FullRowSelect;
             gridControl.Columns[(int)GridColumnPositions.ComponentName].HeaderText      = "Component";            
             gridControl.Columns[(int)GridColumnPositions.AverageRI].HeaderText          = "Average RI";
             gridControl.Columns[(int)GridColumnPositions.Group].HeaderText              = "Group";
@@ -643,7 +645,6 @@ namespace App
                 column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             }
 
-            gridControl.Columns[(int)GridColumnPositions.AverageRI].Visible         = false;
             gridControl.Columns[(int)GridColumnPositions.ComponentName].Width       = 150;
             gridControl.Columns[(int)GridColumnPositions.AverageRI].Width           = 60;
             gridControl.Columns[(int)GridColumnPositions.RelativeDensity].Width     = 100;
@@ -711,6 +712,8 @@ namespace App
                 gridControl.Rows[currentRow].Cells[(int)GridColumnPositions.Octane].Value           = component.OCTANE;
                 currentRow += 1;
             }
+            labelFilePathGiven.Text = AppPaths.MasterComponentLibraryPath;
+            labelRowCountGiven.Text = "Components: " + gridControl.Rows.Count;
         }
 
         /// <summary>Add a row to grid control.</summary>
