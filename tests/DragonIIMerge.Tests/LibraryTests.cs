@@ -7,7 +7,8 @@ using Xunit;
 
 namespace App.Tests
 {
-    /// <summary>The component library editor (ComponentLibraryForm) on Data/library/ComponentLibrary.cmlib, copied beside the exe.</summary>
+    /// <summary>The component library editor (ComponentLibraryForm) on Data/library/ComponentLibrary.cmlib, copied beside the exe;
+    /// the group codes against the shipped libraries.</summary>
     public class LibraryTests : IDisposable
     {
         // rows of Data/library/ComponentLibrary.cmlib, in file order
@@ -23,8 +24,6 @@ namespace App.Tests
         {
             saved = new[] { AppPaths.MasterComponentLibraryPath, AppPaths.MasterComponentLibraryRestorePath }
                 .Select(p => File.Exists(p) ? File.ReadAllText(p) : null).ToArray();
-            File.Copy(Path.Combine(DataDir, "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
-            File.Copy(Path.Combine(DataDir, "MasterLibrary.cmlib"), AppPaths.MasterComponentLibraryRestorePath, true);
         }
 
         public void Dispose()
@@ -44,6 +43,8 @@ namespace App.Tests
 
         void Open()
         {
+            File.Copy(Path.Combine(DataDir, "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
+            File.Copy(Path.Combine(DataDir, "MasterLibrary.cmlib"), AppPaths.MasterComponentLibraryRestorePath, true);
             form = new ComponentLibraryForm();
             form.Show();   // runs UI_Load
         }
@@ -188,6 +189,15 @@ namespace App.Tests
             {
                 Assert.False(ComponentLibrary.IsValidCatalogId(bad), bad);
                 Assert.Equal(SettingsEnums.ResultColumn.Eighth, ApplicationHelpers.GetHydrocarbonFromGroup(bad));
+            }
+
+            // every group in the shipped libraries (src/Data, beside the exe) is one of these codes
+            foreach (string path in new[] { AppPaths.MasterComponentLibraryPath, AppPaths.MasterComponentLibraryRestorePath })
+            {
+                var records = ComponentLibrary.ParseComponentRecords(path);
+                Assert.NotEmpty(records);
+                foreach (var record in records)
+                    Assert.True(ComponentLibrary.IsValidCatalogId(record.Group), record.ComponentName + " " + record.Group);
             }
         }
 
