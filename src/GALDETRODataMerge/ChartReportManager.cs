@@ -17,7 +17,7 @@ namespace App
     {
         #region Class Attributes
 
-        private static string m_ImageExtension = ".PNG";
+        private static string m_ImageExtension = "Wt% Off";
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly static string m_ChartImageFileExtension = ".pic";

@@ -52,14 +52,14 @@ namespace App
             SessionState.Library = null;
 
             ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.First);
-            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+            MainController.MainForm.ApplyViewMode(DisplayField.Fourth);
 
             Logger.WriteTraceLog("Completed library: BaseProfileDataClick", true);
         }
 
         public static void LoadFirstFile(string s_laptop_fname)
         {
-            if (MainController.HasFirstData() == false) return; // no base param addon is loaded
+            if (MainController.HasFirstData() == true) return; // base param addon is already loaded
 
             if (File.Exists(s_laptop_fname) != true) return; // no base data file selected
 
@@ -89,7 +89,7 @@ namespace App
             if (SessionState.Assay.Points.Count == 0) return;
 
             MainController.MainForm.ShowPrimaryRows(SessionState.Assay.Points);
-            MainController.MainForm.ApplyViewMode(DisplayField.First);
+            MainController.MainForm.ApplyViewMode(DisplayField.Third);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
             Logger.WriteTraceLog("Completed library: BaseProfileDataLaptopOpenFileDialog_FileOk", true);
@@ -167,14 +167,14 @@ namespace App
             SessionState.Library = null;
 
             ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.Second);
-            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+            MainController.MainForm.ApplyViewMode(DisplayField.Seventh);
 
             Logger.WriteTraceLog("Completed library: ReferenceProfileDataClick", true);
         }
 
         public static void LoadSecondFile(string s_laptop_fname)
         {
-            if (MainController.HasSecondData() == false) return; // no reference data param addon is loaded
+            if (MainController.HasSecondData() == true) return; // reference data param addon is already loaded
 
             if (File.Exists(s_laptop_fname) != true) return; // no reference data file selected
 
@@ -199,7 +199,7 @@ namespace App
             if (SessionState.Options.NormalizedPoints.Count == 0) return;
 
             MainController.MainForm.ShowSecondaryRows(SessionState.Options.NormalizedPoints);
-            MainController.MainForm.ApplyViewMode(DisplayField.First);
+            MainController.MainForm.ApplyViewMode(DisplayField.Sixth);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
             Logger.WriteTraceLog("Completed library: ReferenceProfileDataLaptopOpenFileDialog_FileOk", true);
@@ -279,7 +279,7 @@ namespace App
 
             Logger.WriteTraceLog("Calling merger library: CalculationsClick", true);
 
-            MainController.MainForm.ApplyViewMode(DisplayField.Second);
+            MainController.MainForm.ApplyViewMode(DisplayField.Tenth);
             b_stopped = false;
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
 
@@ -298,10 +298,11 @@ namespace App
             MainController.MainForm.ShowTertiaryRows(SessionState.Library.AnalysisPoints);
             MainController.MainForm.ShowQuaternaryRows(SessionState.Library.EvenedPoints);
 
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Third, ChartReportManager.ImageExtension);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Fourth, ChartReportManager.ImageExtension);
+            ChartReportManager.ConfigureChart(MainController.MainForm.secondaryChart, ChartType.Third, ChartReportManager.ImageExtension);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Sixth, ChartReportManager.ImageExtension);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Seventh, ChartReportManager.ImageExtension);
 
-            MainController.MainForm.ApplyViewMode(DisplayField.First);
+            MainController.MainForm.ApplyViewMode(DisplayField.Ninth);
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
             b_stopped = false;
 
@@ -459,7 +460,7 @@ namespace App
             int i_start_index = 0; // start list element to take from base list
             int i_end_index = 0; // end list element to take from base list
 
-            if (e_chart == ChartType.First)
+            if (e_chart == ChartType.Sixth)
             {
                 i_start_index = 0;
                 i_end_index = SessionState.Library.CrossingIndex;
@@ -472,7 +473,7 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegF);
+                if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegF);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
@@ -482,7 +483,7 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == false)
             {
-                if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegC);
+                if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegC);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
@@ -505,7 +506,7 @@ namespace App
             int i_start_index = 0; // start list element to take from base list
             int i_end_index = 0; // end list element to take from base list
 
-            if (e_chart == ChartType.First)
+            if (e_chart == ChartType.Sixth)
             {
                 i_start_index = 0;
                 i_end_index = SessionState.Library.CrossingIndex;
@@ -516,7 +517,7 @@ namespace App
                 i_end_index = SessionState.Library.AnalysisPoints.Count - 1;
             }
 
-            if (e_chart == ChartType.Second) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].WeightPercentOff);
+            if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].WeightPercentOff);
 
             for (int i = i_start_index; i < i_end_index; i += 2)
             {
@@ -852,7 +853,7 @@ namespace App
         {
             bool sn = false;
             FileOperations.CheckAllDirectories(ref sn);
-            if(sn == true)
+            if(sn == false)
             {
                 Logger.ShowMessage(Logger.GetLogHeader(),
                      AppTheme.MessageBoxTitle,
@@ -938,8 +939,9 @@ namespace App
             {
                 if (SessionState.Library.AnalysisPoints != null)
                 {
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Third, ChartReportManager.ImageExtension);
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Fourth, ChartReportManager.ImageExtension);
+                    ChartReportManager.ConfigureChart(ChartReportManager.RawMergeChart, ChartType.Third, ChartReportManager.ImageExtension);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Sixth, ChartReportManager.ImageExtension);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Seventh, ChartReportManager.ImageExtension);
                 }
             }
 
