@@ -11,8 +11,16 @@ namespace App.Tests
 {
     // The main window's jobs, driven through the menu items and buttons the designer wired, on a real MainForm3
     // (created directly, behind the licence check). Dialogs are answered by a timer while they are open.
-    public class MainWindowTests
+    public class MainWindowTests : IDisposable
     {
+        // The window's data lives in statics: leave none behind for other tests.
+        public void Dispose()
+        {
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+        }
+
         private static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
@@ -24,8 +32,49 @@ namespace App.Tests
             SessionState.Assay = null;
             SessionState.Options = null;
             SessionState.Library = null;
+            Settings.DhaDataSource = "DragonII";
+            Settings.SimdisDataSource = "Simdis2000";
+            Settings.SimdisResultsInDegF = false;
+            ChartSettings.ReverseBpd = false;
             MainForm3 form = new MainForm3();
             form.Show();
+            // the load adds the program's exception handler once more: take that one off again
+            Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
+            return form;
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "mainform", name);
+        }
+
+        // Opens a file the way a user does from a recent-files submenu of the File menu: the list in App.ini
+        // holds the other sample first and this file second.
+        private static void OpenRecent(MainForm3 form, string recentItem, string section, string file)
+        {
+            string other = Sample(file == "dha.txt" ? "simdis.txt" : "dha.txt");
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, null, null);
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "0", other);
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample(file));
+            ToolStripMenuItem fileMenu = Get<ToolStripMenuItem>(form, "fileMenu");
+            fileMenu.ShowDropDown();
+            ToolStripMenuItem recent = Get<ToolStripMenuItem>(form, recentItem);
+            Assert.Equal(new[] { other, Sample(file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            recent.DropDownItems[1].PerformClick();
+        }
+
+        private static MainForm3 OpenWindowWithBothFiles()
+        {
+            MainForm3 form = OpenWindow();
+            OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+            OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+            return form;
+        }
+
+        private static MainForm3 OpenWindowMerged()
+        {
+            MainForm3 form = OpenWindowWithBothFiles();
+            Get<Button>(form, "cleanMarkButton").PerformClick();
             return form;
         }
 
@@ -95,6 +144,7 @@ namespace App.Tests
             finally
             {
                 File.Delete(results);
+                Directory.CreateDirectory(results);
             }
         }
 
@@ -181,6 +231,239 @@ namespace App.Tests
                 Get<Button>(form, "dirtyMarkButton").PerformClick();
                 Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
                 Assert.Empty(dialogs.Seen);
+            }
+        }
+        [Fact]
+        public void OpenDhaFromTheRecentListShowsItsGridsCurveAndJoinsTheList()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindow())
+            {
+                OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+
+                Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
+                Assert.Equal(16, form.resultsGrid.Rows.Count);
+                Assert.True(form.detailsGrid.Rows.Count > 10);
+                Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
+                Assert.Equal(Sample("dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
+                Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
+                Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
+                Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
+                Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                Assert.False(Get<Button>(form, "cleanButton").Enabled);
+                Assert.Equal("Open a SimDis file", form.statusLabel.Text);
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void CloseDhaClearsItsGridsAndCurve()
+        {
+            using (MainForm3 form = OpenWindowWithBothFiles())
+            {
+                Get<ToolStripMenuItem>(form, "typeItem").PerformClick();
+
+                Assert.False(MainController.HasFirstData());
+                Assert.Empty(form.resultsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.detailsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.primaryChart.Series[0].Count);
+                Assert.True(form.primaryChart.Series[1].Count > 0);
+                Assert.True(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
+                Assert.False(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                Assert.Equal("Open a DHA file", form.statusLabel.Text);
+            }
+        }
+
+        [Fact]
+        public void OpenAndCloseSimDis()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindow())
+            {
+                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+
+                Assert.True(form.sortGrid.Rows.Count > 10);
+                Assert.Equal(form.sortGrid.Rows.Count, form.primaryChart.Series[1].Count);
+                Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
+                Assert.False(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.Equal("pgeSimdisResults", form.resultsTabs.SelectedTab.Name);
+                Assert.Equal("Open a DHA file", form.statusLabel.Text);
+
+                Get<Button>(form, "summaryButton").PerformClick();
+
+                Assert.False(MainController.HasSecondData());
+                Assert.Empty(form.sortGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.primaryChart.Series[1].Count);
+                Assert.True(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void MergeFillsTheMergedGridsChartsSummaryAndCutYields()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                ProfileSeries merge = SessionState.Library;
+                Assert.Equal(merge.AnalysisPoints.Count, form.groupGrid.Rows.Count);
+                Assert.Equal(merge.EvenedPoints.Count, form.boxGrid.Rows.Count);
+                Assert.Equal(merge.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
+                Steema.TeeChart.Styles.Series dhaPart = form.tertiaryChart.Series[0], simdisPart = form.tertiaryChart.Series[1];
+                Assert.True(dhaPart.Count > 0 && simdisPart.Count > 0);
+                Assert.True(dhaPart.XValues.Maximum <= simdisPart.XValues[0] + 1e-9);
+                Assert.Equal(merge.PrimaryEndWeight.ToString(), Get<Label>(form, "massPercentLabel").Text);
+                Assert.Equal(merge.SecondaryStartWeight.ToString(), Get<Label>(form, "meanLabel").Text);
+                Assert.Equal("pgeMergedResults", form.resultsTabs.SelectedTab.Name);
+                Assert.Equal(AppTheme.CleanColor, Get<Button>(form, "cleanMarkButton").BackColor);
+                DataGridView cuts = Get<DataGridView>(form, "filterGrid");
+                Assert.True(cuts.Rows.Count > 0);
+                Assert.All(cuts.Rows.Cast<DataGridViewRow>(), row => Assert.False(string.IsNullOrEmpty(Convert.ToString(row.Cells[3].Value))));
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void SummaryIsColouredAgainstDiffXLimitAndTheRecoveryLimit()
+        {
+            double diff = Settings.DiffXLimit, recovery = Settings.TotalNonNormalizedRecoveryLimit;
+            try
+            {
+                Settings.DiffXLimit = 1;
+                Settings.TotalNonNormalizedRecoveryLimit = 1.04;
+                using (MainForm3 form = OpenWindowMerged())
+                {
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                }
+                Settings.DiffXLimit = 0.5;
+                Settings.TotalNonNormalizedRecoveryLimit = 0.9;
+                using (MainForm3 form = OpenWindowMerged())
+                {
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                }
+            }
+            finally
+            {
+                Settings.DiffXLimit = diff;
+                Settings.TotalNonNormalizedRecoveryLimit = recovery;
+            }
+        }
+
+        [Fact]
+        public void MergeNeedsBothFilesAndCloseForgetsTheMerge()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindow())
+            {
+                OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+                Get<Button>(form, "cleanMarkButton").PerformClick();
+                Assert.Single(dialogs.Seen);
+                Assert.Null(SessionState.Library);
+
+                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+                Get<Button>(form, "cleanMarkButton").PerformClick();
+                Assert.True(form.groupGrid.Rows.Count > 0);
+                Get<ToolStripMenuItem>(form, "reportItem").PerformClick();
+                Assert.Null(SessionState.Library);
+                Assert.Empty(form.groupGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.boxGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(string.Empty, Get<Label>(form, "massPercentLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void SwapAxesReplotsEachCurveWithItsAxesExchanged()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                try
+                {
+                    Steema.TeeChart.Styles.Series dha = form.primaryChart.Series[0];
+                    double weights = dha.YValues.Maximum, temperatures = dha.XValues.Maximum;
+
+                    Get<Button>(form, "toggleButton").PerformClick();
+
+                    Assert.True(ChartSettings.ReverseBpd);
+                    Assert.Equal(AppTheme.ToggledText, Get<Button>(form, "toggleButton").Text);
+                    Assert.Equal(weights, form.primaryChart.Series[0].XValues.Maximum);
+                    Assert.Equal(temperatures, form.primaryChart.Series[0].YValues.Maximum);
+                    Assert.Equal(SessionState.Library.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
+                    Assert.True(form.tertiaryChart.Series[1].Count > 0);
+
+                    Get<Button>(form, "toggleButton").PerformClick();
+
+                    Assert.False(ChartSettings.ReverseBpd);
+                    Assert.Equal(temperatures, form.primaryChart.Series[0].XValues.Maximum);
+                }
+                finally
+                {
+                    ChartSettings.ReverseBpd = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void EachTabShowsItsChartsAndTheSpacerResizesTheMergeRows()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                form.resultsTabs.SelectedIndex = 0;
+                Assert.True(form.primaryChart.Visible);
+                Assert.False(form.secondaryChart.Visible || form.tertiaryChart.Visible);
+                Assert.True(form.primaryChart.Series[0].Visible);
+                Assert.False(form.primaryChart.Series[1].Visible);
+
+                form.resultsTabs.SelectedIndex = 1;
+                Assert.True(form.primaryChart.Series[1].Visible);
+                Assert.False(form.primaryChart.Series[0].Visible);
+
+                form.resultsTabs.SelectedIndex = 2;
+                Assert.True(form.primaryChart.Visible && form.secondaryChart.Visible && form.tertiaryChart.Visible);
+                Assert.True(form.tertiaryChart.Series[0].Visible && form.tertiaryChart.Series[1].Visible);
+
+                VScrollBar spacer = Get<VScrollBar>(form, "scrollBar");
+                spacer.Value = 40;
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(spacer, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, 40) });
+                Assert.Equal(40, form.Percentage);
+                Assert.Equal(40f, form.layoutPanel.RowStyles[0].Height);
+                Assert.Equal(5f, form.layoutPanel.RowStyles[3].Height);
+            }
+        }
+
+        [Fact]
+        public void EachCopyButtonPutsItsGridOnTheClipboard()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                string[] buttons = { "reportButton", "groupSaveButton", "boxRefreshButton", "boxCopyButton", "groupExportButton" };
+                DataGridView[] grids = { form.resultsGrid, form.detailsGrid, form.sortGrid, form.groupGrid, form.boxGrid };
+                int[] tabs = { 0, 0, 1, 2, 2 };
+                for (int i = 0; i < buttons.Length; i++)
+                {
+                    form.resultsTabs.SelectedIndex = tabs[i];
+                    Clipboard.Clear();
+                    Get<Button>(form, buttons[i]).PerformClick();
+                    string copied = Clipboard.GetText();
+                    string last = grids[i].Rows[grids[i].Rows.Count - 1].Cells[1].FormattedValue.ToString();
+                    Assert.True(copied.Contains(grids[i].Columns[0].HeaderText) && copied.Contains(last), buttons[i] + ": " + last + " in " + copied);
+                }
+                Assert.Equal(5, dialogs.Seen.Count(text => text == "The table has been copied to the clipboard."));
+            }
+        }
+
+        [Fact]
+        public void GraphAnalysisOpensAfterAMerge()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                Get<Button>(form, "dirtyMarkButton").PerformClick();
+                Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
+                Assert.Equal(new[] { "Graph Data Analysis", "Graph Data Analysis" }, dialogs.Seen);
             }
         }
     }

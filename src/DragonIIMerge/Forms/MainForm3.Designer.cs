@@ -419,18 +419,19 @@ namespace App
             this.layoutPanel.ColumnCount = 1;
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.layoutPanel.Controls.Add(this.secondaryChart, 0, 0);
-            this.layoutPanel.Controls.Add(this.primaryChart, 0, 1);
-            this.layoutPanel.Controls.Add(this.tertiaryChart, 0, 4);
+            this.layoutPanel.Controls.Add(this.primaryChart, 0, 2);
+            this.layoutPanel.Controls.Add(this.tertiaryChart, 0, 3);
             this.layoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutPanel.Location = new System.Drawing.Point(0, 78);
             this.layoutPanel.Name = "layoutPanel";
             this.layoutPanel.RowCount = 5;
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 45F));
-            this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 80F));
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 0F));
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 0F));
-            this.layoutPanel.SetRowSpan(this.primaryChart, 3);
+            this.layoutPanel.SetRowSpan(this.secondaryChart, 2);
+            this.layoutPanel.SetRowSpan(this.tertiaryChart, 2);
             this.layoutPanel.Size = new System.Drawing.Size(543, 636);
             this.layoutPanel.TabIndex = 2;
             // 
