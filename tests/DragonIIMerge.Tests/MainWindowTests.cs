@@ -10,12 +10,15 @@ using Xunit;
 namespace App.Tests
 {
     // The main window's jobs, driven through the menu items and buttons the designer wired, on a real MainForm3
-    // (created directly, behind the licence check). Dialogs are answered by a timer while they are open.
+    // (created directly, behind the licence check). Every dialog that opens is answered by a timer.
     public class MainWindowTests : IDisposable
     {
+        private readonly Dialogs dialogs = new Dialogs();
+
         // The window's data lives in statics: leave none behind for other tests.
         public void Dispose()
         {
+            dialogs.Dispose();
             SessionState.Assay = null;
             SessionState.Options = null;
             SessionState.Library = null;
@@ -24,6 +27,11 @@ namespace App.Tests
         private static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "mainform", name);
         }
 
         // A shown main window with no data loaded.
@@ -43,12 +51,7 @@ namespace App.Tests
             return form;
         }
 
-        private static string Sample(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "mainform", name);
-        }
-
-        // Opens a file the way a user does from a recent-files submenu of the File menu: the list in App.ini
+        // Opens a file as a user does from a recent-files submenu of the File menu: the list in App.ini
         // holds the other sample first and this file second.
         private static void OpenRecent(MainForm3 form, string recentItem, string section, string file)
         {
@@ -56,8 +59,7 @@ namespace App.Tests
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, null, null);
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "0", other);
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample(file));
-            ToolStripMenuItem fileMenu = Get<ToolStripMenuItem>(form, "fileMenu");
-            fileMenu.ShowDropDown();
+            Get<ToolStripMenuItem>(form, "fileMenu").ShowDropDown();
             ToolStripMenuItem recent = Get<ToolStripMenuItem>(form, recentItem);
             Assert.Equal(new[] { other, Sample(file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
             recent.DropDownItems[1].PerformClick();
@@ -78,26 +80,44 @@ namespace App.Tests
             return form;
         }
 
-        // Answers every dialog that opens while it lives: presses the button named by the answer, or closes the form,
-        // and keeps the texts it saw (message boxes: their message, other dialogs: their caption).
+        // Answers every modal dialog while it lives and keeps what it saw: a message box's text (answered with the
+        // button named Answer, else closed), a file dialog's "folder|" (FileToOpen typed in and opened, else
+        // cancelled), another dialog's caption (closed).
         private sealed class Dialogs : IDisposable
         {
             private readonly Timer timer = new Timer();
-            private readonly string answer;
             public readonly List<string> Seen = new List<string>();
+            public string Answer = "OK";
+            public string FileToOpen;
 
-            public Dialogs(string answer = "OK")
+            public Dialogs()
             {
-                this.answer = answer;
                 timer.Interval = 50;
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        Seen.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
-                        Button button = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == this.answer);
-                        if (button != null) button.PerformClick(); else dialog.Close();
+                        FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                        if (message != null)
+                        {
+                            Seen.Add((string)message.GetValue(dialog));
+                            dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == Answer)?.PerformClick();
+                        }
+                        else if (owner != null && owner.GetValue(dialog) is FileDialog fileDialog)
+                        {
+                            Seen.Add(fileDialog.InitialDirectory + "|");
+                            if (FileToOpen == null) { dialog.Close(); continue; }
+                            Label name = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                            dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox))
+                                .OrderBy(c => Math.Abs(c.Top - name.Top)).First().Text = FileToOpen;
+                            dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        }
+                        else
+                        {
+                            Seen.Add(dialog.Text);
+                        }
+                        if (dialog.Visible) dialog.Close();
                     }
                 };
                 timer.Start();
@@ -110,18 +130,18 @@ namespace App.Tests
         }
 
         [Fact]
-        public void LoadCreatesTheFoldersQuietlyStylesTheChartsAndShowsTheInstructions()
+        public void LoadCreatesTheFoldersQuietlyStylesTheChartsLoadsTheCutPointsAndShowsTheInstructions()
         {
             string temp = Path.Combine(Application.StartupPath, "Temp");
             if (Directory.Exists(temp)) Directory.Delete(temp, true);
 
-            using (Dialogs dialogs = new Dialogs())
             using (MainForm3 form = OpenWindow())
             {
                 Assert.True(Directory.Exists(temp));
                 Assert.Empty(dialogs.Seen);
                 Assert.Equal(ChartReportManager.HostSampleChartSeriesColor, form.primaryChart.Series[0].Color);
                 Assert.Equal(ChartReportManager.SlaveSampleChartSeriesColor, form.tertiaryChart.Series[1].Color);
+                Assert.True(Get<DataGridView>(form, "filterGrid").Rows.Count > 0);
                 Assert.Contains("Generate", Get<Label>(form, "statusTextLabel").Text);
                 Assert.Equal("Open the DHA and SimDis results files", form.statusLabel.Text);
             }
@@ -135,11 +155,8 @@ namespace App.Tests
             File.WriteAllText(results, "a file where the folder belongs");
             try
             {
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    MainController.CheckForUpdates();
-                    Assert.Single(dialogs.Seen);
-                }
+                MainController.CheckForUpdates();
+                Assert.Single(dialogs.Seen);
             }
             finally
             {
@@ -149,110 +166,36 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AppearanceMenuSavesTheOtherLayoutWhichTheNextWindowApplies()
+        public void OpenDhaBrowsesTheDhaInputFolderShowsItsGridsAndCurveAndJoinsTheRecentList()
         {
-            string saved = AppearanceSettings.Appearance;
+            string folder = IniFileApi.ReadIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder");
             try
             {
-                AppearanceSettings.Appearance = "Modern";
-                using (Dialogs dialogs = new Dialogs())
+                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Sample("dha.txt"));
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", null, null);
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Sample("simdis.txt"));
+                dialogs.FileToOpen = Sample("dha.txt");
                 using (MainForm3 form = OpenWindow())
                 {
-                    Assert.Equal(Color.LightGray, Get<Button>(form, "exitButton").BackColor);
+                    Get<Button>(form, "cleanButton").PerformClick();
 
-                    ToolStripMenuItem tools = Get<ToolStripMenuItem>(form, "filterMenu");
-                    ToolStripMenuItem appearance = Get<ToolStripMenuItem>(form, "sortMenu");
-                    tools.ShowDropDown();
-                    Assert.Equal(new[] { "Traditional" }, appearance.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
-                    appearance.DropDownItems[0].PerformClick();
-
-                    Assert.Equal("Traditional", AppearanceSettings.Appearance);
-                    Assert.Equal(new[] { "The appearance will change to Traditional on restart." }, dialogs.Seen);
-                }
-                using (MainForm3 form = OpenWindow())
-                {
-                    Assert.Equal(Color.LightYellow, Get<Button>(form, "exitButton").BackColor);
+                    Assert.Equal(new[] { Path.GetDirectoryName(Sample("dha.txt")) + "|" }, dialogs.Seen);
+                    Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
+                    Assert.Equal(16, form.resultsGrid.Rows.Count);
+                    Assert.True(form.detailsGrid.Rows.Count > 10);
+                    Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
+                    Assert.Equal(Sample("dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
+                    Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
+                    Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
+                    Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
+                    Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                    Assert.False(Get<Button>(form, "cleanButton").Enabled);
+                    Assert.Equal("Open a SimDis file", form.statusLabel.Text);
                 }
             }
             finally
             {
-                AppearanceSettings.Appearance = saved;
-            }
-        }
-
-        [Fact]
-        public void HelpMenuNamesEachMissingLog()
-        {
-            using (Dialogs dialogs = new Dialogs())
-            using (MainForm3 form = OpenWindow())
-            {
-                foreach (string log in new[] { AppPaths.ErrorLogFile, AppPaths.MessageLogFile, AppPaths.TraceLogFile })
-                {
-                    if (File.Exists(log)) File.Delete(log);
-                }
-                Get<ToolStripMenuItem>(form, "pasteMenuItem").PerformClick();
-                Get<ToolStripMenuItem>(form, "copyMenuItem").PerformClick();
-                Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
-
-                Assert.Equal(3, dialogs.Seen.Count);
-                Assert.EndsWith(AppPaths.MessageLogFile, dialogs.Seen[0]);
-                Assert.EndsWith(AppPaths.ErrorLogFile, dialogs.Seen[1]);
-                Assert.EndsWith(AppPaths.TraceLogFile, dialogs.Seen[2]);
-            }
-        }
-
-        [Fact]
-        public void ExitAsksAndClosesOnlyOnYes()
-        {
-            using (MainForm3 form = OpenWindow())
-            {
-                using (Dialogs dialogs = new Dialogs("No"))
-                {
-                    Get<Button>(form, "exitButton").PerformClick();
-                    Assert.Equal(new[] { "Do you want to exit DragonII Merge?" }, dialogs.Seen);
-                }
-                Assert.True(form.Visible);
-
-                using (Dialogs dialogs = new Dialogs("Yes"))
-                {
-                    Get<ToolStripMenuItem>(form, "exportMenuItem2").PerformClick();
-                    Assert.Single(dialogs.Seen);
-                }
-                Assert.True(form.IsDisposed || !form.Visible);
-            }
-        }
-
-        [Fact]
-        public void GraphAnalysisDoesNothingWithoutAMerge()
-        {
-            using (Dialogs dialogs = new Dialogs())
-            using (MainForm3 form = OpenWindow())
-            {
-                Get<Button>(form, "dirtyMarkButton").PerformClick();
-                Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
-                Assert.Empty(dialogs.Seen);
-            }
-        }
-        [Fact]
-        public void OpenDhaFromTheRecentListShowsItsGridsCurveAndJoinsTheList()
-        {
-            using (Dialogs dialogs = new Dialogs())
-            using (MainForm3 form = OpenWindow())
-            {
-                OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
-
-                Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
-                Assert.Equal(16, form.resultsGrid.Rows.Count);
-                Assert.True(form.detailsGrid.Rows.Count > 10);
-                Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
-                Assert.Equal(Sample("dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
-                Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
-                Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
-                Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
-                Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
-                Assert.False(Get<Button>(form, "cleanButton").Enabled);
-                Assert.Equal("Open a SimDis file", form.statusLabel.Text);
-                Assert.Empty(dialogs.Seen);
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder", folder);
             }
         }
 
@@ -271,13 +214,13 @@ namespace App.Tests
                 Assert.True(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
                 Assert.False(Get<ToolStripMenuItem>(form, "typeItem").Available);
                 Assert.Equal("Open a DHA file", form.statusLabel.Text);
+                Assert.Empty(dialogs.Seen);
             }
         }
 
         [Fact]
         public void OpenAndCloseSimDis()
         {
-            using (Dialogs dialogs = new Dialogs())
             using (MainForm3 form = OpenWindow())
             {
                 OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
@@ -302,7 +245,6 @@ namespace App.Tests
         [Fact]
         public void MergeFillsTheMergedGridsChartsSummaryAndCutYields()
         {
-            using (Dialogs dialogs = new Dialogs())
             using (MainForm3 form = OpenWindowMerged())
             {
                 ProfileSeries merge = SessionState.Library;
@@ -317,7 +259,6 @@ namespace App.Tests
                 Assert.Equal("pgeMergedResults", form.resultsTabs.SelectedTab.Name);
                 Assert.Equal(AppTheme.CleanColor, Get<Button>(form, "cleanMarkButton").BackColor);
                 DataGridView cuts = Get<DataGridView>(form, "filterGrid");
-                Assert.True(cuts.Rows.Count > 0);
                 Assert.All(cuts.Rows.Cast<DataGridViewRow>(), row => Assert.False(string.IsNullOrEmpty(Convert.ToString(row.Cells[3].Value))));
                 Assert.Empty(dialogs.Seen);
             }
@@ -352,9 +293,8 @@ namespace App.Tests
         }
 
         [Fact]
-        public void MergeNeedsBothFilesAndCloseForgetsTheMerge()
+        public void MergeNeedsBothFilesAndClosingAFileForgetsTheMerge()
         {
-            using (Dialogs dialogs = new Dialogs())
             using (MainForm3 form = OpenWindow())
             {
                 OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
@@ -436,7 +376,6 @@ namespace App.Tests
         [Fact]
         public void EachCopyButtonPutsItsGridOnTheClipboard()
         {
-            using (Dialogs dialogs = new Dialogs())
             using (MainForm3 form = OpenWindowMerged())
             {
                 string[] buttons = { "reportButton", "groupSaveButton", "boxRefreshButton", "boxCopyButton", "groupExportButton" };
@@ -456,14 +395,87 @@ namespace App.Tests
         }
 
         [Fact]
-        public void GraphAnalysisOpensAfterAMerge()
+        public void AppearanceMenuSavesTheOtherLayoutWhichTheNextWindowApplies()
         {
-            using (Dialogs dialogs = new Dialogs())
-            using (MainForm3 form = OpenWindowMerged())
+            string saved = AppearanceSettings.Appearance;
+            try
             {
+                AppearanceSettings.Appearance = "Modern";
+                using (MainForm3 form = OpenWindow())
+                {
+                    Assert.Equal(Color.LightGray, Get<Button>(form, "exitButton").BackColor);
+
+                    Get<ToolStripMenuItem>(form, "filterMenu").ShowDropDown();
+                    ToolStripMenuItem appearance = Get<ToolStripMenuItem>(form, "sortMenu");
+                    Assert.Equal(new[] { "Traditional" }, appearance.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    appearance.DropDownItems[0].PerformClick();
+
+                    Assert.Equal("Traditional", AppearanceSettings.Appearance);
+                    Assert.Equal(new[] { "The appearance will change to Traditional on restart." }, dialogs.Seen);
+                }
+                using (MainForm3 form = OpenWindow())
+                {
+                    Assert.Equal(Color.LightYellow, Get<Button>(form, "exitButton").BackColor);
+                }
+            }
+            finally
+            {
+                AppearanceSettings.Appearance = saved;
+            }
+        }
+
+        [Fact]
+        public void GraphAnalysisOpensOnlyAfterAMerge()
+        {
+            using (MainForm3 form = OpenWindowWithBothFiles())
+            {
+                Get<Button>(form, "dirtyMarkButton").PerformClick();
+                Assert.Empty(dialogs.Seen);
+
+                Get<Button>(form, "cleanMarkButton").PerformClick();
                 Get<Button>(form, "dirtyMarkButton").PerformClick();
                 Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
                 Assert.Equal(new[] { "Graph Data Analysis", "Graph Data Analysis" }, dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void HelpMenuNamesEachMissingLogAndShowsAbout()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                foreach (string log in new[] { AppPaths.ErrorLogFile, AppPaths.MessageLogFile, AppPaths.TraceLogFile })
+                {
+                    if (File.Exists(log)) File.Delete(log);
+                }
+                // the message log first: each warning is written to it
+                Get<ToolStripMenuItem>(form, "pasteMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "copyMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "resetMenuItem").PerformClick();
+
+                Assert.Equal(4, dialogs.Seen.Count);
+                Assert.EndsWith(AppPaths.MessageLogFile, dialogs.Seen[0]);
+                Assert.EndsWith(AppPaths.ErrorLogFile, dialogs.Seen[1]);
+                Assert.EndsWith(AppPaths.TraceLogFile, dialogs.Seen[2]);
+                Assert.StartsWith("About", dialogs.Seen[3]);
+            }
+        }
+
+        [Fact]
+        public void ExitAsksAndClosesOnlyOnYes()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                dialogs.Answer = "No";
+                Get<Button>(form, "exitButton").PerformClick();
+                Assert.Equal(new[] { "Do you want to exit DragonII Merge?" }, dialogs.Seen);
+                Assert.True(form.Visible);
+
+                dialogs.Answer = "Yes";
+                Get<ToolStripMenuItem>(form, "exportMenuItem2").PerformClick();
+                Assert.Equal(2, dialogs.Seen.Count);
+                Assert.True(form.IsDisposed || !form.Visible);
             }
         }
     }
