@@ -1,0 +1,482 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace App.Tests
+{
+    // The main window's jobs, driven through the menu items and buttons the designer wired, on a real MainForm3
+    // (created directly, behind the licence check). Every dialog that opens is answered by a timer.
+    public class MainWindowTests : IDisposable
+    {
+        private readonly Dialogs dialogs = new Dialogs();
+
+        // The window's data lives in statics: leave none behind for other tests.
+        public void Dispose()
+        {
+            dialogs.Dispose();
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+        }
+
+        private static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "mainform", name);
+        }
+
+        // A shown main window with no data loaded.
+        private static MainForm3 OpenWindow()
+        {
+            SessionState.Assay = null;
+            SessionState.Options = null;
+            SessionState.Library = null;
+            Settings.DhaDataSource = "DragonII";
+            Settings.SimdisDataSource = "Simdis2000";
+            Settings.SimdisResultsInDegF = false;
+            ChartSettings.ReverseBpd = false;
+            MainForm3 form = new MainForm3();
+            form.Show();
+            // the load adds the program's exception handler once more: take that one off again
+            Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
+            return form;
+        }
+
+        // Opens a file as a user does from a recent-files submenu of the File menu: the list in App.ini
+        // holds the other sample first and this file second.
+        private static void OpenRecent(MainForm3 form, string recentItem, string section, string file)
+        {
+            string other = Sample(file == "dha.txt" ? "simdis.txt" : "dha.txt");
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, null, null);
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "0", other);
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample(file));
+            Get<ToolStripMenuItem>(form, "fileMenu").ShowDropDown();
+            ToolStripMenuItem recent = Get<ToolStripMenuItem>(form, recentItem);
+            Assert.Equal(new[] { other, Sample(file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            recent.DropDownItems[1].PerformClick();
+        }
+
+        private static MainForm3 OpenWindowWithBothFiles()
+        {
+            MainForm3 form = OpenWindow();
+            OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+            OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+            return form;
+        }
+
+        private static MainForm3 OpenWindowMerged()
+        {
+            MainForm3 form = OpenWindowWithBothFiles();
+            Get<Button>(form, "cleanMarkButton").PerformClick();
+            return form;
+        }
+
+        // Answers every modal dialog while it lives and keeps what it saw: a message box's text (answered with the
+        // button named Answer, else closed), a file dialog's "folder|" (FileToOpen typed in and opened, else
+        // cancelled), another dialog's caption (closed).
+        private sealed class Dialogs : IDisposable
+        {
+            private readonly Timer timer = new Timer();
+            public readonly List<string> Seen = new List<string>();
+            public string Answer = "OK";
+            public string FileToOpen;
+
+            public Dialogs()
+            {
+                timer.Interval = 50;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                        if (message != null)
+                        {
+                            Seen.Add((string)message.GetValue(dialog));
+                            dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == Answer)?.PerformClick();
+                        }
+                        else if (owner != null && owner.GetValue(dialog) is FileDialog fileDialog)
+                        {
+                            Seen.Add(fileDialog.InitialDirectory + "|");
+                            if (FileToOpen == null) { dialog.Close(); continue; }
+                            Label name = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                            dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox))
+                                .OrderBy(c => Math.Abs(c.Top - name.Top)).First().Text = FileToOpen;
+                            dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                        }
+                        else
+                        {
+                            Seen.Add(dialog.Text);
+                        }
+                        if (dialog.Visible) dialog.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LoadCreatesTheFoldersQuietlyStylesTheChartsLoadsTheCutPointsAndShowsTheInstructions()
+        {
+            string temp = Path.Combine(Application.StartupPath, "Temp");
+            if (Directory.Exists(temp)) Directory.Delete(temp, true);
+
+            using (MainForm3 form = OpenWindow())
+            {
+                Assert.True(Directory.Exists(temp));
+                Assert.Empty(dialogs.Seen);
+                Assert.Equal(ChartReportManager.HostSampleChartSeriesColor, form.primaryChart.Series[0].Color);
+                Assert.Equal(ChartReportManager.SlaveSampleChartSeriesColor, form.tertiaryChart.Series[1].Color);
+                Assert.True(Get<DataGridView>(form, "filterGrid").Rows.Count > 0);
+                Assert.Contains("Generate", Get<Label>(form, "statusTextLabel").Text);
+                Assert.Equal("Open the DHA and SimDis results files", form.statusLabel.Text);
+            }
+        }
+
+        [Fact]
+        public void FolderWarningIsShownOnlyWhenAFolderCannotBeMade()
+        {
+            string results = Path.Combine(Application.StartupPath, "Results");
+            if (Directory.Exists(results)) Directory.Delete(results, true);
+            File.WriteAllText(results, "a file where the folder belongs");
+            try
+            {
+                MainController.CheckForUpdates();
+                Assert.Single(dialogs.Seen);
+            }
+            finally
+            {
+                File.Delete(results);
+                Directory.CreateDirectory(results);
+            }
+        }
+
+        [Fact]
+        public void OpenDhaBrowsesTheDhaInputFolderShowsItsGridsAndCurveAndJoinsTheRecentList()
+        {
+            string folder = IniFileApi.ReadIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder");
+            try
+            {
+                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Sample("dha.txt"));
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", null, null);
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Sample("simdis.txt"));
+                dialogs.FileToOpen = Sample("dha.txt");
+                using (MainForm3 form = OpenWindow())
+                {
+                    Get<Button>(form, "cleanButton").PerformClick();
+
+                    Assert.Equal(new[] { Path.GetDirectoryName(Sample("dha.txt")) + "|" }, dialogs.Seen);
+                    Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
+                    Assert.Equal(16, form.resultsGrid.Rows.Count);
+                    Assert.True(form.detailsGrid.Rows.Count > 10);
+                    Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
+                    Assert.Equal(Sample("dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
+                    Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
+                    Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
+                    Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
+                    Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                    Assert.False(Get<Button>(form, "cleanButton").Enabled);
+                    Assert.Equal("Open a SimDis file", form.statusLabel.Text);
+                }
+            }
+            finally
+            {
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder", folder);
+            }
+        }
+
+        [Fact]
+        public void CloseDhaClearsItsGridsAndCurve()
+        {
+            using (MainForm3 form = OpenWindowWithBothFiles())
+            {
+                Get<ToolStripMenuItem>(form, "typeItem").PerformClick();
+
+                Assert.False(MainController.HasFirstData());
+                Assert.Empty(form.resultsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.detailsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.primaryChart.Series[0].Count);
+                Assert.True(form.primaryChart.Series[1].Count > 0);
+                Assert.True(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
+                Assert.False(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                Assert.Equal("Open a DHA file", form.statusLabel.Text);
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void OpenAndCloseSimDis()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+
+                Assert.True(form.sortGrid.Rows.Count > 10);
+                Assert.Equal(form.sortGrid.Rows.Count, form.primaryChart.Series[1].Count);
+                Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
+                Assert.False(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.Equal("pgeSimdisResults", form.resultsTabs.SelectedTab.Name);
+                Assert.Equal("Open a DHA file", form.statusLabel.Text);
+
+                Get<Button>(form, "summaryButton").PerformClick();
+
+                Assert.False(MainController.HasSecondData());
+                Assert.Empty(form.sortGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.primaryChart.Series[1].Count);
+                Assert.True(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void MergeFillsTheMergedGridsChartsSummaryAndCutYields()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                ProfileSeries merge = SessionState.Library;
+                Assert.Equal(merge.AnalysisPoints.Count, form.groupGrid.Rows.Count);
+                Assert.Equal(merge.EvenedPoints.Count, form.boxGrid.Rows.Count);
+                Assert.Equal(merge.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
+                Steema.TeeChart.Styles.Series dhaPart = form.tertiaryChart.Series[0], simdisPart = form.tertiaryChart.Series[1];
+                Assert.True(dhaPart.Count > 0 && simdisPart.Count > 0);
+                Assert.True(dhaPart.XValues.Maximum <= simdisPart.XValues[0] + 1e-9);
+                Assert.Equal(merge.PrimaryEndWeight.ToString(), Get<Label>(form, "massPercentLabel").Text);
+                Assert.Equal(merge.SecondaryStartWeight.ToString(), Get<Label>(form, "meanLabel").Text);
+                Assert.Equal("pgeMergedResults", form.resultsTabs.SelectedTab.Name);
+                Assert.Equal(AppTheme.CleanColor, Get<Button>(form, "cleanMarkButton").BackColor);
+                DataGridView cuts = Get<DataGridView>(form, "filterGrid");
+                Assert.All(cuts.Rows.Cast<DataGridViewRow>(), row => Assert.False(string.IsNullOrEmpty(Convert.ToString(row.Cells[3].Value))));
+                Assert.Empty(dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void SummaryIsColouredAgainstDiffXLimitAndTheRecoveryLimit()
+        {
+            double diff = Settings.DiffXLimit, recovery = Settings.TotalNonNormalizedRecoveryLimit;
+            try
+            {
+                Settings.DiffXLimit = 1;
+                Settings.TotalNonNormalizedRecoveryLimit = 1.04;
+                using (MainForm3 form = OpenWindowMerged())
+                {
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                }
+                Settings.DiffXLimit = 0.5;
+                Settings.TotalNonNormalizedRecoveryLimit = 0.9;
+                using (MainForm3 form = OpenWindowMerged())
+                {
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                }
+            }
+            finally
+            {
+                Settings.DiffXLimit = diff;
+                Settings.TotalNonNormalizedRecoveryLimit = recovery;
+            }
+        }
+
+        [Fact]
+        public void MergeNeedsBothFilesAndClosingAFileForgetsTheMerge()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+                Get<Button>(form, "cleanMarkButton").PerformClick();
+                Assert.Single(dialogs.Seen);
+                Assert.Null(SessionState.Library);
+
+                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+                Get<Button>(form, "cleanMarkButton").PerformClick();
+                Assert.True(form.groupGrid.Rows.Count > 0);
+                Get<ToolStripMenuItem>(form, "reportItem").PerformClick();
+                Assert.Null(SessionState.Library);
+                Assert.Empty(form.groupGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.boxGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(string.Empty, Get<Label>(form, "massPercentLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void SwapAxesReplotsEachCurveWithItsAxesExchanged()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                try
+                {
+                    Steema.TeeChart.Styles.Series dha = form.primaryChart.Series[0];
+                    double weights = dha.YValues.Maximum, temperatures = dha.XValues.Maximum;
+
+                    Get<Button>(form, "toggleButton").PerformClick();
+
+                    Assert.True(ChartSettings.ReverseBpd);
+                    Assert.Equal(AppTheme.ToggledText, Get<Button>(form, "toggleButton").Text);
+                    Assert.Equal(weights, form.primaryChart.Series[0].XValues.Maximum);
+                    Assert.Equal(temperatures, form.primaryChart.Series[0].YValues.Maximum);
+                    Assert.Equal(SessionState.Library.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
+                    Assert.True(form.tertiaryChart.Series[1].Count > 0);
+
+                    Get<Button>(form, "toggleButton").PerformClick();
+
+                    Assert.False(ChartSettings.ReverseBpd);
+                    Assert.Equal(temperatures, form.primaryChart.Series[0].XValues.Maximum);
+                }
+                finally
+                {
+                    ChartSettings.ReverseBpd = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void EachTabShowsItsChartsAndTheSpacerResizesTheMergeRows()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                form.resultsTabs.SelectedIndex = 0;
+                Assert.True(form.primaryChart.Visible);
+                Assert.False(form.secondaryChart.Visible || form.tertiaryChart.Visible);
+                Assert.True(form.primaryChart.Series[0].Visible);
+                Assert.False(form.primaryChart.Series[1].Visible);
+
+                form.resultsTabs.SelectedIndex = 1;
+                Assert.True(form.primaryChart.Series[1].Visible);
+                Assert.False(form.primaryChart.Series[0].Visible);
+
+                form.resultsTabs.SelectedIndex = 2;
+                Assert.True(form.primaryChart.Visible && form.secondaryChart.Visible && form.tertiaryChart.Visible);
+                Assert.True(form.tertiaryChart.Series[0].Visible && form.tertiaryChart.Series[1].Visible);
+
+                VScrollBar spacer = Get<VScrollBar>(form, "scrollBar");
+                spacer.Value = 40;
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(spacer, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, 40) });
+                Assert.Equal(40, form.Percentage);
+                Assert.Equal(40f, form.layoutPanel.RowStyles[0].Height);
+                Assert.Equal(5f, form.layoutPanel.RowStyles[3].Height);
+            }
+        }
+
+        [Fact]
+        public void EachCopyButtonPutsItsGridOnTheClipboard()
+        {
+            using (MainForm3 form = OpenWindowMerged())
+            {
+                string[] buttons = { "reportButton", "groupSaveButton", "boxRefreshButton", "boxCopyButton", "groupExportButton" };
+                DataGridView[] grids = { form.resultsGrid, form.detailsGrid, form.sortGrid, form.groupGrid, form.boxGrid };
+                int[] tabs = { 0, 0, 1, 2, 2 };
+                for (int i = 0; i < buttons.Length; i++)
+                {
+                    form.resultsTabs.SelectedIndex = tabs[i];
+                    Clipboard.Clear();
+                    Get<Button>(form, buttons[i]).PerformClick();
+                    string copied = Clipboard.GetText();
+                    string last = grids[i].Rows[grids[i].Rows.Count - 1].Cells[1].FormattedValue.ToString();
+                    Assert.True(copied.Contains(grids[i].Columns[0].HeaderText) && copied.Contains(last), buttons[i] + ": " + last + " in " + copied);
+                }
+                Assert.Equal(5, dialogs.Seen.Count(text => text == "The table has been copied to the clipboard."));
+            }
+        }
+
+        [Fact]
+        public void AppearanceMenuSavesTheOtherLayoutWhichTheNextWindowApplies()
+        {
+            string saved = AppearanceSettings.Appearance;
+            try
+            {
+                AppearanceSettings.Appearance = "Modern";
+                using (MainForm3 form = OpenWindow())
+                {
+                    Assert.Equal(Color.LightGray, Get<Button>(form, "exitButton").BackColor);
+
+                    Get<ToolStripMenuItem>(form, "filterMenu").ShowDropDown();
+                    ToolStripMenuItem appearance = Get<ToolStripMenuItem>(form, "sortMenu");
+                    Assert.Equal(new[] { "Traditional" }, appearance.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    appearance.DropDownItems[0].PerformClick();
+
+                    Assert.Equal("Traditional", AppearanceSettings.Appearance);
+                    Assert.Equal(new[] { "The appearance will change to Traditional on restart." }, dialogs.Seen);
+                }
+                using (MainForm3 form = OpenWindow())
+                {
+                    Assert.Equal(Color.LightYellow, Get<Button>(form, "exitButton").BackColor);
+                }
+            }
+            finally
+            {
+                AppearanceSettings.Appearance = saved;
+            }
+        }
+
+        [Fact]
+        public void GraphAnalysisOpensOnlyAfterAMerge()
+        {
+            using (MainForm3 form = OpenWindowWithBothFiles())
+            {
+                Get<Button>(form, "dirtyMarkButton").PerformClick();
+                Assert.Empty(dialogs.Seen);
+
+                Get<Button>(form, "cleanMarkButton").PerformClick();
+                Get<Button>(form, "dirtyMarkButton").PerformClick();
+                Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
+                Assert.Equal(new[] { "Graph Data Analysis", "Graph Data Analysis" }, dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void HelpMenuNamesEachMissingLogAndShowsAbout()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                foreach (string log in new[] { AppPaths.ErrorLogFile, AppPaths.MessageLogFile, AppPaths.TraceLogFile })
+                {
+                    if (File.Exists(log)) File.Delete(log);
+                }
+                // the message log first: each warning is written to it
+                Get<ToolStripMenuItem>(form, "pasteMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "copyMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "resetMenuItem").PerformClick();
+
+                Assert.Equal(4, dialogs.Seen.Count);
+                Assert.EndsWith(AppPaths.MessageLogFile, dialogs.Seen[0]);
+                Assert.EndsWith(AppPaths.ErrorLogFile, dialogs.Seen[1]);
+                Assert.EndsWith(AppPaths.TraceLogFile, dialogs.Seen[2]);
+                Assert.StartsWith("About", dialogs.Seen[3]);
+            }
+        }
+
+        [Fact]
+        public void ExitAsksAndClosesOnlyOnYes()
+        {
+            using (MainForm3 form = OpenWindow())
+            {
+                dialogs.Answer = "No";
+                Get<Button>(form, "exitButton").PerformClick();
+                Assert.Equal(new[] { "Do you want to exit DragonII Merge?" }, dialogs.Seen);
+                Assert.True(form.Visible);
+
+                dialogs.Answer = "Yes";
+                Get<ToolStripMenuItem>(form, "exportMenuItem2").PerformClick();
+                Assert.Equal(2, dialogs.Seen.Count);
+                Assert.True(form.IsDisposed || !form.Visible);
+            }
+        }
+    }
+}
