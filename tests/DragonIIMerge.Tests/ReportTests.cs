@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -9,42 +12,61 @@ namespace App.Tests
     public class ReportTests
     {
         [Fact]
-        public void MergedSampleIsExportedToPdfWithItsNamesFiguresAndPoints()
+        public void MergedSampleIsSavedAsPdfFromTheMainWindow()
         {
             string appIni = File.ReadAllText(AppPaths.AppIniPath);
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data");
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "report");
+            string results = Path.Combine(AppPaths.AppDirectory, "ReportResults");
+            System.Windows.Forms.Timer saveClicker = new System.Windows.Forms.Timer { Interval = 50 };
             try
             {
                 Settings.DhaDataSource = "DragonI";
                 Settings.SimdisDataSource = "DragonII";
-                ReportSettings.IncludeCutpointsInReportFlag = false; // the cut-point grid lives in the main window
-                ReportSettings.PrintChartFlag = false;
+                ReportSettings.IncludeCutpointsInReportFlag = true;
+                ReportSettings.PrintChartFlag = false; // the chart image is checked by hand: on Mono it is written beside the run folder
+                OutputFolderSettings.DefaultMergeResultsFolder = Directory.CreateDirectory(results).FullName;
                 OutputFolderSettings.DefaultCreateDatedSubFolders = true;
-                SessionState.Assay = new CrudeAssay(Path.Combine(data, "dha_dragon1.txt"), Settings.DhaDataSource);
-                SessionState.Options = new ProfileSource(Path.Combine(data, "simdis_dragon2.txt"), Settings.SimdisDataSource);
-                SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+                using (MainForm3 form = new MainForm3())
+                {
+                    form.Show();
+                    Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
+                    MainController.LoadFirstFile(Path.Combine(data, "dha.txt"));
+                    MainController.LoadSecondFile(Path.Combine(data, "simdis.txt"));
+                    ButtonOf(form, "cleanMarkButton").PerformClick(); // Merge
 
-                string pdf = ReportPaths.ResolveReportPath() + ".pdf"; // as the save dialog returns it
-                ReportPrinter.ExportReportToPdf(pdf);
+                    // the save dialog proposes the report path: answer Save
+                    saveClicker.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).SelectMany(f => f.Controls.OfType<Button>())
+                        .FirstOrDefault(b => b.Text == "Save")?.PerformClick();
+                    saveClicker.Start();
+                    ((ToolStripMenuItem)typeof(MainForm3).GetField("saveMenuItem", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form)).PerformClick();
+                }
 
+                string pdf = Directory.GetFiles(results, "CRUDE-0425-*-Report.pdf", SearchOption.AllDirectories).Single();
+                Assert.Matches(@"[\\/]\d{4}(-\d\d){5}$", Path.GetDirectoryName(pdf)); // in the dated sub-folder
                 string text = File.ReadAllText(pdf, Encoding.GetEncoding(1252));
                 Assert.StartsWith("%PDF-", text);
                 Assert.Contains("(DhaSampleName: CRUDE-0425)", text);
-                Assert.Contains("(SimdisFile: " + Path.Combine(data, "simdis_dragon2.txt") + ")", text);
+                Assert.Contains("(SimdisFile: " + Path.Combine(data, "simdis.txt") + ")", text);
                 Assert.Contains("(StartGapResult: Merge: PASSED)", text);
                 Assert.Contains("(DistillationPointDataSet1)", text);
                 Assert.Contains("(WeightPercentOff)", text);
                 Assert.Contains("(303.4)", text); // 13 wt % off at 150.8 Deg C / 303.4 Deg F
-                File.Delete(pdf);
-                Directory.Delete(Path.GetDirectoryName(Path.GetFullPath(pdf))); // the dated sub-folder, now empty
+                Assert.Contains("(IBP-160)", text); // the cut-point yield table
             }
             finally
             {
+                saveClicker.Dispose();
                 File.WriteAllText(AppPaths.AppIniPath, appIni);
                 SessionState.Assay = null;
                 SessionState.Options = null;
                 SessionState.Library = null;
+                if (Directory.Exists(results)) Directory.Delete(results, true);
             }
+        }
+
+        private static Button ButtonOf(Form form, string name)
+        {
+            return (Button)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         [Fact]
