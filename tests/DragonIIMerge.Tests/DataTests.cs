@@ -149,7 +149,7 @@ namespace App.Tests
 
             Assert.Equal(new[] { "IBP-160", "160-350", "350-500", "500-650", "650-1000", "1000+" }, inF.Select(c => c.Name));
             Assert.Equal((160.0, 350.0), (inF[1].StartTemp, inF[1].EndTemp));
-            Assert.Equal((160 - 32) / 1.8, inC[1].StartTemp, 6);
+            Assert.Equal(71.1, inC[1].StartTemp, 1e-9);
             Assert.Equal(YieldCalculator.ReferenceTemp, inC[5].EndTemp);
             // 160 F lies between 5 % (155.7 F) and 6 % (177.3 F)
             Assert.Equal(5 + (160 - 155.7) / (177.3 - 155.7), inF[0].WeightPercent, 6);
@@ -194,10 +194,10 @@ namespace App.Tests
                 var read = YieldCalculator.LoadCuts(true, path);
                 Assert.Equal(cuts.Select(c => (c.Name, c.StartTemp, c.EndTemp)), read.Select(c => (c.Name, c.StartTemp, c.EndTemp)));
 
-                // read in the other unit: converted, except the open end
+                // read in the other unit: converted to one decimal, except the open end
                 var inF = YieldCalculator.LoadCuts(false, path);
                 Assert.Equal(-40.9, inF[0].StartTemp, 1e-9);
-                Assert.Equal(347.45, inF[0].EndTemp, 1e-9);
+                Assert.Equal(347.45, inF[0].EndTemp, 0.051);
                 Assert.Equal((500.0, 0.0), (inF[2].StartTemp, inF[2].EndTemp));
             }
             finally

@@ -63,15 +63,15 @@ namespace App
                 {
                     if (useCelsius)
                     {
-                        cut.StartTemp = ApplicationHelpers.ConvertToCelsius(cut.StartTemp);
+                        cut.StartTemp = ApplicationHelpers.ConvertToCelsius(cut.StartTemp, ProfileSeries.DefaultDecimals);
                         if (cut.EndTemp != ReferenceTemp)
-                            cut.EndTemp = ApplicationHelpers.ConvertToCelsius(cut.EndTemp);
+                            cut.EndTemp = ApplicationHelpers.ConvertToCelsius(cut.EndTemp, ProfileSeries.DefaultDecimals);
                     }
                     else
                     {
-                        cut.StartTemp = ApplicationHelpers.ConvertToFahrenheit(cut.StartTemp);
+                        cut.StartTemp = ApplicationHelpers.ConvertToFahrenheit(cut.StartTemp, ProfileSeries.DefaultDecimals);
                         if (cut.EndTemp != ReferenceTemp)
-                            cut.EndTemp = ApplicationHelpers.ConvertToFahrenheit(cut.EndTemp);
+                            cut.EndTemp = ApplicationHelpers.ConvertToFahrenheit(cut.EndTemp, ProfileSeries.DefaultDecimals);
                     }
                 }
                 list.Add(cut);
