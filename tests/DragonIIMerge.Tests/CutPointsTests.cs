@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -12,7 +12,6 @@ namespace App.Tests
     // driven through their event handlers; message boxes and file dialogs are answered as a user would.
     public class CutPointsTests : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly string appIni, cutPoints, carbonCuts;
         private readonly MainForm3 form;
         private readonly DataGridView grid;
@@ -26,7 +25,7 @@ namespace App.Tests
             Settings.SimdisDataSource = "DragonII";
             Settings.SimdisResultsInDegF = false;
             form = new MainForm3();
-            grid = (DataGridView)Get(form, "filterGrid");
+            grid = Get<DataGridView>(form, "filterGrid");
         }
 
         public void Dispose()
@@ -40,49 +39,9 @@ namespace App.Tests
             SessionState.Library = null;
         }
 
-        private static object Get(object o, string field) { return o.GetType().GetField(field, Any).GetValue(o); }
-
-        private static void Click(object o, string handler) { o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty }); }
-
-        // Runs the action and answers each message box or file dialog it opens with the next answer
-        // (a button text, or "file:" and a file name); returns the texts of the message boxes.
-        private static List<string> Answer(Action action, params string[] answers)
-        {
-            var queue = new Queue<string>(answers);
-            var texts = new List<string>();
-            var done = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm3 || f is MainForm2) && done.Add(f)).ToList())
-                    {
-                        string answer = queue.Dequeue();
-                        if (answer.StartsWith("file:"))
-                            box.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer.Substring(5);
-                        else
-                            texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                        box.Controls.OfType<Button>().First(b => new[] { answer, "Save", "Open" }.Contains(b.Text.Replace("&", ""))).PerformClick();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            Assert.Empty(queue);
-            return texts;
-        }
-
         private static string[] Column(DataGridView g, int column)
         {
             return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        private static void LoadAndMerge()
-        {
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data");
-            SessionState.Assay = new CrudeAssay(Path.Combine(data, "dha_dragon1.txt"), Settings.DhaDataSource);
-            SessionState.Options = new ProfileSource(Path.Combine(data, "simdis_dragon2.txt"), Settings.SimdisDataSource);
-            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
         }
 
         private void Type(int row, int column, string text)
@@ -95,16 +54,16 @@ namespace App.Tests
         [Fact]
         public void GenerateBuildsCutRangesFromStartEndAndStep()
         {
-            var start = (TextBox)Get(form, "startTextBox");
-            var errors = (ErrorProvider)Get(form, "errorProvider");
+            var start = Get<TextBox>(form, "startTextBox");
+            var errors = Get<ErrorProvider>(form, "errorProvider");
             start.Text = "abc";
             Assert.NotEmpty(errors.GetError(start));
             Assert.Equal(AppTheme.BadTextBoxBackColor, start.BackColor);
-            Assert.Equal(AppTheme.DirtyColor, ((Button)Get(form, "editButton")).BackColor);
+            Assert.Equal(AppTheme.DirtyColor, Get<Button>(form, "editButton").BackColor);
 
             start.Text = "100";
-            ((TextBox)Get(form, "endTextBox")).Text = "250";
-            ((TextBox)Get(form, "nameTextBox")).Text = "40";
+            Get<TextBox>(form, "endTextBox").Text = "250";
+            Get<TextBox>(form, "nameTextBox").Text = "40";
             Assert.Empty(errors.GetError(start));
             Click(form, "OnSaveClick");
 
@@ -118,17 +77,17 @@ namespace App.Tests
             Action generate = () => Click(form, "OnSaveClick");
             foreach (var input in new[] { new[] { "300", "200", "10" }, new[] { "100", "200", "0" }, new[] { "100", "200", "150" } })
             {
-                ((TextBox)Get(form, "startTextBox")).Text = input[0];
-                ((TextBox)Get(form, "endTextBox")).Text = input[1];
-                ((TextBox)Get(form, "nameTextBox")).Text = input[2];
-                Assert.Single(Answer(generate, "OK"));
+                Get<TextBox>(form, "startTextBox").Text = input[0];
+                Get<TextBox>(form, "endTextBox").Text = input[1];
+                Get<TextBox>(form, "nameTextBox").Text = input[2];
+                Assert.Single(AnswerInTurn(generate, "OK"));
                 Assert.Equal(0, grid.RowCount);
             }
             form.FillGridRows(new List<Cut> { new Cut { Name = "kept", StartTemp = 1, EndTemp = 2 } }, true);
-            ((TextBox)Get(form, "nameTextBox")).Text = "50";
-            Answer(generate, "No");
+            Get<TextBox>(form, "nameTextBox").Text = "50";
+            AnswerInTurn(generate, "No");
             Assert.Equal(new[] { "kept" }, Column(grid, 0));
-            Answer(generate, "Yes");
+            AnswerInTurn(generate, "Yes");
             Assert.Equal(new[] { "100", "150" }, Column(grid, 1));
         }
 
@@ -151,7 +110,7 @@ namespace App.Tests
         {
             form.FillGridRows(new List<Cut> { new Cut { Name = "light", StartTemp = 0, EndTemp = 100 }, new Cut { Name = "rest", StartTemp = 100, EndTemp = YieldCalculator.ReferenceTemp } }, true);
 
-            Assert.Equal(new[] { "Done." }, Answer(() => Click(form, "OnExportClick"), "OK"));
+            Assert.Equal(new[] { "Done." }, AnswerInTurn(() => Click(form, "OnExportClick"), "OK"));
             Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CutPointsIniPath));
 
             Settings.SimdisResultsInDegF = true;
@@ -160,7 +119,7 @@ namespace App.Tests
             Assert.Equal(new[] { "light", "rest" }, Column(grid, 0));
             Assert.Equal(new[] { "32", "212" }, Column(grid, 1));
             Assert.Equal(new[] { "212", YieldCalculator.ReferenceTemp.ToString() }, Column(grid, 2));
-            Assert.Equal(form.GetUnitName(false), ((TextBox)Get(form, "searchTextBox")).Text);
+            Assert.Equal(form.GetUnitName(false), Get<TextBox>(form, "searchTextBox").Text);
         }
 
         [Fact]
@@ -171,13 +130,13 @@ namespace App.Tests
             try
             {
                 form.FillGridRows(new List<Cut> { new Cut { Name = "mid", StartTemp = 100, EndTemp = 200 } }, true);
-                Answer(() => Click(form, "OnSaveFileClick"), "file:cutpoints-test.ini", "OK");
+                AnswerInTurn(() => Click(form, "OnSaveFileClick"), "file:cutpoints-test.ini", "OK");
                 Assert.Contains("InDegC=True", File.ReadAllText(exported));
 
                 Settings.SimdisResultsInDegF = true;
-                Answer(() => Click(form, "OnImportClick"), "Yes", "file:cutpoints-test.ini", "OK");
+                AnswerInTurn(() => Click(form, "OnImportClick"), "Yes", "file:cutpoints-test.ini", "OK");
                 Assert.Equal(new[] { "212" }, Column(grid, 1));
-                Answer(() => Click(form, "OnImportClick"), "No", "file:cutpoints-test.ini", "OK");
+                AnswerInTurn(() => Click(form, "OnImportClick"), "No", "file:cutpoints-test.ini", "OK");
                 Assert.Equal(new[] { "212", "212" }, Column(grid, 1));
                 Assert.Equal(new[] { "392", "392" }, Column(grid, 2));
             }
@@ -191,7 +150,7 @@ namespace App.Tests
         public void RowsAreAddedInsertedDeletedAndClearedAndTheButtonsComeBackAfterAnEdit()
         {
             var rowButtons = new[] { "addRowButton", "moveDownButton", "moveDownButton2", "applyFilterButton", "applyButton", "helpButtonTwo", "helpButtonOne" }
-                .Select(b => (Button)Get(form, b)).ToList();
+                .Select(b => Get<Button>(form, b)).ToList();
             form.FillGridRows(new List<Cut> { new Cut { Name = "a", StartTemp = 0, EndTemp = 100 } }, true);
             grid.CurrentCell = grid.Rows[0].Cells[0];
 
@@ -215,7 +174,7 @@ namespace App.Tests
             Click(form, "OnDeleteRowClick");
             Assert.Equal(new[] { "above", "a", "last" }, Column(grid, 0));
 
-            Answer(() => Click(form, "OnClearGridClick"), "Yes");
+            AnswerInTurn(() => Click(form, "OnClearGridClick"), "Yes");
             Assert.Equal(0, grid.RowCount);
         }
 
@@ -247,26 +206,26 @@ namespace App.Tests
         [Fact]
         public void CarbonNumberEditorLoadsInEitherUnitEditsSavesReloadsAndSendsItsTable()
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "cutpoints", "CarbonNumberCutPoints.ini"), AppPaths.CarbonNumberCutPointsIniPath, true);
+            File.Copy(Sample("cutpoints", "CarbonNumberCutPoints.ini"), AppPaths.CarbonNumberCutPointsIniPath, true);
             using (var editor = new MainForm2())
             {
                 editor.Show();
-                var cuts = (DataGridView)Get(editor, "TemperatureGrid");
+                var cuts = Get<DataGridView>(editor, "TemperatureGrid");
                 Assert.Equal(new[] { "C5", "C6" }, Column(cuts, 0));
                 Assert.Equal(new[] { "0", "50" }, Column(cuts, 1));
-                ((RadioButton)Get(editor, "SecondaryRadio")).Checked = true;
+                Get<RadioButton>(editor, "SecondaryRadio").Checked = true;
                 Assert.Equal(new[] { "32", "122" }, Column(cuts, 1));
-                ((RadioButton)Get(editor, "PrimaryRadio")).Checked = true;
+                Get<RadioButton>(editor, "PrimaryRadio").Checked = true;
 
                 Click(editor, "EditRowButton_Click");
                 Assert.False(cuts.Columns[1].ReadOnly);
                 cuts.Rows[1].Cells[2].Value = "bad";
-                Answer(() => Click(editor, "ApplyButton_Click"), "OK");
+                AnswerInTurn(() => Click(editor, "ApplyButton_Click"), "OK");
                 Assert.DoesNotContain("InDegC=True", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
 
                 cuts.Rows[1].Cells[2].Value = "120";
                 cuts.Rows[1].ErrorText = string.Empty;
-                Answer(() => Click(editor, "ApplyButton_Click"), "OK");
+                AnswerInTurn(() => Click(editor, "ApplyButton_Click"), "OK");
                 Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
                 Assert.Contains("EndTemp=120", File.ReadAllText(AppPaths.CarbonNumberCutPointsIniPath));
 
@@ -275,9 +234,9 @@ namespace App.Tests
                 Assert.Equal(new[] { "0", "50" }, Column(cuts, 1));
 
                 form.FillGridRows(new List<Cut> { new Cut { Name = "gas", StartTemp = -100, EndTemp = 0 } }, true);
-                Answer(() => Click(editor, "ConfirmButton_Click"), "No", "OK");
+                AnswerInTurn(() => Click(editor, "ConfirmButton_Click"), "No", "OK");
                 Assert.Equal(new[] { "gas", "C5", "C6" }, Column(grid, 0));
-                Answer(() => Click(editor, "ConfirmButton_Click"), "Yes", "OK");
+                AnswerInTurn(() => Click(editor, "ConfirmButton_Click"), "Yes", "OK");
                 Assert.Equal(new[] { "C5", "C6" }, Column(grid, 0));
                 Assert.Equal(new[] { "50", "120" }, Column(grid, 2));
                 editor.Close();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -36,27 +37,13 @@ namespace App.Tests
             SessionState.Library = null;
         }
 
-        private static string Sample(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "data", name);
-        }
-
-        // both files loaded and merged as MainController.LoadFirstFile / LoadSecondFile / MergeData do
-        private static ProfileSeries LoadAndMerge()
-        {
-            SessionState.Assay = new CrudeAssay(Sample("dha_dragon1.txt"), Settings.DhaDataSource);
-            SessionState.Options = new ProfileSource(Sample("simdis_dragon2.txt"), Settings.SimdisDataSource);
-            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
-            return SessionState.Library;
-        }
-
         [Fact]
         public void DhaResultsAreReadForEachDhaSource()
         {
             foreach (var source in new[] { new[] { "DragonI", "dha_dragon1.txt", "CRUDE-0425" }, new[] { "DragonII", "dha_dragon2.txt", "CRUDE-0425-B" } })
             {
                 Settings.DhaDataSource = source[0];
-                var assay = new CrudeAssay(Sample(source[1]), Settings.DhaDataSource);
+                var assay = new CrudeAssay(Sample("data", source[1]), Settings.DhaDataSource);
 
                 Assert.Equal(source[2], assay.Header);
                 Assert.Equal(16, assay.Components.Count);
@@ -82,7 +69,7 @@ namespace App.Tests
             foreach (var source in new[] { new[] { "Simdis2000", "simdis_2000.txt" }, new[] { "DragonI", "simdis_dragon1.txt" }, new[] { "DragonII", "simdis_dragon2.txt" } })
             {
                 Settings.SimdisDataSource = source[0];
-                var simdis = new ProfileSource(Sample(source[1]), Settings.SimdisDataSource);
+                var simdis = new ProfileSource(Sample("data", source[1]), Settings.SimdisDataSource);
 
                 Assert.Equal("CRUDE-0425", simdis.SourceName);
                 // IBP row at the IBP definition (0.5 %), 1 ... 99 %, the FBP row ends the table
@@ -215,8 +202,8 @@ namespace App.Tests
             try
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                var nonane = new CrudeAssay(Sample("dha_dragon2.txt"), "DragonII").Components.Last();
-                var simdis = new ProfileSource(Sample("simdis_dragon1.txt"), "DragonI").RawPoints;
+                var nonane = new CrudeAssay(Sample("data", "dha_dragon2.txt"), "DragonII").Components.Last();
+                var simdis = new ProfileSource(Sample("data", "simdis_dragon1.txt"), "DragonI").RawPoints;
                 ResultFile.WriteText(0, "Naphtha", path);
                 ResultFile.WriteValue(0, 175.25, path);
                 ResultFile.WriteCheckedValue(0, 260.5, path);
@@ -237,12 +224,12 @@ namespace App.Tests
         public void ReportWithoutTheHeaderLinesGivesNoData()
         {
             // a SimDis report read as DHA results, a DHA report read as SimDis results
-            var assay = new CrudeAssay(Sample("simdis_2000.txt"), "DragonI");
+            var assay = new CrudeAssay(Sample("data", "simdis_2000.txt"), "DragonI");
             Assert.Null(assay.Header);
             Assert.Null(assay.Components);
             Assert.Null(assay.Points);
 
-            var simdis = new ProfileSource(Sample("dha_dragon2.txt"), "Simdis2000");
+            var simdis = new ProfileSource(Sample("data", "dha_dragon2.txt"), "Simdis2000");
             Assert.Null(simdis.SourceName);
             Assert.Null(simdis.NormalizedPoints);
         }
@@ -250,7 +237,7 @@ namespace App.Tests
         [Fact]
         public void MissingFilesGiveNoData()
         {
-            var missing = Sample("missing.txt");
+            var missing = Sample("data", "missing.txt");
             Assert.Null(new CrudeAssay(missing, "DragonII").Components);
             Assert.Null(new ProfileSource(missing, "DragonII").NormalizedPoints);
             Assert.Null(new YieldCalculator(true, missing).Cuts);
@@ -260,9 +247,9 @@ namespace App.Tests
         [Fact]
         public void SimdisTemperaturesAreReadInTheUnitTheSettingsName()
         {
-            var inC = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+            var inC = new ProfileSource(Sample("data", "simdis_dragon2.txt"), "DragonII").RawPoints[12];
             Settings.SimdisResultsInDegF = true;
-            var inF = new ProfileSource(Sample("simdis_dragon2.txt"), "DragonII").RawPoints[12];
+            var inF = new ProfileSource(Sample("data", "simdis_dragon2.txt"), "DragonII").RawPoints[12];
 
             Assert.Equal((12.0, 150.0, 302.0), (inC.WeightPercentOff, inC.DegC, inC.DegF));
             Assert.Equal((12.0, 150.0), (inF.WeightPercentOff, inF.DegF));

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -16,7 +16,6 @@ namespace App.Tests
         // grid columns
         const int Active = 0, Name = 1, RI = 2, Group = 3, MW = 4, Octane = 9;
 
-        static readonly string DataDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "library");
         readonly string[] saved;
         ComponentLibraryForm form;
 
@@ -36,15 +35,12 @@ namespace App.Tests
             }
         }
 
-        DataGridView Grid => Field<DataGridView>("glibMasterAdvanced");
-        T Field<T>(string name) => (T)typeof(ComponentLibraryForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        void Click(string handler) =>
-            typeof(ComponentLibraryForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        DataGridView Grid => Get<DataGridView>(form, "glibMasterAdvanced");
 
         void Open()
         {
-            File.Copy(Path.Combine(DataDir, "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
-            File.Copy(Path.Combine(DataDir, "MasterLibrary.cmlib"), AppPaths.MasterComponentLibraryRestorePath, true);
+            File.Copy(Sample("library", "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
+            File.Copy(Sample("library", "MasterLibrary.cmlib"), AppPaths.MasterComponentLibraryRestorePath, true);
             form = new ComponentLibraryForm();
             form.Show();   // runs UI_Load
         }
@@ -57,26 +53,6 @@ namespace App.Tests
             Grid.EditingControl.Text = text;
             Grid.EndEdit();
             return Grid.Rows[row].Cells[column].ErrorText;
-        }
-
-        /// <summary>Runs an action while answering every message box it shows; returns how many were shown.</summary>
-        int Answering(DialogResult answer, Action action)
-        {
-            int shown = 0;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        shown++;
-                        box.DialogResult = answer;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
         }
 
         string Cell(int row, int column) => Convert.ToString(Grid.Rows[row].Cells[column].Value);
@@ -97,27 +73,27 @@ namespace App.Tests
             Assert.True(Grid.Rows[NHeptane].ReadOnly);   // inactive: grey and locked
             Assert.Equal(System.Drawing.Color.LightGray, Grid.Rows[NHeptane].Cells[Name].Style.BackColor);
             Assert.True(Grid.ReadOnly);                  // view mode
-            Assert.Equal(AppPaths.MasterComponentLibraryPath, Field<Label>("labelFilePathGiven").Text);
-            Assert.Contains("10", Field<Label>("labelRowCountGiven").Text);
+            Assert.Equal(AppPaths.MasterComponentLibraryPath, Get<Label>(form, "labelFilePathGiven").Text);
+            Assert.Contains("10", Get<Label>(form, "labelRowCountGiven").Text);
         }
 
         [Fact]
         public void ClassButtonsCarbonNumberAndActiveOnlyFilterTheRows()
         {
             Open();
-            Click("OnToggleShowAromatics");
-            Click("OnToggleShowNaphthenes");
+            Click(form, "OnToggleShowAromatics");
+            Click(form, "OnToggleShowNaphthenes");
             Assert.Equal(new[] { true, true, true, true, true, false, false, true, false, true }, Visible());
 
-            Click("OnToggleShowAromatics");
-            Click("OnToggleShowNaphthenes");
-            ComboBox carbons = Field<ComboBox>("comboboxComponentGroup");
+            Click(form, "OnToggleShowAromatics");
+            Click(form, "OnToggleShowNaphthenes");
+            ComboBox carbons = Get<ComboBox>(form, "comboboxComponentGroup");
             Assert.Equal(10, carbons.Items.Count);   // "None", 1..9
             carbons.SelectedItem = 6;
             Assert.Equal(new[] { false, false, false, true, true, true, true, false, false, false }, Visible());
 
             carbons.SelectedIndex = 0;
-            Field<CheckBox>("checkBoxOnlyShowActive").Checked = true;
+            Get<CheckBox>(form, "checkBoxOnlyShowActive").Checked = true;
             Assert.Equal(new[] { true, true, true, true, true, true, true, false, true, true }, Visible());
         }
 
@@ -125,14 +101,14 @@ namespace App.Tests
         public void EditModeMarksBadCellsAndABadCellBlocksSave()
         {
             Open();
-            Click("OnEditMode");
+            Click(form, "OnEditMode");
             Assert.False(Grid.ReadOnly);
             Assert.True(Grid.Rows[NHeptane].ReadOnly);
 
             Assert.NotEqual("", Type(Isopentane, MW, "-72.15"));
             Assert.NotEqual("", Grid.Rows[Isopentane].ErrorText);
             string before = File.ReadAllText(AppPaths.MasterComponentLibraryPath);
-            Assert.Equal(1, Answering(DialogResult.OK, () => Click("OnWriteToMasterComponentLibrary")));
+            Assert.Single(AnswerAll("OK", () => Click(form, "OnWriteToMasterComponentLibrary")).Seen);
             Assert.Equal(before, File.ReadAllText(AppPaths.MasterComponentLibraryPath));
 
             Assert.Equal("", Type(Isopentane, MW, "72.15"));
@@ -143,7 +119,7 @@ namespace App.Tests
         public void CellRulesOfEachColumn()
         {
             Open();
-            Click("OnEditMode");
+            Click(form, "OnEditMode");
 
             Assert.NotEqual("", Type(Isopentane, RI, "500"));        // RI of n-Pentane (active)
             Assert.Equal("", Type(Isopentane, RI, "700"));           // RI of n-Heptane, which is inactive
@@ -165,7 +141,7 @@ namespace App.Tests
             // n-paraffin groups are unique, and an n-paraffin's name, RI and group are locked (a message box says so)
             Assert.NotEqual("", Type(Isopentane, Group, "A6"));      // the group of n-Hexane
             Grid.CurrentCell = Grid.Rows[NPentane].Cells[RI];
-            Assert.Equal(1, Answering(DialogResult.OK, () => Grid.BeginEdit(true)));
+            Assert.Single(AnswerAll("OK", () => Grid.BeginEdit(true)).Seen);
             Assert.False(Grid.IsCurrentCellInEditMode);
         }
 
@@ -205,40 +181,40 @@ namespace App.Tests
         public void SelectingARowEnablesDeleteOrUndoAndNewAddsARecord()
         {
             Open();
-            Click("OnEditMode");
-            Button delete = Field<Button>("buttonDeleteRecord"), undo = Field<Button>("buttonUndoLast");
+            Click(form, "OnEditMode");
+            Button delete = Get<Button>(form, "buttonDeleteRecord"), undo = Get<Button>(form, "buttonUndoLast");
 
             Grid.CurrentCell = Grid.Rows[Toluene].Cells[Name];     // a click on a cell selects its row
             Assert.True(delete.Enabled);
-            Click("OnDeleteRecord");
+            Click(form, "OnDeleteRecord");
             Assert.Equal("NO", Cell(Toluene, Active));
 
             Grid.CurrentCell = Grid.Rows[Benzene].Cells[Name];
             Grid.CurrentCell = Grid.Rows[Toluene].Cells[Name];
             Assert.True(undo.Enabled);
             Assert.False(delete.Enabled);
-            Click("OnUndoDelete");
+            Click(form, "OnUndoDelete");
             Assert.Equal("YES", Cell(Toluene, Active));
             Assert.False(Grid.Rows[Toluene].ReadOnly);
 
-            Click("OnAddNewRecord");
+            Click(form, "OnAddNewRecord");
             Assert.Equal(11, Grid.Rows.Count);
             Assert.Equal("YES", Cell(10, Active));
             Assert.Equal("0", Cell(10, Octane));
-            Assert.True(Field<Button>("buttonSaveChanges").Enabled);
+            Assert.True(Get<Button>(form, "buttonSaveChanges").Enabled);
         }
 
         [Fact]
         public void SaveWritesTheLibrarySortedAndItReadsBackTheSameThenReload()
         {
             Open();
-            Click("OnEditMode");
-            Click("OnAddNewRecord");
+            Click(form, "OnEditMode");
+            Click(form, "OnAddNewRecord");
             foreach (var (column, text) in new[] { (Name, "n-Octane"), (RI, "800"), (Group, "A8"), (MW, "114.23"), (5, "0.7068"), (6, "1"), (7, "125.7"), (8, "258.2") })
                 Assert.Equal("", Type(10, column, text));
             Type(Cyclohexane, Group, "N6");
 
-            Click("OnWriteToMasterComponentLibrary");
+            Click(form, "OnWriteToMasterComponentLibrary");
 
             var records = ComponentLibrary.ParseComponentRecords(AppPaths.MasterComponentLibraryPath);
             Assert.Equal(11, records.Count);
@@ -255,8 +231,8 @@ namespace App.Tests
             Assert.False(File.Exists(AppPaths.MasterComponentLibraryPath.Replace(".cml", ".tmp")));
             Assert.True(Grid.ReadOnly);
 
-            File.Copy(Path.Combine(DataDir, "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
-            Click("OnUpdateGridView");
+            File.Copy(Sample("library", "ComponentLibrary.cmlib"), AppPaths.MasterComponentLibraryPath, true);
+            Click(form, "OnUpdateGridView");
             Assert.Equal(10, Grid.Rows.Count);
             Assert.Equal("Ethanol", Cell(0, Name));
         }
@@ -266,11 +242,11 @@ namespace App.Tests
         {
             Open();
             string before = File.ReadAllText(AppPaths.MasterComponentLibraryPath);
-            Assert.Equal(1, Answering(DialogResult.No, () => Click("OnRestoreMasterComponentLibrary")));
+            Assert.Single(AnswerAll("No", () => Click(form, "OnRestoreMasterComponentLibrary")).Seen);
             Assert.Equal(before, File.ReadAllText(AppPaths.MasterComponentLibraryPath));
             Assert.Equal(10, Grid.Rows.Count);
 
-            Assert.Equal(1, Answering(DialogResult.Yes, () => Click("OnRestoreMasterComponentLibrary")));
+            Assert.Single(AnswerAll("Yes", () => Click(form, "OnRestoreMasterComponentLibrary")).Seen);
             Assert.Equal(3, Grid.Rows.Count);
             Assert.Equal(new[] { "n-Pentane", "n-Hexane", "n-Heptane" },
                 ComponentLibrary.ParseComponentRecords(AppPaths.MasterComponentLibraryPath).Select(r => r.ComponentName));

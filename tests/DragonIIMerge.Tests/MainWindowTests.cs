@@ -1,11 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -22,16 +21,6 @@ namespace App.Tests
             SessionState.Assay = null;
             SessionState.Options = null;
             SessionState.Library = null;
-        }
-
-        private static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static string Sample(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "mainform", name);
         }
 
         // A shown main window with no data loaded.
@@ -55,13 +44,13 @@ namespace App.Tests
         // holds the other sample first and this file second.
         private static void OpenRecent(MainForm3 form, string recentItem, string section, string file)
         {
-            string other = Sample(file == "dha.txt" ? "simdis.txt" : "dha.txt");
+            string other = Sample("mainform", file == "dha.txt" ? "simdis.txt" : "dha.txt");
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, null, null);
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "0", other);
-            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample(file));
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample("mainform", file));
             Get<ToolStripMenuItem>(form, "fileMenu").ShowDropDown();
             ToolStripMenuItem recent = Get<ToolStripMenuItem>(form, recentItem);
-            Assert.Equal(new[] { other, Sample(file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            Assert.Equal(new[] { other, Sample("mainform", file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
             recent.DropDownItems[1].PerformClick();
         }
 
@@ -78,55 +67,6 @@ namespace App.Tests
             MainForm3 form = OpenWindowWithBothFiles();
             Get<Button>(form, "cleanMarkButton").PerformClick();
             return form;
-        }
-
-        // Answers every modal dialog while it lives and keeps what it saw: a message box's text (answered with the
-        // button named Answer, else closed), a file dialog's "folder|" (FileToOpen typed in and opened, else
-        // cancelled), another dialog's caption (closed).
-        private sealed class Dialogs : IDisposable
-        {
-            private readonly Timer timer = new Timer();
-            public readonly List<string> Seen = new List<string>();
-            public string Answer = "OK";
-            public string FileToOpen;
-
-            public Dialogs()
-            {
-                timer.Interval = 50;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                        if (message != null)
-                        {
-                            Seen.Add((string)message.GetValue(dialog));
-                            dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == Answer)?.PerformClick();
-                        }
-                        else if (owner != null && owner.GetValue(dialog) is FileDialog fileDialog)
-                        {
-                            Seen.Add(fileDialog.InitialDirectory + "|");
-                            if (FileToOpen == null) { dialog.Close(); continue; }
-                            Label name = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
-                            dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox))
-                                .OrderBy(c => Math.Abs(c.Top - name.Top)).First().Text = FileToOpen;
-                            dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                        }
-                        else
-                        {
-                            Seen.Add(dialog.Text);
-                        }
-                        if (dialog.Visible) dialog.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
 
         [Fact]
@@ -171,21 +111,21 @@ namespace App.Tests
             string folder = IniFileApi.ReadIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder");
             try
             {
-                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Sample("dha.txt"));
+                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Sample("mainform", "dha.txt"));
                 IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", null, null);
-                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Sample("simdis.txt"));
-                dialogs.FileToOpen = Sample("dha.txt");
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Sample("mainform", "simdis.txt"));
+                dialogs.FileToOpen = Sample("mainform", "dha.txt");
                 using (MainForm3 form = OpenWindow())
                 {
                     Get<Button>(form, "cleanButton").PerformClick();
 
-                    Assert.Equal(new[] { Path.GetDirectoryName(Sample("dha.txt")) + "|" }, dialogs.Seen);
+                    Assert.Equal(new[] { Path.GetDirectoryName(Sample("mainform", "dha.txt")) + "|" }, dialogs.Seen);
                     Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
                     Assert.Equal(16, form.resultsGrid.Rows.Count);
                     Assert.True(form.detailsGrid.Rows.Count > 10);
                     Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
-                    Assert.Equal(Sample("dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
-                    Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
+                    Assert.Equal(Sample("mainform", "dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
+                    Assert.Equal(Sample("mainform", "simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
                     Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
                     Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
                     Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
@@ -227,7 +167,7 @@ namespace App.Tests
 
                 Assert.True(form.sortGrid.Rows.Count > 10);
                 Assert.Equal(form.sortGrid.Rows.Count, form.primaryChart.Series[1].Count);
-                Assert.Equal(Sample("simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
+                Assert.Equal(Sample("mainform", "simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
                 Assert.False(Get<ToolStripMenuItem>(form, "detailItem").Available);
                 Assert.Equal("pgeSimdisResults", form.resultsTabs.SelectedTab.Name);
                 Assert.Equal("Open a DHA file", form.statusLabel.Text);
@@ -365,8 +305,7 @@ namespace App.Tests
 
                 VScrollBar spacer = Get<VScrollBar>(form, "scrollBar");
                 spacer.Value = 40;
-                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(spacer, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, 40) });
+                Invoke(spacer, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, 40));
                 Assert.Equal(40, form.Percentage);
                 Assert.Equal(40f, form.layoutPanel.RowStyles[0].Height);
                 Assert.Equal(5f, form.layoutPanel.RowStyles[3].Height);

@@ -1,11 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -15,9 +15,8 @@ namespace App.Tests
         public void MergedSampleIsSavedAsPdfFromTheMainWindow()
         {
             string appIni = File.ReadAllText(AppPaths.AppIniPath);
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "report");
             string results = Path.Combine(AppPaths.AppDirectory, "ReportResults");
-            System.Windows.Forms.Timer saveClicker = new System.Windows.Forms.Timer { Interval = 50 };
+            Dialogs saveAnswer = null;
             try
             {
                 Settings.DhaDataSource = "DragonI";
@@ -30,15 +29,13 @@ namespace App.Tests
                 {
                     form.Show();
                     Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
-                    MainController.LoadFirstFile(Path.Combine(data, "dha.txt"));
-                    MainController.LoadSecondFile(Path.Combine(data, "simdis.txt"));
-                    ButtonOf(form, "cleanMarkButton").PerformClick(); // Merge
+                    MainController.LoadFirstFile(Sample("report", "dha.txt"));
+                    MainController.LoadSecondFile(Sample("report", "simdis.txt"));
+                    Get<Button>(form, "cleanMarkButton").PerformClick(); // Merge
 
                     // the save dialog proposes the report path: answer Save
-                    saveClicker.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).SelectMany(f => f.Controls.OfType<Button>())
-                        .FirstOrDefault(b => b.Text == "Save")?.PerformClick();
-                    saveClicker.Start();
-                    ((ToolStripMenuItem)typeof(MainForm3).GetField("saveMenuItem", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form)).PerformClick();
+                    saveAnswer = new Dialogs { FileToOpen = string.Empty };
+                    Get<ToolStripMenuItem>(form, "saveMenuItem").PerformClick();
                 }
 
                 string pdf = Directory.GetFiles(results, "CRUDE-0425-*-Report.pdf", SearchOption.AllDirectories).Single();
@@ -46,7 +43,7 @@ namespace App.Tests
                 string text = File.ReadAllText(pdf, Encoding.GetEncoding(1252));
                 Assert.StartsWith("%PDF-", text);
                 Assert.Contains("(DhaSampleName: CRUDE-0425)", text);
-                Assert.Contains("(SimdisFile: " + Path.Combine(data, "simdis.txt") + ")", text);
+                Assert.Contains("(SimdisFile: " + Sample("report", "simdis.txt") + ")", text);
                 Assert.Contains("(StartGapResult: Merge: PASSED)", text);
                 Assert.Contains("(DistillationPointDataSet1)", text);
                 Assert.Contains("(WeightPercentOff)", text);
@@ -55,18 +52,13 @@ namespace App.Tests
             }
             finally
             {
-                saveClicker.Dispose();
+                saveAnswer?.Dispose();
                 File.WriteAllText(AppPaths.AppIniPath, appIni);
                 SessionState.Assay = null;
                 SessionState.Options = null;
                 SessionState.Library = null;
                 if (Directory.Exists(results)) Directory.Delete(results, true);
             }
-        }
-
-        private static Button ButtonOf(Form form, string name)
-        {
-            return (Button)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         [Fact]

@@ -3,12 +3,12 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -50,11 +50,11 @@ namespace App.Tests
                 component.SelectedItem = "n-Octane";
                 Assert.Equal(125.7.ToString(), Get<TextBox>(form, "boilingPointCelsiusTextBox").Text);
                 Get<TextBox>(form, "fourthValueTextBox").Text = 1.05.ToString();
-                refused = Answer(DialogResult.OK, () => Click(form, "saveDataButton"));
+                refused = AnswerAll("OK", () => Press(form, "saveDataButton")).Seen.SingleOrDefault();
                 Assert.Equal("n-Nonane", Settings.MergeComponent);
                 Get<TextBox>(form, "fourthValueTextBox").Text = 0.95.ToString();
-                Assert.Null(Answer(DialogResult.OK, () => Click(form, "saveDataButton")));
-                Assert.Null(Answer(DialogResult.Yes, () => Click(form, "closeButton"))); // saved: closes without asking
+                Assert.Null(AnswerAll("OK", () => Press(form, "saveDataButton")).Seen.SingleOrDefault());
+                Assert.Null(AnswerAll("Yes", () => Press(form, "closeButton")).Seen.SingleOrDefault()); // saved: closes without asking
             });
             Assert.Contains("recovery limit", refused);
             Assert.Equal("n-Octane", Settings.MergeComponent);
@@ -74,8 +74,8 @@ namespace App.Tests
                 PickColor(form, "firstColorLabel", Color.Green);
                 Get<CheckBox>(form, "firstChartOptionCheckBox").Checked = !showName;
                 Get<CheckBox>(form, "chartRefreshCheckBox").Checked = !reverse;
-                Click(form, "saveChartButton");
-                Click(form, "closeButton");
+                Press(form, "saveChartButton");
+                Press(form, "closeButton");
             });
             Assert.Equal(ColorTranslator.ToWin32(Color.Green).ToString(), Ini("UISettings", "DHADataColor"));
             Assert.Equal(!showName, ChartSettings.ShowDhaFileNameOnCharts);
@@ -94,12 +94,12 @@ namespace App.Tests
                 Show(form, "folderTabPage");
                 var box = Get<TextBox>(form, "thirdFolderTextBox");
                 box.Text = folder + "-missing";
-                refused = Answer(DialogResult.OK, () => Click(form, "saveFolderButton"));
+                refused = AnswerAll("OK", () => Press(form, "saveFolderButton")).Seen.SingleOrDefault();
                 box.Text = folder;
                 Get<RadioButton>(form, "formatRadioButton4").Checked = true;
                 Get<CheckBox>(form, "folderOptionCheckBox").Checked = true;
-                Click(form, "saveFolderButton");
-                Click(form, "closeButton");
+                Press(form, "saveFolderButton");
+                Press(form, "closeButton");
             });
             string path = ReportPaths.BuildReportPath(SettingsEnums.LogLevel.First);
             Directory.Delete(folder);
@@ -121,14 +121,14 @@ namespace App.Tests
                 Get<TextBox>(form, "saveFolderTextBox").Text = "/data/pairs";
                 Get<TextBox>(form, "suffixTextBox").Text = "pairs";
                 Get<TextBox>(form, "copyFolderTextBox").Text = "tab";
-                refused = Answer(DialogResult.OK, () => Click(form, "saveReportButton"));
+                refused = AnswerAll("OK", () => Press(form, "saveReportButton")).Seen.SingleOrDefault();
                 Get<TextBox>(form, "copyFolderTextBox").Text = ".tab";
                 Get<RadioButton>(form, "secondLayoutRadioButton").Checked = true;
                 Get<ComboBox>(form, "mergeModeComboBox").SelectedItem = "NONE";
                 Get<NumericUpDown>(form, "printerNumericUpDown").Value = 3;
                 Get<CheckBox>(form, "secondExtraCheckBox").Checked = false;
-                Click(form, "saveReportButton");
-                Click(form, "closeButton");
+                Press(form, "saveReportButton");
+                Press(form, "closeButton");
             });
             Assert.Contains("file extension must begin with a period", refused);
             Assert.Equal("/data/lims", ReportSettings.mLIMSDownloadFilePath);
@@ -158,15 +158,15 @@ namespace App.Tests
                 Get<CheckBox>(form, "printerOptionCheckBox").Checked ^= true;
                 Assert.Equal("There are unsaved changes on the Analysis, Chart and Reporting tab(s).", banner.Text);
                 Show(form, "dataTabPage");
-                Click(form, "revertButton");
+                Press(form, "revertButton");
                 Assert.Equal(0.5.ToString(), Get<TextBox>(form, "firstValueTextBox").Text);
                 Assert.Equal("There are unsaved changes on the Chart and Reporting tab(s).", banner.Text);
                 Show(form, "chartTabPage");
-                Click(form, "revertButton");
+                Press(form, "revertButton");
                 Show(form, "reportTabPage");
-                Click(form, "revertButton");
+                Press(form, "revertButton");
                 Assert.False(banner.Visible);
-                Assert.Null(Answer(DialogResult.No, () => Click(form, "closeButton")));
+                Assert.Null(AnswerAll("No", () => Press(form, "closeButton")).Seen.SingleOrDefault());
             });
             Assert.Equal(0.5, Settings.IbpDefinition);
         }
@@ -180,12 +180,12 @@ namespace App.Tests
             {
                 var label = Get<Label>(form, "secondHelpLabel");
                 Assert.Contains("recovery limit", Get<ToolTip>(form, "toolTip").GetToolTip(label));
-                help = Answer(DialogResult.OK, () => Invoke(label, "OnClick", EventArgs.Empty));
+                help = AnswerAll("OK", () => Invoke(label, "OnClick", EventArgs.Empty)).Seen.SingleOrDefault();
                 Show(form, "folderTabPage");
                 Get<CheckBox>(form, "folderOptionCheckBox").Checked ^= true;
-                question = Answer(DialogResult.No, () => Click(form, "closeButton"));
+                question = AnswerAll("No", () => Press(form, "closeButton")).Seen.SingleOrDefault();
                 openAfterNo = form.Visible;
-                Answer(DialogResult.Yes, () => Click(form, "closeButton"));
+                AnswerAll("Yes", () => Press(form, "closeButton"));
             });
             Assert.Equal(Logger.GetTextBlockJ(), help);
             Assert.Contains("unsaved changes", question);
@@ -215,8 +215,8 @@ namespace App.Tests
                     box.Text = c.text;
                     if ((errors.GetError(box).Length == 0) != c.valid) wrong.Add(c);
                 }
-                Click(form, "revertButton");
-                Click(form, "closeButton");
+                Press(form, "revertButton");
+                Press(form, "closeButton");
             });
             Assert.Empty(wrong);
         }
@@ -229,8 +229,8 @@ namespace App.Tests
             {
                 Assert.Equal(string.Empty, Get<ComboBox>(form, "componentComboBox").Text);
                 Get<TextBox>(form, "firstValueTextBox").Text = 0.25.ToString();
-                Click(form, "saveDataButton");
-                Click(form, "closeButton");
+                Press(form, "saveDataButton");
+                Press(form, "closeButton");
             });
             Assert.Equal(0.25, Settings.IbpDefinition);
         }
@@ -245,8 +245,8 @@ namespace App.Tests
                 InDialog(form =>
                 {
                     Get<TextBox>(form, "firstValueTextBox").Text = "0,75";
-                    Click(form, "saveDataButton");
-                    Click(form, "closeButton");
+                    Press(form, "saveDataButton");
+                    Press(form, "closeButton");
                 });
             }
             finally
@@ -278,32 +278,12 @@ namespace App.Tests
             if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
-        // Runs the action; answers the message box it shows, if any, and returns that box's text.
-        private static string Answer(DialogResult answer, Action action)
-        {
-            string text = null;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                    if (box == null) return;
-                    timer.Stop();
-                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.DialogResult = answer;
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
-
         // Clicks the colour label and takes the colour in the colour dialog it opens.
         private static void PickColor(SettingsForm form, string label, Color color)
         {
             var dialog = Get<ColorDialog>(form, "colorDialog");
             dialog.Color = color;
-            var ok = (Button)typeof(ColorDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            var ok = Get<Button>(dialog, "okButton");
             using (var timer = new System.Windows.Forms.Timer { Interval = 20 })
             {
                 timer.Tick += (s, e) =>
@@ -317,24 +297,9 @@ namespace App.Tests
             }
         }
 
-        private static T Get<T>(SettingsForm form, string field)
-        {
-            return (T)typeof(SettingsForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         private static void Show(SettingsForm form, string page)
         {
             Get<TabControl>(form, "tabControl").SelectedTab = Get<TabPage>(form, page);
-        }
-
-        private static void Click(SettingsForm form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-        }
-
-        private static void Invoke(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         private static string Ini(string section, string key)

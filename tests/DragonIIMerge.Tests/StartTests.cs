@@ -1,13 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
@@ -21,10 +20,10 @@ namespace App.Tests
             WithLogging(false, false, false, () =>
             {
                 StartupChecker checker = null;
-                List<string[]> shown = CloseMessageBoxes(() => checker = new StartupChecker());
+                Dialogs shown = AnswerAll(null, () => checker = new StartupChecker());
 
                 Assert.False(checker.mergeSucceeded);
-                Assert.Empty(shown);
+                Assert.Empty(shown.Seen);
             });
         }
 
@@ -33,11 +32,11 @@ namespace App.Tests
         {
             string ini = AppPaths.AppIniPath;
             StartupChecker checker = null;
-            List<string[]> shown;
+            Dialogs shown;
             AppPaths.AppIniPath = ini + ".missing";
             try
             {
-                shown = CloseMessageBoxes(() => checker = new StartupChecker());
+                shown = AnswerAll(null, () => checker = new StartupChecker());
             }
             finally
             {
@@ -45,9 +44,9 @@ namespace App.Tests
             }
 
             Assert.False(checker.mergeSucceeded);
-            Assert.Single(shown);
-            Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
-            Assert.Contains("INI file", shown[0][1]);
+            Assert.Single(shown.Seen);
+            Assert.Equal(AppTheme.MessageBoxTitle, shown.Captions[0]);
+            Assert.Contains("INI file", shown.Seen[0]);
         }
 
         // ---- job 2: splash
@@ -60,8 +59,8 @@ namespace App.Tests
             bool pictures = false;
             splash.Shown += (s, e) =>
             {
-                version = Field<Label>(splash, "StatusLabel").Text;
-                pictures = Field<PictureBox>(splash, "LogoBox").Image != null && Field<PictureBox>(splash, "FooterBox").Image != null;
+                version = Get<Label>(splash, "StatusLabel").Text;
+                pictures = Get<PictureBox>(splash, "LogoBox").Image != null && Get<PictureBox>(splash, "FooterBox").Image != null;
             };
             System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 15000 };
             guard.Tick += (s, e) => { guard.Stop(); splash.Close(); };
@@ -115,11 +114,11 @@ namespace App.Tests
         {
             WithLogging(false, false, false, () =>
             {
-                List<string[]> shown = CloseMessageBoxes(() => MainController.OpenErrorLog());
+                Dialogs shown = AnswerAll(null, () => MainController.OpenErrorLog());
 
-                Assert.Single(shown);
-                Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
-                Assert.Contains(AppPaths.ErrorLogFile, shown[0][1]);
+                Assert.Single(shown.Seen);
+                Assert.Equal(AppTheme.MessageBoxTitle, shown.Captions[0]);
+                Assert.Contains(AppPaths.ErrorLogFile, shown.Seen[0]);
             });
         }
 
@@ -131,11 +130,11 @@ namespace App.Tests
             WithLogging(false, false, true, () =>
             {
                 ThreadExceptionEventHandler handler = GlobalExceptionHandler.OnThreadException;
-                List<string[]> shown;
+                Dialogs shown;
                 Application.ThreadException += handler;
                 try
                 {
-                    shown = CloseMessageBoxes(() => Application.OnThreadException(new InvalidOperationException("thrown in a handler")));
+                    shown = AnswerAll(null, () => Application.OnThreadException(new InvalidOperationException("thrown in a handler")));
                 }
                 finally
                 {
@@ -145,9 +144,9 @@ namespace App.Tests
                 string log = File.ReadAllText(AppPaths.ErrorLogFile);
                 Assert.Contains("thrown in a handler", log);
                 Assert.Contains("System.InvalidOperationException", log);
-                Assert.Single(shown);
-                Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
-                Assert.Contains("thrown in a handler", shown[0][1]);
+                Assert.Single(shown.Seen);
+                Assert.Equal(AppTheme.MessageBoxTitle, shown.Captions[0]);
+                Assert.Contains("thrown in a handler", shown.Seen[0]);
             });
         }
 
@@ -158,14 +157,14 @@ namespace App.Tests
             {
                 Exception exception = new ApplicationException("outer failure", new IOException("inner cause"));
 
-                List<string[]> shown = CloseMessageBoxes(() =>
+                Dialogs shown = AnswerAll(null, () =>
                     GlobalExceptionHandler.OnUnhandledException(AppDomain.CurrentDomain, new UnhandledExceptionEventArgs(exception, true)));
 
                 string log = File.ReadAllText(AppPaths.ErrorLogFile);
                 Assert.Contains("outer failure", log);
                 Assert.Contains("inner cause", log);
-                Assert.Single(shown);
-                Assert.Equal(AppTheme.MessageBoxTitle, shown[0][0]);
+                Assert.Single(shown.Seen);
+                Assert.Equal(AppTheme.MessageBoxTitle, shown.Captions[0]);
             });
         }
 
@@ -179,12 +178,12 @@ namespace App.Tests
                 about.Show();
 
                 Assert.Equal("About DragonII Merge", about.Text);
-                Assert.Equal("DragonII Merge", Field<Label>(about, "TitleLabel").Text);
-                Assert.Contains("Assembly version: " + ApplicationHelpers.GetAssemblyVersion(), Field<Label>(about, "SystemInfoLabel").Text);
-                Assert.Equal(ApplicationHelpers.DataModels(), Field<Label>(about, "DescriptionLabel").Text);
-                Assert.Contains("Copyright", Field<Label>(about, "VersionLabel").Text);
-                Assert.Equal("Unregistered copy", Field<Label>(about, "StatusLabel").Text);
-                Assert.EndsWith(RegistryLicense.GetLicenseType(), Field<TextBox>(about, "EnvironmentTextBox").Text);
+                Assert.Equal("DragonII Merge", Get<Label>(about, "TitleLabel").Text);
+                Assert.Contains("Assembly version: " + ApplicationHelpers.GetAssemblyVersion(), Get<Label>(about, "SystemInfoLabel").Text);
+                Assert.Equal(ApplicationHelpers.DataModels(), Get<Label>(about, "DescriptionLabel").Text);
+                Assert.Contains("Copyright", Get<Label>(about, "VersionLabel").Text);
+                Assert.Equal("Unregistered copy", Get<Label>(about, "StatusLabel").Text);
+                Assert.EndsWith(RegistryLicense.GetLicenseType(), Get<TextBox>(about, "EnvironmentTextBox").Text);
             }
         }
 
@@ -197,7 +196,7 @@ namespace App.Tests
                 about.Show();
                 try
                 {
-                    Field<Button>(about, "SaveLogButton").PerformClick();
+                    Get<Button>(about, "SaveLogButton").PerformClick();
                 }
                 catch (Win32Exception)
                 {
@@ -212,41 +211,6 @@ namespace App.Tests
         }
 
         // ---- helpers
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        /// <summary>
-        /// runs the action, closes each message box it shows and returns their captions and texts
-        /// </summary>
-        private static List<string[]> CloseMessageBoxes(Action action)
-        {
-            List<string[]> shown = new List<string[]>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    shown.Add(new[] { box.Text, (string)text.GetValue(box) });
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-
-            return shown;
-        }
 
         /// <summary>
         /// Sets [Logging] in App.ini and starts with no logs, runs the action, then restores App.ini and removes the logs.
