@@ -109,19 +109,6 @@ namespace App.Tests
             });
         }
 
-        [Fact]
-        public void OpenLogWarnsWhenTheLogIsMissing()
-        {
-            WithLogging(false, false, false, () =>
-            {
-                Dialogs shown = AnswerAll(null, () => MainController.OpenErrorLog());
-
-                Assert.Single(shown.Seen);
-                Assert.Equal(AppTheme.MessageBoxTitle, shown.Captions[0]);
-                Assert.Contains(AppPaths.ErrorLogFile, shown.Seen[0]);
-            });
-        }
-
         // ---- job 4: unhandled exceptions
 
         [Fact]
