@@ -64,6 +64,39 @@ namespace App.Tests
         }
 
         [Fact]
+        public void SavedAnalysisChangesReloadAndRemergeTheDataOnClose()
+        {
+            Settings.DhaDataSource = "DragonI";
+            Settings.SimdisDataSource = "DragonII";
+            Settings.MergeComponent = "n-Nonane";
+            Settings.DhaMergePrecision = 0.1;
+            SessionState.Assay = new CrudeAssay(Sample("data", "dha_dragon1.txt"), Settings.DhaDataSource);
+            SessionState.Options = new ProfileSource(Sample("data", "simdis_dragon2.txt"), Settings.SimdisDataSource);
+            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            var assay = SessionState.Assay;
+            var merge = SessionState.Library;
+            try
+            {
+                InDialog(form =>
+                {
+                    Get<ComboBox>(form, "componentComboBox").SelectedItem = "n-Octane";
+                    Get<ComboBox>(form, "dhaWeightComboBox").SelectedItem = 0.01;
+                    Press(form, "saveDataButton");
+                    Press(form, "closeButton");
+                });
+                Assert.NotSame(assay, SessionState.Assay);
+                Assert.NotSame(merge, SessionState.Library);
+                Assert.True(SessionState.Library.PrimaryEndWeight < merge.PrimaryEndWeight);
+            }
+            finally
+            {
+                SessionState.Assay = null;
+                SessionState.Options = null;
+                SessionState.Library = null;
+            }
+        }
+
+        [Fact]
         public void ChartsTabSavesColoursAndFlagsAndRecoloursTheChartsOnClose()
         {
             bool showName = ChartSettings.ShowDhaFileNameOnCharts;

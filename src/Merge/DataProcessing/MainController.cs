@@ -59,8 +59,6 @@ namespace App
 
         public static void LoadFirstFile(string s_laptop_fname)
         {
-            if (MainController.HasFirstData() == true) return; // base param addon is already loaded
-
             if (File.Exists(s_laptop_fname) != true) return; // no base data file selected
 
             //
@@ -174,8 +172,6 @@ namespace App
 
         public static void LoadSecondFile(string s_laptop_fname)
         {
-            if (MainController.HasSecondData() == true) return; // reference data param addon is already loaded
-
             if (File.Exists(s_laptop_fname) != true) return; // no reference data file selected
 
             //
