@@ -213,6 +213,8 @@ namespace App.Tests
                 var cuts = Get<DataGridView>(editor, "TemperatureGrid");
                 Assert.Equal(new[] { "C5", "C6" }, Column(cuts, 0));
                 Assert.Equal(new[] { "0", "50" }, Column(cuts, 1));
+                Assert.Equal("°C", Get<RadioButton>(editor, "PrimaryRadio").Text);
+                Assert.Equal("°F", Get<RadioButton>(editor, "SecondaryRadio").Text);
                 Get<RadioButton>(editor, "SecondaryRadio").Checked = true;
                 Assert.Equal(new[] { "32", "122" }, Column(cuts, 1));
                 Get<RadioButton>(editor, "PrimaryRadio").Checked = true;
