@@ -24,7 +24,7 @@ namespace App.Tests
             Settings.DhaDataSource = "DragonI";
             Settings.SimdisDataSource = "DragonII";
             Settings.SimdisResultsInDegF = false;
-            form = new MainForm3();
+            form = ShowMainWindow(); // its Load fills the grid from CutPoints.ini
             grid = Get<DataGridView>(form, "filterGrid");
         }
 
@@ -65,7 +65,7 @@ namespace App.Tests
             Get<TextBox>(form, "endTextBox").Text = "250";
             Get<TextBox>(form, "nameTextBox").Text = "40";
             Assert.Empty(errors.GetError(start));
-            Click(form, "OnSaveClick");
+            AnswerInTurn(() => Click(form, "OnSaveClick"), "Yes"); // replace the loaded rows
 
             Assert.Equal(new[] { "100", "140", "180", "220" }, Column(grid, 1));
             Assert.Equal(new[] { "140", "180", "220", "250" }, Column(grid, 2));
@@ -75,13 +75,14 @@ namespace App.Tests
         public void GenerateRefusesBadRangesAndAsksBeforeReplacingRows()
         {
             Action generate = () => Click(form, "OnSaveClick");
+            string[] loaded = Column(grid, 0);
             foreach (var input in new[] { new[] { "300", "200", "10" }, new[] { "100", "200", "0" }, new[] { "100", "200", "150" } })
             {
                 Get<TextBox>(form, "startTextBox").Text = input[0];
                 Get<TextBox>(form, "endTextBox").Text = input[1];
                 Get<TextBox>(form, "nameTextBox").Text = input[2];
                 Assert.Single(AnswerInTurn(generate, "OK"));
-                Assert.Equal(0, grid.RowCount);
+                Assert.Equal(loaded, Column(grid, 0));
             }
             form.FillGridRows(new List<Cut> { new Cut { Name = "kept", StartTemp = 1, EndTemp = 2 } }, true);
             Get<TextBox>(form, "nameTextBox").Text = "50";
@@ -95,20 +96,30 @@ namespace App.Tests
         public void RecalculateFillsWtPercentFromTheMergedCurve()
         {
             LoadAndMerge();
-            form.LoadFileIntoGrid(AppPaths.CutPointsIniPath);
-
             Click(form, "OnRefreshClick");
 
-            // the grid is in C (SimdisResultsInDegF=False): the yields of the default file read in C
-            var expected = new YieldCalculator(true, AppPaths.CutPointsIniPath).Cuts;
-            Assert.Equal(expected.Select(c => c.WeightPercent.ToString(YieldCalculator.Label)), Column(grid, 3));
-            Assert.Equal(100.0, Column(grid, 3).Sum(double.Parse), 1);
+            // The shipped cut points (in F) shown in C: 160, 350, 500, 650 and 1000 F are 71.1, 176.7, 260, 343.3 and 537.8 C.
+            // Up to 13 % the DHA curve: 71.1 C lies between 5 % (68.7 C) and 6 % (80.7 C). Above, the SimDis curve 0.9 % later
+            // (its 12.2 % joins at 13.1 %): 176.7 C lies between its 17 % (175 C) and 18 % (180 C), and so on; the open end takes the rest.
+            double[] upTo = { 5 + 2.4 / 12, 17 + 1.7 / 5 + 0.9, 32 + 4 / 5.5 + 0.9, 47 + 4.8 / 5.5 + 0.9, 80 + 2.8 / 7.5 + 0.9, 100 };
+            double[] inC = Column(grid, 3).Select(double.Parse).ToArray();
+            Assert.Equal(6, inC.Length);
+            for (int i = 0; i < 6; i++)
+                Assert.Equal(upTo[i] - (i == 0 ? 0 : upTo[i - 1]), inC[i], 0.02);
+
+            // in F the DHA's own F column: 160 F lies between 5 % (155.7 F) and 6 % (177.3 F); the other cuts agree with C
+            Settings.SimdisResultsInDegF = true;
+            Click(form, "OnOpenFileClick");
+            double[] inF = Column(grid, 3).Select(double.Parse).ToArray();
+            Assert.Equal(5 + 4.3 / 21.6, inF[0], 0.005);
+            for (int i = 0; i < 6; i++)
+                Assert.Equal(inC[i], inF[i], 0.05);
         }
 
         [Fact]
         public void SaveAsDefaultThenReloadInTheOtherUnit()
         {
-            form.FillGridRows(new List<Cut> { new Cut { Name = "light", StartTemp = 0, EndTemp = 100 }, new Cut { Name = "rest", StartTemp = 100, EndTemp = YieldCalculator.ReferenceTemp } }, true);
+            form.FillGridRows(new List<Cut> { new Cut { Name = "light", StartTemp = 0, EndTemp = 100.3 }, new Cut { Name = "rest", StartTemp = 100.3, EndTemp = YieldCalculator.ReferenceTemp } }, true);
 
             Assert.Equal(new[] { "Done." }, AnswerInTurn(() => Click(form, "OnExportClick"), "OK"));
             Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CutPointsIniPath));
@@ -117,8 +128,8 @@ namespace App.Tests
             Click(form, "OnOpenFileClick");
 
             Assert.Equal(new[] { "light", "rest" }, Column(grid, 0));
-            Assert.Equal(new[] { "32", "212" }, Column(grid, 1));
-            Assert.Equal(new[] { "212", YieldCalculator.ReferenceTemp.ToString() }, Column(grid, 2));
+            Assert.Equal(new[] { "32", "212.5" }, Column(grid, 1)); // 212.54 F, to the program's one decimal
+            Assert.Equal(new[] { "212.5", YieldCalculator.ReferenceTemp.ToString() }, Column(grid, 2));
             Assert.Equal(form.GetUnitName(false), Get<TextBox>(form, "searchTextBox").Text);
         }
 
@@ -195,12 +206,6 @@ namespace App.Tests
             Assert.True(grid.EndEdit());
             Assert.Equal(YieldCalculator.ReferenceTemp.ToString(), grid.Rows[0].Cells[2].Value);
             Assert.Empty(grid.Rows[0].ErrorText);
-
-            // an open end takes the rest of the curve above the start
-            LoadAndMerge();
-            Click(form, "OnRefreshClick");
-            double below = YieldCalculator.CutWeight(new Cut { StartTemp = -1000, EndTemp = 300 }, true);
-            Assert.Equal((100 - below).ToString(YieldCalculator.Label), grid.Rows[0].Cells[3].Value);
         }
 
         [Fact]

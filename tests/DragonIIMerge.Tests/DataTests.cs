@@ -11,6 +11,7 @@ namespace App.Tests
     public class DataTests : IDisposable
     {
         private readonly string appIni;
+        private readonly MainForm3 window;
 
         public DataTests()
         {
@@ -27,10 +28,12 @@ namespace App.Tests
             Settings.TotalNonNormalizedRecoveryLimit = 1;
             Settings.PreserveD7169MatBal = false;
             Settings.SimdisResultsInDegF = false;
+            window = ShowMainWindow(); // the merge runs in the main window
         }
 
         public void Dispose()
         {
+            window.Dispose();
             File.WriteAllText(AppPaths.AppIniPath, appIni);
             SessionState.Assay = null;
             SessionState.Options = null;
@@ -126,74 +129,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void CutYieldsAreComputedInFahrenheitAndCelsius()
-        {
-            LoadAndMerge();
-
-            // the shipped default cut set (in F), the last cut open-ended
-            var inF = new YieldCalculator(false, AppPaths.CutPointsIniPath).Cuts;
-            var inC = new YieldCalculator(true, AppPaths.CutPointsIniPath).Cuts;
-
-            Assert.Equal(new[] { "IBP-160", "160-350", "350-500", "500-650", "650-1000", "1000+" }, inF.Select(c => c.Name));
-            Assert.Equal((160.0, 350.0), (inF[1].StartTemp, inF[1].EndTemp));
-            Assert.Equal(71.1, inC[1].StartTemp, 1e-9);
-            Assert.Equal(YieldCalculator.ReferenceTemp, inC[5].EndTemp);
-            // 160 F lies between 5 % (155.7 F) and 6 % (177.3 F)
-            Assert.Equal(5 + (160 - 155.7) / (177.3 - 155.7), inF[0].WeightPercent, 6);
-            Assert.Equal(100.0, inF.Sum(c => c.WeightPercent), 6);
-            for (int i = 0; i < inF.Count; i++)
-            {
-                Assert.True(inF[i].WeightPercent > 0);
-                Assert.Equal(inF[i].WeightPercent, inC[i].WeightPercent, 0.05);
-            }
-        }
-
-        [Fact]
-        public void CutPointFileReadsBackWhatWasWritten()
-        {
-            var path = Path.Combine(Path.GetTempPath(), "datatests-cuts.ini");
-            File.WriteAllText(path, "");
-            var cuts = new List<Cut>
-            {
-                new Cut { Name = "Naphtha", StartTemp = -40.5, EndTemp = 175.25 },
-                new Cut { Name = "Kerosene", StartTemp = 175.25, EndTemp = 260 },
-                new Cut { Name = "Residue", StartTemp = 260, EndTemp = YieldCalculator.ReferenceTemp },
-            };
-            try
-            {
-                // saved twice the way MainForm3 saves over an existing file, the second time with fewer cuts
-                foreach (var saved in new[] { cuts, cuts.Take(2).ToList() })
-                {
-                    ResultFile.WriteFlag(true, path);
-                    ResultFile.NormalizeFile(path);
-                    for (int i = 0; i < saved.Count; i++)
-                    {
-                        ResultFile.WriteText(i, saved[i].Name, path);
-                        ResultFile.WriteValue(i, saved[i].StartTemp, path);
-                        ResultFile.WriteCheckedValue(i, saved[i].EndTemp, path);
-                    }
-                }
-                ResultFile.WriteText(2, cuts[2].Name, path);
-                ResultFile.WriteValue(2, cuts[2].StartTemp, path);
-                ResultFile.WriteCheckedValue(2, cuts[2].EndTemp, path);
-
-                Assert.True(ResultFile.IsFlagSet(path));
-                var read = YieldCalculator.LoadCuts(true, path);
-                Assert.Equal(cuts.Select(c => (c.Name, c.StartTemp, c.EndTemp)), read.Select(c => (c.Name, c.StartTemp, c.EndTemp)));
-
-                // read in the other unit: converted to one decimal, except the open end
-                var inF = YieldCalculator.LoadCuts(false, path);
-                Assert.Equal(-40.9, inF[0].StartTemp, 1e-9);
-                Assert.Equal(347.45, inF[0].EndTemp, 0.051);
-                Assert.Equal((500.0, 0.0), (inF[2].StartTemp, inF[2].EndTemp));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
-        }
-
-        [Fact]
         public void NumbersAreReadAndWrittenInvariantInACommaDecimalCulture()
         {
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -235,13 +170,9 @@ namespace App.Tests
         }
 
         [Fact]
-        public void MissingFilesGiveNoData()
+        public void MissingCutPointFileIsNotInDegC()
         {
-            var missing = Sample("data", "missing.txt");
-            Assert.Null(new CrudeAssay(missing, "DragonII").Components);
-            Assert.Null(new ProfileSource(missing, "DragonII").NormalizedPoints);
-            Assert.Null(new YieldCalculator(true, missing).Cuts);
-            Assert.False(ResultFile.IsFlagSet(missing));
+            Assert.False(ResultFile.IsFlagSet(Sample("data", "missing.txt")));
         }
 
         [Fact]

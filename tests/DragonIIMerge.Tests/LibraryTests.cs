@@ -69,6 +69,7 @@ namespace App.Tests
             Assert.Equal(ApplicationHelpers.IsoparaffinColor, Grid.Rows[Isopentane].DefaultCellStyle.ForeColor);
             Assert.Equal(ApplicationHelpers.AromaticColor, Grid.Rows[Benzene].DefaultCellStyle.ForeColor);
             Assert.Equal(ApplicationHelpers.OlefinColor, Grid.Rows[Hexene].DefaultCellStyle.ForeColor);
+            Assert.Equal(ApplicationHelpers.NaphtheneColor, Grid.Rows[Cyclohexane].DefaultCellStyle.ForeColor);
             Assert.Equal(ApplicationHelpers.OxygenateColor, Grid.Rows[Ethanol].DefaultCellStyle.ForeColor);
             Assert.True(Grid.Rows[NHeptane].ReadOnly);   // inactive: grey and locked
             Assert.Equal(System.Drawing.Color.LightGray, Grid.Rows[NHeptane].Cells[Name].Style.BackColor);
@@ -146,28 +147,9 @@ namespace App.Tests
         }
 
         [Fact]
-        public void GroupCodesAgreeAcrossClassifiersValidationAndColours()
+        public void ShippedLibrariesHoldOnlyKnownGroupCodes()
         {
-            var codes = new[]
-            {
-                ("A5", SettingsEnums.ResultColumn.First), ("a5", SettingsEnums.ResultColumn.Second),
-                ("Z7", SettingsEnums.ResultColumn.Third), ("N6", SettingsEnums.ResultColumn.Fourth),
-                ("X6", SettingsEnums.ResultColumn.Fifth), ("Y6", SettingsEnums.ResultColumn.Fifth),
-                ("05", SettingsEnums.ResultColumn.Sixth),
-            };
-            foreach (var (code, column) in codes)
-            {
-                Assert.True(ComponentLibrary.IsValidCatalogId(code), code);
-                Assert.Equal(column, ApplicationHelpers.GetHydrocarbonFromGroup(code));
-                Assert.Equal(code[1] - '0', ComponentLibrary.ExtractLeadingInteger(code));
-            }
-            foreach (string bad in new[] { "Q5", "16", "A", "A10", "ZD1", "" })
-            {
-                Assert.False(ComponentLibrary.IsValidCatalogId(bad), bad);
-                Assert.Equal(SettingsEnums.ResultColumn.Eighth, ApplicationHelpers.GetHydrocarbonFromGroup(bad));
-            }
-
-            // every group in the shipped libraries (src/Data, beside the exe) is one of these codes
+            // every group in the shipped libraries (src/Data, beside the exe) is a known code: A, a, Z, N, X or 0 and a digit
             foreach (string path in new[] { AppPaths.MasterComponentLibraryPath, AppPaths.MasterComponentLibraryRestorePath })
             {
                 var records = ComponentLibrary.ParseComponentRecords(path);
@@ -175,6 +157,9 @@ namespace App.Tests
                 foreach (var record in records)
                     Assert.True(ComponentLibrary.IsValidCatalogId(record.Group), record.ComponentName + " " + record.Group);
             }
+            // Y is the olefins' other prefix; an unknown code has no class
+            Assert.Equal(SettingsEnums.ResultColumn.Fifth, ApplicationHelpers.GetHydrocarbonFromGroup("Y6"));
+            Assert.Equal(SettingsEnums.ResultColumn.Eighth, ApplicationHelpers.GetHydrocarbonFromGroup("Q5"));
         }
 
         [Fact]

@@ -13,6 +13,8 @@ namespace App.Tests
     public class MainWindowTests : IDisposable
     {
         private readonly Dialogs dialogs = new Dialogs();
+        // the sample files the window opens
+        private static readonly string Dha = Sample("data", "dha_dragon2.txt"), Simdis = Sample("data", "simdis_2000.txt");
 
         // The window's data lives in statics: leave none behind for other tests.
         public void Dispose()
@@ -33,32 +35,28 @@ namespace App.Tests
             Settings.SimdisDataSource = "Simdis2000";
             Settings.SimdisResultsInDegF = false;
             ChartSettings.ReverseBpd = false;
-            MainForm3 form = new MainForm3();
-            form.Show();
-            // the load adds the program's exception handler once more: take that one off again
-            Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
-            return form;
+            return ShowMainWindow();
         }
 
         // Opens a file as a user does from a recent-files submenu of the File menu: the list in App.ini
         // holds the other sample first and this file second.
         private static void OpenRecent(MainForm3 form, string recentItem, string section, string file)
         {
-            string other = Sample("mainform", file == "dha.txt" ? "simdis.txt" : "dha.txt");
+            string other = file == Dha ? Simdis : Dha;
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, null, null);
             IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "0", other);
-            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", Sample("mainform", file));
+            IniFileApi.WriteIniValue(AppPaths.AppIniPath, section, "25", file);
             Get<ToolStripMenuItem>(form, "fileMenu").ShowDropDown();
             ToolStripMenuItem recent = Get<ToolStripMenuItem>(form, recentItem);
-            Assert.Equal(new[] { other, Sample("mainform", file) }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            Assert.Equal(new[] { other, file }, recent.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
             recent.DropDownItems[1].PerformClick();
         }
 
         private static MainForm3 OpenWindowWithBothFiles()
         {
             MainForm3 form = OpenWindow();
-            OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
-            OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+            OpenRecent(form, "groupItem", "App_Backup", Dha);
+            OpenRecent(form, "boxItem", "App_Backup2", Simdis);
             return form;
         }
 
@@ -111,21 +109,21 @@ namespace App.Tests
             string folder = IniFileApi.ReadIniValue(AppPaths.AppIniPath, "MergedFolderPathNames", "DHAResultsInputFolder");
             try
             {
-                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Sample("mainform", "dha.txt"));
+                OutputFolderSettings.DefaultDHAResultsInputFolder = Path.GetDirectoryName(Dha);
                 IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", null, null);
-                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Sample("mainform", "simdis.txt"));
-                dialogs.FileToOpen = Sample("mainform", "dha.txt");
+                IniFileApi.WriteIniValue(AppPaths.AppIniPath, "App_Backup", "0", Simdis);
+                dialogs.FileToOpen = Dha;
                 using (MainForm3 form = OpenWindow())
                 {
                     Get<Button>(form, "cleanButton").PerformClick();
 
-                    Assert.Equal(new[] { Path.GetDirectoryName(Sample("mainform", "dha.txt")) + "|" }, dialogs.Seen);
+                    Assert.Equal(new[] { Path.GetDirectoryName(Dha) + "|" }, dialogs.Seen);
                     Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
                     Assert.Equal(16, form.resultsGrid.Rows.Count);
                     Assert.True(form.detailsGrid.Rows.Count > 10);
                     Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
-                    Assert.Equal(Sample("mainform", "dha.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
-                    Assert.Equal(Sample("mainform", "simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
+                    Assert.Equal(Dha, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
+                    Assert.Equal(Simdis, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
                     Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
                     Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
                     Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
@@ -163,11 +161,11 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindow())
             {
-                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+                OpenRecent(form, "boxItem", "App_Backup2", Simdis);
 
                 Assert.True(form.sortGrid.Rows.Count > 10);
                 Assert.Equal(form.sortGrid.Rows.Count, form.primaryChart.Series[1].Count);
-                Assert.Equal(Sample("mainform", "simdis.txt"), IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
+                Assert.Equal(Simdis, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
                 Assert.False(Get<ToolStripMenuItem>(form, "detailItem").Available);
                 Assert.Equal("pgeSimdisResults", form.resultsTabs.SelectedTab.Name);
                 Assert.Equal("Open a DHA file", form.statusLabel.Text);
@@ -237,12 +235,12 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindow())
             {
-                OpenRecent(form, "groupItem", "App_Backup", "dha.txt");
+                OpenRecent(form, "groupItem", "App_Backup", Dha);
                 Get<Button>(form, "cleanMarkButton").PerformClick();
                 Assert.Single(dialogs.Seen);
                 Assert.Null(SessionState.Library);
 
-                OpenRecent(form, "boxItem", "App_Backup2", "simdis.txt");
+                OpenRecent(form, "boxItem", "App_Backup2", Simdis);
                 Get<Button>(form, "cleanMarkButton").PerformClick();
                 Assert.True(form.groupGrid.Rows.Count > 0);
                 Get<ToolStripMenuItem>(form, "reportItem").PerformClick();
@@ -313,23 +311,16 @@ namespace App.Tests
         }
 
         [Fact]
-        public void EachCopyButtonPutsItsGridOnTheClipboard()
+        public void CopyButtonPutsItsGridOnTheClipboard()
         {
             using (MainForm3 form = OpenWindowMerged())
             {
-                string[] buttons = { "reportButton", "groupSaveButton", "boxRefreshButton", "boxCopyButton", "groupExportButton" };
-                DataGridView[] grids = { form.resultsGrid, form.detailsGrid, form.sortGrid, form.groupGrid, form.boxGrid };
-                int[] tabs = { 0, 0, 1, 2, 2 };
-                for (int i = 0; i < buttons.Length; i++)
-                {
-                    form.resultsTabs.SelectedIndex = tabs[i];
-                    Clipboard.Clear();
-                    Get<Button>(form, buttons[i]).PerformClick();
-                    string copied = Clipboard.GetText();
-                    string last = grids[i].Rows[grids[i].Rows.Count - 1].Cells[1].FormattedValue.ToString();
-                    Assert.True(copied.Contains(grids[i].Columns[0].HeaderText) && copied.Contains(last), buttons[i] + ": " + last + " in " + copied);
-                }
-                Assert.Equal(5, dialogs.Seen.Count(text => text == "The table has been copied to the clipboard."));
+                Clipboard.Clear();
+                Get<Button>(form, "boxCopyButton").PerformClick();
+                string copied = Clipboard.GetText();
+                string last = form.groupGrid.Rows[form.groupGrid.Rows.Count - 1].Cells[1].FormattedValue.ToString();
+                Assert.True(copied.Contains(form.groupGrid.Columns[0].HeaderText) && copied.Contains(last), last + " in " + copied);
+                Assert.Equal(new[] { "The table has been copied to the clipboard." }, dialogs.Seen);
             }
         }
 

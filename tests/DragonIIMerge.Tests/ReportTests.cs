@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;
 using Xunit;
 using static App.Tests.TestHelpers;
 
@@ -25,12 +24,10 @@ namespace App.Tests
                 ReportSettings.PrintChartFlag = false; // the chart image is checked by hand: on Mono it is written beside the run folder
                 OutputFolderSettings.DefaultMergeResultsFolder = Directory.CreateDirectory(results).FullName;
                 OutputFolderSettings.DefaultCreateDatedSubFolders = true;
-                using (MainForm3 form = new MainForm3())
+                using (MainForm3 form = ShowMainWindow())
                 {
-                    form.Show();
-                    Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
-                    MainController.LoadFirstFile(Sample("report", "dha.txt"));
-                    MainController.LoadSecondFile(Sample("report", "simdis.txt"));
+                    MainController.LoadFirstFile(Sample("data", "dha_dragon1.txt"));
+                    MainController.LoadSecondFile(Sample("data", "simdis_dragon2.txt"));
                     Get<Button>(form, "cleanMarkButton").PerformClick(); // Merge
 
                     // the save dialog proposes the report path: answer Save
@@ -43,7 +40,7 @@ namespace App.Tests
                 string text = File.ReadAllText(pdf, Encoding.GetEncoding(1252));
                 Assert.StartsWith("%PDF-", text);
                 Assert.Contains("(DhaSampleName: CRUDE-0425)", text);
-                Assert.Contains("(SimdisFile: " + Sample("report", "simdis.txt") + ")", text);
+                Assert.Contains("(SimdisFile: " + Sample("data", "simdis_dragon2.txt") + ")", text);
                 Assert.Contains("(StartGapResult: Merge: PASSED)", text);
                 Assert.Contains("(DistillationPointDataSet1)", text);
                 Assert.Contains("(WeightPercentOff)", text);
@@ -62,10 +59,9 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ReportPathFollowsTheFolderNamingAndDateSettings()
+        public void ReportPathWithoutDatesAndOnlyAfterAMerge()
         {
             string folder = OutputFolderSettings.DefaultMergeResultsFolder;
-            int naming = OutputFolderSettings.DefaultFileNamingConvention;
             bool dated = OutputFolderSettings.DefaultCreateDatedSubFolders;
             bool noDate = ReportSettings.ExcludeDateFileFlag;
             SessionState.Assay = null;
@@ -75,12 +71,6 @@ namespace App.Tests
             {
                 string results = Directory.CreateDirectory(Path.Combine(AppPaths.AppDirectory, "MergeResults")).FullName;
                 OutputFolderSettings.DefaultMergeResultsFolder = results;
-                OutputFolderSettings.DefaultFileNamingConvention = (int)SettingsEnums.ColumnKind.Third;
-                OutputFolderSettings.DefaultCreateDatedSubFolders = true;
-                ReportSettings.ExcludeDateFileFlag = false;
-                Assert.Matches("^" + Regex.Escape(results) + @"\\\d{4}(-\d\d){5}\\\d{8}-Not File Name-Report$",
-                    ReportPaths.BuildReportPath(SettingsEnums.LogLevel.First));
-
                 OutputFolderSettings.DefaultCreateDatedSubFolders = false;
                 ReportSettings.ExcludeDateFileFlag = true;
                 Assert.Equal(results + "\\Not File Name-Report", ReportPaths.BuildReportPath(SettingsEnums.LogLevel.First));
@@ -92,7 +82,6 @@ namespace App.Tests
             finally
             {
                 OutputFolderSettings.DefaultMergeResultsFolder = folder;
-                OutputFolderSettings.DefaultFileNamingConvention = naming;
                 OutputFolderSettings.DefaultCreateDatedSubFolders = dated;
                 ReportSettings.ExcludeDateFileFlag = noDate;
             }

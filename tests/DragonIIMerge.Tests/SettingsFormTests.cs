@@ -70,11 +70,8 @@ namespace App.Tests
             Settings.SimdisDataSource = "DragonII";
             Settings.MergeComponent = "n-Nonane";
             Settings.DhaMergePrecision = 0.1;
-            SessionState.Assay = new CrudeAssay(Sample("data", "dha_dragon1.txt"), Settings.DhaDataSource);
-            SessionState.Options = new ProfileSource(Sample("data", "simdis_dragon2.txt"), Settings.SimdisDataSource);
-            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            var merge = LoadAndMerge();
             var assay = SessionState.Assay;
-            var merge = SessionState.Library;
             try
             {
                 InDialog(form =>

@@ -8,12 +8,20 @@ namespace App.Tests
         [Fact]
         public void SavedValueIsReadBackFromAppIni()
         {
-            Settings.MaterialBalance = 98.5;
-            Settings.MergeComponent = "n-Decane";
+            string appIni = File.ReadAllText(AppPaths.AppIniPath);
+            try
+            {
+                Settings.MaterialBalance = 98.5;
+                Settings.MergeComponent = "n-Decane";
 
-            Assert.Equal(98.5, Settings.MaterialBalance);
-            Assert.Equal("n-Decane", Settings.MergeComponent);
-            Assert.Contains("MaterialBalance=98.5", File.ReadAllText(AppPaths.AppIniPath));
+                Assert.Equal(98.5, Settings.MaterialBalance);
+                Assert.Equal("n-Decane", Settings.MergeComponent);
+                Assert.Contains("MaterialBalance=98.5", File.ReadAllText(AppPaths.AppIniPath));
+            }
+            finally
+            {
+                File.WriteAllText(AppPaths.AppIniPath, appIni);
+            }
         }
     }
 }

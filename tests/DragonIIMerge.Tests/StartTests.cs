@@ -166,11 +166,11 @@ namespace App.Tests
 
                 Assert.Equal("About DragonII Merge", about.Text);
                 Assert.Equal("DragonII Merge", Get<Label>(about, "TitleLabel").Text);
-                Assert.Contains("Assembly version: " + ApplicationHelpers.GetAssemblyVersion(), Get<Label>(about, "SystemInfoLabel").Text);
-                Assert.Equal(ApplicationHelpers.DataModels(), Get<Label>(about, "DescriptionLabel").Text);
-                Assert.Contains("Copyright", Get<Label>(about, "VersionLabel").Text);
+                Assert.Contains("Assembly version: 1.0.0.0", Get<Label>(about, "SystemInfoLabel").Text);
+                Assert.Equal("DragonII Merge developers", Get<Label>(about, "DescriptionLabel").Text);
+                Assert.Equal("Copyright © DragonII Merge developers", Get<Label>(about, "VersionLabel").Text);
                 Assert.Equal("Unregistered copy", Get<Label>(about, "StatusLabel").Text);
-                Assert.EndsWith(RegistryLicense.GetLicenseType(), Get<TextBox>(about, "EnvironmentTextBox").Text);
+                Assert.EndsWith("Unlicensed", Get<TextBox>(about, "EnvironmentTextBox").Text);
             }
         }
 

@@ -21,13 +21,24 @@ namespace App.Tests
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", area, name);
         }
 
-        // Both files of Data/data loaded and merged as MainController.LoadFirstFile / LoadSecondFile / MergeData do,
-        // with the data sources the settings name.
+        // The main window created and shown as the program shows it: its Load runs (folders, charts, the cut points of CutPoints.ini).
+        public static MainForm3 ShowMainWindow()
+        {
+            MainForm3 form = new MainForm3();
+            form.Show();
+            // the load adds the program's exception handler once more: take that one off again
+            Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
+            return form;
+        }
+
+        // Both files of Data/data loaded and merged by the main window's own steps (MainController.LoadFirstFile,
+        // LoadSecondFile, MergeData), with the data sources the settings name, into the main window last created.
         public static ProfileSeries LoadAndMerge()
         {
-            SessionState.Assay = new CrudeAssay(Sample("data", "dha_dragon1.txt"), Settings.DhaDataSource);
-            SessionState.Options = new ProfileSource(Sample("data", "simdis_dragon2.txt"), Settings.SimdisDataSource);
-            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            bool stopped = false;
+            MainController.LoadFirstFile(Sample("data", "dha_dragon1.txt"));
+            MainController.LoadSecondFile(Sample("data", "simdis_dragon2.txt"));
+            MainController.MergeData(ref stopped);
             return SessionState.Library;
         }
 
