@@ -125,7 +125,7 @@ namespace Microsoft.Reporting.WinForms
             List<ReportDataSource> sources = DataSources.ToList();
             foreach (string name in SubreportNames)
             {
-                SubreportProcessingEventArgs e = new SubreportProcessingEventArgs(name);
+                SubreportProcessingEventArgs e = new SubreportProcessingEventArgs();
                 SubreportProcessing?.Invoke(this, e);
                 sources.AddRange(e.DataSources);
             }

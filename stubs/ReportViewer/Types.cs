@@ -15,8 +15,8 @@ namespace Microsoft.Reporting.WinForms
             Name = name;
             Value = value;
         }
-        public string Name { get; set; }
-        public object Value { get; set; }
+        internal string Name { get; }
+        internal object Value { get; }
     }
 
     public class ReportDataSourceCollection : Collection<ReportDataSource>
@@ -31,18 +31,16 @@ namespace Microsoft.Reporting.WinForms
             Name = name;
             Values.Add(value);
         }
-        public string Name { get; set; }
-        public StringCollection Values { get; } = new StringCollection();
+        internal string Name { get; }
+        internal StringCollection Values { get; } = new StringCollection();
     }
 
     /// <summary>Raised once per subreport; the handler adds the subreport's data sources.</summary>
     public class SubreportProcessingEventArgs : EventArgs
     {
-        internal SubreportProcessingEventArgs(string reportPath)
+        internal SubreportProcessingEventArgs()
         {
-            ReportPath = reportPath;
         }
-        public string ReportPath { get; }
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
     }
 
@@ -53,6 +51,5 @@ namespace Microsoft.Reporting.WinForms
     /// <summary>A rendering warning (the stand-in reports none).</summary>
     public class Warning
     {
-        public string Message { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 
 namespace Steema.TeeChart.Drawing
 {
-    public enum BevelStyles { None, Raised, Lowered }
+    public enum BevelStyles { None, Lowered }
 
     [Serializable]
     public class Gradient

@@ -12,10 +12,10 @@ namespace Steema.TeeChart.Styles
     {
         internal readonly List<double> Values = new List<double>();
 
-        public int Count { get { return Values.Count; } }
+        internal int Count { get { return Values.Count; } }
         public double this[int index] { get { return Values[index]; } }
         public double Maximum { get { return Values.Count == 0 ? 0 : Values.Max(); } }
-        public double Minimum { get { return Values.Count == 0 ? 0 : Values.Min(); } }
+        internal double Minimum { get { return Values.Count == 0 ? 0 : Values.Min(); } }
         public void Clear() { Values.Clear(); }
     }
 
