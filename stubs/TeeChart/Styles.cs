@@ -13,7 +13,7 @@ namespace Steema.TeeChart.Styles
         internal readonly List<double> Values = new List<double>();
 
         internal int Count { get { return Values.Count; } }
-        public double this[int index] { get { return Values[index]; } }
+        internal double this[int index] { get { return Values[index]; } }
         public double Maximum { get { return Values.Count == 0 ? 0 : Values.Max(); } }
         internal double Minimum { get { return Values.Count == 0 ? 0 : Values.Min(); } }
         public void Clear() { Values.Clear(); }

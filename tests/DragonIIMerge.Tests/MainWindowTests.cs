@@ -191,7 +191,7 @@ namespace App.Tests
                 Assert.Equal(merge.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
                 Steema.TeeChart.Styles.Series dhaPart = form.tertiaryChart.Series[0], simdisPart = form.tertiaryChart.Series[1];
                 Assert.True(dhaPart.Count > 0 && simdisPart.Count > 0);
-                Assert.True(dhaPart.XValues.Maximum <= simdisPart.XValues[0] + 1e-9);
+                Assert.Equal(merge.AnalysisPoints[merge.CrossingIndex - 1].DegC, dhaPart.XValues.Maximum); // up to the SimDis part's first point
                 Assert.Equal(merge.PrimaryEndWeight.ToString(), Get<Label>(form, "massPercentLabel").Text);
                 Assert.Equal(merge.SecondaryStartWeight.ToString(), Get<Label>(form, "meanLabel").Text);
                 Assert.Equal("pgeMergedResults", form.resultsTabs.SelectedTab.Name);
