@@ -212,7 +212,7 @@ namespace App
         {
             if (source1 == null) return null;
             if (source2 == null) return null;
-            List<DistillationPoint> merged = source1;
+            List<DistillationPoint> merged = DistillationPoint.ClonePoints(source1);
             var startIndex = FindCrossingIndex(source2);
             Double spread;
             Int32 digits;

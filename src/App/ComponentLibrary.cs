@@ -68,11 +68,11 @@ namespace App
             foreach (string ad in t)
             {
 
-                // strip out the double quotation marks; they don't play nice with strong typing
-                string ae = ad.Replace("\"", "");
+                // split at the delimiters outside double quotation marks, so a quoted field keeps its commas
+                string[] ae = Regex.Split(ad, v + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
-                // parse the fields
-                string[] af = ae.Split(v.ToCharArray());
+                // parse the fields: strip out the double quotation marks; they don't play nice with strong typing
+                string[] af = ae.Select(ah => ah.Replace("\"", "")).ToArray();
                 if (af.Length < MinFieldCount) continue;
 
                 // add a record to the list

@@ -118,7 +118,7 @@ namespace App
             if (useFahrenheit)
             {
                 double degF = ResourceData.ReadDouble(26392);
-                double.TryParse(fields[ResourceData.ReadInt32(26400)], NumberStyles.Float, CultureInfo.InvariantCulture, out degF);
+                if (double.TryParse(fields[ResourceData.ReadInt32(26400)], NumberStyles.Float, CultureInfo.InvariantCulture, out degF) == false) return null;
                 point.DegF = degF;
                 point.DegC = ApplicationHelpers.ConvertToCelsius(degF);
             }
@@ -127,6 +127,7 @@ namespace App
             {
                 double degC = ResourceData.ReadDouble(26408);
                 bool parsed = double.TryParse(fields[ResourceData.ReadInt32(26416)], NumberStyles.Float, CultureInfo.InvariantCulture, out degC);
+                if (parsed == false) return null;
                 point.DegC = degC;
                 point.DegF = ApplicationHelpers.ConvertToFahrenheit(degC);
             }

@@ -64,6 +64,12 @@ namespace App.Tests
                 Assert.Equal(1.5, assay.Points[5].WeightPercentOff, 6);
                 Assert.Equal((-0.5 + 27.8) / 2, assay.Points[5].DegC, 1);
             }
+
+            // filled in below the merge temperature (303.5 F) in half steps of the DHA precision: each point once, the input untouched
+            var curve = new List<DistillationPoint> { new DistillationPoint { WeightPercentOff = 12, DegF = 284 }, new DistillationPoint { WeightPercentOff = 13, DegF = 303.5 }, new DistillationPoint { WeightPercentOff = 14, DegF = 320 } };
+            var filled = DistillationPoint.ExtrapolateLow(0.05, curve);
+            Assert.Equal(3, curve.Count);
+            Assert.Equal(new[] { (12.0, 284.0), (13.0, 303.5), (14.0, 320.0), (12.05, 293.75) }, filled.Select(p => (Math.Round(p.WeightPercentOff, 6), p.DegF)));
         }
 
         [Fact]
@@ -108,6 +114,11 @@ namespace App.Tests
             var evened = merge.EvenedPoints.Select(p => p.WeightPercentOff).ToList();
             Assert.Equal(new[] { 1.0 }.Concat(Enumerable.Range(2, 98).Select(i => (double)i)).Concat(new[] { 99.9 }), evened.Select(w => Math.Round(w, 6)));
             Assert.Equal((99.9, 719.0), (merge.EvenedEndWeight, merge.EvenedEndDegC));
+
+            // the caller's DHA curve is left as it was
+            var dha = DistillationPoint.ClonePoints(SessionState.Assay.Points);
+            new ProfileSeries(dha, DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            Assert.Equal(121, dha.Count);
         }
 
         [Fact]

@@ -189,7 +189,7 @@ namespace App
                 keep = false;
                 if (line.StartsWith("["))
                 {
-                    for (var section = 0; section <= (YieldCalculator.Code + 1); section += 1)
+                    for (var section = 0; section < (YieldCalculator.Code + 1); section += 1)
                     {
                         if (line == "[" + section.ToString() + "]")
                         {
@@ -203,7 +203,7 @@ namespace App
             }
             try
             {
-                File.WriteAllText(path, builder.ToString());
+                File.WriteAllBytes(path, Encoding.Default.GetBytes(builder.ToString()));
             }
             catch (Exception ex)
             {

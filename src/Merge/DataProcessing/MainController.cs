@@ -33,6 +33,7 @@ namespace App
             SettingsForm locationinfo = new SettingsForm();
             locationinfo.StartPosition = FormStartPosition.CenterScreen;
             DialogResult dialogResult = locationinfo.ShowDialog();
+            locationinfo.Dispose();
         }
 
         public static void ShowAboutDialog()
@@ -40,6 +41,7 @@ namespace App
             ComponentLibraryForm sensormap = new ComponentLibraryForm();
             sensormap.StartPosition = FormStartPosition.CenterScreen;
             sensormap.ShowDialog();
+            sensormap.Dispose();
         }
 
         public static void LoadSampleData()
@@ -719,6 +721,7 @@ namespace App
             gda.StartPosition = FormStartPosition.CenterParent;
 
             gda.ShowDialog();
+            gda.Dispose();
 
             Logger.WriteTraceLog("Completed library: GraphDataAnalysisTool", true);
         }

@@ -232,15 +232,15 @@ namespace App
 			int w = (int)(u / s);
 			int x = t.Count;
 			List<DistillationPoint> y = new List<DistillationPoint>();
-			y = t;
-			for (int ab = ResourceData.ReadInt32(36804); ab < x; ab += ResourceData.ReadInt32(36860))
+			y.AddRange(t);
+			for (int ab = ResourceData.ReadInt32(36804); ab < x - 1; ab += ResourceData.ReadInt32(36860))
 			{
 				double ac = t[ab].WeightPercentOff;
 				double ad = t[ab].DegC;
 				double ae = t[ab].DegF;
 				if (ae >= v != (ResourceData.ReadInt32(36808) != 0))
 				{
-					y.Add(t[ab]);
+					continue;
 				}
 				else
 				{
