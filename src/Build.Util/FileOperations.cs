@@ -56,7 +56,7 @@ namespace App
 			var directoryName = Path.GetDirectoryName(path);
 			var fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
 			var extension = Path.GetExtension(path);
-			var timeStamp = DateTime.Now.ToString("yyMMdd-hhmmss");
+			var timeStamp = DateTime.Now.ToString("yyMMdd-HHmmss");
 			var destFileName = string.Concat(new[]
 			{
 				directoryName,
@@ -215,7 +215,7 @@ namespace App
 			for (var i = 0; i < files.Length; i++)
 			{
 				var fileInfo = files[i];
-				if (fileInfo.Name.Contains(chartIndex.ToString()))
+				if (fileInfo.Name.StartsWith(ChartReportManager.ChartImageFileName + "-") && fileInfo.Name.EndsWith("-" + chartIndex + chartImageFileExtension))
 				{
 					try
 					{

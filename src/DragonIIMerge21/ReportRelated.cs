@@ -405,6 +405,7 @@ namespace App
 
             ev.Graphics.FillRectangle(Brushes.White, pageRect);
             ev.Graphics.DrawImage(pageImage, pageRect);
+            pageImage.Dispose();
 
             _currentPage += ResourceData.ReadInt32(30044);
             ev.HasMorePages = _currentPage < m_streams.Count;

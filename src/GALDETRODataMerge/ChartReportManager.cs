@@ -272,7 +272,7 @@ namespace App
             chart.Axes.Bottom.Maximum = chart.Axes.Bottom.MaxXValue;
 
             chart.Axes.Left.Minimum = 0.0;
-            var maximumY = yData.Max();
+            var maximumY = IsFinalMergeChartXAxisTrace ? xData.Max() : yData.Max();
             chart.Axes.Left.Maximum = (maximumY + (maximumY * 0.1));
 
             chart.Aspect.SmoothingMode = SmoothingMode.AntiAlias;

@@ -269,6 +269,9 @@ namespace App.Tests
                     Assert.Equal(temperatures, form.primaryChart.Series[0].YValues.Maximum);
                     Assert.Equal(SessionState.Library.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
                     Assert.True(form.tertiaryChart.Series[1].Count > 0);
+                    // points added with the axes swapped: the left axis takes the x data it shows
+                    ChartReportManager.AddSeriesPoints(form.primaryChart, SettingsEnums.ChartType.First, new[] { 10.0, 500 }.ToList(), new[] { 1.0, 50 }.ToList());
+                    Assert.Equal(550, form.primaryChart.Axes.Left.Maximum, 6);
 
                     Get<Button>(form, "toggleButton").PerformClick();
 

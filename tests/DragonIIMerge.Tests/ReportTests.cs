@@ -59,6 +59,23 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ChartImagesAreDeletedByTheirOwnIndexOnly()
+        {
+            string[] names = { "Chart.pic-0-1.pic", "Chart.pic-0-21.pic", "Chart.pic-1-7.pic", "notes1.txt" };
+            string temp = Directory.CreateDirectory(AppPaths.TempFolder).FullName;
+            foreach (string name in names) File.WriteAllText(Path.Combine(temp, name), "");
+            try
+            {
+                FileOperations.DeleteChartImages(1);
+                Assert.Equal(names.Skip(1), names.Where(n => File.Exists(Path.Combine(temp, n))));
+            }
+            finally
+            {
+                foreach (string name in names) File.Delete(Path.Combine(temp, name));
+            }
+        }
+
+        [Fact]
         public void ReportPathWithoutDatesAndOnlyAfterAMerge()
         {
             string folder = OutputFolderSettings.DefaultMergeResultsFolder;

@@ -37,7 +37,7 @@ namespace App
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                IniFileApi.WriteIniValue(iniPath, SectionName, ChartSettingKey.DHADataColor.ToString(), value.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, ChartSettingKey.DHADataColor.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -67,7 +67,7 @@ namespace App
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                IniFileApi.WriteIniValue(iniPath, SectionName, ChartSettingKey.SimdisDataColor.ToString(), value.ToString());
+                IniFileApi.WriteIniValue(iniPath, SectionName, ChartSettingKey.SimdisDataColor.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
