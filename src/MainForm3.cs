@@ -524,7 +524,7 @@ namespace App
 
         private void OnSaveFileClick(object s, EventArgs t)
         {
-            ExportGridToFile();
+            if (ExportGridToFile() == false) return;
             DialogResult dialogResult = MessageBox.Show(StringPool.GetString(1399), AppTheme.MessageBoxTitle,
                 (MessageBoxButtons)global::App.ResourceData.ReadInt32(1316),
                 (MessageBoxIcon)global::App.ResourceData.ReadInt32(1320));
@@ -970,7 +970,7 @@ namespace App
             }
         }
 
-        public void ExportGridToFile()
+        public bool ExportGridToFile()
         {
             DataGridView GrDtView = filterGrid;
             if (GrDtView.RowCount == global::App.ResourceData.ReadInt32(1720))
@@ -979,19 +979,21 @@ namespace App
                 DialogResult dialogResult = MessageBox.Show(s, global::App.AppTheme.MessageBoxTitle,
                     (MessageBoxButtons)global::App.ResourceData.ReadInt32(1724),
                     (MessageBoxIcon)global::App.ResourceData.ReadInt32(1728));
+                return false;
             }
             else
             {
                 List<global::App.Cut> RawDataTable = ReadRangesFromGrid();
                 if (RawDataTable == null)
-                    return;
+                    return false;
                 if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1732))
-                    return;
+                    return false;
                 string FolderName = ApplicationHelpers.BrowseSaveCutPointConfig();
                 if (string.IsNullOrEmpty(FolderName))
-                    return;
+                    return false;
                 WriteRecordsToFile(RawDataTable, FolderName);
             }
+            return true;
         }
 
         public void ImportFileIntoGrid(bool clrgrdV, string pjFile)
@@ -1030,12 +1032,12 @@ namespace App
                 while (i < grid.RowCount)
                 {
                     double startValue;
-                    bool bl = double.TryParse(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1760)].Value.ToString(), out startValue);
+                    bool bl = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1760)].Value), out startValue);
                     double DegF = global::App.ApplicationHelpers.ConvertToCelsius(startValue, global::App.ResourceData.ReadInt32(1764));
-                    grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1768)].Value = DegF;
+                    if (bl) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1768)].Value = DegF;
                     double endValue;
-                    bool bl2 = double.TryParse(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1772)].Value.ToString(), out endValue);
-                    if (endValue == global::App.YieldCalculator.ReferenceTemp)
+                    bool bl2 = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1772)].Value), out endValue);
+                    if (bl2 == false || endValue == global::App.YieldCalculator.ReferenceTemp)
                     {
                     }
                     else
@@ -1061,12 +1063,12 @@ namespace App
                 while (i < grid.RowCount)
                 {
                     double startValue;
-                    bool bl = double.TryParse(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1796)].Value.ToString(), out startValue);
+                    bool bl = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1796)].Value), out startValue);
                     double DegF = global::App.ApplicationHelpers.ConvertToFahrenheit(startValue, global::App.ResourceData.ReadInt32(1800));
-                    grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1804)].Value = DegF;
+                    if (bl) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1804)].Value = DegF;
                     double endValue;
-                    bool bl2 = double.TryParse(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1808)].Value.ToString(), out endValue);
-                    if (endValue == global::App.YieldCalculator.ReferenceTemp)
+                    bool bl2 = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1808)].Value), out endValue);
+                    if (bl2 == false || endValue == global::App.YieldCalculator.ReferenceTemp)
                     {
                     }
                     else

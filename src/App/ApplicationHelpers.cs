@@ -446,31 +446,35 @@ namespace App
 
 		public static string BrowseSaveCutPointConfig()
 		{
-			SaveFileDialog saveFileDialog = new SaveFileDialog
+			using (SaveFileDialog saveFileDialog = new SaveFileDialog
 			{
 				InitialDirectory = AppPaths.CutPointConfigFilesPath,
 				Filter = StringPool.GetString(38224)
-			};
-			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			})
 			{
-				return saveFileDialog.FileName;
+				if (saveFileDialog.ShowDialog() == DialogResult.OK)
+				{
+					return saveFileDialog.FileName;
+				}
+				return string.Empty;
 			}
-			return string.Empty;
 		}
 
 		public static string BrowseOpenCutPointConfig()
 		{
-			OpenFileDialog openFileDialog = new OpenFileDialog
+			using (OpenFileDialog openFileDialog = new OpenFileDialog
 			{
 				InitialDirectory = AppPaths.CutPointConfigFilesPath,
 				Filter = StringPool.GetString(38224),
 				Multiselect = false
-			};
-			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			})
 			{
-				return openFileDialog.FileName;
+				if (openFileDialog.ShowDialog() == DialogResult.OK)
+				{
+					return openFileDialog.FileName;
+				}
+				return string.Empty;
 			}
-			return string.Empty;
 		}
 
 		public static string GetSimdis2000ParserIniPath()

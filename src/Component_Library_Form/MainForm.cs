@@ -879,7 +879,7 @@ namespace App
                 }
                 else if (comboboxComponentGroup.Text.ToUpper() == StringPool.GetString(15353))
                 {
-                    groupCategory = row.Cells[(int)GridColumnPositions.Group].Value.ToString();
+                    groupCategory = Convert.ToString(row.Cells[(int)GridColumnPositions.Group].Value);
                     activeValue = row.Cells[(int)GridColumnPositions.Active].Value.ToString();
                     if (ComponentLibrary.IsCodeI(groupCategory) == true)
                         row.Visible = ShowParaffins;
@@ -899,7 +899,7 @@ namespace App
                     int carbonNumberSelection = Convert.ToInt16(comboboxComponentGroup.Text);
                     groupCategory = string.Empty;
                     label = 0;
-                    groupCategory = row.Cells[(int)GridColumnPositions.Group].Value.ToString();
+                    groupCategory = Convert.ToString(row.Cells[(int)GridColumnPositions.Group].Value);
                     label = ComponentLibrary.ExtractLeadingInteger(groupCategory);
                     if (label == carbonNumberSelection)
                     {
@@ -1038,7 +1038,15 @@ namespace App
                 lines.Add(line);
             }
 
-            File.WriteAllLines(tempPath, lines, Encoding.UTF8);
+            try
+            {
+                File.WriteAllLines(tempPath, lines, Encoding.UTF8);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(errorMessage, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             if (File.Exists(tempPath))
             {
@@ -1271,7 +1279,7 @@ namespace App
             int boolCounter = 0;
             foreach (DataGridViewRow row in glibMasterAdvanced.Rows)
             {
-                if (row.Cells[(int)GridColumnPositions.Group].Value.ToString() == compareAgainst)
+                if (Convert.ToString(row.Cells[(int)GridColumnPositions.Group].Value) == compareAgainst)
                     boolCounter += 1;
             }
             if (boolCounter > 1)

@@ -98,6 +98,7 @@ namespace App
             startInfo.Arguments = StringPool.GetString(13995) + logFile + StringPool.GetString(13995);
             startInfo.UseShellExecute = ResourceData.ReadInt32(14652) != 0;
             Process process = Process.Start(startInfo);
+            process?.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -662,7 +662,9 @@ namespace App {
             UpdateSaveWarning();
         }
         private void RevertDataSettings() {
+            var saved = _dataSettingsSaved;
             LoadDataSettings();
+            _dataSettingsSaved = saved;
             _changesMade = (ResourceData.ReadInt32(19680) != 0);
             this.saveDataButton.BackColor = AppTheme.DefaultButtonColor;
             SetDataTextBoxColor(Color.White);
@@ -1487,6 +1489,7 @@ namespace App {
             if ((int)res != ResourceData.ReadInt32(20860) ? ResourceData.ReadInt32(20868) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20864)) {
                 this.primaryFolderTextBox.Text = fbd.SelectedPath;
             }
+            fbd.Dispose();
         }
         private void OnCopyFolderResetClick(object sender, EventArgs e) {
             this.copyFolderTextBox.Text = string.Empty;
@@ -1505,6 +1508,7 @@ namespace App {
             if ((int)res != ResourceData.ReadInt32(20884) ? ResourceData.ReadInt32(20892) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20888)) {
                 this.saveFolderTextBox.Text = fbd.SelectedPath;
             }
+            fbd.Dispose();
         }
         private void OnSaveFolderResetClick(object sender, EventArgs e) {
             this.saveFolderTextBox.Text = string.Empty;

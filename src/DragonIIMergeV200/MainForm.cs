@@ -106,6 +106,7 @@ namespace App
         private void LinkLabel_Click(object sender, System.EventArgs e)
         {
             Process process = Process.Start(this.LinkLabel.Text);
+            process?.Dispose();
         }
 
         private void StartCloseTimer()

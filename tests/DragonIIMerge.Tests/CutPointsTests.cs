@@ -179,6 +179,12 @@ namespace App.Tests
             grid.EditingControl.Text = "last";
             grid.EndEdit();
             Assert.Equal(new[] { "above", "below", "a", "last" }, Column(grid, 0));
+            // a unit change converts the filled cells and leaves the new rows' empty cells empty
+            form.ConvertColumnsToFahrenheit();
+            Assert.Equal(new[] { "", "", "32", "" }, Column(grid, 1));
+            Assert.Equal(new[] { "", "", "212", "" }, Column(grid, 2));
+            form.ConvertColumnsToCelsius();
+            Assert.Equal(new[] { "", "", "0", "" }, Column(grid, 1));
 
             grid.ClearSelection();
             grid.Rows[1].Selected = true;

@@ -187,6 +187,8 @@ namespace App.Tests
             Assert.Equal("YES", Cell(10, Active));
             Assert.Equal("0", Cell(10, Octane));
             Assert.True(Get<Button>(form, "buttonSaveChanges").Enabled);
+            Click(form, "OnToggleShowAromatics");   // its group still empty
+            Assert.True(Grid.Rows[10].Visible);
         }
 
         [Fact]
@@ -195,7 +197,7 @@ namespace App.Tests
             Open();
             Click(form, "OnEditMode");
             Click(form, "OnAddNewRecord");
-            foreach (var (column, text) in new[] { (Name, "n-Octane"), (RI, "800"), (Group, "A8"), (MW, "114.23"), (5, "0.7068"), (6, "1"), (7, "125.7"), (8, "258.2") })
+            foreach (var (column, text) in new[] { (Name, "2,2,4-Trimethylpentane"), (RI, "690"), (Group, "a8"), (MW, "114.23"), (5, "0.6962"), (6, "1"), (7, "99.2"), (8, "210.6") })
                 Assert.Equal("", Type(10, column, text));
             Type(Cyclohexane, Group, "N6");
 
@@ -210,7 +212,7 @@ namespace App.Tests
                 Assert.Equal(Cell(i, Group), records[i].Group);
                 Assert.Equal(Convert.ToDouble(Cell(i, MW)), records[i].MolecularWeight);
             }
-            Assert.Contains(records, r => r.ComponentName == "n-Octane" && r.BpF == 258.2 && r.Active == "YES");
+            Assert.Contains(records, r => r.ComponentName == "2,2,4-Trimethylpentane" && r.BpF == 210.6 && r.Active == "YES");
             Assert.Equal("Active,Component,AverageRI,Group,MolecularWeight,RelativeDensity,ResponseFactor,BpC,BpF,RONC",
                 File.ReadLines(AppPaths.MasterComponentLibraryPath).First());
             Assert.False(File.Exists(AppPaths.MasterComponentLibraryPath.Replace(".cml", ".tmp")));

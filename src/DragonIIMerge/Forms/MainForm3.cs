@@ -364,6 +364,7 @@ namespace App
             SupportForm form = new SupportForm();
             form.StartPosition = (FormStartPosition)ResourceData.ReadInt32(128);
             DialogResult rt = form.ShowDialog();
+            form.Dispose();
         }
 
         private void HandleCutPointsClick(object sender, EventArgs e)
