@@ -187,12 +187,12 @@ namespace App {
             }
         }
         private void ShowMinLimit() {
-            if (double.IsNaN(global::App.SessionState.Library.PrimaryEndWeight)) {
-            } else this.massPercentLabel.Text = global::App.SessionState.Library.PrimaryEndWeight.ToString();
+            if (double.IsNaN(global::App.SessionState.Merged.PrimaryEndWeight)) {
+            } else this.massPercentLabel.Text = global::App.SessionState.Merged.PrimaryEndWeight.ToString();
         }
         private void ShowCurrentLimit() {
-            if (double.IsNaN(global::App.SessionState.Library.SecondaryStartWeight)) return;
-            this.meanLabel.Text = global::App.SessionState.Library.SecondaryStartWeight.ToString();
+            if (double.IsNaN(global::App.SessionState.Merged.SecondaryStartWeight)) return;
+            this.meanLabel.Text = global::App.SessionState.Merged.SecondaryStartWeight.ToString();
         }
         private void ShowStepSize() {
             double value = global::App.MainController.GetMergeMinF();
@@ -210,9 +210,9 @@ namespace App {
             this.indexLabel.Text = global::App.Settings.MergeTemperatureC.ToString();
         }
         private void ShowRatio() {
-            if (double.IsNaN(global::App.SessionState.Library.Gradient)) return;
+            if (double.IsNaN(global::App.SessionState.Merged.Gradient)) return;
             System.Windows.Forms.Label label = averageLabel;
-            double ratio = global::App.SessionState.Library.Gradient;
+            double ratio = global::App.SessionState.Merged.Gradient;
             label.Text = ratio.ToString(global::App.StringPool.GetString(4034));
         }
         private SettingsEnums.NavigationTarget GetSelectedUnit() {

@@ -626,11 +626,11 @@ namespace App
 
 		public static string GetLabelFromECutPoint()
 		{
-			if (SessionState.Options.NormalizedPoints == null)
+			if (SessionState.Simdis.NormalizedPoints == null)
 			{
 				return DefaultPrecisionLabel;
 			}
-			double value = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
+			double value = DistillationPoint.GetWeightSpread(SessionState.Simdis.NormalizedPoints);
 			int num = CountDecimalPlaces(value.ToString());
 			if (num < 0)
 			{
@@ -651,13 +651,13 @@ namespace App
 
 		public static string GetLabelFromMinimumCutPoint()
 		{
-			if (SessionState.Library.IsGradientApplied)
+			if (SessionState.Merged.IsGradientApplied)
 			{
 				return StringPool.GetString(4034);
 			}
 			double num = ResourceData.ReadDouble(31404);
 			double num2 = DistillationPoint.GetWeightSpread(SessionState.Assay.Points);
-			double num3 = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
+			double num3 = DistillationPoint.GetWeightSpread(SessionState.Simdis.NormalizedPoints);
 			if (num2 > ResourceData.ReadDouble(31412) && num2 < num)
 			{
 				num = num2;

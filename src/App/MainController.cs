@@ -51,7 +51,7 @@ namespace App
             if (!MainController.HasFirstData()) return; // no base data param addon is loaded
 
             SessionState.Assay = null;
-            SessionState.Library = null;
+            SessionState.Merged = null;
 
             ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.First);
             MainController.MainForm.ApplyViewMode(DisplayField.Fourth);
@@ -163,8 +163,8 @@ namespace App
 
             if (MainController.HasSecondData() == false) return; // no reference data param addon is loaded
 
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
 
             ChartReportManager.RefreshChart(ChartReportManager.SampleChart, ChartType.Second);
             MainController.MainForm.ApplyViewMode(DisplayField.Seventh);
@@ -187,16 +187,16 @@ namespace App
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
 
-            SessionState.Options = null;
+            SessionState.Simdis = null;
 
             // data
-            SessionState.Options = new ProfileSource(s_laptop_fname, s_refer_name);
+            SessionState.Simdis = new ProfileSource(s_laptop_fname, s_refer_name);
 
-            if (SessionState.Options == null) return;
-            if (SessionState.Options.NormalizedPoints == null) return;
-            if (SessionState.Options.NormalizedPoints.Count == 0) return;
+            if (SessionState.Simdis == null) return;
+            if (SessionState.Simdis.NormalizedPoints == null) return;
+            if (SessionState.Simdis.NormalizedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowSecondaryRows(SessionState.Options.NormalizedPoints);
+            MainController.MainForm.ShowSecondaryRows(SessionState.Simdis.NormalizedPoints);
             MainController.MainForm.ApplyViewMode(DisplayField.Sixth);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -207,21 +207,21 @@ namespace App
         {
             bool b_has_reference_param_addon = false;
 
-            if (SessionState.Options != null) b_has_reference_param_addon = true;
+            if (SessionState.Simdis != null) b_has_reference_param_addon = true;
             return b_has_reference_param_addon;
         }
 
         public static List<double> GetSecondTemperatures()
         {
-            if (SessionState.Options == null) return null;
-            if (SessionState.Options.NormalizedPoints == null) return null;
-            if (SessionState.Options.NormalizedPoints.Count == 0) return null;
+            if (SessionState.Simdis == null) return null;
+            if (SessionState.Simdis.NormalizedPoints == null) return null;
+            if (SessionState.Simdis.NormalizedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
+                foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
                 {
                     DistillationPoint t = l;
                     list.Add(t.DegF);
@@ -229,7 +229,7 @@ namespace App
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
+                foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
                 {
                     DistillationPoint t = l;
                     list.Add(t.DegC);
@@ -241,13 +241,13 @@ namespace App
 
         public static List<double> GetSecondWeights()
         {
-            if (SessionState.Options == null) return null;
-            if (SessionState.Options.NormalizedPoints == null) return null;
-            if (SessionState.Options.NormalizedPoints.Count == 0) return null;
+            if (SessionState.Simdis == null) return null;
+            if (SessionState.Simdis.NormalizedPoints == null) return null;
+            if (SessionState.Simdis.NormalizedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Options.NormalizedPoints)
+            foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -259,7 +259,7 @@ namespace App
         {
             if(MainController.HasSecondData() == false) return string.Empty;
 
-            return SessionState.Options.FilePath;
+            return SessionState.Simdis.FilePath;
         }
 
         public static void MergeData(ref bool b_stopped)
@@ -281,20 +281,20 @@ namespace App
             b_stopped = false;
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
 
-            SessionState.Library = null;
+            SessionState.Merged = null;
 
             List<DistillationPoint> baseList = DistillationPoint.ClonePoints(SessionState.Assay.Points); // clone
-            List<DistillationPoint> refList = DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints); // clone
+            List<DistillationPoint> refList = DistillationPoint.ClonePoints(SessionState.Simdis.NormalizedPoints); // clone
 
-            SessionState.Library = new ProfileSeries(baseList, refList); // calculation
+            SessionState.Merged = new ProfileSeries(baseList, refList); // calculation
 
-            if (SessionState.Library.AnalysisPoints == null) return;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return;
-            if (SessionState.Library.EvenedPoints == null) return;
-            if (SessionState.Library.EvenedPoints.Count == 0) return;
+            if (SessionState.Merged.AnalysisPoints == null) return;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return;
+            if (SessionState.Merged.EvenedPoints == null) return;
+            if (SessionState.Merged.EvenedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowTertiaryRows(SessionState.Library.AnalysisPoints);
-            MainController.MainForm.ShowQuaternaryRows(SessionState.Library.EvenedPoints);
+            MainController.MainForm.ShowTertiaryRows(SessionState.Merged.AnalysisPoints);
+            MainController.MainForm.ShowQuaternaryRows(SessionState.Merged.EvenedPoints);
 
             ChartReportManager.ConfigureChart(MainController.MainForm.secondaryChart, ChartType.Third, ChartReportManager.ImageExtension);
             ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Sixth, ChartReportManager.ImageExtension);
@@ -309,25 +309,25 @@ namespace App
 
         public static bool HasMergeResult()
         {
-            if (SessionState.Library == null) return false;
-            if (SessionState.Library.AnalysisPoints == null) return false;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return false;
-            if (SessionState.Library.EvenedPoints == null) return false;
-            if (SessionState.Library.EvenedPoints.Count == 0) return false;
+            if (SessionState.Merged == null) return false;
+            if (SessionState.Merged.AnalysisPoints == null) return false;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return false;
+            if (SessionState.Merged.EvenedPoints == null) return false;
+            if (SessionState.Merged.EvenedPoints.Count == 0) return false;
 
             return true;
         }
 
         public static bool IsMergeBelowMaximum()
         {
-            if (SessionState.Library == null) return false;
-            if (Double.IsNaN(SessionState.Library.StartGap)) return false;
+            if (SessionState.Merged == null) return false;
+            if (Double.IsNaN(SessionState.Merged.StartGap)) return false;
 
             double d_variation = Settings.DiffXLimit;
 
             if (Double.IsNaN(d_variation)) return false;
 
-            if (SessionState.Library.StartGap <= d_variation)
+            if (SessionState.Merged.StartGap <= d_variation)
             {
                 return true;
             }
@@ -337,14 +337,14 @@ namespace App
 
         public static bool IsMergeAboveMinimum()
         {
-            if (SessionState.Library == null) return false;
-            if (Double.IsNaN(SessionState.Library.TotalRecovery)) return false;
+            if (SessionState.Merged == null) return false;
+            if (Double.IsNaN(SessionState.Merged.TotalRecovery)) return false;
 
             double d_variation = Settings.TotalNonNormalizedRecoveryLimit;
 
             if (Double.IsNaN(d_variation)) return false;
 
-            if (SessionState.Library.TotalRecovery <= d_variation)
+            if (SessionState.Merged.TotalRecovery <= d_variation)
             {
                 return true;
             }
@@ -359,22 +359,22 @@ namespace App
 
         public static List<double> GetMergedFirstTemperatures() // baseline calc data values
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.AnalysisPoints == null) return null;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.AnalysisPoints == null) return null;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
+                foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
                 {
                     list.Add(l.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
+                foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
                 {
                     list.Add(l.DegC);
                 }
@@ -385,13 +385,13 @@ namespace App
 
         public static List<double> GetMergedFirstWeights() // baseline calc levels
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.AnalysisPoints == null) return null;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.AnalysisPoints == null) return null;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Library.AnalysisPoints)
+            foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -401,22 +401,22 @@ namespace App
 
         public static List<double> GetMergedSecondTemperatures() // reference calc data values
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.EvenedPoints == null) return null;
-            if (SessionState.Library.EvenedPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.EvenedPoints == null) return null;
+            if (SessionState.Merged.EvenedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
+                foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
                 {
                     list.Add(l.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
+                foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
                 {
                     list.Add(l.DegC);
                 }
@@ -427,13 +427,13 @@ namespace App
 
         public static List<double> GetMergedSecondWeights() // reference calc levels
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.EvenedPoints == null) return null;
-            if (SessionState.Library.EvenedPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.EvenedPoints == null) return null;
+            if (SessionState.Merged.EvenedPoints.Count == 0) return null;
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Library.EvenedPoints)
+            foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
             {
                 list.Add(l.WeightPercentOff);
             }
@@ -448,9 +448,9 @@ namespace App
 
         public static List<double> GetSeriesRange(ChartType e_chart)
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.AnalysisPoints == null) return null;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.AnalysisPoints == null) return null;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return null;
             if (e_chart == ChartType.Fourth || e_chart == ChartType.Third) return null;
 
             List<double> list = new List<double>(); // return list
@@ -461,31 +461,31 @@ namespace App
             if (e_chart == ChartType.Sixth)
             {
                 i_start_index = 0;
-                i_end_index = SessionState.Library.CrossingIndex;
+                i_end_index = SessionState.Merged.CrossingIndex;
             }
             else
             {
-                i_start_index = SessionState.Library.CrossingIndex;
-                i_end_index = SessionState.Library.AnalysisPoints.Count - 1;
+                i_start_index = SessionState.Merged.CrossingIndex;
+                i_end_index = SessionState.Merged.AnalysisPoints.Count - 1;
             }
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegF);
+                if (e_chart == ChartType.Seventh) list.Add(SessionState.Merged.AnalysisPoints[i_start_index - 1].DegF);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
-                    list.Add(SessionState.Library.AnalysisPoints[i].DegF);
+                    list.Add(SessionState.Merged.AnalysisPoints[i].DegF);
                 }
             }
 
             if (Settings.SimdisResultsInDegF == false)
             {
-                if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].DegC);
+                if (e_chart == ChartType.Seventh) list.Add(SessionState.Merged.AnalysisPoints[i_start_index - 1].DegC);
 
                 for (int i = i_start_index; i < i_end_index; i += 2)
                 {
-                    list.Add(SessionState.Library.AnalysisPoints[i].DegC);
+                    list.Add(SessionState.Merged.AnalysisPoints[i].DegC);
                 }
             }
 
@@ -494,9 +494,9 @@ namespace App
 
         public static List<double> GetSeriesWeights(ChartType e_chart)
         {
-            if (SessionState.Library == null) return null;
-            if (SessionState.Library.AnalysisPoints == null) return null;
-            if (SessionState.Library.AnalysisPoints.Count == 0) return null;
+            if (SessionState.Merged == null) return null;
+            if (SessionState.Merged.AnalysisPoints == null) return null;
+            if (SessionState.Merged.AnalysisPoints.Count == 0) return null;
             if (e_chart == ChartType.Fourth || e_chart == ChartType.Third) return null;
 
             List<double> list = new List<double>(); // return list
@@ -507,19 +507,19 @@ namespace App
             if (e_chart == ChartType.Sixth)
             {
                 i_start_index = 0;
-                i_end_index = SessionState.Library.CrossingIndex;
+                i_end_index = SessionState.Merged.CrossingIndex;
             }
             else
             {
-                i_start_index = SessionState.Library.CrossingIndex;
-                i_end_index = SessionState.Library.AnalysisPoints.Count - 1;
+                i_start_index = SessionState.Merged.CrossingIndex;
+                i_end_index = SessionState.Merged.AnalysisPoints.Count - 1;
             }
 
-            if (e_chart == ChartType.Seventh) list.Add(SessionState.Library.AnalysisPoints[i_start_index - 1].WeightPercentOff);
+            if (e_chart == ChartType.Seventh) list.Add(SessionState.Merged.AnalysisPoints[i_start_index - 1].WeightPercentOff);
 
             for (int i = i_start_index; i < i_end_index; i += 2)
             {
-                list.Add(SessionState.Library.AnalysisPoints[i].WeightPercentOff);
+                list.Add(SessionState.Merged.AnalysisPoints[i].WeightPercentOff);
             }
 
             return list;
@@ -527,9 +527,9 @@ namespace App
 
         public static double GetMergeStart()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.PrimaryEndWeight;
+            return SessionState.Merged.PrimaryEndWeight;
         }
 
         public static double GetConfigF()
@@ -539,9 +539,9 @@ namespace App
 
         public static double GetMergeEnd()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.SecondaryStartWeight;
+            return SessionState.Merged.SecondaryStartWeight;
         }
 
         public static double GetConfigM()
@@ -556,9 +556,9 @@ namespace App
 
         public static double GetMergeMaxF()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.StartGap;
+            return SessionState.Merged.StartGap;
         }
 
         public static double GetConfigK()
@@ -568,9 +568,9 @@ namespace App
 
         public static double GetMergeMinF()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.TotalRecovery;
+            return SessionState.Merged.TotalRecovery;
         }
         public static double GetConfigC()
         {
@@ -579,23 +579,23 @@ namespace App
 
         public static double GetMergeSE()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.EvenedEndDegF;
+            return SessionState.Merged.EvenedEndDegF;
         }
 
         public static double GetMergeCE()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.EvenedEndDegC;
+            return SessionState.Merged.EvenedEndDegC;
         }
 
         public static double GetMergeYE()
         {
-            if (SessionState.Library == null) return double.NaN;
+            if (SessionState.Merged == null) return double.NaN;
 
-            return SessionState.Library.Gradient;
+            return SessionState.Merged.Gradient;
         }
 
         public static void UpdateChartAxes(ref bool b_stopped)
@@ -606,13 +606,13 @@ namespace App
 
             if (ReportSettings.mCreateValuePairOutputFileFlag == false) return;
 
-            if (SessionState.Library == null)
+            if (SessionState.Merged == null)
             {
                 return;
             }
 
-            if (SessionState.Library.AnalysisPoints == null) return;
-            if (SessionState.Library.EvenedPoints == null) return;
+            if (SessionState.Merged.AnalysisPoints == null) return;
+            if (SessionState.Merged.EvenedPoints == null) return;
 
             string s_file = String.Empty; // report file name
 
@@ -732,12 +732,12 @@ namespace App
             string s_s3_name = string.Empty;
             string s_hmi_name = string.Empty;
 
-            if (SessionState.Assay == null && SessionState.Options == null)
+            if (SessionState.Assay == null && SessionState.Simdis == null)
             {
                 return s_project_name; // neither base nor reference is loaded
             }
 
-            if (SessionState.Assay != null && SessionState.Options == null) // only base is loaded
+            if (SessionState.Assay != null && SessionState.Simdis == null) // only base is loaded
             {
                 s_s3_name = SessionState.Assay.Header; // addon base project name
 
@@ -746,16 +746,16 @@ namespace App
                 s_project_name = s_s3_name;
             }
 
-            if (SessionState.Assay == null && SessionState.Options != null) // only reference is loaded
+            if (SessionState.Assay == null && SessionState.Simdis != null) // only reference is loaded
             {
-                s_hmi_name = SessionState.Options.SourceName; // addon reference project name
+                s_hmi_name = SessionState.Simdis.SourceName; // addon reference project name
 
                 if (string.IsNullOrEmpty(s_hmi_name)) return s_project_name;
 
                 s_project_name = s_hmi_name;
             }
 
-            if (SessionState.Assay != null && SessionState.Options != null) // both are loaded
+            if (SessionState.Assay != null && SessionState.Simdis != null) // both are loaded
             {
                 s_project_name = SessionState.Assay.Header;
             }
@@ -931,12 +931,12 @@ namespace App
 
             if (MainController.HasSecondData())
             {
-                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.Second, SessionState.Options.FilePath);
+                ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, ChartType.Second, SessionState.Simdis.FilePath);
             }
 
-            if (SessionState.Library != null)
+            if (SessionState.Merged != null)
             {
-                if (SessionState.Library.AnalysisPoints != null)
+                if (SessionState.Merged.AnalysisPoints != null)
                 {
                     ChartReportManager.ConfigureChart(ChartReportManager.RawMergeChart, ChartType.Third, ChartReportManager.ImageExtension);
                     ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Sixth, ChartReportManager.ImageExtension);
@@ -962,9 +962,9 @@ namespace App
         public static string GetSecondTitle()
         {
             if (MainController.HasSecondData() == false) return "Not File Name";
-            if (String.IsNullOrEmpty(SessionState.Options.SourceName)) return "Not File Name";
+            if (String.IsNullOrEmpty(SessionState.Simdis.SourceName)) return "Not File Name";
 
-            return SessionState.Options.SourceName;
+            return SessionState.Simdis.SourceName;
         }
     }
 }

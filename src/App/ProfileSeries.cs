@@ -300,7 +300,7 @@ namespace App
             if (source.Count == ResourceData.ReadInt32(37132)) return null;
             
             Double assaySpread = DistillationPoint.GetWeightSpread(SessionState.Assay.Points);
-            Double optionsSpread = DistillationPoint.GetWeightSpread(SessionState.Options.NormalizedPoints);
+            Double optionsSpread = DistillationPoint.GetWeightSpread(SessionState.Simdis.NormalizedPoints);
 
             if (step > ResourceData.ReadDouble(37136))
             {

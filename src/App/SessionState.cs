@@ -4,8 +4,8 @@ namespace App
 	{
 		public static CrudeAssay Assay;
 
-		public static ProfileSource Options;
+		public static ProfileSource Simdis;
 
-		public static ProfileSeries Library;
+		public static ProfileSeries Merged;
 	}
 }

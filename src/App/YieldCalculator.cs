@@ -81,11 +81,11 @@ namespace App
 
         private void CalculateWeights(bool useCelsius)
         {
-            if (SessionState.Library == null)
+            if (SessionState.Merged == null)
                 return;
-            if (SessionState.Library.EvenedPoints == null)
+            if (SessionState.Merged.EvenedPoints == null)
                 return;
-            if (SessionState.Library.EvenedPoints.Count == 0)
+            if (SessionState.Merged.EvenedPoints.Count == 0)
                 return;
             if (cuts == null)
                 return;
@@ -124,11 +124,11 @@ namespace App
 
         public static double CutWeight(Cut cut, bool useCelsius)
         {
-            if (SessionState.Library == null)
+            if (SessionState.Merged == null)
                 return ResourceData.ReadDouble(36268);
-            else if (SessionState.Library.EvenedPoints == null)
+            else if (SessionState.Merged.EvenedPoints == null)
                 return ResourceData.ReadDouble(36276);
-            else if (SessionState.Library.EvenedPoints.Count == 0)
+            else if (SessionState.Merged.EvenedPoints.Count == 0)
                 return ResourceData.ReadDouble(36288);
             else if (cut == null)
                 return ResourceData.ReadDouble(36296);
@@ -145,7 +145,7 @@ namespace App
             int index = -1;
             if (useCelsius == false)
             {
-                foreach (DistillationPoint point in SessionState.Library.EvenedPoints)
+                foreach (DistillationPoint point in SessionState.Merged.EvenedPoints)
                 {
                     if (point.DegF >= cut.EndTemp)
                         break;
@@ -169,7 +169,7 @@ namespace App
             }
             else
             {
-                foreach (DistillationPoint point in SessionState.Library.EvenedPoints)
+                foreach (DistillationPoint point in SessionState.Merged.EvenedPoints)
                 {
                     if (point.DegC >= cut.EndTemp)
                         break;
@@ -195,16 +195,16 @@ namespace App
 
         private static double InterpolateWeight(double temp, int index, bool useCelsius, bool usePrevious)
         {
-            if (SessionState.Library == null)
+            if (SessionState.Merged == null)
                 return ResourceData.ReadDouble(36472);
-            else if (SessionState.Library.EvenedPoints == null)
+            else if (SessionState.Merged.EvenedPoints == null)
                 return ResourceData.ReadDouble(36480);
-            else if (SessionState.Library.EvenedPoints.Count == 0)
+            else if (SessionState.Merged.EvenedPoints.Count == 0)
                 return ResourceData.ReadDouble(36492);
             else if (double.IsNaN(temp))
                 return ResourceData.ReadDouble(36500);
 
-            List<DistillationPoint> points = SessionState.Library.EvenedPoints;
+            List<DistillationPoint> points = SessionState.Merged.EvenedPoints;
             double lastWeight = points[points.Count - 1].WeightPercentOff;
             if (index < ResourceData.ReadInt32(36512))
                 return ResourceData.ReadDouble(36516);

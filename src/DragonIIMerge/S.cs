@@ -2229,7 +2229,7 @@ namespace App {
                 MainController.LoadFirstFile(SessionState.Assay.FilePath);
             }
             if (_simdisWeightsChanged && MainController.HasSecondData()) {
-                MainController.LoadSecondFile(SessionState.Options.FilePath);
+                MainController.LoadSecondFile(SessionState.Simdis.FilePath);
             }
             if (!_settingsUpdated) {
                 return;

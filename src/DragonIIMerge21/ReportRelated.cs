@@ -37,10 +37,10 @@ namespace App
         private static string _inFormatter = StringPool.GetString(4029);
         public static void Reload()
         {
-            if (SessionState.Library == null) return;
-            if (SessionState.Library.EvenedPoints == null) return;
+            if (SessionState.Merged == null) return;
+            if (SessionState.Merged.EvenedPoints == null) return;
 
-            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29784))
+            if (SessionState.Merged.EvenedPoints.Count == ResourceData.ReadInt32(29784))
             {
             }
             else
@@ -58,12 +58,12 @@ namespace App
             WidthTopWidthList = null;
 
 
-            if (SessionState.Library == null) return;
-            if (SessionState.Library.EvenedPoints == null) return;
-            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29788)) return;
+            if (SessionState.Merged == null) return;
+            if (SessionState.Merged.EvenedPoints == null) return;
+            if (SessionState.Merged.EvenedPoints.Count == ResourceData.ReadInt32(29788)) return;
 
 
-            int maxCount = SessionState.Library.EvenedPoints.Count / _max_Groups_WidthMod;
+            int maxCount = SessionState.Merged.EvenedPoints.Count / _max_Groups_WidthMod;
             if (maxCount < _min_Groups_WidthMod) maxCount = _min_Groups_WidthMod;
 
 
@@ -71,79 +71,79 @@ namespace App
             int counter = ResourceData.ReadInt32(29796);
             WidthModList = new List<DistillationPoint>();
 
-            for (int i = ResourceData.ReadInt32(29800); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29816); i += ResourceData.ReadInt32(29812))
+            for (int i = ResourceData.ReadInt32(29800); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29816); i += ResourceData.ReadInt32(29812))
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
                 WidthModList.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29804);
                 idx = i;
-                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29808)] == null)
+                if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29808)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
             //get remaining records
-            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29820)) //already sampled last record
+            if (idx == SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29820)) //already sampled last record
                 return;
 
             WidthModListWide = new List<DistillationPoint>();
             counter = ResourceData.ReadInt32(29824); //restart counter
-            for (int i = idx + ResourceData.ReadInt32(29828); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29844); i += ResourceData.ReadInt32(29840)) //sample rest 
+            for (int i = idx + ResourceData.ReadInt32(29828); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29844); i += ResourceData.ReadInt32(29840)) //sample rest 
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
                 WidthModListWide.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29832);
                 idx = i;
-                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29836)] == null)
+                if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29836)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
 
-            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29848)) //already sampled last record
+            if (idx == SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29848)) //already sampled last record
                 return;
 
             WidthIdealList = new List<DistillationPoint>();
 
             counter = ResourceData.ReadInt32(29852); //restart counter
-            for (int i = idx + ResourceData.ReadInt32(29856); i < SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29872); i += ResourceData.ReadInt32(29868)) //sample rest 
+            for (int i = idx + ResourceData.ReadInt32(29856); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29872); i += ResourceData.ReadInt32(29868)) //sample rest 
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
                 WidthIdealList.Add(newRec);
                 newRec = null;
                 counter += ResourceData.ReadInt32(29860);
                 idx = i;
-                if (SessionState.Library.EvenedPoints[i + ResourceData.ReadInt32(29864)] == null)
+                if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29864)] == null)
                     break;
                 if (counter == maxCount)
                     break;
             }
 
-            if (idx == SessionState.Library.EvenedPoints.Count - ResourceData.ReadInt32(29876)) //already sampled last record
+            if (idx == SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29876)) //already sampled last record
                 return;
 
             counter = ResourceData.ReadInt32(29880);
             WidthTopWidthList = new List<DistillationPoint>();
-            for (int i = idx + ResourceData.ReadInt32(29884); i < SessionState.Library.EvenedPoints.Count; i += ResourceData.ReadInt32(29892))
+            for (int i = idx + ResourceData.ReadInt32(29884); i < SessionState.Merged.EvenedPoints.Count; i += ResourceData.ReadInt32(29892))
             {
                 DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Library.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Library.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Library.EvenedPoints[i].DegC;
+                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
                 WidthTopWidthList.Add(newRec);
                 newRec = null;
@@ -162,9 +162,9 @@ namespace App
 
             if ((ReportSettings.IncludeCutpointsInReportFlag ? 1 : 0) == ResourceData.ReadInt32(29896)) return;
 
-            if (SessionState.Library == null) return;
-            if (SessionState.Library.EvenedPoints == null) return;
-            if (SessionState.Library.EvenedPoints.Count == ResourceData.ReadInt32(29900)) return;
+            if (SessionState.Merged == null) return;
+            if (SessionState.Merged.EvenedPoints == null) return;
+            if (SessionState.Merged.EvenedPoints.Count == ResourceData.ReadInt32(29900)) return;
 
             bool block = ResourceData.ReadInt32(29904) != 0; 
             if ((Settings.SimdisResultsInDegF ? 1 : 0) == ResourceData.ReadInt32(29908))

@@ -716,10 +716,10 @@ namespace App
             var isSlaveSeenOnSampleChart = MainController.HasSecondData();
             var isMergeSeenOnFinalMergeChart = true;
 
-            if (SessionState.Library == null) isMergeSeenOnFinalMergeChart = false;
-            if (SessionState.Library != null)
+            if (SessionState.Merged == null) isMergeSeenOnFinalMergeChart = false;
+            if (SessionState.Merged != null)
             {
-                if (SessionState.Library.EvenedPoints == null) isMergeSeenOnFinalMergeChart = false;
+                if (SessionState.Merged.EvenedPoints == null) isMergeSeenOnFinalMergeChart = false;
             }
 
             switch (currentMergeType)

@@ -35,8 +35,8 @@ namespace App.Tests
             File.WriteAllText(AppPaths.CutPointsIniPath, cutPoints);
             File.WriteAllText(AppPaths.CarbonNumberCutPointsIniPath, carbonCuts);
             SessionState.Assay = null;
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
         }
 
         private static string[] Column(DataGridView g, int column)

@@ -36,8 +36,8 @@ namespace App.Tests
             window.Dispose();
             File.WriteAllText(AppPaths.AppIniPath, appIni);
             SessionState.Assay = null;
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
         }
 
         [Fact]
@@ -117,7 +117,7 @@ namespace App.Tests
 
             // the caller's DHA curve is left as it was
             var dha = DistillationPoint.ClonePoints(SessionState.Assay.Points);
-            new ProfileSeries(dha, DistillationPoint.ClonePoints(SessionState.Options.NormalizedPoints));
+            new ProfileSeries(dha, DistillationPoint.ClonePoints(SessionState.Simdis.NormalizedPoints));
             Assert.Equal(121, dha.Count);
         }
 
@@ -202,11 +202,11 @@ namespace App.Tests
         public void MergeWithoutSimdisPointAtTheMergeTemperatureGivesNoResult()
         {
             LoadAndMerge();
-            var belowMerge = SessionState.Options.NormalizedPoints.Where(p => p.DegF < Settings.MergeTemperatureF).ToList();
+            var belowMerge = SessionState.Simdis.NormalizedPoints.Where(p => p.DegF < Settings.MergeTemperatureF).ToList();
 
-            SessionState.Library = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), belowMerge);
+            SessionState.Merged = new ProfileSeries(DistillationPoint.ClonePoints(SessionState.Assay.Points), belowMerge);
 
-            Assert.Null(SessionState.Library.AnalysisPoints);
+            Assert.Null(SessionState.Merged.AnalysisPoints);
             Assert.False(MainController.HasMergeResult());
         }
 

@@ -21,16 +21,16 @@ namespace App.Tests
         {
             dialogs.Dispose();
             SessionState.Assay = null;
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
         }
 
         // A shown main window with no data loaded.
         private static MainForm3 OpenWindow()
         {
             SessionState.Assay = null;
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
             Settings.DhaDataSource = "DragonII";
             Settings.SimdisDataSource = "Simdis2000";
             Settings.SimdisResultsInDegF = false;
@@ -185,7 +185,7 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindowMerged())
             {
-                ProfileSeries merge = SessionState.Library;
+                ProfileSeries merge = SessionState.Merged;
                 Assert.Equal(merge.AnalysisPoints.Count, form.groupGrid.Rows.Count);
                 Assert.Equal(merge.EvenedPoints.Count, form.boxGrid.Rows.Count);
                 Assert.Equal(merge.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
@@ -238,13 +238,13 @@ namespace App.Tests
                 OpenRecent(form, "groupItem", "App_Backup", Dha);
                 Get<Button>(form, "cleanMarkButton").PerformClick();
                 Assert.Single(dialogs.Seen);
-                Assert.Null(SessionState.Library);
+                Assert.Null(SessionState.Merged);
 
                 OpenRecent(form, "boxItem", "App_Backup2", Simdis);
                 Get<Button>(form, "cleanMarkButton").PerformClick();
                 Assert.True(form.groupGrid.Rows.Count > 0);
                 Get<ToolStripMenuItem>(form, "reportItem").PerformClick();
-                Assert.Null(SessionState.Library);
+                Assert.Null(SessionState.Merged);
                 Assert.Empty(form.groupGrid.Rows.Cast<DataGridViewRow>());
                 Assert.Empty(form.boxGrid.Rows.Cast<DataGridViewRow>());
                 Assert.Equal(string.Empty, Get<Label>(form, "massPercentLabel").Text);
@@ -267,7 +267,7 @@ namespace App.Tests
                     Assert.Equal(AppTheme.ToggledText, Get<Button>(form, "toggleButton").Text);
                     Assert.Equal(weights, form.primaryChart.Series[0].XValues.Maximum);
                     Assert.Equal(temperatures, form.primaryChart.Series[0].YValues.Maximum);
-                    Assert.Equal(SessionState.Library.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
+                    Assert.Equal(SessionState.Merged.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
                     Assert.True(form.tertiaryChart.Series[1].Count > 0);
                     // points added with the axes swapped: the left axis takes the x data it shows
                     ChartReportManager.AddSeriesPoints(form.primaryChart, SettingsEnums.ChartType.First, new[] { 10.0, 500 }.ToList(), new[] { 1.0, 50 }.ToList());

@@ -52,8 +52,8 @@ namespace App.Tests
                 saveAnswer?.Dispose();
                 File.WriteAllText(AppPaths.AppIniPath, appIni);
                 SessionState.Assay = null;
-                SessionState.Options = null;
-                SessionState.Library = null;
+                SessionState.Simdis = null;
+                SessionState.Merged = null;
                 if (Directory.Exists(results)) Directory.Delete(results, true);
             }
         }
@@ -82,8 +82,8 @@ namespace App.Tests
             bool dated = OutputFolderSettings.DefaultCreateDatedSubFolders;
             bool noDate = ReportSettings.ExcludeDateFileFlag;
             SessionState.Assay = null;
-            SessionState.Options = null;
-            SessionState.Library = null;
+            SessionState.Simdis = null;
+            SessionState.Merged = null;
             try
             {
                 string results = Directory.CreateDirectory(Path.Combine(AppPaths.AppDirectory, "MergeResults")).FullName;

@@ -82,14 +82,14 @@ namespace App.Tests
                     Press(form, "closeButton");
                 });
                 Assert.NotSame(assay, SessionState.Assay);
-                Assert.NotSame(merge, SessionState.Library);
-                Assert.True(SessionState.Library.PrimaryEndWeight < merge.PrimaryEndWeight);
+                Assert.NotSame(merge, SessionState.Merged);
+                Assert.True(SessionState.Merged.PrimaryEndWeight < merge.PrimaryEndWeight);
             }
             finally
             {
                 SessionState.Assay = null;
-                SessionState.Options = null;
-                SessionState.Library = null;
+                SessionState.Simdis = null;
+                SessionState.Merged = null;
             }
         }
 

@@ -39,7 +39,7 @@ namespace App.Tests
             MainController.LoadFirstFile(Sample("data", "dha_dragon1.txt"));
             MainController.LoadSecondFile(Sample("data", "simdis_dragon2.txt"));
             MainController.MergeData(ref stopped);
-            return SessionState.Library;
+            return SessionState.Merged;
         }
 
         // A field of the owner (a designer control, mostly), private or public.

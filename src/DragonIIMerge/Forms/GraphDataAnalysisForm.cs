@@ -9,7 +9,7 @@ using Steema.TeeChart.Styles;
 namespace App
 {
     /// <summary>
-    /// Graph data analysis after a merge: the merged (evened) curve of SessionState.Library as a chart and its points in a grid.
+    /// Graph data analysis after a merge: the merged (evened) curve of SessionState.Merged as a chart and its points in a grid.
     /// </summary>
     public sealed class GraphDataAnalysisForm : Form
     {
@@ -54,7 +54,7 @@ namespace App
 
         private void ShowMergedCurve()
         {
-            List<DistillationPoint> points = SessionState.Library.EvenedPoints;
+            List<DistillationPoint> points = SessionState.Merged.EvenedPoints;
             bool degF = Settings.SimdisResultsInDegF;
 
             foreach (DistillationPoint point in points)
