@@ -31,110 +31,110 @@ namespace App
 
 		public string FilePath => this.filePath;
 
-		public CrudeAssay(string s, string t)
+		public CrudeAssay(string filename, string source)
 		{
 			this.filePath = String.Empty;
 			this.header = String.Empty;
 			this.components = null;
 			this.points = null;
 			this.rawPoints = null;
-			if (String.IsNullOrEmpty(s))
+			if (String.IsNullOrEmpty(filename))
 			{
 				return;
 			}
-			if (File.Exists(s) == (ResourceData.ReadInt32(37056) != 0))
+			if (File.Exists(filename) == (ResourceData.ReadInt32(37056) != 0))
 			{
 				return;
 			}
-			if (String.IsNullOrEmpty(t))
+			if (String.IsNullOrEmpty(source))
 			{
 				return;
 			}
-			this.filePath = s;
-			SettingsEnums.DHADataSource u = ApplicationHelpers.ParseDhaDataSource(t);
-			this.header = this.ReadHeader(u, s);
-			this.components = this.ReadComponents(u, s);
-			List<DistillationPoint> v = this.ReadPoints(u, s);
-			this.rawPoints = DistillationPoint.ClonePoints(v);
-			List<DistillationPoint> w = DistillationPoint.NormalizeCurve(v, Settings.DhaMergePrecision);
-			this.points = DistillationPoint.ClonePoints(w);
+			this.filePath = filename;
+			SettingsEnums.DHADataSource dataSource = ApplicationHelpers.ParseDhaDataSource(source);
+			this.header = this.ReadHeader(dataSource, filename);
+			this.components = this.ReadComponents(dataSource, filename);
+			List<DistillationPoint> points = this.ReadPoints(dataSource, filename);
+			this.rawPoints = DistillationPoint.ClonePoints(points);
+			List<DistillationPoint> normalized = DistillationPoint.NormalizeCurve(points, Settings.DhaMergePrecision);
+			this.points = DistillationPoint.ClonePoints(normalized);
 		}
 
-		private string ReadHeader(SettingsEnums.DHADataSource s, string t)
+		private string ReadHeader(SettingsEnums.DHADataSource source, string filename)
 		{
-			if (String.IsNullOrEmpty(t))
+			if (String.IsNullOrEmpty(filename))
 			{
 				return null;
 			}
-			if (File.Exists(t) == (ResourceData.ReadInt32(37028) != 0))
+			if (File.Exists(filename) == (ResourceData.ReadInt32(37028) != 0))
 			{
 				return null;
 			}
-			string u = String.Empty;
-			int v = (int)s;
-			if (v == 0)
+			string header = String.Empty;
+			int sourceIndex = (int)source;
+			if (sourceIndex == 0)
 			{
-				u = AssayReader.ReadHeader(t);
+				header = AssayReader.ReadHeader(filename);
 			}
-			else if (v == ResourceData.ReadInt32(37032))
+			else if (sourceIndex == ResourceData.ReadInt32(37032))
 			{
-				u = LegacyAssayReader.ReadHeader(t);
+				header = LegacyAssayReader.ReadHeader(filename);
 			}
-			return u;
+			return header;
 		}
 
-		private List<Fraction> ReadComponents(SettingsEnums.DHADataSource s, string t)
+		private List<Fraction> ReadComponents(SettingsEnums.DHADataSource source, string filename)
 		{
-			if (String.IsNullOrEmpty(t))
+			if (String.IsNullOrEmpty(filename))
 			{
 				return null;
 			}
-			if (File.Exists(t) == (ResourceData.ReadInt32(37036) != 0))
+			if (File.Exists(filename) == (ResourceData.ReadInt32(37036) != 0))
 			{
 				return null;
 			}
-			List<Fraction> u = new List<Fraction>();
-			int v = (int)s;
-			if (v == 0)
+			List<Fraction> components = new List<Fraction>();
+			int sourceIndex = (int)source;
+			if (sourceIndex == 0)
 			{
-				u = AssayReader.ReadComponents(t);
+				components = AssayReader.ReadComponents(filename);
 			}
-			else if (v == ResourceData.ReadInt32(37040))
+			else if (sourceIndex == ResourceData.ReadInt32(37040))
 			{
-				u = LegacyAssayReader.ReadComponents(t);
+				components = LegacyAssayReader.ReadComponents(filename);
 			}
-			return u;
+			return components;
 		}
 
-		private List<DistillationPoint> ReadPoints(SettingsEnums.DHADataSource s, string t)
+		private List<DistillationPoint> ReadPoints(SettingsEnums.DHADataSource source, string filename)
 		{
-			if (String.IsNullOrEmpty(t))
+			if (String.IsNullOrEmpty(filename))
 			{
 				return null;
 			}
-			if (File.Exists(t) == (ResourceData.ReadInt32(37044) != 0))
+			if (File.Exists(filename) == (ResourceData.ReadInt32(37044) != 0))
 			{
 				return null;
 			}
-			List<DistillationPoint> u = new List<DistillationPoint>();
-			int v = (int)s;
-			if (v == 0)
+			List<DistillationPoint> points = new List<DistillationPoint>();
+			int sourceIndex = (int)source;
+			if (sourceIndex == 0)
 			{
-				u = AssayReader.ReadPoints(t);
+				points = AssayReader.ReadPoints(filename);
 			}
-			else if (v == ResourceData.ReadInt32(37048))
+			else if (sourceIndex == ResourceData.ReadInt32(37048))
 			{
-				u = LegacyAssayReader.ReadPoints(t);
+				points = LegacyAssayReader.ReadPoints(filename);
 			}
-			if (u == null)
-			{
-				return null;
-			}
-			if (u.Count == ResourceData.ReadInt32(37052))
+			if (points == null)
 			{
 				return null;
 			}
-			return u;
+			if (points.Count == ResourceData.ReadInt32(37052))
+			{
+				return null;
+			}
+			return points;
 		}
 	}
 }

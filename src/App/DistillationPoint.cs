@@ -40,88 +40,85 @@ namespace App
 		{
 		}
 
-		public static double GetWeightSpread(List<DistillationPoint> s)
+		public static double GetWeightSpread(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return ResourceData.ReadDouble(36600);
 			}
-			if (s.Count < ResourceData.ReadInt32(36608))
+			if (points.Count < ResourceData.ReadInt32(36608))
 			{
 				return ResourceData.ReadDouble(36612);
 			}
-			return Math.Round(s[ResourceData.ReadInt32(36620)].WeightPercentOff - s[ResourceData.ReadInt32(36624)].WeightPercentOff, ResourceData.ReadInt32(36628));
+			return Math.Round(points[ResourceData.ReadInt32(36620)].WeightPercentOff - points[ResourceData.ReadInt32(36624)].WeightPercentOff, ResourceData.ReadInt32(36628));
 		}
 
-		public static DistillationPoint FindClosestPoint(List<DistillationPoint> s, double t)
+		public static DistillationPoint FindClosestPoint(List<DistillationPoint> points, double weight)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36660))
+			if (points.Count == ResourceData.ReadInt32(36660))
 			{
 				return null;
 			}
-			if (Double.IsNaN(t))
+			if (Double.IsNaN(weight))
 			{
 				return null;
 			}
-			DistillationPoint u = s.Aggregate((DistillationPoint p, DistillationPoint q) => (Math.Abs(p.WeightPercentOff - t) < Math.Abs(q.WeightPercentOff - t)) ? p : q);
-			return u;
+			return points.Aggregate((DistillationPoint p, DistillationPoint q) => (Math.Abs(p.WeightPercentOff - weight) < Math.Abs(q.WeightPercentOff - weight)) ? p : q);
 		}
 
-		public static List<DistillationPoint> NormalizeCurve(List<DistillationPoint> s, double t)
+		public static List<DistillationPoint> NormalizeCurve(List<DistillationPoint> points, double precision)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36664))
+			if (points.Count == ResourceData.ReadInt32(36664))
 			{
 				return null;
 			}
-			List<DistillationPoint> u = new List<DistillationPoint>();
-			u = DistillationPoint.SortByDegF(s);
-			double v = Settings.IbpDefinition;
-			u = DistillationPoint.FilterAboveWeight(v, u);
-			if (u == null)
+			List<DistillationPoint> curve = DistillationPoint.SortByWeight(points);
+			curve = DistillationPoint.FilterAboveWeight(Settings.IbpDefinition, curve);
+			if (curve == null)
 			{
 				return null;
 			}
-			if (u.Count == ResourceData.ReadInt32(36668))
+			if (curve.Count == ResourceData.ReadInt32(36668))
 			{
 				return null;
 			}
-			u = DistillationPoint.RemoveDuplicatePoints(u);
-			if (u == null)
+			curve = DistillationPoint.RemoveDuplicatePoints(curve);
+			if (curve == null)
 			{
 				return null;
 			}
-			if (u.Count == ResourceData.ReadInt32(36672))
+			if (curve.Count == ResourceData.ReadInt32(36672))
 			{
 				return null;
 			}
-			if (DistillationPoint.HasDescendingTemperatures(u) == (ResourceData.ReadInt32(36676) != 0))
+			if (DistillationPoint.HasDescendingTemperatures(curve) == (ResourceData.ReadInt32(36676) != 0))
 			{
-				u = DistillationPoint.ReassignSortedWeights(u);
+				curve = DistillationPoint.ReassignSortedWeights(curve);
 			}
-			if (t == ResourceData.ReadDouble(36680))
+			if (precision == ResourceData.ReadDouble(36680))
 			{
-				return u;
+				return curve;
 			}
-			double w = DistillationPoint.GetWeightSpread(u);
-			if (!(w <= ResourceData.ReadDouble(36688)) == (ResourceData.ReadInt32(36696) != 0))
+			double spread = DistillationPoint.GetWeightSpread(curve);
+			if (!(spread <= ResourceData.ReadDouble(36688)) == (ResourceData.ReadInt32(36696) != 0))
 			{
-				return u;
+				return curve;
 			}
-			if (!(t >= w) == (ResourceData.ReadInt32(36700) != 0))
+			if (!(precision >= spread) == (ResourceData.ReadInt32(36700) != 0))
 			{
-				return u;
+				return curve;
 			}
-			u = DistillationPoint.InterpolateBetween(t, w, u);
-			u = DistillationPoint.SortByDegF(u);
-			return u;
+			curve = DistillationPoint.InterpolateBetween(precision, spread, curve);
+			curve = DistillationPoint.SortByWeight(curve);
+			return curve;
 		}
 
 		public static List<DistillationPoint> CreateEmptyCurve(double s, double t, List<DistillationPoint> u)
@@ -129,407 +126,393 @@ namespace App
 			return null;
 		}
 
-		public static List<DistillationPoint> InterpolateBetween(double s, double t, List<DistillationPoint> u)
+		public static List<DistillationPoint> InterpolateBetween(double precision, double spread, List<DistillationPoint> points)
 		{
-			if (u == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (u.Count == ResourceData.ReadInt32(36704))
+			if (points.Count == ResourceData.ReadInt32(36704))
 			{
 				return null;
 			}
-			if (t < s)
+			if (spread < precision)
 			{
 				return null;
 			}
-			if (!(s <= ResourceData.ReadDouble(36708)) == (ResourceData.ReadInt32(36716) != 0))
+			if (!(precision <= ResourceData.ReadDouble(36708)) == (ResourceData.ReadInt32(36716) != 0))
 			{
 				return null;
 			}
-			int v = u.Count;
-			double w = u[v - ResourceData.ReadInt32(36720)].WeightPercentOff;
-			List<DistillationPoint> x = new List<DistillationPoint>();
-			x = u;
-			for (int _ = ResourceData.ReadInt32(36724); _ < v; _ += ResourceData.ReadInt32(36784))
+			int count = points.Count;
+			double lastWeight = points[count - ResourceData.ReadInt32(36720)].WeightPercentOff;
+			List<DistillationPoint> curve = points;
+			for (int i = ResourceData.ReadInt32(36724); i < count; i += ResourceData.ReadInt32(36784))
 			{
-				double z = u[_].WeightPercentOff;
-				if (z == w)
+				double weight = points[i].WeightPercentOff;
+				if (weight == lastWeight)
 				{
 					break;
 				}
-				double aa = u[_ + ResourceData.ReadInt32(36728)].WeightPercentOff;
-				if (Double.IsNaN(z))
+				double nextWeight = points[i + ResourceData.ReadInt32(36728)].WeightPercentOff;
+				if (Double.IsNaN(weight))
 				{
 					break;
 				}
-				if (Double.IsNaN(aa))
+				if (Double.IsNaN(nextWeight))
 				{
 					break;
 				}
-				if (!(z >= aa) == (ResourceData.ReadInt32(36732) != 0))
+				if (!(weight >= nextWeight) == (ResourceData.ReadInt32(36732) != 0))
 				{
 					break;
 				}
-				double ab = (int)((aa - z) / s);
-				double ac = u[_].DegC;
-				double ad = u[_].DegF;
-				double ae = ResourceData.ReadDouble(36736);
-				double af = ResourceData.ReadDouble(36744);
-				double ag = u[_ + ResourceData.ReadInt32(36752)].DegF;
-				double ah = u[_ + ResourceData.ReadInt32(36756)].DegC;
-				if ((ag == ad) == (ResourceData.ReadInt32(36760) != 0))
+				double steps = (int)((nextWeight - weight) / precision);
+				double degC = points[i].DegC;
+				double degF = points[i].DegF;
+				double degFStep = ResourceData.ReadDouble(36736);
+				double degCStep = ResourceData.ReadDouble(36744);
+				double nextDegF = points[i + ResourceData.ReadInt32(36752)].DegF;
+				double nextDegC = points[i + ResourceData.ReadInt32(36756)].DegC;
+				if ((nextDegF == degF) == (ResourceData.ReadInt32(36760) != 0))
 				{
-					ae = (ag - ad) / ab;
-					ae = Math.Round(ae, ResourceData.ReadInt32(36764));
+					degFStep = (nextDegF - degF) / steps;
+					degFStep = Math.Round(degFStep, ResourceData.ReadInt32(36764));
 				}
-				if ((ah == ac) == (ResourceData.ReadInt32(36768) != 0))
+				if ((nextDegC == degC) == (ResourceData.ReadInt32(36768) != 0))
 				{
-					af = (ah - ac) / ab;
-					af = Math.Round(af, ResourceData.ReadInt32(36772));
+					degCStep = (nextDegC - degC) / steps;
+					degCStep = Math.Round(degCStep, ResourceData.ReadInt32(36772));
 				}
-				double ai = s;
-				double aj = ae;
-				double ak = af;
-				for (int al = ResourceData.ReadInt32(36776); al < ab; al += ResourceData.ReadInt32(36780))
+				double weightOffset = precision;
+				double degFOffset = degFStep;
+				double degCOffset = degCStep;
+				for (int j = ResourceData.ReadInt32(36776); j < steps; j += ResourceData.ReadInt32(36780))
 				{
-					DistillationPoint am = new DistillationPoint
+					DistillationPoint point = new DistillationPoint
 					{
-						WeightPercentOff = z + ai,
-						DegF = ad + aj,
-						DegC = ac + ak
+						WeightPercentOff = weight + weightOffset,
+						DegF = degF + degFOffset,
+						DegC = degC + degCOffset
 					};
-					x.Add(am);
-					am = null;
-					ai += s;
-					aj += ae;
-					ak += af;
+					curve.Add(point);
+					weightOffset += precision;
+					degFOffset += degFStep;
+					degCOffset += degCStep;
 				}
 			}
-			return x;
+			return curve;
 		}
 
-		public static List<DistillationPoint> ExtrapolateLow(double s, List<DistillationPoint> t)
+		public static List<DistillationPoint> ExtrapolateLow(double step, List<DistillationPoint> points)
 		{
-			double u = Settings.DhaMergePrecision;
-			double v = Settings.MergeTemperatureF;
-			if (t == null)
+			double precision = Settings.DhaMergePrecision;
+			double mergeTemperature = Settings.MergeTemperatureF;
+			if (points == null)
 			{
 				return null;
 			}
-			if (t.Count == ResourceData.ReadInt32(36788))
+			if (points.Count == ResourceData.ReadInt32(36788))
 			{
 				return null;
 			}
-			if (u < s)
+			if (precision < step)
 			{
 				return null;
 			}
-			if (!(s <= ResourceData.ReadDouble(36792)) == (ResourceData.ReadInt32(36800) != 0))
+			if (!(step <= ResourceData.ReadDouble(36792)) == (ResourceData.ReadInt32(36800) != 0))
 			{
 				return null;
 			}
-			int w = (int)(u / s);
-			int x = t.Count;
-			List<DistillationPoint> y = new List<DistillationPoint>();
-			y.AddRange(t);
-			for (int ab = ResourceData.ReadInt32(36804); ab < x - 1; ab += ResourceData.ReadInt32(36860))
+			int steps = (int)(precision / step);
+			int count = points.Count;
+			List<DistillationPoint> extended = new List<DistillationPoint>();
+			extended.AddRange(points);
+			for (int i = ResourceData.ReadInt32(36804); i < count - 1; i += ResourceData.ReadInt32(36860))
 			{
-				double ac = t[ab].WeightPercentOff;
-				double ad = t[ab].DegC;
-				double ae = t[ab].DegF;
-				if (ae >= v != (ResourceData.ReadInt32(36808) != 0))
+				double weight = points[i].WeightPercentOff;
+				double degC = points[i].DegC;
+				double degF = points[i].DegF;
+				if (degF >= mergeTemperature != (ResourceData.ReadInt32(36808) != 0))
 				{
 					continue;
 				}
 				else
 				{
-					double af = ResourceData.ReadDouble(36812);
-					double ag = ResourceData.ReadDouble(36820);
-					double ah = t[ab + ResourceData.ReadInt32(36828)].DegF;
-					double ai = t[ab + ResourceData.ReadInt32(36832)].DegC;
-					if ((ah == ae) == (ResourceData.ReadInt32(36836) != 0))
+					double degFStep = ResourceData.ReadDouble(36812);
+					double degCStep = ResourceData.ReadDouble(36820);
+					double nextDegF = points[i + ResourceData.ReadInt32(36828)].DegF;
+					double nextDegC = points[i + ResourceData.ReadInt32(36832)].DegC;
+					if ((nextDegF == degF) == (ResourceData.ReadInt32(36836) != 0))
 					{
-						af = (ah - ae) / w;
-						af = Math.Round(af, ResourceData.ReadInt32(36840));
+						degFStep = (nextDegF - degF) / steps;
+						degFStep = Math.Round(degFStep, ResourceData.ReadInt32(36840));
 					}
-					if ((ai == ad) == (ResourceData.ReadInt32(36844) != 0))
+					if ((nextDegC == degC) == (ResourceData.ReadInt32(36844) != 0))
 					{
-						ag = (ai - ad) / w;
-						ag = Math.Round(ag, ResourceData.ReadInt32(36848));
+						degCStep = (nextDegC - degC) / steps;
+						degCStep = Math.Round(degCStep, ResourceData.ReadInt32(36848));
 					}
-					double aj = s;
-					double ak = af;
-					double al = ag;
-					for (int am = ResourceData.ReadInt32(36852); am < w; am += ResourceData.ReadInt32(36856))
+					double weightOffset = step;
+					double degFOffset = degFStep;
+					double degCOffset = degCStep;
+					for (int j = ResourceData.ReadInt32(36852); j < steps; j += ResourceData.ReadInt32(36856))
 					{
-						DistillationPoint an = new DistillationPoint
+						DistillationPoint point = new DistillationPoint
 						{
-							WeightPercentOff = ac + aj,
-							DegF = ae + ak,
-							DegC = ad + al
+							WeightPercentOff = weight + weightOffset,
+							DegF = degF + degFOffset,
+							DegC = degC + degCOffset
 						};
-						y.Add(an);
-						an = null;
-						aj += s;
-						ak += af;
-						al += ag;
+						extended.Add(point);
+						weightOffset += step;
+						degFOffset += degFStep;
+						degCOffset += degCStep;
 					}
 				}
 			}
-			return y;
+			return extended;
 		}
 
-		public static List<DistillationPoint> ExtrapolateHigh(double s, List<DistillationPoint> t)
+		public static List<DistillationPoint> ExtrapolateHigh(double step, List<DistillationPoint> points)
 		{
-			double u = Settings.SimdisMergePrecision;
-			double v = Settings.MergeTemperatureF;
-			if (t == null)
+			double precision = Settings.SimdisMergePrecision;
+			double mergeTemperature = Settings.MergeTemperatureF;
+			if (points == null)
 			{
 				return null;
 			}
-			if (t.Count == ResourceData.ReadInt32(36864))
+			if (points.Count == ResourceData.ReadInt32(36864))
 			{
 				return null;
 			}
-			if (u < s)
+			if (precision < step)
 			{
 				return null;
 			}
-			if (!(s <= ResourceData.ReadDouble(36868)) == (ResourceData.ReadInt32(36876) != 0))
+			if (!(step <= ResourceData.ReadDouble(36868)) == (ResourceData.ReadInt32(36876) != 0))
 			{
 				return null;
 			}
-			int w = (int)(u / s);
-			int x = t.Count;
-			double y = t[x - ResourceData.ReadInt32(36880)].WeightPercentOff;
-			List<DistillationPoint> z = new List<DistillationPoint>();
-			z = t;
-			for (int ae = ResourceData.ReadInt32(36884); ae < x; ae += ResourceData.ReadInt32(36940))
+			int steps = (int)(precision / step);
+			int count = points.Count;
+			double lastWeight = points[count - ResourceData.ReadInt32(36880)].WeightPercentOff;
+			List<DistillationPoint> extended = points;
+			for (int i = ResourceData.ReadInt32(36884); i < count; i += ResourceData.ReadInt32(36940))
 			{
-				double af = t[ae].WeightPercentOff;
-				if (af == y)
+				double weight = points[i].WeightPercentOff;
+				if (weight == lastWeight)
 				{
 					break;
 				}
-				double ag = t[ae].DegC;
-				double ah = t[ae].DegF;
-				if (!(ah <= v) == (ResourceData.ReadInt32(36888) != 0))
+				double degC = points[i].DegC;
+				double degF = points[i].DegF;
+				if (!(degF <= mergeTemperature) == (ResourceData.ReadInt32(36888) != 0))
 				{
 					continue;
 				}
-				double ai = ResourceData.ReadDouble(36892);
-				double aj = ResourceData.ReadDouble(36900);
-				double ak = t[ae + ResourceData.ReadInt32(36908)].DegF;
-				double al = t[ae + ResourceData.ReadInt32(36912)].DegC;
-				if ((ak == ah) == (ResourceData.ReadInt32(36916) != 0))
+				double degFStep = ResourceData.ReadDouble(36892);
+				double degCStep = ResourceData.ReadDouble(36900);
+				double nextDegF = points[i + ResourceData.ReadInt32(36908)].DegF;
+				double nextDegC = points[i + ResourceData.ReadInt32(36912)].DegC;
+				if ((nextDegF == degF) == (ResourceData.ReadInt32(36916) != 0))
 				{
-					ai = (ak - ah) / w;
-					ai = Math.Round(ai, ResourceData.ReadInt32(36920));
+					degFStep = (nextDegF - degF) / steps;
+					degFStep = Math.Round(degFStep, ResourceData.ReadInt32(36920));
 				}
-				if ((al == ag) == (ResourceData.ReadInt32(36924) != 0))
+				if ((nextDegC == degC) == (ResourceData.ReadInt32(36924) != 0))
 				{
-					aj = (al - ag) / w;
-					aj = Math.Round(aj, ResourceData.ReadInt32(36928));
+					degCStep = (nextDegC - degC) / steps;
+					degCStep = Math.Round(degCStep, ResourceData.ReadInt32(36928));
 				}
-				double am = s;
-				double an = ai;
-				double ao = aj;
-				for (int av = ResourceData.ReadInt32(36932); av < w; av += ResourceData.ReadInt32(36936))
+				double weightOffset = step;
+				double degFOffset = degFStep;
+				double degCOffset = degCStep;
+				for (int j = ResourceData.ReadInt32(36932); j < steps; j += ResourceData.ReadInt32(36936))
 				{
-					DistillationPoint aw = new DistillationPoint
+					DistillationPoint point = new DistillationPoint
 					{
-						WeightPercentOff = af + am,
-						DegF = ah + an,
-						DegC = ag + ao
+						WeightPercentOff = weight + weightOffset,
+						DegF = degF + degFOffset,
+						DegC = degC + degCOffset
 					};
-					z.Add(aw);
-					aw = null;
-					am += s;
-					an += ai;
-					ao += aj;
+					extended.Add(point);
+					weightOffset += step;
+					degFOffset += degFStep;
+					degCOffset += degCStep;
 				}
 			}
-			return z;
+			return extended;
 		}
 
-		private static List<DistillationPoint> GetDuplicateWeightPoints(List<DistillationPoint> s)
+		private static List<DistillationPoint> GetDuplicateWeightPoints(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36944))
+			if (points.Count == ResourceData.ReadInt32(36944))
 			{
 				return null;
 			}
-			IEnumerable<DistillationPoint> t = (from p in (from q in s
+			IEnumerable<DistillationPoint> duplicates = (from p in (from q in points
 				group q by q.WeightPercentOff)
 				where p.Skip(ResourceData.ReadInt32(38720)).Any()
 				select p).SelectMany((IGrouping<double, DistillationPoint> p) => p);
-			return t.ToList<DistillationPoint>();
+			return duplicates.ToList<DistillationPoint>();
 		}
 
-		public static List<DistillationPoint> FilterAboveWeight(double s, List<DistillationPoint> t)
+		public static List<DistillationPoint> FilterAboveWeight(double minimumWeight, List<DistillationPoint> points)
 		{
-			if (t == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (t.Count == ResourceData.ReadInt32(36948))
+			if (points.Count == ResourceData.ReadInt32(36948))
 			{
 				return null;
 			}
-			List<DistillationPoint> u = new List<DistillationPoint>();
-			foreach (DistillationPoint v in t)
+			List<DistillationPoint> filtered = new List<DistillationPoint>();
+			foreach (DistillationPoint point in points)
 			{
-				if (v.WeightPercentOff < s)
+				if (point.WeightPercentOff < minimumWeight)
 				{
 					continue;
 				}
-				DistillationPoint w = new DistillationPoint
+				DistillationPoint copy = new DistillationPoint
 				{
-					WeightPercentOff = v.WeightPercentOff,
-					DegF = v.DegF,
-					DegC = v.DegC
+					WeightPercentOff = point.WeightPercentOff,
+					DegF = point.DegF,
+					DegC = point.DegC
 				};
-				u.Add(w);
-				w = null;
+				filtered.Add(copy);
 			}
-			return u;
+			return filtered;
 		}
 
-		public static List<DistillationPoint> RemoveDuplicatePoints(List<DistillationPoint> s)
+		public static List<DistillationPoint> RemoveDuplicatePoints(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36952))
+			if (points.Count == ResourceData.ReadInt32(36952))
 			{
 				return null;
 			}
-			List<DistillationPoint> t = DistillationPoint.GetDuplicateWeightPoints(s);
-			if (t.Count<DistillationPoint>() == ResourceData.ReadInt32(36956))
+			List<DistillationPoint> duplicates = DistillationPoint.GetDuplicateWeightPoints(points);
+			if (duplicates.Count<DistillationPoint>() == ResourceData.ReadInt32(36956))
 			{
-				return s;
+				return points;
 			}
-			List<DistillationPoint> u = new List<DistillationPoint>();
-			foreach (DistillationPoint v in s)
+			List<DistillationPoint> unique = new List<DistillationPoint>();
+			foreach (DistillationPoint point in points)
 			{
-				if (t.Contains(v))
+				if (duplicates.Contains(point))
 				{
-					int w = u.FindIndex((DistillationPoint p) => p.WeightPercentOff == v.WeightPercentOff);
-					if (w < ResourceData.ReadInt32(36960) == (ResourceData.ReadInt32(36964) != 0))
+					int index = unique.FindIndex((DistillationPoint p) => p.WeightPercentOff == point.WeightPercentOff);
+					if (index < ResourceData.ReadInt32(36960) == (ResourceData.ReadInt32(36964) != 0))
 					{
 						continue;
 					}
-					DistillationPoint x = new DistillationPoint();
-					x = v;
-					u.Add(x);
+					unique.Add(point);
 				}
-				if (t.Contains(v) == (ResourceData.ReadInt32(36968) != 0))
+				if (duplicates.Contains(point) == (ResourceData.ReadInt32(36968) != 0))
 				{
-					DistillationPoint y = new DistillationPoint();
-					y = v;
-					u.Add(y);
+					unique.Add(point);
 				}
 			}
-			return u;
+			return unique;
 		}
 
-		public static List<DistillationPoint> ReassignSortedWeights(List<DistillationPoint> s)
+		public static List<DistillationPoint> ReassignSortedWeights(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36972))
+			if (points.Count == ResourceData.ReadInt32(36972))
 			{
 				return null;
 			}
-			List<double> t = new List<double>();
-			foreach (DistillationPoint y in s)
+			List<double> weights = new List<double>();
+			foreach (DistillationPoint point in points)
 			{
-				t.Add(y.WeightPercentOff);
+				weights.Add(point.WeightPercentOff);
 			}
-			s.Sort((DistillationPoint p, DistillationPoint q) => p.DegF.CompareTo(q.DegF));
-			List<DistillationPoint> u = new List<DistillationPoint>();
-			for (int v = ResourceData.ReadInt32(36976); v < s.Count; v += ResourceData.ReadInt32(36980))
+			points.Sort((DistillationPoint p, DistillationPoint q) => p.DegF.CompareTo(q.DegF));
+			List<DistillationPoint> sorted = new List<DistillationPoint>();
+			for (int i = ResourceData.ReadInt32(36976); i < points.Count; i += ResourceData.ReadInt32(36980))
 			{
-				DistillationPoint w = new DistillationPoint
+				DistillationPoint copy = new DistillationPoint
 				{
-					WeightPercentOff = t[v],
-					DegF = s[v].DegF,
-					DegC = s[v].DegC
+					WeightPercentOff = weights[i],
+					DegF = points[i].DegF,
+					DegC = points[i].DegC
 				};
-				u.Add(w);
-				w = null;
+				sorted.Add(copy);
 			}
-			return u;
+			return sorted;
 		}
 
-		public static List<DistillationPoint> SortByDegF(List<DistillationPoint> s)
+		public static List<DistillationPoint> SortByWeight(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36984))
+			if (points.Count == ResourceData.ReadInt32(36984))
 			{
 				return null;
 			}
-			List<DistillationPoint> t = new List<DistillationPoint>();
-			t = s;
-			t.Sort((DistillationPoint p, DistillationPoint q) => p.WeightPercentOff.CompareTo(q.WeightPercentOff));
-			return t;
+			points.Sort((DistillationPoint p, DistillationPoint q) => p.WeightPercentOff.CompareTo(q.WeightPercentOff));
+			return points;
 		}
 
-		public static List<DistillationPoint> ClonePoints(List<DistillationPoint> s)
+		public static List<DistillationPoint> ClonePoints(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return null;
 			}
-			if (s.Count == ResourceData.ReadInt32(36988))
+			if (points.Count == ResourceData.ReadInt32(36988))
 			{
 				return null;
 			}
-			List<DistillationPoint> t = new List<DistillationPoint>();
-			foreach (DistillationPoint u in s)
+			List<DistillationPoint> clones = new List<DistillationPoint>();
+			foreach (DistillationPoint point in points)
 			{
-				DistillationPoint v = new DistillationPoint
+				DistillationPoint clone = new DistillationPoint
 				{
-					WeightPercentOff = u.WeightPercentOff,
-					DegF = u.DegF,
-					DegC = u.DegC
+					WeightPercentOff = point.WeightPercentOff,
+					DegF = point.DegF,
+					DegC = point.DegC
 				};
-				t.Add(v);
-				v = null;
+				clones.Add(clone);
 			}
-			return t;
+			return clones;
 		}
 
-		public static bool HasDescendingTemperatures(List<DistillationPoint> s)
+		public static bool HasDescendingTemperatures(List<DistillationPoint> points)
 		{
-			if (s == null)
+			if (points == null)
 			{
 				return ResourceData.ReadInt32(36992) != 0;
 			}
-			if (s.Count == ResourceData.ReadInt32(36996))
+			if (points.Count == ResourceData.ReadInt32(36996))
 			{
 				return ResourceData.ReadInt32(37000) != 0;
 			}
-			bool t = ResourceData.ReadInt32(37004) != 0;
-			for (int u = ResourceData.ReadInt32(37008); u < s.Count - ResourceData.ReadInt32(37024); u += ResourceData.ReadInt32(37020))
+			bool descending = ResourceData.ReadInt32(37004) != 0;
+			for (int i = ResourceData.ReadInt32(37008); i < points.Count - ResourceData.ReadInt32(37024); i += ResourceData.ReadInt32(37020))
 			{
-				if (s[u].DegF > s[u + ResourceData.ReadInt32(37012)].DegF)
+				if (points[i].DegF > points[i + ResourceData.ReadInt32(37012)].DegF)
 				{
-					t = ResourceData.ReadInt32(37016) != 0;
-					return t;
+					descending = ResourceData.ReadInt32(37016) != 0;
+					return descending;
 				}
 			}
-			return t;
+			return descending;
 		}
 	}
 }
