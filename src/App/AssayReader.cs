@@ -11,233 +11,225 @@ namespace App
     {
         private static int MinColumnCount = ResourceData.ReadInt32(35856);
 
-        public static List<Fraction> ReadComponents(string data)
+        public static List<Fraction> ReadComponents(string path)
         {
-            if (string.IsNullOrEmpty(data))
+            if (string.IsNullOrEmpty(path))
                 return null;
-            if (File.Exists(data) == false)
+            if (File.Exists(path) == false)
                 return null;
 
-            string K = ResultHeaders.ComponentResultsHeader;
-            if (string.IsNullOrEmpty(K))
+            string header = ResultHeaders.ComponentResultsHeader;
+            if (string.IsNullOrEmpty(header))
                 return null;
-            List<Fraction> S = SimMol(K, data);
-            return S;
+            return ExtractComponents(header, path);
         }
 
-        public static List<DistillationPoint> ReadPoints(string data)
+        public static List<DistillationPoint> ReadPoints(string path)
         {
-            if (string.IsNullOrEmpty(data))
+            if (string.IsNullOrEmpty(path))
                 return null;
-            if (File.Exists(data) == false)
+            if (File.Exists(path) == false)
                 return null;
 
-            string K = ResultHeaders.SimdisResultsHeader;
-            if (string.IsNullOrEmpty(K))
+            string header = ResultHeaders.SimdisResultsHeader;
+            if (string.IsNullOrEmpty(header))
                 return null;
-            List<DistillationPoint> S = SimPbP(K, data);
-            return S;
+            return ExtractPoints(header, path);
         }
 
-        public static string ReadHeader(string data)
+        public static string ReadHeader(string path)
         {
-            if (string.IsNullOrEmpty(data))
+            if (string.IsNullOrEmpty(path))
                 return string.Empty;
-            if (File.Exists(data) == false)
+            if (File.Exists(path) == false)
                 return string.Empty;
 
-            string K = ResultHeaders.SampleNameLineDelimeter;
-            if (string.IsNullOrEmpty(K))
+            string header = ResultHeaders.SampleNameLineDelimeter;
+            if (string.IsNullOrEmpty(header))
                 return null;
-            string S = SimFeed_Performance(K, data);
-            return S;
+            return ExtractHeader(header, path);
         }
 
-        private static string SimFeed_Performance(string K, string data)
+        private static string ExtractHeader(string header, string path)
         {
-            int i = 0;
-            i = FileOperations.CountLinesMatching(K, data, ResourceData.ReadInt32(35584) != 0);
-            if (i < 0)
+            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35584) != 0);
+            if (lineIndex < 0)
                 return null;
-            List<string> alllines = new List<string>();
+            List<string> lines = new List<string>();
             try
             {
-                alllines = File.ReadAllLines(data, Encoding.Default).ToList();
+                lines = File.ReadAllLines(path, Encoding.Default).ToList();
             }
             catch (Exception)
             {
                 return null;
             }
-            string line_i = alllines[i];
-            string ret = line_i.Replace(K, "");
-            return ret;
+            return lines[lineIndex].Replace(header, "");
         }
 
-        private static List<Fraction> SimMol(string K, string data)
+        private static List<Fraction> ExtractComponents(string header, string path)
         {
-            int i = 0;
-            i = FileOperations.CountLinesMatching(K, data, ResourceData.ReadInt32(35596) != 0);
-            if (i < 0)
+            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35596) != 0);
+            if (lineIndex < 0)
                 return null;
-            List<string> alllines = new List<string>();
+            List<string> lines = new List<string>();
             try
             {
-                alllines = File.ReadAllLines(data, Encoding.Default).ToList();
+                lines = File.ReadAllLines(path, Encoding.Default).ToList();
             }
             catch (Exception)
             {
                 return null;
             }
-            if (i == alllines.Count)
+            if (lineIndex == lines.Count)
                 return null;
-            List<ComponentLibrary.ComponentRecord> X = ComponentLibrary.LoadComponentRecords();
-            List<Fraction> M = new List<Fraction>();
-            double mass_fraction = 0;
-            for (int j = i + ResourceData.ReadInt32(35612); j < alllines.Count; j++)
+            List<ComponentLibrary.ComponentRecord> library = ComponentLibrary.LoadComponentRecords();
+            List<Fraction> fractions = new List<Fraction>();
+            double cumulativeMass = 0;
+            for (int index = lineIndex + ResourceData.ReadInt32(35612); index < lines.Count; index++)
             {
-                string K_j = alllines[j];
-                if (string.IsNullOrEmpty(K_j))
+                string line = lines[index];
+                if (string.IsNullOrEmpty(line))
                 {
                     break;
                 }
-                Fraction fraction = SimMol(K_j);
+                Fraction fraction = ParseComponent(line);
                 if (fraction == null)
                 {
                     break;
                 }
-                mass_fraction += fraction.MassPercent;
-                fraction.CummulativeMassPercent = mass_fraction;
+                cumulativeMass += fraction.MassPercent;
+                fraction.CummulativeMassPercent = cumulativeMass;
                 fraction.BPC = ResourceData.ReadDouble(35616);
                 fraction.BPF = ResourceData.ReadDouble(35624);
-                if (X != null && X.Count > 0)
+                if (library != null && library.Count > 0)
                 {
-                    int m = X.FindIndex(s => s.ComponentName == fraction.Name);
-                    if (m >= 0)
+                    int match = library.FindIndex(record => record.ComponentName == fraction.Name);
+                    if (match >= 0)
                     {
-                        fraction.BPC = X[m].BpC;
-                        fraction.BPF = X[m].BpF;
+                        fraction.BPC = library[match].BpC;
+                        fraction.BPF = library[match].BpF;
                     }
                 }
-                M.Add(fraction);
+                fractions.Add(fraction);
             }
-            return M;
+            return fractions;
         }
 
-        private static Fraction SimMol(string s)
+        private static Fraction ParseComponent(string line)
         {
-            if (string.IsNullOrEmpty(s))
+            if (string.IsNullOrEmpty(line))
                 return null;
-            string splliter_str = StringPool.GetString(32832);
-            int t = s.Split(splliter_str.ToCharArray()).Length - ResourceData.ReadInt32(35656);
-            if (t < ResourceData.ReadInt32(35660))
+            string separator = StringPool.GetString(32832);
+            int separatorCount = line.Split(separator.ToCharArray()).Length - ResourceData.ReadInt32(35656);
+            if (separatorCount < ResourceData.ReadInt32(35660))
                 return null;
-            string[] x_t = s.Split(splliter_str.ToCharArray());
-            if (x_t.Length < MinColumnCount)
+            string[] fields = line.Split(separator.ToCharArray());
+            if (fields.Length < MinColumnCount)
                 return null;
 
-            string I = x_t[ResourceData.ReadInt32(35664)];
-            double i = 0;
-            if (double.TryParse(I, NumberStyles.Float, CultureInfo.InvariantCulture, out i) == false)
+            string rtText = fields[ResourceData.ReadInt32(35664)];
+            double rt = 0;
+            if (double.TryParse(rtText, NumberStyles.Float, CultureInfo.InvariantCulture, out rt) == false)
                 return null;
-            Fraction M = new Fraction();
-            M.RT = i;
+            Fraction fraction = new Fraction();
+            fraction.RT = rt;
 
-            string Ki = x_t[ResourceData.ReadInt32(35680)];
-            double mi = 0;
-            double.TryParse(Ki, NumberStyles.Float, CultureInfo.InvariantCulture, out mi);
-            M.RI = mi;
+            string riText = fields[ResourceData.ReadInt32(35680)];
+            double ri = 0;
+            double.TryParse(riText, NumberStyles.Float, CultureInfo.InvariantCulture, out ri);
+            fraction.RI = ri;
 
-            int L = s.IndexOf((char)ResourceData.ReadInt32(35692));
-            if (L < 0)
+            int firstQuote = line.IndexOf((char)ResourceData.ReadInt32(35692));
+            if (firstQuote < 0)
                 return null;
-            int R = s.IndexOf((char)ResourceData.ReadInt32(35700), L + 1);
-            if (R < 0)
+            int secondQuote = line.IndexOf((char)ResourceData.ReadInt32(35700), firstQuote + 1);
+            if (secondQuote < 0)
                 return null;
-            int RR = s.IndexOf((char)ResourceData.ReadInt32(35712), R + 1);
-            if (RR < 0)
+            int thirdQuote = line.IndexOf((char)ResourceData.ReadInt32(35712), secondQuote + 1);
+            if (thirdQuote < 0)
                 return null;
-            int RRR = s.IndexOf((char)ResourceData.ReadInt32(35724), RR + 1);
-            if (RR < 0)
+            int fourthQuote = line.IndexOf((char)ResourceData.ReadInt32(35724), thirdQuote + 1);
+            if (thirdQuote < 0)
                 return null;
-            if (RRR <= RR)
+            if (fourthQuote <= thirdQuote)
                 return null;
-            M.Name = s.Substring(RR + 1, RRR - RR - 1);
+            fraction.Name = line.Substring(thirdQuote + 1, fourthQuote - thirdQuote - 1);
 
-            string E_S = s.Substring(RRR + 1, s.Length - RRR - 1);
-            string[] x_t_1 = E_S.Split(splliter_str.ToCharArray());
-            string m = x_t_1[ResourceData.ReadInt32(35756)];
-            double mf = 0;
-            double.TryParse(m, NumberStyles.Float, CultureInfo.InvariantCulture, out mf);
-            M.MassPercent = mf;
-            return M;
+            string rest = line.Substring(fourthQuote + 1, line.Length - fourthQuote - 1);
+            string[] restFields = rest.Split(separator.ToCharArray());
+            string massText = restFields[ResourceData.ReadInt32(35756)];
+            double mass = 0;
+            double.TryParse(massText, NumberStyles.Float, CultureInfo.InvariantCulture, out mass);
+            fraction.MassPercent = mass;
+            return fraction;
         }
 
-        private static List<DistillationPoint> SimPbP(string K, string data)
+        private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
-            int i = 0;
-            i = FileOperations.CountLinesMatching(K, data, ResourceData.ReadInt32(35772) != 0);
-            if (i < 0)
+            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35772) != 0);
+            if (lineIndex < 0)
                 return null;
-            List<string> alllines = new List<string>();
+            List<string> lines = new List<string>();
             try
             {
-                alllines = File.ReadAllLines(data, Encoding.Default).ToList();
+                lines = File.ReadAllLines(path, Encoding.Default).ToList();
             }
             catch (Exception)
             {
                 return null;
             }
-            if (i == alllines.Count)
+            if (lineIndex == lines.Count)
                 return null;
-            double HC = Settings.MergeTemperatureF;
-            List<DistillationPoint> ret = new List<DistillationPoint>();
-            for (int j = i + ResourceData.ReadInt32(35780); j < alllines.Count; j++)
+            double mergeTemperature = Settings.MergeTemperatureF;
+            List<DistillationPoint> points = new List<DistillationPoint>();
+            for (int index = lineIndex + ResourceData.ReadInt32(35780); index < lines.Count; index++)
             {
-                string x = alllines[j];
-                if (string.IsNullOrEmpty(x))
+                string line = lines[index];
+                if (string.IsNullOrEmpty(line))
                 {
                     break;
                 }
-                DistillationPoint xi = SimPbpv(x);
-                if (xi == null)
+                DistillationPoint point = ParsePoint(line);
+                if (point == null)
                 {
                     break;
                 }
-                if (xi.WeightPercentOff == ResourceData.ReadDouble(35784))
+                if (point.WeightPercentOff == ResourceData.ReadDouble(35784))
                     continue;
-                if (xi.DegF > HC)
+                if (point.DegF > mergeTemperature)
                     break;
-                ret.Add(xi);
+                points.Add(point);
             }
-            return ret;
+            return points;
         }
 
-        private static DistillationPoint SimPbpv(string s)
+        private static DistillationPoint ParsePoint(string line)
         {
-            if (string.IsNullOrEmpty(s))
+            if (string.IsNullOrEmpty(line))
                 return null;
-            string delimiter = StringPool.GetString(32832);
-            int x = s.Split(delimiter.ToCharArray()).Length - ResourceData.ReadInt32(35796);
-            if (x != ResourceData.ReadInt32(35800))
+            string separator = StringPool.GetString(32832);
+            int separatorCount = line.Split(separator.ToCharArray()).Length - ResourceData.ReadInt32(35796);
+            if (separatorCount != ResourceData.ReadInt32(35800))
                 return null;
-            string[] v = s.Split(delimiter.ToCharArray());
-            if (v.Length != ResourceData.ReadInt32(35808))
+            string[] fields = line.Split(separator.ToCharArray());
+            if (fields.Length != ResourceData.ReadInt32(35808))
                 return null;
-            string v0 = v[ResourceData.ReadInt32(35816)];
-            if (v0.EndsWith(StringPool.GetString(24717)) == false)
+            string weightText = fields[ResourceData.ReadInt32(35816)];
+            if (weightText.EndsWith(StringPool.GetString(24717)) == false)
                 return null;
-            DistillationPoint ret = new DistillationPoint();
-            v0 = v0.Replace(StringPool.GetString(24717), "");
-            double f = 0;
-            double.TryParse(v0, NumberStyles.Float, CultureInfo.InvariantCulture, out f);
-            ret.WeightPercentOff = f;
-            double DC = 0;
-            double.TryParse(v[ResourceData.ReadInt32(35840)], NumberStyles.Float, CultureInfo.InvariantCulture, out DC);
-            ret.DegC = DC;
-            double DF = 0;
-            double.TryParse(v[ResourceData.ReadInt32(35852)], NumberStyles.Float, CultureInfo.InvariantCulture, out DF);
-            ret.DegF = DF;
-            return ret;
+            DistillationPoint point = new DistillationPoint();
+            weightText = weightText.Replace(StringPool.GetString(24717), "");
+            double weight = 0;
+            double.TryParse(weightText, NumberStyles.Float, CultureInfo.InvariantCulture, out weight);
+            point.WeightPercentOff = weight;
+            double degC = 0;
+            double.TryParse(fields[ResourceData.ReadInt32(35840)], NumberStyles.Float, CultureInfo.InvariantCulture, out degC);
+            point.DegC = degC;
+            double degF = 0;
+            double.TryParse(fields[ResourceData.ReadInt32(35852)], NumberStyles.Float, CultureInfo.InvariantCulture, out degF);
+            point.DegF = degF;
+            return point;
         }
     }
 }

@@ -6,35 +6,33 @@ using System.Text;
 
 namespace App
 {
-    public sealed partial class LineFinder
+    public sealed class LineFinder
     {
         public LineFinder()
         {
         }
 
-        public static string FindLine(string path)
+        public static string ReadHeader(string path)
         {
             if (string.IsNullOrEmpty(path)) return string.Empty;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26192)) return string.Empty;
 
             string header = ComponentResultsSettings.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(header)) return null;
-            string value = ExtractValue(header, path);
-            return value;
+            return ExtractHeader(header, path);
         }
 
-        public static List<DistillationPoint> FindEntries(string path)
+        public static List<DistillationPoint> ReadPoints(string path)
         {
             if (string.IsNullOrEmpty(path)) return null;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26196)) return null;
 
             string header = ComponentResultsSettings.SimdisResultsHeader;
             if (string.IsNullOrEmpty(header)) return null;
-            var entries = ExtractEntries(header, path);
-            return entries;
+            return ExtractPoints(header, path);
         }
 
-        private static string ExtractValue(string header, string path)
+        private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26200);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26204) != 0);
@@ -51,7 +49,7 @@ namespace App
             return value;
         }
 
-        private static List<DistillationPoint> ExtractEntries(string header, string path)
+        private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26212);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26216) != 0);

@@ -79,13 +79,13 @@ namespace App
             switch (source)
             {
                 case SettingsEnums.SimdisDataSource.DragonI:
-                    name = LineFinder.FindLine(filename);
+                    name = LineFinder.ReadHeader(filename);
                     break;
                 case SettingsEnums.SimdisDataSource.DragonII:
-                    name = ReadingFinder.FindTextValue(filename);
+                    name = ReadingFinder.ReadHeader(filename);
                     break;
                 case SettingsEnums.SimdisDataSource.Simdis2000:
-                    name = ValueFinder.FindValue(filename);
+                    name = ValueFinder.ReadHeader(filename);
                     break;
             }
             
@@ -105,13 +105,13 @@ namespace App
             switch (source)
             {
                 case SettingsEnums.SimdisDataSource.DragonI:
-                    points = LineFinder.FindEntries(filename);
+                    points = LineFinder.ReadPoints(filename);
                     break;
                 case SettingsEnums.SimdisDataSource.DragonII:
-                    points = ReadingFinder.FindReadings(filename);
+                    points = ReadingFinder.ReadPoints(filename);
                     break;
                 case SettingsEnums.SimdisDataSource.Simdis2000:
-                    points = ValueFinder.FindRecords(filename);
+                    points = ValueFinder.ReadPoints(filename);
                     break;
             }
 

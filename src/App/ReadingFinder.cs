@@ -14,18 +14,17 @@ namespace App
         {
         }
 
-        public static string FindTextValue(string path)
+        public static string ReadHeader(string path)
         {
             if (string.IsNullOrEmpty(path)) return string.Empty;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26308)) return string.Empty;
 
             string header = ResultsParsingSettings.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(header)) return null;
-            string value = ExtractValue(header, path);
-            return value;
+            return ExtractHeader(header, path);
         }
 
-        public static List<DistillationPoint> FindReadings(string path)
+        public static List<DistillationPoint> ReadPoints(string path)
         {
             if (string.IsNullOrEmpty(path)) return null;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26312)) return null;
@@ -33,11 +32,10 @@ namespace App
             string header = ResultsParsingSettings.SimdisResultsHeader;
             int rowOffset = ResultsParsingSettings.SimdisResultsLineOffset;
             if (string.IsNullOrEmpty(header)) return null;
-            List<DistillationPoint> readings = ExtractReadings(header, rowOffset, path);
-            return readings;
+            return ExtractPoints(header, rowOffset, path);
         }
 
-        private static string ExtractValue(string header, string path)
+        private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26316);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26320) != 0);
@@ -54,7 +52,7 @@ namespace App
             return value;
         }
 
-        private static List<DistillationPoint> ExtractReadings(string header, int rowOffset, string path)
+        private static List<DistillationPoint> ExtractPoints(string header, int rowOffset, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26328);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26332) != 0);

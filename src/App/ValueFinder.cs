@@ -6,35 +6,33 @@ using System.Text;
 
 namespace App
 {
-    public sealed partial class ValueFinder
+    public sealed class ValueFinder
     {
         public ValueFinder()
         {
         }
 
-        public static string FindValue(string path)
+        public static string ReadHeader(string path)
         {
             if (string.IsNullOrEmpty(path)) return string.Empty;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26420)) return string.Empty;
 
             string header = SimdisResultsSettings.SampleNameLineDelimeter;
             if (string.IsNullOrEmpty(header)) return null;
-            string value = ExtractValue(header, path);
-            return value;
+            return ExtractHeader(header, path);
         }
 
-        public static List<DistillationPoint> FindRecords(string path)
+        public static List<DistillationPoint> ReadPoints(string path)
         {
             if (string.IsNullOrEmpty(path)) return null;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(26424)) return null;
 
             string header = SimdisResultsSettings.SimdisResultsHeader;
             if (string.IsNullOrEmpty(header)) return null;
-            List<DistillationPoint> records = ExtractRecords(header, path);
-            return records;
+            return ExtractPoints(header, path);
         }
 
-        private static string ExtractValue(string header, string path)
+        private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26428);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26432) != 0);
@@ -50,7 +48,7 @@ namespace App
             return value;
         }
 
-        private static List<DistillationPoint> ExtractRecords(string header, string path)
+        private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26440);
             lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26444) != 0);
