@@ -907,7 +907,7 @@ namespace App
                                 ? global::App.ResourceData.ReadInt32(1684)
                                 : ((double.IsNaN(weightPercent) ? 1 : 0) == global::App.ResourceData.ReadInt32(1680) ? 1 : 0)) != 0)
                         {
-                            MethodResult.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.Label);
+                            MethodResult.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.WeightFormat);
                         }
                     }
                 }
@@ -938,8 +938,8 @@ namespace App
                 isSiT = (global::App.ResourceData.ReadInt32(1696) != 0);
             if (File.Exists(DocPath))
             {
-                global::App.ResultFile.WriteFlag(isSiT, DocPath);
-                global::App.ResultFile.NormalizeFile(DocPath);
+                global::App.ResultFile.WriteInDegC(isSiT, DocPath);
+                global::App.ResultFile.ClearCuts(DocPath);
                 if (ValueToSave == null)
                     return;
                 if (ValueToSave.Count == global::App.ResourceData.ReadInt32(1700))
@@ -953,7 +953,7 @@ namespace App
                 if ((byte) (File.Exists(DocPath) ? global::App.ResourceData.ReadInt32(1708) : ValueToSave != null ? 1 : 0) != 0)
                 {
                     File.Create(DocPath).Close();
-                    global::App.ResultFile.WriteFlag(isSiT, DocPath);
+                    global::App.ResultFile.WriteInDegC(isSiT, DocPath);
                 }
                 int start_Line = global::App.ResourceData.ReadInt32(1712);
                 using (List<global::App.Cut>.Enumerator enumerator = ValueToSave.GetEnumerator())
@@ -961,9 +961,9 @@ namespace App
                     while (enumerator.MoveNext())
                     {
                         global::App.Cut current = enumerator.Current;
-                        global::App.ResultFile.WriteText(start_Line, current.Name, DocPath);
-                        global::App.ResultFile.WriteValue(start_Line, current.StartTemp, DocPath);
-                        global::App.ResultFile.WriteCheckedValue(start_Line, current.EndTemp, DocPath);
+                        global::App.ResultFile.WriteName(start_Line, current.Name, DocPath);
+                        global::App.ResultFile.WriteStartTemp(start_Line, current.StartTemp, DocPath);
+                        global::App.ResultFile.WriteEndTemp(start_Line, current.EndTemp, DocPath);
                         start_Line += global::App.ResourceData.ReadInt32(1716);
                     }
                 }

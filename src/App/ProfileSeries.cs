@@ -12,35 +12,35 @@ namespace App
 
         public static List<Double> DefaultWeights = new List<Double>() { ResourceData.ReadDouble(37520), ResourceData.ReadDouble(37528), ResourceData.ReadDouble(37536) };
 
-        public static string PrimaryLabel = StringPool.GetString(50034);
+        public static string DefaultSimdisDataSource = StringPool.GetString(50034);
 
-        public static string PrimarySource = ((SettingsEnums.DHADataSource)ResourceData.ReadInt32(37544)).ToString();
+        public static string DefaultDhaDataSource = ((SettingsEnums.DHADataSource)ResourceData.ReadInt32(37544)).ToString();
 
-        public static string SecondaryLabel = StringPool.GetString(50051);
+        public static string DefaultMergeComponent = StringPool.GetString(50051);
 
-        public static string SecondarySource = ((SettingsEnums.DHADataSource)ResourceData.ReadInt32(37548)).ToString();
+        public static string DefaultIstdComponent = ((SettingsEnums.DHADataSource)ResourceData.ReadInt32(37548)).ToString();
 
-        public static double DefaultStartWeight = ResourceData.ReadDouble(37552);
+        public static double DefaultMergeTemperatureF = ResourceData.ReadDouble(37552);
 
-        public static double DefaultEndWeight = ResourceData.ReadDouble(37560);
+        public static double DefaultMergeTemperatureC = ResourceData.ReadDouble(37560);
 
-        public static double DefaultTolerance = ResourceData.ReadDouble(37568);
+        public static double DefaultIbpDefinition = ResourceData.ReadDouble(37568);
 
-        public static double DefaultIncrement = ResourceData.ReadDouble(37576);
+        public static double DefaultDhaMergePrecision = ResourceData.ReadDouble(37576);
 
-        public static double DefaultLowerBound = ResourceData.ReadDouble(37584);
+        public static double DefaultSimdisMergePrecision = ResourceData.ReadDouble(37584);
 
-        public static double DefaultUpperBound = ResourceData.ReadDouble(37592);
+        public static double DefaultDiffXLimit = ResourceData.ReadDouble(37592);
 
         public static double DefaultScale = ResourceData.ReadDouble(37600);
 
-        public static double DefaultOffset = ResourceData.ReadDouble(37608);
+        public static double DefaultMaterialBalance = ResourceData.ReadDouble(37608);
 
-        public static double DefaultRatio = ResourceData.ReadDouble(37616);
+        public static double DefaultTotalNonNormalizedRecoveryLimit = ResourceData.ReadDouble(37616);
 
-        public static int DefaultDecimals = ResourceData.ReadInt32(37624);
+        public static int TemperatureDecimals = ResourceData.ReadInt32(37624);
 
-        public static int DefaultSampleCount = ResourceData.ReadInt32(37628);
+        public static int DegCDecimals = ResourceData.ReadInt32(37628);
 
         /// <summary>
         /// is the gradient applied?
@@ -251,7 +251,7 @@ namespace App
         /// <summary>
         /// gradient functionality
         /// </summary>
-        private List<DistillationPoint> ApplyGradient(List<DistillationPoint> source, Double gradiant, Double unit)
+        private List<DistillationPoint> ApplyGradient(List<DistillationPoint> source, Double slope, Double step)
         {
             if (source == null) return null;
             if (source.Count == ResourceData.ReadInt32(37080)) return null;
@@ -273,7 +273,7 @@ namespace App
                     corrected.Add(source[index]);
                     continue;
                 }
-                var next = current + unit * gradiant;
+                var next = current + step * slope;
                 next = Math.Round(next, digits);
                 DistillationPoint point = new DistillationPoint
                 {
@@ -354,7 +354,6 @@ namespace App
 
                 if ((evened.Contains(point) ? 1 : 0) == ResourceData.ReadInt32(37196)) evened.Add(point);
 
-                point = null;
                 weight = Math.Round(weight + increment, digits);
             }
 
@@ -393,14 +392,14 @@ namespace App
         /// <summary>
         /// finds the first whole step above the given weight
         /// </summary>
-        private static Int32 FindNextStep(Double item, List<DistillationPoint> source)
+        private static Int32 FindNextStep(Double weight, List<DistillationPoint> source)
         {
             Int32 step;
             for (step = ResourceData.ReadInt32(37328); step < ResourceData.ReadInt32(37336); step += ResourceData.ReadInt32(37332))
             {
-                if (item < step) return step;
+                if (weight < step) return step;
             }
-            return (Int32)(item + Settings.SimdisMergePrecision);
+            return (Int32)(weight + Settings.SimdisMergePrecision);
         }
 
         /// <summary>
@@ -418,9 +417,9 @@ namespace App
         /// <summary>
         /// scales a temperature to the given weight
         /// </summary>
-        private static Double ScaleTemperature(Double real, Double cut, Double temp)
+        private static Double ScaleTemperature(Double weight, Double closestWeight, Double temp)
         {
-            return real * temp / cut;
+            return weight * temp / closestWeight;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace App
 
         private static String SectionName = "Component";
 
-        public static Boolean IsFlagSet(String path)
+        public static Boolean IsInDegC(String path)
         {
             if (String.IsNullOrEmpty(path)) return false;
             if (File.Exists(path) == false) return false;
@@ -36,11 +36,11 @@ namespace App
             if (String.IsNullOrEmpty(path)) return Int32.MinValue;
             if (File.Exists(path) == false) return Int32.MinValue;
             if (index < 0) return Int32.MinValue;
-            if (index > YieldCalculator.Code) return Int32.MinValue;
+            if (index > YieldCalculator.MaxCutIndex) return Int32.MinValue;
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
             var number = Double.NaN;
-            var parsed = Double.TryParse(text, out number);
+            Double.TryParse(text, out number);
             return number;
         }
 
@@ -49,7 +49,7 @@ namespace App
             if (String.IsNullOrEmpty(path)) return Int32.MaxValue;
             if (File.Exists(path) == false) return Int32.MaxValue;
             if (index < 0) return Int32.MaxValue;
-            if (index > YieldCalculator.Code) return Int32.MaxValue;
+            if (index > YieldCalculator.MaxCutIndex) return Int32.MaxValue;
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
             var number = Double.NaN;
@@ -57,12 +57,12 @@ namespace App
             return number;
         }
 
-        public static Double ReadThirdValue(Int32 index, String path)
+        public static Double ReadStartTemp(Int32 index, String path)
         {
             if (String.IsNullOrEmpty(path)) return Int32.MinValue;
             if (File.Exists(path) == false) return Int32.MinValue;
             if (index < 0) return Int32.MinValue;
-            if (index > 47) return Int32.MinValue;
+            if (index > YieldCalculator.MaxCutIndex) return Int32.MinValue;
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString());
             var number = Double.NaN;
@@ -70,33 +70,32 @@ namespace App
             return number;
         }
 
-        public static Double ReadFourthValue(Int32 index, String path)
+        public static Double ReadEndTemp(Int32 index, String path)
         {
             if (String.IsNullOrEmpty(path)) return Int32.MinValue;
             if (File.Exists(path) == false) return Int32.MinValue;
             if (index < 0) return Int32.MinValue;
-            if (index > 47) return Int32.MinValue;
+            if (index > YieldCalculator.MaxCutIndex) return Int32.MinValue;
 
 
             var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString());
             var number = Double.NaN;
-            var parsed = Double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
+            Double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
 
             return number;
         }
 
-        public static String ReadText(Int32 index, String path)
+        public static String ReadName(Int32 index, String path)
         {
             if (String.IsNullOrEmpty(path)) return String.Empty;
             if (File.Exists(path) == false) return String.Empty;
             if (index < 0) return String.Empty;
-            if (index > YieldCalculator.Code) return String.Empty;
+            if (index > YieldCalculator.MaxCutIndex) return String.Empty;
 
-            var text = IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
-            return text;
+            return IniFileApi.ReadIniValue(path, index.ToString(), ResultFileKey.Name.ToString());
         }
 
-        public static void WriteFlag(Boolean flag, String path)
+        public static void WriteInDegC(Boolean inDegC, String path)
         {
             if (String.IsNullOrEmpty(path))
             {
@@ -104,7 +103,7 @@ namespace App
             }
             if (File.Exists(path) == false) return;
 
-            if (flag == true)
+            if (inDegC == true)
             {
                 IniFileApi.WriteIniValue(path, SectionName, ResultFileKey.InDegC.ToString(), "True");
             }
@@ -114,7 +113,7 @@ namespace App
             }
         }
 
-        public static void WriteText(Int32 index, String text, String path)
+        public static void WriteName(Int32 index, String text, String path)
         {
             if (String.IsNullOrEmpty(path))
             {
@@ -122,17 +121,17 @@ namespace App
             }
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.Code) return;
+            if (index > YieldCalculator.MaxCutIndex) return;
 
             IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.Name.ToString(), text);
         }
 
-        public static void WriteValue(Int32 index, Double value, String path)
+        public static void WriteStartTemp(Int32 index, Double value, String path)
         {
             if (String.IsNullOrEmpty(path)) return;
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.Code) return;
+            if (index > YieldCalculator.MaxCutIndex) return;
 
             if (Double.IsNaN(value))
             {
@@ -142,7 +141,7 @@ namespace App
             IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString(), value.ToString(CultureInfo.InvariantCulture));
         }
 
-        public static void WriteCheckedValue(Int32 index, Double value, String path)
+        public static void WriteEndTemp(Int32 index, Double value, String path)
         {
             if (String.IsNullOrEmpty(path))
             {
@@ -150,13 +149,13 @@ namespace App
             }
             if (File.Exists(path) == false) return;
             if (index < 0) return;
-            if (index > YieldCalculator.Code) return;
+            if (index > YieldCalculator.MaxCutIndex) return;
             if (Double.IsNaN(value)) return;
 
             IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.EndTemp.ToString(), value.ToString(CultureInfo.InvariantCulture));
         }
 
-        public static void NormalizeFile(String path)
+        public static void ClearCuts(String path)
         {
             if (String.IsNullOrEmpty(path))
             {
@@ -164,7 +163,7 @@ namespace App
             }
             if (File.Exists(path) == false) return;
 
-            for (var index = 0; index < (YieldCalculator.Code + 1); index += 1)
+            for (var index = 0; index < (YieldCalculator.MaxCutIndex + 1); index += 1)
             {
                 IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.Name.ToString(), null);
                 IniFileApi.WriteIniValue(path, index.ToString(), ResultFileKey.StartTemp.ToString(), null);
@@ -189,7 +188,7 @@ namespace App
                 keep = false;
                 if (line.StartsWith("["))
                 {
-                    for (var section = 0; section < (YieldCalculator.Code + 1); section += 1)
+                    for (var section = 0; section < (YieldCalculator.MaxCutIndex + 1); section += 1)
                     {
                         if (line == "[" + section.ToString() + "]")
                         {

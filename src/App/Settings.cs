@@ -19,14 +19,14 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.DHADataSource.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.PrimarySource;
+                    return ProfileSeries.DefaultDhaDataSource;
                 else
                     return text;
             }
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (String.IsNullOrEmpty(value)) value = ProfileSeries.PrimarySource;
+                if (String.IsNullOrEmpty(value)) value = ProfileSeries.DefaultDhaDataSource;
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHADataSource.ToString(), value);
             }
         }
@@ -38,14 +38,14 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.MergeComponent.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.SecondaryLabel;
+                    return ProfileSeries.DefaultMergeComponent;
                 else
                     return text;
             }
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (String.IsNullOrEmpty(value)) value = ProfileSeries.SecondaryLabel;
+                if (String.IsNullOrEmpty(value)) value = ProfileSeries.DefaultMergeComponent;
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeComponent.ToString(), value);
             }
         }
@@ -57,14 +57,14 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.SimdisDataSource.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.PrimaryLabel;
+                    return ProfileSeries.DefaultSimdisDataSource;
                 else
                     return text;
             }
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (String.IsNullOrEmpty(value)) value = ProfileSeries.PrimaryLabel;
+                if (String.IsNullOrEmpty(value)) value = ProfileSeries.DefaultSimdisDataSource;
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisDataSource.ToString(), value);
             }
         }
@@ -76,14 +76,14 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.ISTDComponent.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.SecondarySource;
+                    return ProfileSeries.DefaultIstdComponent;
                 else
                     return text;
             }
             set
             {
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (String.IsNullOrEmpty(value)) value = ProfileSeries.SecondarySource;
+                if (String.IsNullOrEmpty(value)) value = ProfileSeries.DefaultIstdComponent;
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.ISTDComponent.ToString(), value);
             }
         }
@@ -95,17 +95,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultStartWeight;
+                    return ProfileSeries.DefaultMergeTemperatureF;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultStartWeight;
+                        return ProfileSeries.DefaultMergeTemperatureF;
                     if (number > 1169.0 || number <= -148.0)
-                        return ProfileSeries.DefaultStartWeight;
+                        return ProfileSeries.DefaultMergeTemperatureF;
                     return number;
                 }
-                return ProfileSeries.DefaultStartWeight;
+                return ProfileSeries.DefaultMergeTemperatureF;
             }
             set
             {
@@ -132,17 +132,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultEndWeight;
+                    return ProfileSeries.DefaultMergeTemperatureC;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultEndWeight;
+                        return ProfileSeries.DefaultMergeTemperatureC;
                     if (number > 632.0 || number <= -100.0)
-                        return ProfileSeries.DefaultEndWeight;
+                        return ProfileSeries.DefaultMergeTemperatureC;
                     return number;
                 }
-                return ProfileSeries.DefaultEndWeight;
+                return ProfileSeries.DefaultMergeTemperatureC;
             }
             set
             {
@@ -150,12 +150,12 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultMergeTemperatureC.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number > 632.0 || number <= -100.0)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultEndWeight.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultMergeTemperatureC.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -169,15 +169,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultIncrement;
+                    return ProfileSeries.DefaultDhaMergePrecision;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultIncrement;
+                        return ProfileSeries.DefaultDhaMergePrecision;
                     return number;
                 }
-                return ProfileSeries.DefaultIncrement;
+                return ProfileSeries.DefaultDhaMergePrecision;
             }
             set
             {
@@ -185,7 +185,7 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), ProfileSeries.DefaultIncrement.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), ProfileSeries.DefaultDhaMergePrecision.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -199,15 +199,15 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultLowerBound;
+                    return ProfileSeries.DefaultSimdisMergePrecision;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultLowerBound;
+                        return ProfileSeries.DefaultSimdisMergePrecision;
                     return number;
                 }
-                return ProfileSeries.DefaultLowerBound;
+                return ProfileSeries.DefaultSimdisMergePrecision;
             }
             set
             {
@@ -215,7 +215,7 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), ProfileSeries.DefaultLowerBound.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), ProfileSeries.DefaultSimdisMergePrecision.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -229,17 +229,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultTolerance;
+                    return ProfileSeries.DefaultIbpDefinition;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultTolerance;
+                        return ProfileSeries.DefaultIbpDefinition;
                     if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
-                        return ProfileSeries.DefaultTolerance;
+                        return ProfileSeries.DefaultIbpDefinition;
                     return number;
                 }
-                return ProfileSeries.DefaultTolerance;
+                return ProfileSeries.DefaultIbpDefinition;
             }
             set
             {
@@ -247,12 +247,12 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultIbpDefinition.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultTolerance.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultIbpDefinition.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -266,17 +266,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultOffset;
+                    return ProfileSeries.DefaultMaterialBalance;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultOffset;
+                        return ProfileSeries.DefaultMaterialBalance;
                     if (number > 1000.0 || number <= -1000.0)
-                        return ProfileSeries.DefaultOffset;
+                        return ProfileSeries.DefaultMaterialBalance;
                     return number;
                 }
-                return ProfileSeries.DefaultOffset;
+                return ProfileSeries.DefaultMaterialBalance;
             }
             set
             {
@@ -284,12 +284,12 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultMaterialBalance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number > 1000.0 || number <= -1000.0)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultOffset.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultMaterialBalance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -303,17 +303,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultUpperBound;
+                    return ProfileSeries.DefaultDiffXLimit;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultUpperBound;
+                        return ProfileSeries.DefaultDiffXLimit;
                     if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
-                        return ProfileSeries.DefaultUpperBound;
+                        return ProfileSeries.DefaultDiffXLimit;
                     return number;
                 }
-                return ProfileSeries.DefaultUpperBound;
+                return ProfileSeries.DefaultDiffXLimit;
             }
             set
             {
@@ -321,12 +321,12 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultDiffXLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultUpperBound.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultDiffXLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));
@@ -340,17 +340,17 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 String text = IniFileApi.ReadIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString());
                 if (String.IsNullOrEmpty(text))
-                    return ProfileSeries.DefaultRatio;
+                    return ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit;
                 else if (text != null)
                 {
                     var number = Double.NaN;
                     if (Double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) == false)
-                        return ProfileSeries.DefaultRatio;
+                        return ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit;
                     if (number < 0.9 || number > 1.04)
-                        return ProfileSeries.DefaultRatio;
+                        return ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit;
                     return number;
                 }
-                return ProfileSeries.DefaultRatio;
+                return ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit;
             }
             set
             {
@@ -358,12 +358,12 @@ namespace App
                 String iniPath = ApplicationHelpers.GetAppIniPath();
                 if (Double.IsNaN(number))
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 else if (number < 0.9 || number > 1.04)
                 {
-                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultRatio.ToString(CultureInfo.InvariantCulture));
+                    IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
                 IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));

@@ -6,11 +6,11 @@ using System.Text.RegularExpressions;
 
 namespace App
 {
-    public sealed partial class YieldCalculator
+    public sealed class YieldCalculator
     {
         private List<Cut> cuts;
 
-        private static string label = StringPool.GetString(4034);
+        private static string weightFormat = StringPool.GetString(4034);
 
         public static double ReferenceTemp = ResourceData.ReadDouble(36592);
 
@@ -31,12 +31,12 @@ namespace App
             CalculateWeights(useCelsius);
         }
 
-        public static string Label
+        public static string WeightFormat
         {
-            get { return label; }
+            get { return weightFormat; }
         }
 
-        public static int Code
+        public static int MaxCutIndex
         {
             get { return ResourceData.ReadInt32(36160); }
         }
@@ -48,30 +48,30 @@ namespace App
 
         public static List<Cut> LoadCuts(bool useCelsius, string path)
         {
-            bool inDegC = ResultFile.IsFlagSet(path);
+            bool inDegC = ResultFile.IsInDegC(path);
             List<Cut> list = new List<Cut>();
-            for (int index = 0; index <= Code; index += 1)
+            for (int index = 0; index <= MaxCutIndex; index += 1)
             {
-                string name = ResultFile.ReadText(index, path);
+                string name = ResultFile.ReadName(index, path);
                 if (string.IsNullOrEmpty(name))
                     continue;
                 Cut cut = new Cut();
                 cut.Name = name;
-                cut.StartTemp = ResultFile.ReadThirdValue(index, path);
-                cut.EndTemp = ResultFile.ReadFourthValue(index, path);
+                cut.StartTemp = ResultFile.ReadStartTemp(index, path);
+                cut.EndTemp = ResultFile.ReadEndTemp(index, path);
                 if (inDegC != useCelsius)
                 {
                     if (useCelsius)
                     {
-                        cut.StartTemp = ApplicationHelpers.ConvertToCelsius(cut.StartTemp, ProfileSeries.DefaultDecimals);
+                        cut.StartTemp = ApplicationHelpers.ConvertToCelsius(cut.StartTemp, ProfileSeries.TemperatureDecimals);
                         if (cut.EndTemp != ReferenceTemp)
-                            cut.EndTemp = ApplicationHelpers.ConvertToCelsius(cut.EndTemp, ProfileSeries.DefaultDecimals);
+                            cut.EndTemp = ApplicationHelpers.ConvertToCelsius(cut.EndTemp, ProfileSeries.TemperatureDecimals);
                     }
                     else
                     {
-                        cut.StartTemp = ApplicationHelpers.ConvertToFahrenheit(cut.StartTemp, ProfileSeries.DefaultDecimals);
+                        cut.StartTemp = ApplicationHelpers.ConvertToFahrenheit(cut.StartTemp, ProfileSeries.TemperatureDecimals);
                         if (cut.EndTemp != ReferenceTemp)
-                            cut.EndTemp = ApplicationHelpers.ConvertToFahrenheit(cut.EndTemp, ProfileSeries.DefaultDecimals);
+                            cut.EndTemp = ApplicationHelpers.ConvertToFahrenheit(cut.EndTemp, ProfileSeries.TemperatureDecimals);
                     }
                 }
                 list.Add(cut);

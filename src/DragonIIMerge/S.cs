@@ -854,7 +854,7 @@ namespace App {
             comboBox.Tag = ResourceData.ReadInt32(20084);
             comboBox = this.dhaWeightComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20088)) {
-                double value = ProfileSeries.DefaultTolerance;
+                double value = ProfileSeries.DefaultIbpDefinition;
                 double.TryParse(comboBox.Text, out value);
                 Settings.DhaMergePrecision = value;
                 this._weightsChanged = (ResourceData.ReadInt32(20092) != 0);
@@ -869,7 +869,7 @@ namespace App {
             comboBox.Tag = ResourceData.ReadInt32(20112);
             comboBox = this.simdisWeightComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20116)) {
-                double value = ProfileSeries.DefaultUpperBound;
+                double value = ProfileSeries.DefaultDiffXLimit;
                 double.TryParse(comboBox.Text, out value);
                 Settings.SimdisMergePrecision = value;
                 this._simdisWeightsChanged = (ResourceData.ReadInt32(20120) != 0);
@@ -2130,7 +2130,7 @@ namespace App {
             }
             foreach (var component in this._components) {
                 if (component.ComponentName.ToUpper() == compName.ToUpper()) {
-                    return Math.Round(component.BpF, ProfileSeries.DefaultDecimals);
+                    return Math.Round(component.BpF, ProfileSeries.TemperatureDecimals);
                 }
             }
             return ResourceData.ReadDouble(21444);
@@ -2144,7 +2144,7 @@ namespace App {
             }
             foreach (var component in this._components) {
                 if (component.ComponentName.ToUpper() == compName.ToUpper()) {
-                    return Math.Round(component.BpC, ProfileSeries.DefaultSampleCount);
+                    return Math.Round(component.BpC, ProfileSeries.DegCDecimals);
                 }
             }
             return ResourceData.ReadDouble(21472);

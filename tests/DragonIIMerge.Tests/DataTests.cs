@@ -150,9 +150,9 @@ namespace App.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 var nonane = new CrudeAssay(Sample("data", "dha_dragon2.txt"), "DragonII").Components.Last();
                 var simdis = new ProfileSource(Sample("data", "simdis_dragon1.txt"), "DragonI").RawPoints;
-                ResultFile.WriteText(0, "Naphtha", path);
-                ResultFile.WriteValue(0, 175.25, path);
-                ResultFile.WriteCheckedValue(0, 260.5, path);
+                ResultFile.WriteName(0, "Naphtha", path);
+                ResultFile.WriteStartTemp(0, 175.25, path);
+                ResultFile.WriteEndTemp(0, 260.5, path);
 
                 Assert.Equal((28.05, 0.795), (nonane.RT, nonane.MassPercent));
                 Assert.Equal((0.5, 25.0, 150.0), (simdis[0].WeightPercentOff, simdis[0].DegC, simdis[12].DegC));
@@ -183,7 +183,7 @@ namespace App.Tests
         [Fact]
         public void MissingCutPointFileIsNotInDegC()
         {
-            Assert.False(ResultFile.IsFlagSet(Sample("data", "missing.txt")));
+            Assert.False(ResultFile.IsInDegC(Sample("data", "missing.txt")));
         }
 
         [Fact]

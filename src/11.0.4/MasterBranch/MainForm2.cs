@@ -280,7 +280,7 @@ namespace App {
 					( ResourceData.ReadInt32( 15780 ) != 0 ) );
 			} else {
 				string unitKey = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
-				ResultFile.WriteFlag(
+				ResultFile.WriteInDegC(
 					this.PrimaryRadio.Checked ,
 					unitKey
 				);
@@ -359,12 +359,12 @@ namespace App {
 				if ( double.IsNaN( endTemp ) )
 					continue;
 
-				ResultFile.WriteText(
+				ResultFile.WriteName(
 					number , StringPool.GetString( 15362 ) + number.ToString() , path
 				);
 
-				ResultFile.WriteValue( number , startTemp , path );
-				ResultFile.WriteCheckedValue( number , endTemp , path );
+				ResultFile.WriteStartTemp( number , startTemp , path );
+				ResultFile.WriteEndTemp( number , endTemp , path );
 			} // END FOR
 		} // End of 更新
 
