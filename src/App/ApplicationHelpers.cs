@@ -320,27 +320,27 @@ namespace App
 
 		public static SettingsEnums.ResultColumn GetHydrocarbonFromGroup(string group)
 		{
-			if (ComponentLibrary.IsCodeI(group))
+			if (ComponentLibrary.IsParaffin(group))
 			{
 				return SettingsEnums.ResultColumn.First;
 			}
-			if (ComponentLibrary.IsCodeL(group))
+			if (ComponentLibrary.IsIsoParaffin(group))
 			{
 				return SettingsEnums.ResultColumn.Second;
 			}
-			if (ComponentLibrary.IsCodeK(group))
+			if (ComponentLibrary.IsAromatic(group))
 			{
 				return SettingsEnums.ResultColumn.Third;
 			}
-			if (ComponentLibrary.IsCodeG(group))
+			if (ComponentLibrary.IsNaphthene(group))
 			{
 				return SettingsEnums.ResultColumn.Fourth;
 			}
-			if (ComponentLibrary.IsPrefixedCode(group))
+			if (ComponentLibrary.IsOlefin(group))
 			{
 				return SettingsEnums.ResultColumn.Fifth;
 			}
-			if (ComponentLibrary.IsCodeC(group))
+			if (ComponentLibrary.IsOxygenate(group))
 			{
 				return SettingsEnums.ResultColumn.Sixth;
 			}

@@ -17,233 +17,231 @@ namespace App
         private static int MinFieldCount = 10;              // min number of fields
 
         /// <summary> Triggered to display an error message string </summary>
-        /// <param name="s"> Message to be displayed </param>
-        private static void ShowError(string s)
+        /// <param name="message"> Message to be displayed </param>
+        private static void ShowError(string message)
         {
-            if (s == null) return;
-            if (s.Length == 0) return;
+            if (message == null) return;
+            if (message.Length == 0) return;
 
-            Logger.ShowMessage(s, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, true);
+            Logger.ShowMessage(message, AppTheme.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, true);
         }   //ShowError
 
         /// <summary> Returns the entire contents of the Master Component File </summary>
         public static List<ComponentRecord> LoadComponentRecords()
         {
             // the path can be empty if the user hasn't pointed it to a file, yet
-            string s = AppPaths.MasterComponentLibraryPath;
-            if (string.IsNullOrEmpty(s)) return null; // no path
+            string path = AppPaths.MasterComponentLibraryPath;
+            if (string.IsNullOrEmpty(path)) return null; // no path
 
-            if (File.Exists(s) == false) return null;   // no file
+            if (File.Exists(path) == false) return null;   // no file
 
-            List<ComponentRecord> t = ParseComponentRecords(s);
-            return t;
+            return ParseComponentRecords(path);
         }   //LoadComponentRecords
 
         /// <summary> Returns the entire contents of the Master Component File. </summary>
-        /// <param name="s"> Full path to it </param>
-        public static List<ComponentRecord> ParseComponentRecords(string s)
+        /// <param name="path"> Full path to it </param>
+        public static List<ComponentRecord> ParseComponentRecords(string path)
         {
-            if (string.IsNullOrEmpty(s)) return null; // no path
-            if (File.Exists(s) == false) return null;   // no file
+            if (string.IsNullOrEmpty(path)) return null; // no path
+            if (File.Exists(path) == false) return null;   // no file
 
             // read in the record strings
-            List<string> t = ReadFileLines(s);
-            if (t == null) return null;        // failed during open or read
+            List<string> lines = ReadFileLines(path);
+            if (lines == null) return null;        // failed during open or read
 
-            if (t.Count < 2) return null;  // no records after the header record
+            if (lines.Count < 2) return null;  // no records after the header record
 
             // remove the header line
-            t.RemoveAt(0);
+            lines.RemoveAt(0);
 
             // the list of record structures to be returned
-            List<ComponentRecord> u = new List<ComponentRecord>();
+            List<ComponentRecord> records = new List<ComponentRecord>();
 
             // delimiter separating data fields
-            string v = ",";
+            string delimiter = ",";
 
-            double w;   // used to make sure a field is numeric
+            double number;   // used to make sure a field is numeric
 
             // Split each record into its fields. Put the fields in to a record and
             // add to the list; 
-            foreach (string ad in t)
+            foreach (string line in lines)
             {
 
                 // split at the delimiters outside double quotation marks, so a quoted field keeps its commas
-                string[] ae = Regex.Split(ad, v + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+                string[] parts = Regex.Split(line, delimiter + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
                 // parse the fields: strip out the double quotation marks; they don't play nice with strong typing
-                string[] af = ae.Select(ah => ah.Replace("\"", "")).ToArray();
-                if (af.Length < MinFieldCount) continue;
+                string[] fields = parts.Select(field => field.Replace("\"", "")).ToArray();
+                if (fields.Length < MinFieldCount) continue;
 
                 // add a record to the list
-                ComponentRecord ag;
-                ag = new ComponentRecord();
+                ComponentRecord record = new ComponentRecord();
 
                 // put the fields in to a record
-                ag.Active = af[0];
-                ag.ComponentName = af[1];
+                record.Active = fields[0];
+                record.ComponentName = fields[1];
 
                 // numerics
-                w = 0.0;
-                if (double.TryParse(af[2], out w))
+                number = 0.0;
+                if (double.TryParse(fields[2], out number))
                 {
-                    ag.AverageRI = w;
+                    record.AverageRI = number;
                 }
                 else
                 {
-                    ag.AverageRI = 0.0;
+                    record.AverageRI = 0.0;
                 }
 
-                ag.Group = af[3];
+                record.Group = fields[3];
 
                 // numerics --------------------
-                w = 0.0;
+                number = 0.0;
 
-                if (double.TryParse(af[4], out w))
+                if (double.TryParse(fields[4], out number))
                 {
-                    ag.MolecularWeight = w;
+                    record.MolecularWeight = number;
                 }
                 else
                 {
-                    ag.MolecularWeight = 0.0;
+                    record.MolecularWeight = 0.0;
                 }
 
-                w = 0.0;
+                number = 0.0;
 
-                if (double.TryParse(af[5], out w))
+                if (double.TryParse(fields[5], out number))
                 {
-                    ag.RelativeDensity = w;
-                }
-                else
-                {
-                    ag.RelativeDensity = 0.0;
-                }
-
-                w = 0.0;
-
-                if (double.TryParse(af[6], out w))
-                {
-                    ag.ResponseFactor = w;
+                    record.RelativeDensity = number;
                 }
                 else
                 {
-                    ag.ResponseFactor = 0.0;
+                    record.RelativeDensity = 0.0;
                 }
 
-                w = 0.0;
+                number = 0.0;
 
-                if (double.TryParse(af[7], out w))
+                if (double.TryParse(fields[6], out number))
                 {
-                    ag.BpC = w;
-                }
-                else
-                {
-                    ag.BpC = 0.0;
-                }
-
-                w = 0.0;
-
-                if (double.TryParse(af[8], out w))
-                {
-                    ag.BpF = w;
+                    record.ResponseFactor = number;
                 }
                 else
                 {
-                    ag.BpF = 0.0;
+                    record.ResponseFactor = 0.0;
                 }
 
-                w = 0.0;
+                number = 0.0;
 
-                if (double.TryParse(af[9], out w))
+                if (double.TryParse(fields[7], out number))
                 {
-                    ag.OCTANE = w;
+                    record.BpC = number;
                 }
                 else
                 {
-                    ag.OCTANE = 0.0;
+                    record.BpC = 0.0;
+                }
+
+                number = 0.0;
+
+                if (double.TryParse(fields[8], out number))
+                {
+                    record.BpF = number;
+                }
+                else
+                {
+                    record.BpF = 0.0;
+                }
+
+                number = 0.0;
+
+                if (double.TryParse(fields[9], out number))
+                {
+                    record.OCTANE = number;
+                }
+                else
+                {
+                    record.OCTANE = 0.0;
                 }
                 // ------------------------
 
                 // add the record to the list
-                u.Add(ag);
+                records.Add(record);
 
             }   //foreach string
 
-            return u;
+            return records;
 
         }   //ParseComponentRecords
 
         /// <summary> Read file into a list of strings. Out parameters for error handling. </summary>
-        ///  <param name="s">    Full path to file to read</param>
-        ///  <param name="t">    Error message</param>
-        /// <param name="u">    OK or error</param>
-        private static List<string> ReadFileLines(string s, ref string t, ref bool u)
+        ///  <param name="path">    Full path to file to read</param>
+        ///  <param name="message">    Error message</param>
+        /// <param name="ok">    OK or error</param>
+        private static List<string> ReadFileLines(string path, ref string message, ref bool ok)
         {
             // mark it as bad until the file is read
 
-            u = false;
-            t = "";
+            ok = false;
+            message = "";
 
-            if (File.Exists(s) == false)
+            if (File.Exists(path) == false)
             {
-                t = "No such file";
+                message = "No such file";
                 return null;
             }
 
             // create the empty list
-            List<string> v = new List<string>();
+            List<string> lines = new List<string>();
 
             // read in the file
             try
             {
-                v = File.ReadAllLines(s, Encoding.Default).ToList();
+                lines = File.ReadAllLines(path, Encoding.Default).ToList();
 
             }
             catch (Exception)
             {
-                t = "Error reading file";
+                message = "Error reading file";
                 return null;
             }
 
-            if (v == null)
+            if (lines == null)
             {
-                t = "Error reading file";
+                message = "Error reading file";
                 return null;
             }
-            else if (v.Count == 0)
+            else if (lines.Count == 0)
             {
-                t = "Error reading file";
+                message = "Error reading file";
                 return null;
             }
 
             // all done; there may be an empty string in the list
-            u = true;
-            return v;
+            ok = true;
+            return lines;
 
         }   //ReadFileLines
 
         /// <summary> Read file into a list of strings. </summary>
-        ///  <param name="s">    Path to file to be read </param>
-        private static List<string> ReadFileLines(string s)
+        ///  <param name="path">    Path to file to be read </param>
+        private static List<string> ReadFileLines(string path)
         {
 
-            if (string.IsNullOrEmpty(s)) return null; // no path
-            if (File.Exists(s) == false) return null;   // no file name
+            if (string.IsNullOrEmpty(path)) return null; // no path
+            if (File.Exists(path) == false) return null;   // no file name
 
             // create the empty list
-            List<string> t = new List<string>();
+            List<string> lines = new List<string>();
 
             // read in the file
             try
             {
-                t = File.ReadAllLines(s, Encoding.Default).ToList();
+                lines = File.ReadAllLines(path, Encoding.Default).ToList();
             }
             catch (Exception)
             {
                 return null;
             }
 
-            return t;
+            return lines;
 
         }   //ReadFileLines
 
@@ -252,29 +250,29 @@ namespace App
         {
 
             // the path can be empty if the user hasn't pointed it to a file, yet
-            string s = AppPaths.MasterComponentLibraryPath;
-            if (string.IsNullOrEmpty(s)) return null; // no path
+            string path = AppPaths.MasterComponentLibraryPath;
+            if (string.IsNullOrEmpty(path)) return null; // no path
 
-            if (File.Exists(s) == false) return null;   // no file
+            if (File.Exists(path) == false) return null;   // no file
 
             // read the master file into structures
-            List<ComponentRecord> t = ParseComponentRecords(s);
-            if (t == null) return null;
-            if (t.Count == 0) return null;
+            List<ComponentRecord> records = ParseComponentRecords(path);
+            if (records == null) return null;
+            if (records.Count == 0) return null;
 
             // the return list; strings only
-            List<string> u = new List<string>();
+            List<string> names = new List<string>();
 
             // populate the list
-            foreach (ComponentRecord v in t)
+            foreach (ComponentRecord record in records)
             {
                 // don't return empty rows
-                if (string.IsNullOrEmpty(v.ComponentName)) continue;
+                if (string.IsNullOrEmpty(record.ComponentName)) continue;
 
-                u.Add(v.ComponentName);
+                names.Add(record.ComponentName);
             }
 
-            return u;
+            return names;
 
         }   //GetComponentNames
 
@@ -282,7 +280,7 @@ namespace App
         /// Returns TRUE if the string is "A" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsCodeI(string s)
+        public static bool IsParaffin(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -296,13 +294,13 @@ namespace App
                 if (s == "A" + i.ToString()) return true;
             }
             return false;
-        }   //IsCodeI
+        }   //IsParaffin
 
         /// <summary>
         /// Returns TRUE if the string is "a" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsCodeL(string s)
+        public static bool IsIsoParaffin(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -316,13 +314,13 @@ namespace App
                 if (s == "a" + i.ToString()) return true;
             }
             return false;
-        }   //IsCodeL
+        }   //IsIsoParaffin
 
         /// <summary>
         /// Returns TRUE if the string is "Z" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsCodeK(string s)
+        public static bool IsAromatic(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -336,13 +334,13 @@ namespace App
                 if (s == "Z" + i.ToString()) return true;
             }
             return false;
-        }   //IsCodeK
+        }   //IsAromatic
 
         /// <summary>
         /// Returns TRUE if the string is one of the known prefixes followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsPrefixedCode(string s)
+        public static bool IsOlefin(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -371,13 +369,13 @@ namespace App
             }
 
             return false;
-        }   //IsPrefixedCode
+        }   //IsOlefin
 
         /// <summary>
         /// Returns TRUE if the string is "0" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsCodeC(string s)
+        public static bool IsOxygenate(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -391,13 +389,13 @@ namespace App
                 if (s == "0" + i.ToString()) return true;
             }
             return false;
-        }   //IsCodeC
+        }   //IsOxygenate
 
         /// <summary>
         /// Returns TRUE if the string is "N" followed by a single digit.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsCodeG(string s)
+        public static bool IsNaphthene(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -411,7 +409,7 @@ namespace App
                 if (s == "N" + i.ToString()) return true;
             }
             return false;
-        }   //IsCodeG
+        }   //IsNaphthene
 
         public static bool IsUpperCodeSuffix(string s)
         {
@@ -452,12 +450,12 @@ namespace App
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double v;           // out
+            double number;           // out
 
             // decimal number
-            bool enu = double.TryParse(s, out v);
+            bool parsed = double.TryParse(s, out number);
 
-            if (enu == false) return false;
+            if (parsed == false) return false;
             return true;
 
         } //IsNumeric
@@ -466,21 +464,21 @@ namespace App
         /// Returns TRUE if the string holds a number that is not negative.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsNegativeNumber(string s)
+        public static bool IsNonNegativeNumber(string s)
         {
             // bad path
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       //out
+            double number;       //out
 
             // decimal number
-            bool v = double.TryParse(s, out u);
+            bool parsed = double.TryParse(s, out number);
 
-            if (u < 0.0) return false;
+            if (number < 0.0) return false;
             return true;
 
-        } //IsNegativeNumber
+        } //IsNonNegativeNumber
 
         /// <summary>
         /// Returns TRUE if the string holds an integer that is not negative.
@@ -492,12 +490,12 @@ namespace App
             if (ApplicationHelpers.IsIntegerValue(s) == false) return false;
 
             // check for only number
-            int v;          //out
+            int number;          //out
 
             // integer number
-            bool u = int.TryParse(s, out v);
+            bool parsed = int.TryParse(s, out number);
 
-            if (v < 0) return false;
+            if (number < 0) return false;
             return true;
 
         } //IsSmallInteger
@@ -512,12 +510,12 @@ namespace App
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double v;       //out
+            double number;       //out
 
             // decimal number
-            bool u = double.TryParse(s, out v);
+            bool parsed = double.TryParse(s, out number);
 
-            if (v < 0) return false;
+            if (number < 0) return false;
             return true;
 
         } //IsBelowOneNumber
@@ -526,21 +524,21 @@ namespace App
         /// Returns TRUE if the string holds a number that is not negative.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsBelowTwoNumber(string s)
+        public static bool IsValidOctane(string s)
         {
             // bad path
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double v;       //out
+            double number;       //out
 
             // decimal number
-            bool u = double.TryParse(s, out v);
+            bool parsed = double.TryParse(s, out number);
 
-            if (v < 0) return false;
+            if (number < 0) return false;
             return true;
 
-        } //IsBelowTwoNumber
+        } //IsValidOctane
 
         /// <summary>
         /// Returns TRUE if the string holds a number that is not negative.
@@ -552,12 +550,12 @@ namespace App
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       // out
+            double number;       // out
 
             // decimal number
-            bool v = double.TryParse(s, out u);
+            bool parsed = double.TryParse(s, out number);
 
-            if (u < 0) return false;
+            if (number < 0) return false;
             return true;
 
         } //IsBelowThreeNumber
@@ -572,13 +570,13 @@ namespace App
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       // out
+            double number;       // out
 
             // decimal number
-            double.TryParse(s, out u);
+            double.TryParse(s, out number);
 
-            if (u < 0) return false;
-            if (u > MaxValue) return false;
+            if (number < 0) return false;
+            if (number > MaxValue) return false;
             return true;
 
         }   //IsInRangeNumber
@@ -587,7 +585,7 @@ namespace App
         /// Returns TRUE if the string has the form of a valid catalog id.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsValidCatalogId(string s)
+        public static bool IsValidGroup(string s)
         {
             // bad path
             if (string.IsNullOrEmpty(s)) return false;
@@ -596,9 +594,9 @@ namespace App
             if (s.Length > 10) return false;
 
             // a valid id is a group code that one of the classifiers knows
-            return IsCodeI(s) || IsCodeL(s) || IsCodeK(s) || IsCodeG(s) || IsPrefixedCode(s) || IsCodeC(s);
+            return IsParaffin(s) || IsIsoParaffin(s) || IsAromatic(s) || IsNaphthene(s) || IsOlefin(s) || IsOxygenate(s);
 
-        }   //IsValidCatalogId
+        }   //IsValidGroup
 
         /// <summary>
         /// Returns TRUE if the string starts with "X" and the checked chars after it are numeric.
@@ -614,16 +612,16 @@ namespace App
             // first char has to be "X"
             if (s.Substring(0, 1).ToUpper() != "X") return false;
 
-            int v;
+            int i;
 
-            // NOTE v increments by 2; each cycle looks at a single char
-            for (v = 1; v < s.Length; v += 2)
+            // NOTE i increments by 2; each cycle looks at a single char
+            for (i = 1; i < s.Length; i += 2)
             {
                 // the bite is just one character
-                string s3 = s.Substring(v, 1);
+                string digit = s.Substring(i, 1);
 
                 // if it's non-numeric, return False
-                if (ApplicationHelpers.IsIntegerValue(s3) == false) return false;
+                if (ApplicationHelpers.IsIntegerValue(digit) == false) return false;
             }
 
             return true;
@@ -646,16 +644,16 @@ namespace App
             if (s.ToUpper().EndsWith("%A") == true) return false;
 
             // the part after the prefix
-            string s4 = s.Substring(2, s.Length - 2);
+            string digits = s.Substring(2, s.Length - 2);
 
-            if (ApplicationHelpers.IsIntegerValue(s4) == false) return false;
+            if (ApplicationHelpers.IsIntegerValue(digits) == false) return false;
 
-            bool v = int.TryParse(s4, out int z);
+            bool parsed = int.TryParse(digits, out int number);
 
-            if (v == false) return false;   // just in case
+            if (parsed == false) return false;   // just in case
 
-            if (z < 1) return false;
-            if (z > MaxDigit) return false;
+            if (number < 1) return false;
+            if (number > MaxDigit) return false;
 
             return true;
         }   //IsSuffixedNumber
@@ -676,13 +674,13 @@ namespace App
             if (s.Length > 4) return false;
 
             if (s.StartsWith("X") == false) return false;
-            int v;
+            int i;
 
-            // NOTE v increments by 2; each cycle looks at a single char
-            for (v = 1; v < s.Length; v += 2)
+            // NOTE i increments by 2; each cycle looks at a single char
+            for (i = 1; i < s.Length; i += 2)
             {
-                string s3 = s.Substring(v, 1);
-                if (ApplicationHelpers.IsIntegerValue(s3) == false) return false;
+                string digit = s.Substring(i, 1);
+                if (ApplicationHelpers.IsIntegerValue(digit) == false) return false;
             }
             return true;
         }   //IsPrefixedNumeric
@@ -691,39 +689,39 @@ namespace App
         /// Returns TRUE if the string holds a number that is not negative.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsUnderLimitNumber(string s)
+        public static bool IsValidMolecularWeight(string s)
         {
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       // out
+            double number;       // out
 
             // decimal number
-            bool v = double.TryParse(s, out u);
+            bool parsed = double.TryParse(s, out number);
 
-            if (u < 0) return false;
+            if (number < 0) return false;
             return true;
 
-        }   //IsUnderLimitNumber
+        }   //IsValidMolecularWeight
 
         /// <summary>
         /// Returns TRUE if the string holds a number that is not negative.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsUnderLimitDecimal(string s)
+        public static bool IsValidRelativeDensity(string s)
         {
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       // out
+            double number;       // out
 
             // decimal number
-            double.TryParse(s, out u);
+            double.TryParse(s, out number);
 
-            if (u < 0) return false;
+            if (number < 0) return false;
             return true;
 
-        }   //IsUnderLimitDecimal
+        }   //IsValidRelativeDensity
 
         /// <summary>
         /// Returns TRUE if the string holds a number that is not negative.
@@ -734,12 +732,12 @@ namespace App
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double u;       // out
+            double number;       // out
 
             // decimal number
-            double.TryParse(s, out u);
+            double.TryParse(s, out number);
 
-            if (u < 0) return false;
+            if (number < 0) return false;
             return true;
 
         }   //IsUnderLimitValue
@@ -748,39 +746,39 @@ namespace App
         /// Returns TRUE if the string holds a number that is not negative.
         /// </summary>
         /// <param name="s"> String to be tested </param>
-        public static bool IsUnderLimitRange(string s)
+        public static bool IsValidResponseFactor(string s)
         {
             if (ApplicationHelpers.IsDoubleValue(s) == false) return false;
 
             // check for only number
-            double v;       // out
+            double number;       // out
 
             // decimal number
-            bool u = double.TryParse(s, out v);
+            bool parsed = double.TryParse(s, out number);
 
-            if (v < 0) return false;
+            if (number < 0) return false;
             return true;
 
-        }   //IsUnderLimitRange
+        }   //IsValidResponseFactor
 
         /// <summary> Read the file; extract header row string </summary>
-        /// <param name="s"> Full path to file to be read </param>
-        /// <param name="t"> OK or error </param>
-        public static string ReadFirstLine(string s, ref bool t)
+        /// <param name="path"> Full path to file to be read </param>
+        /// <param name="ok"> OK or error </param>
+        public static string ReadFirstLine(string path, ref bool ok)
         {
-            string u = string.Empty;
+            string message = string.Empty;
 
             // call the private function passing the out params
-            List<string> v = ReadFileLines(s, ref u, ref t);
+            List<string> lines = ReadFileLines(path, ref message, ref ok);
 
-            if (t == false)
+            if (ok == false)
             {
-                ShowError(u);
+                ShowError(message);
                 return null;
             }
 
             // the name to be returned
-            return v[0];
+            return lines[0];
 
         }   //ReadFirstLine
 
@@ -793,15 +791,15 @@ namespace App
             // bad path
             if (s == null) return -1;
 
-            string s2 = Regex.Match(s, "\\d+").Value;
+            string digits = Regex.Match(s, "\\d+").Value;
 
             // if there is no integer value, the string will be 0-length...TryParse will fail
-            int t = -1;
+            int number = -1;
 
-            int u = 0;
-            if (int.TryParse(s2, out u) == true) t = u;
+            int value = 0;
+            if (int.TryParse(digits, out value) == true) number = value;
 
-            return t;
+            return number;
 
         }   //ExtractLeadingInteger
 

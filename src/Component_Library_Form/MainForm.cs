@@ -338,7 +338,7 @@ namespace App
             if (gridControl.Rows[currentRow].Cells[(int)GridColumnPositions.Group].Value == null) return;
 
             string groupCategory = gridControl.Rows[currentRow].Cells[(int)GridColumnPositions.Group].Value.ToString();
-            if (ComponentLibrary.IsCodeI(groupCategory))
+            if (ComponentLibrary.IsParaffin(groupCategory))
             {
                 if (currentColumn == (int)GridColumnPositions.ComponentName
                     || currentColumn == (int)GridColumnPositions.AverageRI
@@ -881,17 +881,17 @@ namespace App
                 {
                     groupCategory = Convert.ToString(row.Cells[(int)GridColumnPositions.Group].Value);
                     activeValue = row.Cells[(int)GridColumnPositions.Active].Value.ToString();
-                    if (ComponentLibrary.IsCodeI(groupCategory) == true)
+                    if (ComponentLibrary.IsParaffin(groupCategory) == true)
                         row.Visible = ShowParaffins;
-                    if (ComponentLibrary.IsCodeL(groupCategory) == true)
+                    if (ComponentLibrary.IsIsoParaffin(groupCategory) == true)
                         row.Visible = ShowIsoParaffins;
-                    if (ComponentLibrary.IsCodeK(groupCategory) == true)
+                    if (ComponentLibrary.IsAromatic(groupCategory) == true)
                         row.Visible = ShowAromatics;
-                    if (ComponentLibrary.IsCodeG(groupCategory) == true)
+                    if (ComponentLibrary.IsNaphthene(groupCategory) == true)
                         row.Visible = ShowNaphthenes;
-                    if (ComponentLibrary.IsPrefixedCode(groupCategory) == true)
+                    if (ComponentLibrary.IsOlefin(groupCategory) == true)
                         row.Visible = ShowOlefins;
-                    if (ComponentLibrary.IsCodeC(groupCategory) == true)
+                    if (ComponentLibrary.IsOxygenate(groupCategory) == true)
                         row.Visible = ShowOxygenates;
                 }
                 else if (comboboxComponentGroup.Text.ToUpper() != StringPool.GetString(15353))
@@ -903,17 +903,17 @@ namespace App
                     label = ComponentLibrary.ExtractLeadingInteger(groupCategory);
                     if (label == carbonNumberSelection)
                     {
-                        if (ComponentLibrary.IsCodeI(groupCategory) == true)
+                        if (ComponentLibrary.IsParaffin(groupCategory) == true)
                             row.Visible = ShowParaffins;
-                        if (ComponentLibrary.IsCodeL(groupCategory) == true)
+                        if (ComponentLibrary.IsIsoParaffin(groupCategory) == true)
                             row.Visible = ShowIsoParaffins;
-                        if (ComponentLibrary.IsCodeK(groupCategory) == true)
+                        if (ComponentLibrary.IsAromatic(groupCategory) == true)
                             row.Visible = ShowAromatics;
-                        if (ComponentLibrary.IsCodeG(groupCategory) == true)
+                        if (ComponentLibrary.IsNaphthene(groupCategory) == true)
                             row.Visible = ShowNaphthenes;
-                        if (ComponentLibrary.IsPrefixedCode(groupCategory) == true)
+                        if (ComponentLibrary.IsOlefin(groupCategory) == true)
                             row.Visible = ShowOlefins;
-                        if (ComponentLibrary.IsCodeC(groupCategory) == true)
+                        if (ComponentLibrary.IsOxygenate(groupCategory) == true)
                             row.Visible = ShowOxygenates;
                     }
                     else
@@ -1355,12 +1355,12 @@ namespace App
                     }
                     break;
                 case (int) GridColumnPositions.Group:
-                    if (ComponentLibrary.IsValidCatalogId(dataValue) == false)
+                    if (ComponentLibrary.IsValidGroup(dataValue) == false)
                     {
                         tempErrorText = StringPool.GetString(18327);
                         break;
                     }
-                    if (ComponentLibrary.IsCodeI(dataValue) == true)
+                    if (ComponentLibrary.IsParaffin(dataValue) == true)
                     {
                         if (IsThisComponentGroupInLibrary(glibMasterAdvanced, dataValue) == true)
                         {
@@ -1369,19 +1369,19 @@ namespace App
                     }
                     break;
                 case (int) GridColumnPositions.MolecularWeight:
-                    if (ComponentLibrary.IsUnderLimitNumber(dataValue) == false)
+                    if (ComponentLibrary.IsValidMolecularWeight(dataValue) == false)
                     {
                         tempErrorText = StringPool.GetString(18550);
                     }
                     break;
                 case (int) GridColumnPositions.RelativeDensity:
-                    if (ComponentLibrary.IsUnderLimitDecimal(dataValue) == false)
+                    if (ComponentLibrary.IsValidRelativeDensity(dataValue) == false)
                     {
                         tempErrorText = StringPool.GetString(18645);
                     }
                     break;
                 case (int) GridColumnPositions.RF:
-                    if (ComponentLibrary.IsUnderLimitRange(dataValue) == false)
+                    if (ComponentLibrary.IsValidResponseFactor(dataValue) == false)
                     {
                         tempErrorText = StringPool.GetString(18740);
                     }
@@ -1399,7 +1399,7 @@ namespace App
                     }
                     break;
                 case (int) GridColumnPositions.Octane:
-                    if (ComponentLibrary.IsBelowTwoNumber(dataValue) == false)
+                    if (ComponentLibrary.IsValidOctane(dataValue) == false)
                     {
                         tempErrorText = StringPool.GetString(19043);
                     }

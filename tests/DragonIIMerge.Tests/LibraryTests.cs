@@ -155,7 +155,7 @@ namespace App.Tests
                 var records = ComponentLibrary.ParseComponentRecords(path);
                 Assert.NotEmpty(records);
                 foreach (var record in records)
-                    Assert.True(ComponentLibrary.IsValidCatalogId(record.Group), record.ComponentName + " " + record.Group);
+                    Assert.True(ComponentLibrary.IsValidGroup(record.Group), record.ComponentName + " " + record.Group);
             }
             // Y is the olefins' other prefix; an unknown code has no class
             Assert.Equal(SettingsEnums.ResultColumn.Fifth, ApplicationHelpers.GetHydrocarbonFromGroup("Y6"));
