@@ -174,8 +174,8 @@ namespace App {
             averageLabel.Text = string.Empty;
         }
         private void ShowMinTemperature() {
-            double value = global::App.MainController.GetMergeMaxF();
-            double limit = global::App.MainController.GetConfigK();
+            double value = global::App.MainController.GetStartGap();
+            double limit = global::App.MainController.GetDiffXLimit();
             if (double.IsNaN(value)) {
             } else {
                 this.boxSubtitleLabel.Text = value.ToString();
@@ -195,8 +195,8 @@ namespace App {
             this.meanLabel.Text = global::App.SessionState.Merged.SecondaryStartWeight.ToString();
         }
         private void ShowStepSize() {
-            double value = global::App.MainController.GetMergeMinF();
-            double limit = global::App.MainController.GetConfigC();
+            double value = global::App.MainController.GetTotalRecovery();
+            double limit = global::App.MainController.GetTotalNonNormalizedRecoveryLimit();
             if (double.IsNaN(value)) return;
             this.bpcLabel.Text = value.ToString(global::App.StringPool.GetString(4029));
             if ((!(value <= limit) ? 1 : 0) == global::App.ResourceData.ReadInt32(2276)) {

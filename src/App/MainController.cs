@@ -25,30 +25,30 @@ namespace App
             set => MainController.mainForm = value;
         }
 
-        private static string defaultFileName = "App_Backup";
-        private static string defaultFolderName = "App_Backup2";
+        private static string firstArchiveSection = "App_Backup";
+        private static string secondArchiveSection = "App_Backup2";
 
         public static void ShowSettingsDialog()
         {
-            SettingsForm locationinfo = new SettingsForm();
-            locationinfo.StartPosition = FormStartPosition.CenterScreen;
-            DialogResult dialogResult = locationinfo.ShowDialog();
-            locationinfo.Dispose();
+            SettingsForm settingsForm = new SettingsForm();
+            settingsForm.StartPosition = FormStartPosition.CenterScreen;
+            settingsForm.ShowDialog();
+            settingsForm.Dispose();
         }
 
-        public static void ShowAboutDialog()
+        public static void ShowComponentLibraryDialog()
         {
-            ComponentLibraryForm sensormap = new ComponentLibraryForm();
-            sensormap.StartPosition = FormStartPosition.CenterScreen;
-            sensormap.ShowDialog();
-            sensormap.Dispose();
+            ComponentLibraryForm libraryForm = new ComponentLibraryForm();
+            libraryForm.StartPosition = FormStartPosition.CenterScreen;
+            libraryForm.ShowDialog();
+            libraryForm.Dispose();
         }
 
-        public static void LoadSampleData()
+        public static void ClearFirstData()
         {
             Logger.WriteTraceLog("Calling merger library: BaseProfileDataClick", true);
 
-            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+            if (!MainController.HasFirstData()) return; // no DHA data is loaded
 
             SessionState.Assay = null;
             SessionState.Merged = null;
@@ -59,25 +59,25 @@ namespace App
             Logger.WriteTraceLog("Completed library: BaseProfileDataClick", true);
         }
 
-        public static void LoadFirstFile(string s_laptop_fname)
+        public static void LoadFirstFile(string s_fname)
         {
-            if (File.Exists(s_laptop_fname) != true) return; // no base data file selected
+            if (File.Exists(s_fname) != true) return; // no base data file selected
 
             //
-            // laptop data
+            // DHA data
             //
 
             Logger.WriteTraceLog("Calling merger library: BaseProfileDataLaptopOpenFileDialog_FileOk", true);
             
-            string s_base_name = Settings.DhaDataSource;
-            if (String.IsNullOrEmpty(s_base_name)) return;
+            string s_source_name = Settings.DhaDataSource;
+            if (String.IsNullOrEmpty(s_source_name)) return;
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
 
             SessionState.Assay = null;
 
             // data
-            SessionState.Assay = new CrudeAssay(s_laptop_fname, s_base_name);
+            SessionState.Assay = new CrudeAssay(s_fname, s_source_name);
 
             if (SessionState.Assay == null) return;
             if (SessionState.Assay.Components == null) return;
@@ -97,10 +97,10 @@ namespace App
 
         public static bool HasFirstData()
         {
-            bool b_has_base_param_addon = false;
+            bool b_has_data = false;
 
-            if (SessionState.Assay != null) b_has_base_param_addon = true;
-            return b_has_base_param_addon;
+            if (SessionState.Assay != null) b_has_data = true;
+            return b_has_data;
         }
 
         public static List<double> GetFirstTemperatures()
@@ -113,16 +113,16 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Assay.Points)
+                foreach (DistillationPoint point in SessionState.Assay.Points)
                 {
-                    list.Add(l.DegF);
+                    list.Add(point.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Assay.Points)
+                foreach (DistillationPoint point in SessionState.Assay.Points)
                 {
-                    list.Add(l.DegC);
+                    list.Add(point.DegC);
                 }
             }
 
@@ -137,9 +137,9 @@ namespace App
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Assay.Points)
+            foreach (DistillationPoint point in SessionState.Assay.Points)
             {
-                list.Add(l.WeightPercentOff);
+                list.Add(point.WeightPercentOff);
             }
 
             return list;
@@ -161,7 +161,7 @@ namespace App
         {
             Logger.WriteTraceLog("Calling merger library: ReferenceProfileDataClick", true);
 
-            if (MainController.HasSecondData() == false) return; // no reference data param addon is loaded
+            if (MainController.HasSecondData() == false) return; // no SimDis data is loaded
 
             SessionState.Simdis = null;
             SessionState.Merged = null;
@@ -172,25 +172,25 @@ namespace App
             Logger.WriteTraceLog("Completed library: ReferenceProfileDataClick", true);
         }
 
-        public static void LoadSecondFile(string s_laptop_fname)
+        public static void LoadSecondFile(string s_fname)
         {
-            if (File.Exists(s_laptop_fname) != true) return; // no reference data file selected
+            if (File.Exists(s_fname) != true) return; // no reference data file selected
 
             //
-            // laptop data
+            // SimDis data
             //
 
             Logger.WriteTraceLog("Calling merger library: ReferenceProfileDataLaptopOpenFileDialog_FileOk", true);
 
-            string s_refer_name = Settings.SimdisDataSource;
-            if (String.IsNullOrEmpty(s_refer_name)) return;
+            string s_source_name = Settings.SimdisDataSource;
+            if (String.IsNullOrEmpty(s_source_name)) return;
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, true, null);
 
             SessionState.Simdis = null;
 
             // data
-            SessionState.Simdis = new ProfileSource(s_laptop_fname, s_refer_name);
+            SessionState.Simdis = new ProfileSource(s_fname, s_source_name);
 
             if (SessionState.Simdis == null) return;
             if (SessionState.Simdis.NormalizedPoints == null) return;
@@ -205,10 +205,10 @@ namespace App
 
         public static bool HasSecondData()
         {
-            bool b_has_reference_param_addon = false;
+            bool b_has_data = false;
 
-            if (SessionState.Simdis != null) b_has_reference_param_addon = true;
-            return b_has_reference_param_addon;
+            if (SessionState.Simdis != null) b_has_data = true;
+            return b_has_data;
         }
 
         public static List<double> GetSecondTemperatures()
@@ -221,18 +221,16 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
+                foreach (DistillationPoint point in SessionState.Simdis.NormalizedPoints)
                 {
-                    DistillationPoint t = l;
-                    list.Add(t.DegF);
+                    list.Add(point.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
+                foreach (DistillationPoint point in SessionState.Simdis.NormalizedPoints)
                 {
-                    DistillationPoint t = l;
-                    list.Add(t.DegC);
+                    list.Add(point.DegC);
                 }
             }
 
@@ -247,9 +245,9 @@ namespace App
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Simdis.NormalizedPoints)
+            foreach (DistillationPoint point in SessionState.Simdis.NormalizedPoints)
             {
-                list.Add(l.WeightPercentOff);
+                list.Add(point.WeightPercentOff);
             }
 
             return list;
@@ -323,11 +321,11 @@ namespace App
             if (SessionState.Merged == null) return false;
             if (Double.IsNaN(SessionState.Merged.StartGap)) return false;
 
-            double d_variation = Settings.DiffXLimit;
+            double d_limit = Settings.DiffXLimit;
 
-            if (Double.IsNaN(d_variation)) return false;
+            if (Double.IsNaN(d_limit)) return false;
 
-            if (SessionState.Merged.StartGap <= d_variation)
+            if (SessionState.Merged.StartGap <= d_limit)
             {
                 return true;
             }
@@ -340,11 +338,11 @@ namespace App
             if (SessionState.Merged == null) return false;
             if (Double.IsNaN(SessionState.Merged.TotalRecovery)) return false;
 
-            double d_variation = Settings.TotalNonNormalizedRecoveryLimit;
+            double d_limit = Settings.TotalNonNormalizedRecoveryLimit;
 
-            if (Double.IsNaN(d_variation)) return false;
+            if (Double.IsNaN(d_limit)) return false;
 
-            if (SessionState.Merged.TotalRecovery <= d_variation)
+            if (SessionState.Merged.TotalRecovery <= d_limit)
             {
                 return true;
             }
@@ -352,7 +350,7 @@ namespace App
             return false;
         }
 
-        public static string GetUnitLabel()
+        public static string GetMergeComponent()
         {
             return Settings.MergeComponent;
         }
@@ -367,16 +365,16 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
+                foreach (DistillationPoint point in SessionState.Merged.AnalysisPoints)
                 {
-                    list.Add(l.DegF);
+                    list.Add(point.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
+                foreach (DistillationPoint point in SessionState.Merged.AnalysisPoints)
                 {
-                    list.Add(l.DegC);
+                    list.Add(point.DegC);
                 }
             }
 
@@ -391,9 +389,9 @@ namespace App
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Merged.AnalysisPoints)
+            foreach (DistillationPoint point in SessionState.Merged.AnalysisPoints)
             {
-                list.Add(l.WeightPercentOff);
+                list.Add(point.WeightPercentOff);
             }
 
             return list;
@@ -409,16 +407,16 @@ namespace App
 
             if (Settings.SimdisResultsInDegF == true)
             {
-                foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
+                foreach (DistillationPoint point in SessionState.Merged.EvenedPoints)
                 {
-                    list.Add(l.DegF);
+                    list.Add(point.DegF);
                 }
             }
             else
             {
-                foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
+                foreach (DistillationPoint point in SessionState.Merged.EvenedPoints)
                 {
-                    list.Add(l.DegC);
+                    list.Add(point.DegC);
                 }
             }
 
@@ -433,9 +431,9 @@ namespace App
 
             List<double> list = new List<double>();
 
-            foreach (DistillationPoint l in SessionState.Merged.EvenedPoints)
+            foreach (DistillationPoint point in SessionState.Merged.EvenedPoints)
             {
-                list.Add(l.WeightPercentOff);
+                list.Add(point.WeightPercentOff);
             }
 
             return list;
@@ -532,7 +530,7 @@ namespace App
             return SessionState.Merged.PrimaryEndWeight;
         }
 
-        public static double GetConfigF()
+        public static double GetMaterialBalance()
         {
             return Settings.MaterialBalance;
         }
@@ -544,61 +542,61 @@ namespace App
             return SessionState.Merged.SecondaryStartWeight;
         }
 
-        public static double GetConfigM()
+        public static double GetMergeTemperatureF()
         {
             return Settings.MergeTemperatureF;
         }
 
-        public static double GetConfigI()
+        public static double GetMergeTemperatureC()
         {
             return Settings.MergeTemperatureC;
         }
 
-        public static double GetMergeMaxF()
+        public static double GetStartGap()
         {
             if (SessionState.Merged == null) return double.NaN;
 
             return SessionState.Merged.StartGap;
         }
 
-        public static double GetConfigK()
+        public static double GetDiffXLimit()
         {
             return Settings.DiffXLimit;
         }
 
-        public static double GetMergeMinF()
+        public static double GetTotalRecovery()
         {
             if (SessionState.Merged == null) return double.NaN;
 
             return SessionState.Merged.TotalRecovery;
         }
-        public static double GetConfigC()
+        public static double GetTotalNonNormalizedRecoveryLimit()
         {
             return Settings.TotalNonNormalizedRecoveryLimit;
         }
 
-        public static double GetMergeSE()
+        public static double GetEvenedEndDegF()
         {
             if (SessionState.Merged == null) return double.NaN;
 
             return SessionState.Merged.EvenedEndDegF;
         }
 
-        public static double GetMergeCE()
+        public static double GetEvenedEndDegC()
         {
             if (SessionState.Merged == null) return double.NaN;
 
             return SessionState.Merged.EvenedEndDegC;
         }
 
-        public static double GetMergeYE()
+        public static double GetGradient()
         {
             if (SessionState.Merged == null) return double.NaN;
 
             return SessionState.Merged.Gradient;
         }
 
-        public static void UpdateChartAxes(ref bool b_stopped)
+        public static void JoinDataAndReport(ref bool b_stopped)
         {
             b_stopped = false;
 
@@ -621,9 +619,9 @@ namespace App
             Logger.WriteTraceLog("Completed Merger Library: JoinDataAndReport", true);
         }
 
-        public static List<string> ReadSeriesFromFolder(string s_param_type)
+        public static List<string> ReadArchiveFileNames(string s_section)
         {
-            if (string.IsNullOrEmpty(s_param_type)) return null;
+            if (string.IsNullOrEmpty(s_section)) return null;
 
             List<string> archive_fnames = new List<string>();
 
@@ -635,7 +633,7 @@ namespace App
             for (int i = 0; i < MainController.maxArchiveIndex + 20; i += 25)
             {
                 string s_index = i.ToString();
-                string s_archive_fname = IniFileApi.ReadIniValue(s_fname, s_param_type, s_index);
+                string s_archive_fname = IniFileApi.ReadIniValue(s_fname, s_section, s_index);
 
                 if (string.IsNullOrEmpty(s_archive_fname))
                 {
@@ -646,25 +644,25 @@ namespace App
             return archive_fnames;
         }
 
-        public static string GetDefaultFileName()
+        public static string GetFirstArchiveSection()
         {
-            return MainController.defaultFileName;
+            return MainController.firstArchiveSection;
         }
 
-        public static string GetDefaultFolderName()
+        public static string GetSecondArchiveSection()
         {
-            return MainController.defaultFolderName;
+            return MainController.secondArchiveSection;
         }
 
-        public static void ExportSeries(string s_param_type, string s_archive_fname)
+        public static void ArchiveFileName(string s_section, string s_archive_fname)
         {
             if (string.IsNullOrEmpty(s_archive_fname)) return;
             if (File.Exists(s_archive_fname) != true) return;
 
-            List<string> archive_fnames = MainController.ReadSeriesFromFolder(s_param_type); // find index archived file names
+            List<string> archive_fnames = MainController.ReadArchiveFileNames(s_section); // find index archived file names
 
-            MainController.ClearLogEntries(s_param_type); // clear params archive index
-            MainController.WriteLogEntry(s_param_type, 0, s_archive_fname);
+            MainController.ClearArchiveFileNames(s_section); // clear params archive index
+            MainController.WriteArchiveFileName(s_section, 0, s_archive_fname);
 
             if (archive_fnames == null) return;
             if (archive_fnames.Count == 0) return;
@@ -681,17 +679,17 @@ namespace App
 
                 if (i > MainController.maxArchiveIndex) break;
 
-                MainController.WriteLogEntry(s_param_type, i, s);
+                MainController.WriteArchiveFileName(s_section, i, s);
             }
         }
 
-        public static void ClearLogEntries(string s_param_type)
+        public static void ClearArchiveFileNames(string s_section)
         {
             string s_fname = ApplicationHelpers.GetAppIniPath();
-            IniFileApi.WriteIniValue(s_fname, s_param_type, null, null);
+            IniFileApi.WriteIniValue(s_fname, s_section, null, null);
         }
 
-        public static void WriteLogEntry(string s_param_type, int i_index, string s_archive_fname)
+        public static void WriteArchiveFileName(string s_section, int i_index, string s_archive_fname)
         {
             if (i_index < 0) return;
             if (String.IsNullOrEmpty(s_archive_fname))
@@ -703,25 +701,25 @@ namespace App
                 if (string.IsNullOrEmpty(s_fname)) return;
                 if (File.Exists(s_fname) != true) return;
 
-                IniFileApi.WriteIniValue(s_fname, s_param_type, i_index.ToString(), s_archive_fname);
+                IniFileApi.WriteIniValue(s_fname, s_section, i_index.ToString(), s_archive_fname);
             }
         }
 
-        public static void ShowMergeDialog()
+        public static void ShowGraphDataAnalysisDialog()
         {
             Logger.WriteTraceLog("Calling merger library: GraphDataAnalysisTool", true);
 
-            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+            if (!MainController.HasFirstData()) return; // no DHA data is loaded
 
-            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+            if (!MainController.HasSecondData()) return; // no SimDis data is loaded
 
             if (MainController.HasMergeResult() == false) return; // no merged calculation
 
-            Form gda = new GraphDataAnalysisForm();
-            gda.StartPosition = FormStartPosition.CenterParent;
+            Form analysisForm = new GraphDataAnalysisForm();
+            analysisForm.StartPosition = FormStartPosition.CenterParent;
 
-            gda.ShowDialog();
-            gda.Dispose();
+            analysisForm.ShowDialog();
+            analysisForm.Dispose();
 
             Logger.WriteTraceLog("Completed library: GraphDataAnalysisTool", true);
         }
@@ -729,8 +727,8 @@ namespace App
         public static string GetActiveTitle()
         {
             string s_project_name = "File Name Not Set";
-            string s_s3_name = string.Empty;
-            string s_hmi_name = string.Empty;
+            string s_first_title = string.Empty;
+            string s_second_title = string.Empty;
 
             if (SessionState.Assay == null && SessionState.Simdis == null)
             {
@@ -739,20 +737,20 @@ namespace App
 
             if (SessionState.Assay != null && SessionState.Simdis == null) // only base is loaded
             {
-                s_s3_name = SessionState.Assay.Header; // addon base project name
+                s_first_title = SessionState.Assay.Header; // DHA sample name
 
-                if (string.IsNullOrEmpty(s_s3_name)) return s_project_name;
+                if (string.IsNullOrEmpty(s_first_title)) return s_project_name;
 
-                s_project_name = s_s3_name;
+                s_project_name = s_first_title;
             }
 
             if (SessionState.Assay == null && SessionState.Simdis != null) // only reference is loaded
             {
-                s_hmi_name = SessionState.Simdis.SourceName; // addon reference project name
+                s_second_title = SessionState.Simdis.SourceName; // SimDis sample name
 
-                if (string.IsNullOrEmpty(s_hmi_name)) return s_project_name;
+                if (string.IsNullOrEmpty(s_second_title)) return s_project_name;
 
-                s_project_name = s_hmi_name;
+                s_project_name = s_second_title;
             }
 
             if (SessionState.Assay != null && SessionState.Simdis != null) // both are loaded
@@ -767,9 +765,9 @@ namespace App
         {
             Logger.WriteTraceLog("Calling merger library: TestRunResults", true);
 
-            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+            if (!MainController.HasFirstData()) return; // no DHA data is loaded
 
-            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+            if (!MainController.HasSecondData()) return; // no SimDis data is loaded
 
             if (MainController.HasMergeResult() == false) return; // no merged calculation
 
@@ -793,9 +791,9 @@ namespace App
         {
             Logger.WriteTraceLog("Calling merger library: TestRunDataClick", true);
 
-            if (!MainController.HasFirstData()) return; // no base data param addon is loaded
+            if (!MainController.HasFirstData()) return; // no DHA data is loaded
 
-            if (!MainController.HasSecondData()) return; // no reference data param addon is loaded
+            if (!MainController.HasSecondData()) return; // no SimDis data is loaded
 
             if (MainController.HasMergeResult() == false) return; // no merged calculation
 
@@ -806,9 +804,9 @@ namespace App
 
             if (!Directory.Exists(Path.GetDirectoryName(s_file)))
             {
-                bool sn = false;
-                FileOperations.TryCreateDirectory(s_file, ref sn);
-                if (sn == false) s_file = string.Empty;
+                bool b_created = false;
+                FileOperations.TryCreateDirectory(s_file, ref b_created);
+                if (b_created == false) s_file = string.Empty;
             }
 
             ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.AppTitle);
@@ -820,19 +818,19 @@ namespace App
             Logger.WriteTraceLog("Completed merger library: TestRunDataClick", true);
         }
 
-        public static void RefreshTable(bool b_base)
+        public static void LoadCarbonNumberCuts(bool b_clear_grid)
         {
-            bool b_use_ref = false;
+            bool b_in_deg_f = false;
 
-            if (Settings.SimdisResultsInDegF) b_use_ref = true; // units are IMP set to Ref data unit F
+            if (Settings.SimdisResultsInDegF) b_in_deg_f = true; // the SimDis results are in deg F
 
-            string s_laptop_file = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
+            string s_cut_file = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
 
-            List<Cut> list_data = YieldCalculator.LoadCuts(!b_use_ref, s_laptop_file);
+            List<Cut> list_data = YieldCalculator.LoadCuts(!b_in_deg_f, s_cut_file);
             if (list_data == null) return;
             if (list_data.Count == 0) return;
 
-            MainController.MainForm.FillGridRows(list_data, b_base);
+            MainController.MainForm.FillGridRows(list_data, b_clear_grid);
             MainController.MainForm.RecalculateGrid();
             MainController.MainForm.MarkButtonDirty(MainController.MainForm.applyButton);
         }
@@ -844,15 +842,15 @@ namespace App
 
         public static void HighlightControls(Control control)
         {
-            ControlHighlighter MCT = new ControlHighlighter(control);
-            MCT.Apply();
+            ControlHighlighter highlighter = new ControlHighlighter(control);
+            highlighter.Apply();
         }
 
-        public static void CheckForUpdates()
+        public static void CheckDirectories()
         {
-            bool sn = false;
-            FileOperations.CheckAllDirectories(ref sn);
-            if(sn == false)
+            bool b_found = false;
+            FileOperations.CheckAllDirectories(ref b_found);
+            if(b_found == false)
             {
                 Logger.ShowMessage(Logger.GetLogHeader(),
                      AppTheme.MessageBoxTitle,

@@ -518,7 +518,7 @@ namespace App
 
         private static string GetCurrentMicronsWide()
         {
-            double N = MainController.GetConfigF();
+            double N = MainController.GetMaterialBalance();
             string retVal = string.Empty;
             if (Double.IsNaN(N)) return string.Empty;
 
@@ -528,13 +528,13 @@ namespace App
 
         private static string GetCurrentLaRT()
         {
-            return MainController.GetUnitLabel();
+            return MainController.GetMergeComponent();
         }
 
         private static string GetCurrentWaterTemps()
         {
-            double L = MainController.GetConfigM();
-            double T = MainController.GetConfigI();
+            double L = MainController.GetMergeTemperatureF();
+            double T = MainController.GetMergeTemperatureC();
 
             string retVal = string.Empty;
 
@@ -555,7 +555,7 @@ namespace App
 
         private static string GetCurrentWaterFLow()
         {
-            double N = MainController.GetMergeMaxF();
+            double N = MainController.GetStartGap();
             string retVal = string.Empty;
             if (Double.IsNaN(N)) return retVal;
 
@@ -579,8 +579,8 @@ namespace App
 
         private static string GetCurrentWidthRangeEinf()
         {
-            double dStart = MainController.GetMergeMaxF();
-            double dEnd = MainController.GetConfigK();
+            double dStart = MainController.GetStartGap();
+            double dEnd = MainController.GetDiffXLimit();
             string retVal = string.Empty;
             if (Double.IsNaN(dStart)) return retVal;
             if (Double.IsNaN(dEnd)) return retVal;
@@ -592,8 +592,8 @@ namespace App
 
         private static string GetCurrentWidthRangeMetric()
         {
-            double dStart = MainController.GetMergeMinF();
-            double dEnd = MainController.GetConfigC();
+            double dStart = MainController.GetTotalRecovery();
+            double dEnd = MainController.GetTotalNonNormalizedRecoveryLimit();
             string retVal = string.Empty;
             if (Double.IsNaN(dStart)) return retVal;
             if (Double.IsNaN(dEnd)) return retVal;
@@ -610,7 +610,7 @@ namespace App
 
         private static string GetCurrentStartingHS()
         {
-            double N = MainController.GetMergeSE();
+            double N = MainController.GetEvenedEndDegF();
             string retVal = string.Empty;
             if (Double.IsNaN(N)) return retVal;
 
@@ -620,7 +620,7 @@ namespace App
 
         private static string GetCurrentEndingHS()
         {
-            double N = MainController.GetMergeCE();
+            double N = MainController.GetEvenedEndDegC();
             string retVal = string.Empty;
             if (Double.IsNaN(N)) return retVal;
 
@@ -630,7 +630,7 @@ namespace App
 
         private static string GetCurrentSampleIntervals()
         {
-            double N = MainController.GetMergeYE();
+            double N = MainController.GetGradient();
             string retVal = string.Empty;
             if (Double.IsNaN(N)) return retVal;
 

@@ -93,7 +93,7 @@ namespace App.Tests
             File.WriteAllText(results, "a file where the folder belongs");
             try
             {
-                MainController.CheckForUpdates();
+                MainController.CheckDirectories();
                 Assert.Single(dialogs.Seen);
             }
             finally

@@ -101,7 +101,7 @@ namespace App {
 			if ( (int) dr == ResourceData.ReadInt32( 15472 ) )
 				refreshAll = ( ResourceData.ReadInt32( 15476 ) != 0 );
 
-			MainController.RefreshTable( refreshAll );
+			MainController.LoadCarbonNumberCuts( refreshAll );
 			System.Windows.Forms.MessageBox.Show( StringPool.GetString( 1399 ) );
 		} // End of ConfirmButton_Click
 

@@ -198,7 +198,7 @@ namespace App
             Application.ThreadException += new ThreadExceptionEventHandler(GlobalExceptionHandler.OnThreadException);
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(12) != 0, null);
             Logger.WriteTraceLog(StringPool.GetString(257), ResourceData.ReadInt32(16) != 0);
-            MainController.CheckForUpdates();
+            MainController.CheckDirectories();
             Logger.WriteTraceLog(StringPool.GetString(328), ResourceData.ReadInt32(20) != 0);
             ChartReportManager.InitializeCharts();
             Logger.WriteTraceLog(StringPool.GetString(395), ResourceData.ReadInt32(24) != 0);
@@ -295,7 +295,7 @@ namespace App
             if ((MainController.HasMergeResult() ? 1 : 0) == ResourceData.ReadInt32(80)) return;
 
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(84) != 0, null);
-            MainController.ShowMergeDialog();
+            MainController.ShowGraphDataAnalysisDialog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(88) != 0, null);
         }
 
@@ -356,7 +356,7 @@ namespace App
                     (MessageBoxIcon)ResourceData.ReadInt32(124)
                     );
             }
-            else MainController.ShowAboutDialog();
+            else MainController.ShowComponentLibraryDialog();
         }
 
         private void HandleAboutClick(object sender, EventArgs e)
@@ -462,7 +462,7 @@ namespace App
         private void HandleUpdateClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(264) != 0, null);
-            MainController.ShowMergeDialog();
+            MainController.ShowGraphDataAnalysisDialog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(268) != 0, null);
         }
 
@@ -866,7 +866,7 @@ namespace App
 
             ApplicationHelpers.SetWaitCursor(this, true, null);
             MainController.LoadFirstFile(path);
-            MainController.ExportSeries(MainController.GetDefaultFileName(), path);
+            MainController.ArchiveFileName(MainController.GetFirstArchiveSection(), path);
             ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, SettingsEnums.ChartType.First, MainController.GetFirstName());
             RecalculateGrid();
             ApplicationHelpers.SetWaitCursor(this, false, null);
@@ -876,7 +876,7 @@ namespace App
         public void ResetFilterState()
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(744) != 0, null);
-            MainController.LoadSampleData();
+            MainController.ClearFirstData();
             RecalculateGrid();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(748) != 0, null);
             UpdateMenuVisibility();
@@ -893,7 +893,7 @@ namespace App
 
             ApplicationHelpers.SetWaitCursor(this, true, null);
             MainController.LoadSecondFile(path);
-            MainController.ExportSeries(MainController.GetDefaultFolderName(), path);
+            MainController.ArchiveFileName(MainController.GetSecondArchiveSection(), path);
             ChartReportManager.ConfigureChart(ChartReportManager.SampleChart, SettingsEnums.ChartType.Second, MainController.GetSecondName());
             RecalculateGrid();
             ApplicationHelpers.SetWaitCursor(this, false, null);
@@ -913,8 +913,8 @@ namespace App
         {
             groupItem.DropDownItems.Clear();
 
-            string folder = MainController.GetDefaultFileName();
-            List<string> names = MainController.ReadSeriesFromFolder(folder);
+            string folder = MainController.GetFirstArchiveSection();
+            List<string> names = MainController.ReadArchiveFileNames(folder);
             if (names == null)
             {
             }
@@ -937,8 +937,8 @@ namespace App
         {
             boxItem.DropDownItems.Clear();
 
-            string folder = MainController.GetDefaultFolderName();
-            List<string> names = MainController.ReadSeriesFromFolder(folder);
+            string folder = MainController.GetSecondArchiveSection();
+            List<string> names = MainController.ReadArchiveFileNames(folder);
             if (names == null) return;
 
             if (names.Count == ResourceData.ReadInt32(808))
