@@ -15,13 +15,13 @@ namespace App
 
         public static void WriteIniValue(string strINIFilePath, string strSectionName, string strKeyName, string strValue)
         {
-            long ret = WritePrivateProfileString(strSectionName, strKeyName, strValue, strINIFilePath);
+            WritePrivateProfileString(strSectionName, strKeyName, strValue, strINIFilePath);
         }
 
         public static string ReadIniValue(string strINIFilePath, string strSectionName, string strKeyName)
         {
             var builder = new StringBuilder(255);
-            var ret = GetPrivateProfileString(strSectionName, strKeyName, "", builder, 255, strINIFilePath);
+            GetPrivateProfileString(strSectionName, strKeyName, "", builder, 255, strINIFilePath);
             return builder.ToString();
         }
 

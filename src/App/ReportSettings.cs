@@ -216,9 +216,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.LIMSDownloadDirectory.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -239,9 +237,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.LIMSDownloadFileExtension.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -262,9 +258,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.ValuePairOutputFileDirectory.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -285,9 +279,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.ValuePairFileName.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -308,9 +300,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.ValuePairFileExtension.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -331,9 +321,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.DefaultPrinter.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 
@@ -472,9 +460,7 @@ namespace App
             {
                 string fileName = ApplicationHelpers.GetAppIniPath();
                 string setting = ReportSettingKey.MergeMode.ToString();
-                string value1 = value;
-
-                IniFileApi.WriteIniValue(fileName, SectionName, setting, value1);
+                IniFileApi.WriteIniValue(fileName, SectionName, setting, value);
             }
         }
 

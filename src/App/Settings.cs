@@ -109,19 +109,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), "-148.0");
                     return;
                 }
-                else if (number > 1169.0 || number <= -148.0)
+                else if (value > 1169.0 || value <= -148.0)
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), "-148.0");
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureF.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -146,19 +145,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultMergeTemperatureC.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                else if (number > 632.0 || number <= -100.0)
+                else if (value > 632.0 || value <= -100.0)
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), ProfileSeries.DefaultMergeTemperatureC.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MergeTemperatureC.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -181,14 +179,13 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), ProfileSeries.DefaultDhaMergePrecision.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DHAMergePrecision.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -211,14 +208,13 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), ProfileSeries.DefaultSimdisMergePrecision.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.SimdisMergePrecision.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -243,19 +239,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultIbpDefinition.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
+                else if (value < ProfileSeries.DefaultWeights.Min() || value > ProfileSeries.DefaultWeights.Max())
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), ProfileSeries.DefaultIbpDefinition.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.IBPDefinition.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -280,19 +275,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultMaterialBalance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                else if (number > 1000.0 || number <= -1000.0)
+                else if (value > 1000.0 || value <= -1000.0)
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), ProfileSeries.DefaultMaterialBalance.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.MaterialBalance.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -317,19 +311,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultDiffXLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                else if (number < ProfileSeries.DefaultWeights.Min() || number > ProfileSeries.DefaultWeights.Max())
+                else if (value < ProfileSeries.DefaultWeights.Min() || value > ProfileSeries.DefaultWeights.Max())
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), ProfileSeries.DefaultDiffXLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.DiffXLimit.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -354,19 +347,18 @@ namespace App
             }
             set
             {
-                var number = value;
                 String iniPath = ApplicationHelpers.GetAppIniPath();
-                if (Double.IsNaN(number))
+                if (Double.IsNaN(value))
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                else if (number < 0.9 || number > 1.04)
+                else if (value < 0.9 || value > 1.04)
                 {
                     IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), ProfileSeries.DefaultTotalNonNormalizedRecoveryLimit.ToString(CultureInfo.InvariantCulture));
                     return;
                 }
-                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), number.ToString(CultureInfo.InvariantCulture));
+                IniFileApi.WriteIniValue(iniPath, SectionName, SettingKey.TotalNonNormalizedRecoveryLimit.ToString(), value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
