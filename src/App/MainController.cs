@@ -444,7 +444,7 @@ namespace App
             return null;
         }
 
-        public static List<double> GetSeriesRange(ChartType e_chart)
+        public static List<double> GetSeriesTemperatures(ChartType e_chart)
         {
             if (SessionState.Merged == null) return null;
             if (SessionState.Merged.AnalysisPoints == null) return null;

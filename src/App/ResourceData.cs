@@ -54,21 +54,21 @@ namespace App
             int length = 0;
             if ((ResourceData.Data[offset] & 128) == 0)
             {
-                length = (int)ResourceData.Data[offset];
+                length = ResourceData.Data[offset];
                 offset++;
             }
             else if ((ResourceData.Data[offset] & 64) == 0)
             {
-                length = (int)(ResourceData.Data[offset] & 127) << 8;
-                length |= (int)ResourceData.Data[offset + 1];
+                length = (ResourceData.Data[offset] & 127) << 8;
+                length |= ResourceData.Data[offset + 1];
                 offset += 2;
             }
             else
             {
-                length = (int)(ResourceData.Data[offset] & 63) << 24;
-                length |= (int)ResourceData.Data[offset + 1] << 16;
-                length |= (int)ResourceData.Data[offset + 2] << 8;
-                length |= (int)ResourceData.Data[offset + 3];
+                length = (ResourceData.Data[offset] & 63) << 24;
+                length |= ResourceData.Data[offset + 1] << 16;
+                length |= ResourceData.Data[offset + 2] << 8;
+                length |= ResourceData.Data[offset + 3];
                 offset += 4;
             }
 

@@ -30,21 +30,21 @@ namespace App
             int length = 0;
             if ((StringPool.Data[offset] & 128) == 0)
             {
-                length = (int)StringPool.Data[offset];
+                length = StringPool.Data[offset];
                 offset++;
             }
             else if ((StringPool.Data[offset] & 64) == 0)
             {
-                length = (int)(StringPool.Data[offset] & 127) << 8;
-                length |= (int)StringPool.Data[offset + 1];
+                length = (StringPool.Data[offset] & 127) << 8;
+                length |= StringPool.Data[offset + 1];
                 offset += 2;
             }
             else
             {
-                length = (int)(StringPool.Data[offset] & 63) << 24;
-                length |= (int)StringPool.Data[offset + 1] << 16;
-                length |= (int)StringPool.Data[offset + 2] << 8;
-                length |= (int)StringPool.Data[offset + 3];
+                length = (StringPool.Data[offset] & 63) << 24;
+                length |= StringPool.Data[offset + 1] << 16;
+                length |= StringPool.Data[offset + 2] << 8;
+                length |= StringPool.Data[offset + 3];
                 offset += 4;
             }
 

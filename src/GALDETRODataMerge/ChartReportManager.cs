@@ -205,7 +205,7 @@ namespace App
 
                 case SettingsEnums.ChartType.Sixth:
                     ResetChart(chart, chartType);
-                    PlotSeries(chart, chartType, MainController.GetSeriesRange(chartType), MainController.GetSeriesWeights(chartType));
+                    PlotSeries(chart, chartType, MainController.GetSeriesTemperatures(chartType), MainController.GetSeriesWeights(chartType));
                     FinishChart(chart);
                     SetChartHeader(chart, fileName, chartType);
                     SetFinalLeftMax();
@@ -214,7 +214,7 @@ namespace App
 
                 case SettingsEnums.ChartType.Seventh:
                     ResetChart(chart, chartType);
-                    PlotSeries(chart, chartType, MainController.GetSeriesRange(chartType), MainController.GetSeriesWeights(chartType));
+                    PlotSeries(chart, chartType, MainController.GetSeriesTemperatures(chartType), MainController.GetSeriesWeights(chartType));
                     FinishChart(chart);
                     SetChartHeader(chart, fileName, chartType);
                     SetFinalLeftMax();
