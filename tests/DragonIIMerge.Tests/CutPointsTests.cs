@@ -8,7 +8,7 @@ using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
-    // Cut points (issue 6): the cut-points tab of MainForm3 and the carbon-number cut-point editor MainForm2,
+    // Cut points: the cut-points tab of MainForm3 and the carbon-number cut-point editor MainForm2,
     // driven through their event handlers; message boxes and file dialogs are answered as a user would.
     public class CutPointsTests : IDisposable
     {

@@ -7,7 +7,7 @@ using static App.Tests.TestHelpers;
 
 namespace App.Tests
 {
-    // Reading DHA and SimDis results, merging them and cut yields (issue 4), on the reports in Data/data.
+    // Reading DHA and SimDis results, merging them and cut yields, on the reports in Data/data.
     public class DataTests : IDisposable
     {
         private readonly string appIni;
