@@ -17,7 +17,7 @@ namespace App
     {
         #region Class Attributes
 
-        private static string m_ImageExtension = "Wt% Off";
+        private static string m_WeightAxisTitle = "Wt% Off";
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly static string m_ChartImageFileExtension = ".pic";
@@ -78,34 +78,34 @@ namespace App
         public static TableLayoutPanel ChartLayoutPanel { get; set; }
 
         /// <summary>
-        /// Gets the Host Sample Chart Series Color
+        /// Gets the DHA Series Color
         /// </summary>
-        public static Color HostSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor); } }
+        public static Color DhaSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor); } }
 
         /// <summary>
-        /// Gets the Slave Sample Chart Series Color
+        /// Gets the Simdis Series Color
         /// </summary>
-        public static Color SlaveSampleChartSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor); } }
+        public static Color SimdisSeriesColor { get { return ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor); } }
 
         /// <summary>
-        /// Gets whether or not the Raw Merge Chart is a DHA Trace
+        /// Gets whether or not the DHA File Name is shown on the Charts
         /// </summary>
-        public static bool IsRawMergeChartDhaTrace { get { return ChartSettings.ShowDhaFileNameOnCharts; } }
+        public static bool IsDhaFileNameShown { get { return ChartSettings.ShowDhaFileNameOnCharts; } }
 
         /// <summary>
-        /// Gets whether or not the Raw Merge Chart is a Simdis Trace
+        /// Gets whether or not the Simdis File Name is shown on the Charts
         /// </summary>
-        public static bool IsRawMergeChartSimdisTrace { get { return ChartSettings.ShowSimdisFileNameOnCharts; } }
+        public static bool IsSimdisFileNameShown { get { return ChartSettings.ShowSimdisFileNameOnCharts; } }
 
         /// <summary>
-        /// Gets whether or not the Final Merge Chart is an X Axis Trace
+        /// Gets whether or not the Axes are swapped (weights on the X Axis)
         /// </summary>
-        public static bool IsFinalMergeChartXAxisTrace { get { return ChartSettings.ReverseBpd; } }
+        public static bool AreAxesSwapped { get { return ChartSettings.ReverseBpd; } }
 
         /// <summary>
-        /// Gets the Image Extension
+        /// Gets the Weight Axis Title
         /// </summary>
-        public static string ImageExtension { get { return m_ImageExtension; } }
+        public static string WeightAxisTitle { get { return m_WeightAxisTitle; } }
 
         /// <summary>
         /// Gets the Chart Image File Extension
@@ -259,7 +259,7 @@ namespace App
 
             int index = GetSeriesIndex(chartType);
 
-            if (IsFinalMergeChartXAxisTrace)
+            if (AreAxesSwapped)
             {
                 chart.Series[index].Add(yDataToGraph, xDataToGraph);
             }
@@ -272,7 +272,7 @@ namespace App
             chart.Axes.Bottom.Maximum = chart.Axes.Bottom.MaxXValue;
 
             chart.Axes.Left.Minimum = 0.0;
-            var maximumY = IsFinalMergeChartXAxisTrace ? xData.Max() : yData.Max();
+            var maximumY = AreAxesSwapped ? xData.Max() : yData.Max();
             chart.Axes.Left.Maximum = (maximumY + (maximumY * 0.1));
 
             chart.Aspect.SmoothingMode = SmoothingMode.AntiAlias;
@@ -298,7 +298,7 @@ namespace App
 
             int index = GetSeriesIndex(chartType);
 
-            if (IsFinalMergeChartXAxisTrace)
+            if (AreAxesSwapped)
             {
                 chart.Series[index].Add(yDataToGraph, xDataToGraph);
 
@@ -325,17 +325,17 @@ namespace App
         public static void SetSampleLeftMax()
         {
             double finalYMaximum = 0.0;
-            double hostYMaximum = 0.0;
-            double slaveYMaximum = 0.0;
+            double dhaYMaximum = 0.0;
+            double simdisYMaximum = 0.0;
 
-            int indexHost = GetSeriesIndex(SettingsEnums.ChartType.First);
-            if (SampleChart.Series[indexHost].Count > 0) hostYMaximum = SampleChart.Series[indexHost].YValues.Maximum;
+            int dhaIndex = GetSeriesIndex(SettingsEnums.ChartType.First);
+            if (SampleChart.Series[dhaIndex].Count > 0) dhaYMaximum = SampleChart.Series[dhaIndex].YValues.Maximum;
 
-            int indexSlave = GetSeriesIndex(SettingsEnums.ChartType.Second);
-            if (SampleChart.Series[indexSlave].Count > 0) slaveYMaximum = SampleChart.Series[indexSlave].YValues.Maximum;
+            int simdisIndex = GetSeriesIndex(SettingsEnums.ChartType.Second);
+            if (SampleChart.Series[simdisIndex].Count > 0) simdisYMaximum = SampleChart.Series[simdisIndex].YValues.Maximum;
 
-            finalYMaximum = hostYMaximum;
-            if (slaveYMaximum > finalYMaximum) finalYMaximum = slaveYMaximum;
+            finalYMaximum = dhaYMaximum;
+            if (simdisYMaximum > finalYMaximum) finalYMaximum = simdisYMaximum;
 
             SampleChart.Axes.Left.Maximum = finalYMaximum;
         }
@@ -360,17 +360,17 @@ namespace App
         public static void SetSampleBottomMax()
         {
             double finalXMaximum = 0.0;
-            double hostXMaximum = 0.0;
-            double slaveXMaximum = 0.0;
+            double dhaXMaximum = 0.0;
+            double simdisXMaximum = 0.0;
 
-            int indexHost = GetSeriesIndex(SettingsEnums.ChartType.First);
-            if (SampleChart.Series[indexHost].Count > 0) hostXMaximum = SampleChart.Series[indexHost].XValues.Maximum;
+            int dhaIndex = GetSeriesIndex(SettingsEnums.ChartType.First);
+            if (SampleChart.Series[dhaIndex].Count > 0) dhaXMaximum = SampleChart.Series[dhaIndex].XValues.Maximum;
 
-            int indexSlave = GetSeriesIndex(SettingsEnums.ChartType.Second);
-            if (SampleChart.Series[indexSlave].Count > 0) slaveXMaximum = SampleChart.Series[indexSlave].XValues.Maximum;
+            int simdisIndex = GetSeriesIndex(SettingsEnums.ChartType.Second);
+            if (SampleChart.Series[simdisIndex].Count > 0) simdisXMaximum = SampleChart.Series[simdisIndex].XValues.Maximum;
 
-            finalXMaximum = hostXMaximum;
-            if (slaveXMaximum > finalXMaximum) finalXMaximum = slaveXMaximum;
+            finalXMaximum = dhaXMaximum;
+            if (simdisXMaximum > finalXMaximum) finalXMaximum = simdisXMaximum;
 
             SampleChart.Axes.Bottom.Maximum = finalXMaximum;
         }
@@ -395,17 +395,17 @@ namespace App
         public static void SetFinalLeftMax()
         {
             double finalYMaximum = 0.0;
-            double hostYMaximum = 100.0;
-            double slaveYMaximum = 0.0;
+            double dhaYMaximum = 100.0;
+            double simdisYMaximum = 0.0;
 
-            int indexHost = GetSeriesIndex(SettingsEnums.ChartType.Sixth);
-            if (FinalMergeChart.Series[indexHost].Count > 0) hostYMaximum = FinalMergeChart.Series[indexHost].YValues.Maximum;
+            int dhaIndex = GetSeriesIndex(SettingsEnums.ChartType.Sixth);
+            if (FinalMergeChart.Series[dhaIndex].Count > 0) dhaYMaximum = FinalMergeChart.Series[dhaIndex].YValues.Maximum;
 
-            int indexSlave = GetSeriesIndex(SettingsEnums.ChartType.Seventh);
-            if (FinalMergeChart.Series[indexSlave].Count > 0) slaveYMaximum = FinalMergeChart.Series[indexSlave].YValues.Maximum;
+            int simdisIndex = GetSeriesIndex(SettingsEnums.ChartType.Seventh);
+            if (FinalMergeChart.Series[simdisIndex].Count > 0) simdisYMaximum = FinalMergeChart.Series[simdisIndex].YValues.Maximum;
 
-            finalYMaximum = hostYMaximum;
-            if (slaveYMaximum > finalYMaximum) finalYMaximum = slaveYMaximum;
+            finalYMaximum = dhaYMaximum;
+            if (simdisYMaximum > finalYMaximum) finalYMaximum = simdisYMaximum;
 
             FinalMergeChart.Axes.Left.Maximum = finalYMaximum;
         }
@@ -416,17 +416,17 @@ namespace App
         public static void SetFinalBottomMax()
         {
             double finalXMaximum = 0.0;
-            double hostXMaximum = 100.0;
-            double slaveXMaximum = 0.0;
+            double dhaXMaximum = 100.0;
+            double simdisXMaximum = 0.0;
 
-            int indexHost = GetSeriesIndex(SettingsEnums.ChartType.Sixth);
-            if (FinalMergeChart.Series[indexHost].Count > 0) hostXMaximum = FinalMergeChart.Series[indexHost].XValues.Maximum;
+            int dhaIndex = GetSeriesIndex(SettingsEnums.ChartType.Sixth);
+            if (FinalMergeChart.Series[dhaIndex].Count > 0) dhaXMaximum = FinalMergeChart.Series[dhaIndex].XValues.Maximum;
 
-            int indexSlave = GetSeriesIndex(SettingsEnums.ChartType.Seventh);
-            if (FinalMergeChart.Series[indexSlave].Count > 0) slaveXMaximum = FinalMergeChart.Series[indexSlave].XValues.Maximum;
+            int simdisIndex = GetSeriesIndex(SettingsEnums.ChartType.Seventh);
+            if (FinalMergeChart.Series[simdisIndex].Count > 0) simdisXMaximum = FinalMergeChart.Series[simdisIndex].XValues.Maximum;
 
-            finalXMaximum = hostXMaximum;
-            if (slaveXMaximum > finalXMaximum) finalXMaximum = slaveXMaximum;
+            finalXMaximum = dhaXMaximum;
+            if (simdisXMaximum > finalXMaximum) finalXMaximum = simdisXMaximum;
 
             FinalMergeChart.Axes.Bottom.Maximum = finalXMaximum;
         }
@@ -517,11 +517,11 @@ namespace App
             switch (chartType)
             {
                 case SettingsEnums.ChartType.First:
-                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Color = HostSampleChartSeriesColor;
+                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Color = DhaSeriesColor;
                     break;
 
                 case SettingsEnums.ChartType.Second:
-                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Color = SlaveSampleChartSeriesColor;
+                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Color = SimdisSeriesColor;
                     break;
 
                 case SettingsEnums.ChartType.Third:
@@ -529,11 +529,11 @@ namespace App
                     break;
 
                 case SettingsEnums.ChartType.Sixth:
-                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Sixth)].Color = HostSampleChartSeriesColor;
+                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Sixth)].Color = DhaSeriesColor;
                     break;
 
                 case SettingsEnums.ChartType.Seventh:
-                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Seventh)].Color = SlaveSampleChartSeriesColor;
+                    chart.Series[GetSeriesIndex(SettingsEnums.ChartType.Seventh)].Color = SimdisSeriesColor;
                     break;
             }
         }
@@ -543,13 +543,13 @@ namespace App
         /// </summary>
         public static void ColorAllSeries()
         {
-            SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Color = HostSampleChartSeriesColor;
+            SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Color = DhaSeriesColor;
 
-            SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Color = SlaveSampleChartSeriesColor;
+            SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Color = SimdisSeriesColor;
 
-            FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Sixth)].Color = HostSampleChartSeriesColor;
+            FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Sixth)].Color = DhaSeriesColor;
 
-            FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Seventh)].Color = SlaveSampleChartSeriesColor;
+            FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Seventh)].Color = SimdisSeriesColor;
         }
 
         /// <summary>
@@ -563,24 +563,24 @@ namespace App
             switch (currentPage)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
-                    ChartLayoutPanel.RowStyles[0].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[0].Height = 25;
                     ChartLayoutPanel.RowStyles[1].Height = 90;
-                    ChartLayoutPanel.RowStyles[3].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[4].Height = (float)0.0;
+                    ChartLayoutPanel.RowStyles[3].Height = 0;
+                    ChartLayoutPanel.RowStyles[4].Height = 0;
                     break;
 
                 case SettingsEnums.ResultKind.pgeSimdisResults:
-                    ChartLayoutPanel.RowStyles[0].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[1].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[3].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[0].Height = 0;
+                    ChartLayoutPanel.RowStyles[1].Height = 0;
+                    ChartLayoutPanel.RowStyles[3].Height = 25;
                     ChartLayoutPanel.RowStyles[4].Height = 90;
                     break;
 
                 case SettingsEnums.ResultKind.pgeMergedResults:
-                    ChartLayoutPanel.RowStyles[0].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[0].Height = 25;
                     ChartLayoutPanel.RowStyles[1].Height = spacerRowHeight;
                     ChartLayoutPanel.RowStyles[3].Height = 90 - spacerRowHeight;
-                    ChartLayoutPanel.RowStyles[4].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[4].Height = 25;
                     break;
             }
         }
@@ -596,24 +596,24 @@ namespace App
             switch (currentPage)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
-                    ChartLayoutPanel.RowStyles[0].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[0].Height = 25;
                     ChartLayoutPanel.RowStyles[1].Height = 45;
-                    ChartLayoutPanel.RowStyles[3].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[4].Height = (float)0.0;
+                    ChartLayoutPanel.RowStyles[3].Height = 0;
+                    ChartLayoutPanel.RowStyles[4].Height = 0;
                     break;
 
                 case SettingsEnums.ResultKind.pgeSimdisResults:
-                    ChartLayoutPanel.RowStyles[0].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[1].Height = (float)0.0;
-                    ChartLayoutPanel.RowStyles[3].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[0].Height = 0;
+                    ChartLayoutPanel.RowStyles[1].Height = 0;
+                    ChartLayoutPanel.RowStyles[3].Height = 25;
                     ChartLayoutPanel.RowStyles[4].Height = 45;
                     break;
 
                 case SettingsEnums.ResultKind.pgeMergedResults:
                     ChartLayoutPanel.RowStyles[0].Height = spacerRowHeight;
-                    ChartLayoutPanel.RowStyles[1].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[1].Height = 25;
                     ChartLayoutPanel.RowStyles[3].Height = 45 - spacerRowHeight;
-                    ChartLayoutPanel.RowStyles[4].Height = (float)25.0;
+                    ChartLayoutPanel.RowStyles[4].Height = 25;
                     break;
             }
         }
@@ -697,23 +697,23 @@ namespace App
             }
             else if (chart == FinalMergeChart)
             {
-                chart.Header.Text = m_ImageExtension;
+                chart.Header.Text = m_WeightAxisTitle;
             }
         }
 
         /// <summary>
         /// Set the Chart Series Visible for the selected page
         /// </summary>
-        /// <param name="currentMergeType">GALDETRO Selected Page</param>
-        public static void SetSeriesVisibility(SettingsEnums.ResultKind currentMergeType)
+        /// <param name="currentPage">GALDETRO Selected Page</param>
+        public static void SetSeriesVisibility(SettingsEnums.ResultKind currentPage)
         {
             SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Visible = false;
             SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Visible = false;
             FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Sixth)].Visible = false;
             FinalMergeChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Seventh)].Visible = false;
 
-            var isHostSeenOnSampleChart = MainController.HasFirstData();
-            var isSlaveSeenOnSampleChart = MainController.HasSecondData();
+            var isDhaSeenOnSampleChart = MainController.HasFirstData();
+            var isSimdisSeenOnSampleChart = MainController.HasSecondData();
             var isMergeSeenOnFinalMergeChart = true;
 
             if (SessionState.Merged == null) isMergeSeenOnFinalMergeChart = false;
@@ -722,20 +722,20 @@ namespace App
                 if (SessionState.Merged.EvenedPoints == null) isMergeSeenOnFinalMergeChart = false;
             }
 
-            switch (currentMergeType)
+            switch (currentPage)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
-                    if (isHostSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Visible = true;
+                    if (isDhaSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Visible = true;
                     break;
 
                 case SettingsEnums.ResultKind.pgeSimdisResults:
-                    if (isSlaveSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Visible = true;
+                    if (isSimdisSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Visible = true;
                     break;
 
                 case SettingsEnums.ResultKind.pgeMergedResults:
                 case SettingsEnums.ResultKind.pgeCutPoints:
-                    if (isHostSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Visible = true;
-                    if (isSlaveSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Visible = true;
+                    if (isDhaSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.First)].Visible = true;
+                    if (isSimdisSeenOnSampleChart) SampleChart.Series[GetSeriesIndex(SettingsEnums.ChartType.Second)].Visible = true;
 
                     if (isMergeSeenOnFinalMergeChart)
                     {
@@ -750,10 +750,10 @@ namespace App
         /// <summary>
         /// Reset the Chart Axes Maximums for the selected page
         /// </summary>
-        /// <param name="currentMergeType">GALDETRO Selected Page</param>
-        public static void RefreshChartsForPage(SettingsEnums.ResultKind currentMergeType)
+        /// <param name="currentPage">GALDETRO Selected Page</param>
+        public static void RefreshChartsForPage(SettingsEnums.ResultKind currentPage)
         {
-            switch (currentMergeType)
+            switch (currentPage)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
                     SetSampleBottomMaxFor(SettingsEnums.ChartType.First);
@@ -778,19 +778,19 @@ namespace App
         /// <summary>
         /// Show the Sample Chart Title of the selected page's file, if that file's name is shown on the charts
         /// </summary>
-        /// <param name="currentMergeType">GALDETRO Selected Page</param>
-        public static void ApplyPageSettings(SettingsEnums.ResultKind currentMergeType)
+        /// <param name="currentPage">GALDETRO Selected Page</param>
+        public static void ApplyPageSettings(SettingsEnums.ResultKind currentPage)
         {
-            switch (currentMergeType)
+            switch (currentPage)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
                     if (MainController.HasFirstData()) SetChartHeader(SampleChart, MainController.GetFirstName(), SettingsEnums.ChartType.First);
-                    SampleChart.Header.Visible = IsRawMergeChartDhaTrace;
+                    SampleChart.Header.Visible = IsDhaFileNameShown;
                     break;
 
                 case SettingsEnums.ResultKind.pgeSimdisResults:
                     if (MainController.HasSecondData()) SetChartHeader(SampleChart, MainController.GetSecondName(), SettingsEnums.ChartType.Second);
-                    SampleChart.Header.Visible = IsRawMergeChartSimdisTrace;
+                    SampleChart.Header.Visible = IsSimdisFileNameShown;
                     break;
             }
         }
@@ -799,7 +799,7 @@ namespace App
         /// Re-apply the Axes, Zoom, Panel and Legend style to one Chart
         /// </summary>
         /// <param name="chartView">GALDETRO Chart View</param>
-        public static void CE(SettingsEnums.ChartView chartView)
+        public static void RestyleChart(SettingsEnums.ChartView chartView)
         {
             switch (chartView)
             {
@@ -902,9 +902,9 @@ namespace App
                 unitLabel = ApplicationHelpers.GetDefaultUnitLabel();
             }
 
-            if (IsFinalMergeChartXAxisTrace)
+            if (AreAxesSwapped)
             {
-                title = m_ImageExtension;
+                title = m_WeightAxisTitle;
             }
             else
             {
@@ -933,13 +933,13 @@ namespace App
                 unitLabel = ApplicationHelpers.GetDefaultUnitLabel();
             }
 
-            if (IsFinalMergeChartXAxisTrace)
+            if (AreAxesSwapped)
             {
                 title = unitLabel ?? "";
             }
             else
             {
-                title = m_ImageExtension;
+                title = m_WeightAxisTitle;
             }
 
             return title;
@@ -1009,16 +1009,16 @@ namespace App
         {
             ChartImageForm = null;
 
-            Form main = new ChartImageForm2(FinalMergeChart);
+            Form imageForm = new ChartImageForm2(FinalMergeChart);
 
-            main.Show();
+            imageForm.Show();
 
-            var returnList = ChartImageForm.GetImages();
+            var images = ChartImageForm.GetImages();
 
-            main.Close();
+            imageForm.Close();
             ChartImageForm = null;
 
-            return returnList;
+            return images;
         }
         #endregion
     }

@@ -294,9 +294,9 @@ namespace App
             MainController.MainForm.ShowTertiaryRows(SessionState.Merged.AnalysisPoints);
             MainController.MainForm.ShowQuaternaryRows(SessionState.Merged.EvenedPoints);
 
-            ChartReportManager.ConfigureChart(MainController.MainForm.secondaryChart, ChartType.Third, ChartReportManager.ImageExtension);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Sixth, ChartReportManager.ImageExtension);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Seventh, ChartReportManager.ImageExtension);
+            ChartReportManager.ConfigureChart(MainController.MainForm.secondaryChart, ChartType.Third, ChartReportManager.WeightAxisTitle);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Sixth, ChartReportManager.WeightAxisTitle);
+            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Seventh, ChartReportManager.WeightAxisTitle);
 
             MainController.MainForm.ApplyViewMode(DisplayField.Ninth);
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -912,9 +912,9 @@ namespace App
         {
             ChartReportManager.ColorAllSeries();
 
-            ChartReportManager.CE(ChartView.MainSmall);
-            ChartReportManager.CE(ChartView.TRSmall);
-            ChartReportManager.CE(ChartView.TrendSmall);
+            ChartReportManager.RestyleChart(ChartView.MainSmall);
+            ChartReportManager.RestyleChart(ChartView.TRSmall);
+            ChartReportManager.RestyleChart(ChartView.TrendSmall);
 
             MainController.MainForm.UpdateButtonColors();
             MainController.MainForm.UpdateOtherButtonColors();
@@ -936,15 +936,15 @@ namespace App
             {
                 if (SessionState.Merged.AnalysisPoints != null)
                 {
-                    ChartReportManager.ConfigureChart(ChartReportManager.RawMergeChart, ChartType.Third, ChartReportManager.ImageExtension);
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Sixth, ChartReportManager.ImageExtension);
-                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Seventh, ChartReportManager.ImageExtension);
+                    ChartReportManager.ConfigureChart(ChartReportManager.RawMergeChart, ChartType.Third, ChartReportManager.WeightAxisTitle);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Sixth, ChartReportManager.WeightAxisTitle);
+                    ChartReportManager.ConfigureChart(ChartReportManager.FinalMergeChart, ChartType.Seventh, ChartReportManager.WeightAxisTitle);
                 }
             }
 
-            ChartReportManager.CE(ChartView.MainBig);
-            ChartReportManager.CE(ChartView.TRBig);
-            ChartReportManager.CE(ChartView.TrendBig);
+            ChartReportManager.RestyleChart(ChartView.MainBig);
+            ChartReportManager.RestyleChart(ChartView.TRBig);
+            ChartReportManager.RestyleChart(ChartView.TrendBig);
 
             MainController.MainForm.RefreshAllViews();
         }

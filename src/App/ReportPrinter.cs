@@ -12,29 +12,29 @@ using Microsoft.Reporting.WinForms;
 
 namespace App
 {
-    public sealed partial class ReportPrinter
+    public sealed class ReportPrinter
     {
-        private static System.Collections.Generic.List<DistillationPoint> WidthModList;
-        private static System.Collections.Generic.List<DistillationPoint> WidthModListWide;
-        private static System.Collections.Generic.List<DistillationPoint> WidthIdealList;
-        private static System.Collections.Generic.List<DistillationPoint> WidthTopWidthList;
+        private static System.Collections.Generic.List<DistillationPoint> DistillationPointList1;
+        private static System.Collections.Generic.List<DistillationPoint> DistillationPointList2;
+        private static System.Collections.Generic.List<DistillationPoint> DistillationPointList3;
+        private static System.Collections.Generic.List<DistillationPoint> DistillationPointList4;
 
 
-        private static System.Collections.Generic.List<Cut> MaterialStatsList;
-        private static System.Collections.Generic.List<Cut> MaterialStatsSubList;
+        private static System.Collections.Generic.List<Cut> CutPointYieldList1;
+        private static System.Collections.Generic.List<Cut> CutPointYieldList2;
 
         private static int _currentPage;
         private static IList<Stream> m_streams;
 
-        private static int _max_Groups_WidthMod = ResourceData.ReadInt32(30216);
-        private static int _min_Groups_WidthMod = ResourceData.ReadInt32(30220);
-        private static int _max_Groups_MaterialStats = ResourceData.ReadInt32(30224);
-        private static int _min_Groups_MaterialStats = ResourceData.ReadInt32(30228);
+        private static int _distillationPointTables = ResourceData.ReadInt32(30216);
+        private static int _minDistillationPointRows = ResourceData.ReadInt32(30220);
+        private static int _cutPointYieldTables = ResourceData.ReadInt32(30224);
+        private static int _minCutPointYieldRows = ResourceData.ReadInt32(30228);
 
         private static int _percentRoundDecimalPlaces = ResourceData.ReadInt32(30232);
 
-        private static string _mmFormatter = StringPool.GetString(4029);
-        private static string _inFormatter = StringPool.GetString(4029);
+        private static string _dhaEndWeightFormat = StringPool.GetString(4029);
+        private static string _simdisStartWeightFormat = StringPool.GetString(4029);
         public static void Reload()
         {
             if (SessionState.Merged == null) return;
@@ -46,16 +46,16 @@ namespace App
             else
             {
                 SplitRecordsIntoGroups();
-                BuildTemperatureRanges();
+                SplitCutsIntoGroups();
             }
         }
 
         public static void SplitRecordsIntoGroups()
         {
-            WidthModList = null;
-            WidthModListWide = null;
-            WidthIdealList = null;
-            WidthTopWidthList = null;
+            DistillationPointList1 = null;
+            DistillationPointList2 = null;
+            DistillationPointList3 = null;
+            DistillationPointList4 = null;
 
 
             if (SessionState.Merged == null) return;
@@ -63,23 +63,22 @@ namespace App
             if (SessionState.Merged.EvenedPoints.Count == ResourceData.ReadInt32(29788)) return;
 
 
-            int maxCount = SessionState.Merged.EvenedPoints.Count / _max_Groups_WidthMod;
-            if (maxCount < _min_Groups_WidthMod) maxCount = _min_Groups_WidthMod;
+            int maxCount = SessionState.Merged.EvenedPoints.Count / _distillationPointTables;
+            if (maxCount < _minDistillationPointRows) maxCount = _minDistillationPointRows;
 
 
             int idx = ResourceData.ReadInt32(29792);
             int counter = ResourceData.ReadInt32(29796);
-            WidthModList = new List<DistillationPoint>();
+            DistillationPointList1 = new List<DistillationPoint>();
 
             for (int i = ResourceData.ReadInt32(29800); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29816); i += ResourceData.ReadInt32(29812))
             {
-                DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
+                DistillationPoint point = new DistillationPoint();
+                point.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                point.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                point.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
-                WidthModList.Add(newRec);
-                newRec = null;
+                DistillationPointList1.Add(point);
                 counter += ResourceData.ReadInt32(29804);
                 idx = i;
                 if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29808)] == null)
@@ -91,17 +90,16 @@ namespace App
             if (idx == SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29820)) //already sampled last record
                 return;
 
-            WidthModListWide = new List<DistillationPoint>();
+            DistillationPointList2 = new List<DistillationPoint>();
             counter = ResourceData.ReadInt32(29824); //restart counter
             for (int i = idx + ResourceData.ReadInt32(29828); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29844); i += ResourceData.ReadInt32(29840)) //sample rest 
             {
-                DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
+                DistillationPoint point = new DistillationPoint();
+                point.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                point.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                point.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
-                WidthModListWide.Add(newRec);
-                newRec = null;
+                DistillationPointList2.Add(point);
                 counter += ResourceData.ReadInt32(29832);
                 idx = i;
                 if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29836)] == null)
@@ -113,18 +111,17 @@ namespace App
             if (idx == SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29848)) //already sampled last record
                 return;
 
-            WidthIdealList = new List<DistillationPoint>();
+            DistillationPointList3 = new List<DistillationPoint>();
 
             counter = ResourceData.ReadInt32(29852); //restart counter
             for (int i = idx + ResourceData.ReadInt32(29856); i < SessionState.Merged.EvenedPoints.Count - ResourceData.ReadInt32(29872); i += ResourceData.ReadInt32(29868)) //sample rest 
             {
-                DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
+                DistillationPoint point = new DistillationPoint();
+                point.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                point.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                point.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
-                WidthIdealList.Add(newRec);
-                newRec = null;
+                DistillationPointList3.Add(point);
                 counter += ResourceData.ReadInt32(29860);
                 idx = i;
                 if (SessionState.Merged.EvenedPoints[i + ResourceData.ReadInt32(29864)] == null)
@@ -137,16 +134,15 @@ namespace App
                 return;
 
             counter = ResourceData.ReadInt32(29880);
-            WidthTopWidthList = new List<DistillationPoint>();
+            DistillationPointList4 = new List<DistillationPoint>();
             for (int i = idx + ResourceData.ReadInt32(29884); i < SessionState.Merged.EvenedPoints.Count; i += ResourceData.ReadInt32(29892))
             {
-                DistillationPoint newRec = new DistillationPoint();
-                newRec.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
-                newRec.DegF = SessionState.Merged.EvenedPoints[i].DegF;
-                newRec.DegC = SessionState.Merged.EvenedPoints[i].DegC;
+                DistillationPoint point = new DistillationPoint();
+                point.WeightPercentOff = SessionState.Merged.EvenedPoints[i].WeightPercentOff;
+                point.DegF = SessionState.Merged.EvenedPoints[i].DegF;
+                point.DegC = SessionState.Merged.EvenedPoints[i].DegC;
 
-                WidthTopWidthList.Add(newRec);
-                newRec = null;
+                DistillationPointList4.Add(point);
                 counter += ResourceData.ReadInt32(29888);
                 idx = i;
               
@@ -155,10 +151,10 @@ namespace App
         
         }
 
-        public static void BuildTemperatureRanges()
+        public static void SplitCutsIntoGroups()
         {
-            MaterialStatsList = null;
-            MaterialStatsSubList = null;
+            CutPointYieldList1 = null;
+            CutPointYieldList2 = null;
 
             if ((ReportSettings.IncludeCutpointsInReportFlag ? 1 : 0) == ResourceData.ReadInt32(29896)) return;
 
@@ -166,35 +162,34 @@ namespace App
             if (SessionState.Merged.EvenedPoints == null) return;
             if (SessionState.Merged.EvenedPoints.Count == ResourceData.ReadInt32(29900)) return;
 
-            bool block = ResourceData.ReadInt32(29904) != 0; 
+            bool useCelsius = ResourceData.ReadInt32(29904) != 0; 
             if ((Settings.SimdisResultsInDegF ? 1 : 0) == ResourceData.ReadInt32(29908))
-                block = ResourceData.ReadInt32(29912) != 0;
+                useCelsius = ResourceData.ReadInt32(29912) != 0;
 
-            List<Cut> MaterialStatsListTEMP = MainController.GetTableRows();
-            if (MaterialStatsListTEMP == null) return;
-            if (MaterialStatsListTEMP.Count == ResourceData.ReadInt32(29916)) return;
+            List<Cut> cuts = MainController.GetTableRows();
+            if (cuts == null) return;
+            if (cuts.Count == ResourceData.ReadInt32(29916)) return;
 
-            List<Cut> MaterialStatsSubTEMP = new YieldCalculator(block, MaterialStatsListTEMP).Cuts;
-            if (MaterialStatsSubTEMP == null) return;
-            if (MaterialStatsSubTEMP.Count == ResourceData.ReadInt32(29920)) return;
+            List<Cut> yields = new YieldCalculator(useCelsius, cuts).Cuts;
+            if (yields == null) return;
+            if (yields.Count == ResourceData.ReadInt32(29920)) return;
 
-            int maxCount = MaterialStatsSubTEMP.Count / _max_Groups_MaterialStats;
-            if (maxCount < _min_Groups_MaterialStats) maxCount = _min_Groups_MaterialStats;
+            int maxCount = yields.Count / _cutPointYieldTables;
+            if (maxCount < _minCutPointYieldRows) maxCount = _minCutPointYieldRows;
 
             int idx = ResourceData.ReadInt32(29924);
             int counter = ResourceData.ReadInt32(29928);
-            MaterialStatsList = new List<Cut>();
-            for (int i = ResourceData.ReadInt32(29932); i < MaterialStatsSubTEMP.Count; i += ResourceData.ReadInt32(29940))
+            CutPointYieldList1 = new List<Cut>();
+            for (int i = ResourceData.ReadInt32(29932); i < yields.Count; i += ResourceData.ReadInt32(29940))
             {
-                Cut temp = new Cut();
+                Cut cut = new Cut();
 
-                temp.Name = MaterialStatsSubTEMP[i].Name;
-                temp.StartTemp = MaterialStatsSubTEMP[i].StartTemp;
-                temp.EndTemp = MaterialStatsSubTEMP[i].EndTemp;
-                temp.WeightPercent = Math.Round(MaterialStatsSubTEMP[i].WeightPercent, _percentRoundDecimalPlaces);
+                cut.Name = yields[i].Name;
+                cut.StartTemp = yields[i].StartTemp;
+                cut.EndTemp = yields[i].EndTemp;
+                cut.WeightPercent = Math.Round(yields[i].WeightPercent, _percentRoundDecimalPlaces);
 
-                MaterialStatsList.Add(temp);
-                temp = null;
+                CutPointYieldList1.Add(cut);
 
                 counter += ResourceData.ReadInt32(29936);
                 idx = i;
@@ -202,25 +197,24 @@ namespace App
                     break;
             }
 
-            if (idx == MaterialStatsSubTEMP.Count - ResourceData.ReadInt32(29944)) //already sampled last record
+            if (idx == yields.Count - ResourceData.ReadInt32(29944)) //already sampled last record
                 return;
 
             counter = ResourceData.ReadInt32(29948); //restart counter
-            MaterialStatsSubList = new List<Cut>();
-            for (int i = idx + ResourceData.ReadInt32(29952); i < MaterialStatsSubTEMP.Count; i += ResourceData.ReadInt32(29964))
+            CutPointYieldList2 = new List<Cut>();
+            for (int i = idx + ResourceData.ReadInt32(29952); i < yields.Count; i += ResourceData.ReadInt32(29964))
             {
-                Cut  temp = new Cut();
-                bool d = ResourceData.ReadInt32(29956) != 0;
-                temp.Name = MaterialStatsSubTEMP[i].Name;
-                temp.StartTemp = MaterialStatsSubTEMP[i].StartTemp;
-                temp.EndTemp = MaterialStatsSubTEMP[i].EndTemp;
-                temp.WeightPercent = Math.Round(MaterialStatsSubTEMP[i].WeightPercent, _percentRoundDecimalPlaces);
+                Cut  cut = new Cut();
+                bool stop = ResourceData.ReadInt32(29956) != 0;
+                cut.Name = yields[i].Name;
+                cut.StartTemp = yields[i].StartTemp;
+                cut.EndTemp = yields[i].EndTemp;
+                cut.WeightPercent = Math.Round(yields[i].WeightPercent, _percentRoundDecimalPlaces);
 
-                MaterialStatsSubList.Add(temp);
-                temp = null;
+                CutPointYieldList2.Add(cut);
                 counter += ResourceData.ReadInt32(29960);
                 idx = i;
-                if (d)
+                if (stop)
                     return;
             
             }
@@ -228,7 +222,7 @@ namespace App
 
         public static void AddDataSources(LocalReport report)
         {
-            var reportDataSources = SetDataSources();
+            var reportDataSources = GetDataSources();
 
             foreach (ReportDataSource reportDataSource in reportDataSources)
             {
@@ -239,41 +233,41 @@ namespace App
         }
 
 
-        public static void AddSubreportHandler(LocalReport report)
+        public static void AddCutPointYieldSubreport(LocalReport report)
         {
             if ((ReportSettings.IncludeCutpointsInReportFlag ? 1 : 0) == ResourceData.ReadInt32(29968))
                 return;
 
-            AttachOverallSummaryHandler(report);
+            AttachCutPointYieldHandler(report);
         }
 
-        private static void AttachOverallSummaryHandler(LocalReport report)
+        private static void AttachCutPointYieldHandler(LocalReport report)
         {
-            report.SubreportProcessing += new SubreportProcessingEventHandler(SetSubSources_OverallSummary);
+            report.SubreportProcessing += new SubreportProcessingEventHandler(SetCutPointYieldSources);
         }
 
-        private static void SetSubSources_OverallSummary(object sender, SubreportProcessingEventArgs e)
+        private static void SetCutPointYieldSources(object sender, SubreportProcessingEventArgs e)
         {
-            e.DataSources.Add(GetMaterialStatsDataSource());
-            e.DataSources.Add(GetMaterialStatsSubDataSource());
+            e.DataSources.Add(GetCutPointYieldDataSource1());
+            e.DataSources.Add(GetCutPointYieldDataSource2());
         }
 
-        public static void ApplySecondarySubreport(LocalReport report)
+        public static void AddChartImageSubreport(LocalReport report)
         {
             if ((ReportSettings.PrintChartFlag ? 1 : 0) == ResourceData.ReadInt32(29972)) return;
 
-            AttachSubreportHandler(report);
+            AttachChartImageHandler(report);
         }
 
-        private static void AttachSubreportHandler(LocalReport report)
+        private static void AttachChartImageHandler(LocalReport report)
         {
-            report.SubreportProcessing += new SubreportProcessingEventHandler(SetSubSources);
+            report.SubreportProcessing += new SubreportProcessingEventHandler(SetChartImageSources);
         }
 
 
-        private static void SetSubSources(object sender, SubreportProcessingEventArgs e)
+        private static void SetChartImageSources(object sender, SubreportProcessingEventArgs e)
         {
-            e.DataSources.Add(GetHeatStatsDataSource());
+            e.DataSources.Add(GetChartImageDataSource());
 
         }
 
@@ -290,8 +284,8 @@ namespace App
             Reload();
 
             AddDataSources(report);
-            AddSubreportHandler(report); //for nested subreports
-            ApplySecondarySubreport(report);
+            AddCutPointYieldSubreport(report); //for nested subreports
+            AddChartImageSubreport(report);
 
             report.SetParameters(GetParameters());
 
@@ -325,8 +319,8 @@ namespace App
             Reload();
 
             AddDataSources(report);
-            AddSubreportHandler(report);
-            ApplySecondarySubreport(report);
+            AddCutPointYieldSubreport(report);
+            AddChartImageSubreport(report);
 
             report.SetParameters(GetParameters());
 
@@ -426,22 +420,22 @@ namespace App
         private static List<ReportParameter> GetParameters()
         {
             List<ReportParameter> parameters = new List<ReportParameter>();
-            parameters.Add(new ReportParameter("DhaFile", GetCurrentSampleCount()));
-            parameters.Add(new ReportParameter("SimdisFile", GetCurrentHotModSampleCount()));
-            parameters.Add(new ReportParameter("DhaSampleName", GetCurrentBlockNo()));
+            parameters.Add(new ReportParameter("DhaFile", GetDhaFile()));
+            parameters.Add(new ReportParameter("SimdisFile", GetSimdisFile()));
+            parameters.Add(new ReportParameter("DhaSampleName", GetDhaSampleName()));
             parameters.Add(new ReportParameter("SimdisSampleName", MainController.GetSecondTitle()));
-            parameters.Add(new ReportParameter("DhaEndWeight", GetCurrentMicrons()));
-            parameters.Add(new ReportParameter("SimdisStartWeight", GetCurrentMils()));
-            parameters.Add(new ReportParameter("MaterialBalance", GetCurrentMicronsWide()));
-            parameters.Add(new ReportParameter("MergeComponent", GetCurrentLaRT()));
-            parameters.Add(new ReportParameter("MergeTemperature", GetCurrentWaterTemps()));
-            parameters.Add(new ReportParameter("StartGap", GetCurrentWaterFLow()));
-            parameters.Add(new ReportParameter("StartGapResult", GetCurrentWaterFlowAlarm()));
-            parameters.Add(new ReportParameter("StartGapLimit", GetCurrentWidthRangeEinf()));
-            parameters.Add(new ReportParameter("RecoveryLimit", GetCurrentWidthRangeMetric()));
-            parameters.Add(new ReportParameter("EndTemperatureF", GetCurrentStartingHS()));
-            parameters.Add(new ReportParameter("EndTemperatureC", GetCurrentEndingHS()));
-            parameters.Add(new ReportParameter("Gradient", GetCurrentSampleIntervals()));
+            parameters.Add(new ReportParameter("DhaEndWeight", GetDhaEndWeight()));
+            parameters.Add(new ReportParameter("SimdisStartWeight", GetSimdisStartWeight()));
+            parameters.Add(new ReportParameter("MaterialBalance", GetMaterialBalance()));
+            parameters.Add(new ReportParameter("MergeComponent", GetMergeComponent()));
+            parameters.Add(new ReportParameter("MergeTemperature", GetMergeTemperature()));
+            parameters.Add(new ReportParameter("StartGap", GetStartGap()));
+            parameters.Add(new ReportParameter("StartGapResult", GetStartGapResult()));
+            parameters.Add(new ReportParameter("StartGapLimit", GetStartGapLimit()));
+            parameters.Add(new ReportParameter("RecoveryLimit", GetRecoveryLimit()));
+            parameters.Add(new ReportParameter("EndTemperatureF", GetEndTemperatureF()));
+            parameters.Add(new ReportParameter("EndTemperatureC", GetEndTemperatureC()));
+            parameters.Add(new ReportParameter("Gradient", GetGradient()));
             return parameters;
         }
 
@@ -449,7 +443,7 @@ namespace App
         public static string GetPrinterName()
         {
             string printer = ReportSettings.DefaultPrinter;
-            if (string.IsNullOrEmpty(printer)) printer = PrintReportNatively();
+            if (string.IsNullOrEmpty(printer)) printer = GetDefaultPrinterName();
             if (string.IsNullOrEmpty(printer)) printer = GetSpecificPrinter(ResourceData.ReadInt32(30128));
 
             if (string.IsNullOrEmpty(printer)) return string.Empty;
@@ -461,7 +455,7 @@ namespace App
             return printer; 
         }
 
-        private static string PrintReportNatively()
+        private static string GetDefaultPrinterName()
         {
             PrinterSettings ps = new PrinterSettings();
             return ps.PrinterName;
@@ -482,88 +476,88 @@ namespace App
             return string.Empty;
         }
 
-        private static string GetCurrentSampleCount()
+        private static string GetDhaFile()
         {
             return MainController.GetFirstName();
         }
 
-        private static string GetCurrentHotModSampleCount()
+        private static string GetSimdisFile()
         {
             return MainController.GetSecondName();
         }
 
-        private static string GetCurrentBlockNo()
+        private static string GetDhaSampleName()
         {
             return MainController.GetActiveTitle();
         }
 
-        private static string GetCurrentMicrons()
+        private static string GetDhaEndWeight()
         {
-            double N = MainController.GetMergeStart();
+            double value = MainController.GetMergeStart();
             string retVal = string.Empty; 
-            if (Double.IsNaN(N)) return string.Empty;
-            retVal = N.ToString(_mmFormatter) + StringPool.GetString(36380);
+            if (Double.IsNaN(value)) return string.Empty;
+            retVal = value.ToString(_dhaEndWeightFormat) + StringPool.GetString(36380);
             return retVal;
         }
 
-        private static string GetCurrentMils()
+        private static string GetSimdisStartWeight()
         {
-            double N = MainController.GetMergeEnd();
+            double value = MainController.GetMergeEnd();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return string.Empty;
+            if (Double.IsNaN(value)) return string.Empty;
 
-            retVal = N.ToString(_inFormatter) +  StringPool.GetString(36380);
+            retVal = value.ToString(_simdisStartWeightFormat) +  StringPool.GetString(36380);
             return retVal;
         }
 
-        private static string GetCurrentMicronsWide()
+        private static string GetMaterialBalance()
         {
-            double N = MainController.GetMaterialBalance();
+            double value = MainController.GetMaterialBalance();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return string.Empty;
+            if (Double.IsNaN(value)) return string.Empty;
 
-            retVal = N.ToString() + StringPool.GetString(36393);
+            retVal = value.ToString() + StringPool.GetString(36393);
             return retVal;
         }
 
-        private static string GetCurrentLaRT()
+        private static string GetMergeComponent()
         {
             return MainController.GetMergeComponent();
         }
 
-        private static string GetCurrentWaterTemps()
+        private static string GetMergeTemperature()
         {
-            double L = MainController.GetMergeTemperatureF();
-            double T = MainController.GetMergeTemperatureC();
+            double degF = MainController.GetMergeTemperatureF();
+            double degC = MainController.GetMergeTemperatureC();
 
             string retVal = string.Empty;
 
-            if ((Double.IsNaN(L) ? 1 : 0) == ResourceData.ReadInt32(30152))
-                retVal =  L.ToString() + StringPool.GetString(36398);
+            if ((Double.IsNaN(degF) ? 1 : 0) == ResourceData.ReadInt32(30152))
+                retVal =  degF.ToString() + StringPool.GetString(36398);
 
-            if (Double.IsNaN(T))
+            if (Double.IsNaN(degC))
             {
                 retVal = retVal.Replace(StringPool.GetString(32832), "");
                 return retVal;
             }
             else
             {
-                retVal = retVal + T.ToString() + StringPool.GetString(36415);
+                retVal = retVal + degC.ToString() + StringPool.GetString(36415);
                 return retVal;
             }
         }
 
-        private static string GetCurrentWaterFLow()
+        private static string GetStartGap()
         {
-            double N = MainController.GetStartGap();
+            double value = MainController.GetStartGap();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return retVal;
+            if (Double.IsNaN(value)) return retVal;
 
-            retVal = N.ToString();
+            retVal = value.ToString();
             return retVal;
         }
 
-        private static string GetCurrentWaterFlowAlarm()
+        private static string GetStartGapResult()
         {
             bool ok = MainController.IsMergeBelowMaximum();
             string retVal = string.Empty;
@@ -577,7 +571,7 @@ namespace App
             return retVal;
         }
 
-        private static string GetCurrentWidthRangeEinf()
+        private static string GetStartGapLimit()
         {
             double dStart = MainController.GetStartGap();
             double dEnd = MainController.GetDiffXLimit();
@@ -590,7 +584,7 @@ namespace App
             return retVal;
         }
 
-        private static string GetCurrentWidthRangeMetric()
+        private static string GetRecoveryLimit()
         {
             double dStart = MainController.GetTotalRecovery();
             double dEnd = MainController.GetTotalNonNormalizedRecoveryLimit();
@@ -608,33 +602,33 @@ namespace App
             return StringPool.GetString(36741);
         }
 
-        private static string GetCurrentStartingHS()
+        private static string GetEndTemperatureF()
         {
-            double N = MainController.GetEvenedEndDegF();
+            double value = MainController.GetEvenedEndDegF();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return retVal;
+            if (Double.IsNaN(value)) return retVal;
 
-            retVal = N.ToString();
+            retVal = value.ToString();
             return retVal;
         }
 
-        private static string GetCurrentEndingHS()
+        private static string GetEndTemperatureC()
         {
-            double N = MainController.GetEvenedEndDegC();
+            double value = MainController.GetEvenedEndDegC();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return retVal;
+            if (Double.IsNaN(value)) return retVal;
 
-            retVal = N.ToString();
+            retVal = value.ToString();
             return retVal;
         }
 
-        private static string GetCurrentSampleIntervals()
+        private static string GetGradient()
         {
-            double N = MainController.GetGradient();
+            double value = MainController.GetGradient();
             string retVal = string.Empty;
-            if (Double.IsNaN(N)) return retVal;
+            if (Double.IsNaN(value)) return retVal;
 
-            retVal = N.ToString(StringPool.GetString(4034));
+            retVal = value.ToString(StringPool.GetString(4034));
             return retVal;
         }
 
@@ -681,99 +675,80 @@ namespace App
             return stream;
         }
 
-        private static List<ReportDataSource> SetDataSources()
+        private static List<ReportDataSource> GetDataSources()
         {
             var reportDataSources = new List<ReportDataSource>();
 
-            var reportDataSource = GetModReportDataSource();
-            reportDataSources.Add(reportDataSource); 
-            
-            
-            reportDataSource = GetWideReportDataSource();
-            reportDataSources.Add(reportDataSource);
-
-            reportDataSource = GetCenterReportDataSource();
-            reportDataSources.Add(reportDataSource);
-
-            reportDataSource = GetTopReportDataSource();
-            reportDataSources.Add(reportDataSource);
-
-            reportDataSource = GetMaterialStatsDataSource();
-            reportDataSources.Add(reportDataSource);
-
-            reportDataSource = GetMaterialStatsSubDataSource();
-            reportDataSources.Add(reportDataSource);
+            reportDataSources.Add(GetDistillationPointDataSource1());
+            reportDataSources.Add(GetDistillationPointDataSource2());
+            reportDataSources.Add(GetDistillationPointDataSource3());
+            reportDataSources.Add(GetDistillationPointDataSource4());
+            reportDataSources.Add(GetCutPointYieldDataSource1());
+            reportDataSources.Add(GetCutPointYieldDataSource2());
 
             return reportDataSources;
         }
 
-        private static ReportDataSource GetModReportDataSource()
+        private static ReportDataSource GetDistillationPointDataSource1()
         {
-            if (WidthModList == null) return null;
-            if (WidthModList.Count == ResourceData.ReadInt32(30200)) return null;
+            if (DistillationPointList1 == null) return null;
+            if (DistillationPointList1.Count == ResourceData.ReadInt32(30200)) return null;
 
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = WidthModList;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37255), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = DistillationPointList1;
+            return new ReportDataSource(StringPool.GetString(37255), bindingSource);
         }
 
-        private static ReportDataSource GetWideReportDataSource()
+        private static ReportDataSource GetDistillationPointDataSource2()
         {
-            if (WidthModListWide == null) return null;
-            if (WidthModListWide.Count == ResourceData.ReadInt32(30204)) return null;
+            if (DistillationPointList2 == null) return null;
+            if (DistillationPointList2.Count == ResourceData.ReadInt32(30204)) return null;
 
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = WidthModListWide;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37306), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = DistillationPointList2;
+            return new ReportDataSource(StringPool.GetString(37306), bindingSource);
         }
 
-        private static ReportDataSource GetCenterReportDataSource()
+        private static ReportDataSource GetDistillationPointDataSource3()
         {
-            if (WidthIdealList == null) return null;
-            if (WidthIdealList.Count == ResourceData.ReadInt32(30208)) return null;
+            if (DistillationPointList3 == null) return null;
+            if (DistillationPointList3.Count == ResourceData.ReadInt32(30208)) return null;
 
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = WidthIdealList;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37357), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = DistillationPointList3;
+            return new ReportDataSource(StringPool.GetString(37357), bindingSource);
         }
 
-        private static ReportDataSource GetTopReportDataSource()
+        private static ReportDataSource GetDistillationPointDataSource4()
         {
-            if (WidthTopWidthList == null) return null;
-            if (WidthTopWidthList.Count == ResourceData.ReadInt32(30212)) return null;
+            if (DistillationPointList4 == null) return null;
+            if (DistillationPointList4.Count == ResourceData.ReadInt32(30212)) return null;
 
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = WidthTopWidthList;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37408), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = DistillationPointList4;
+            return new ReportDataSource(StringPool.GetString(37408), bindingSource);
         }
 
-        private static ReportDataSource GetMaterialStatsDataSource()
+        private static ReportDataSource GetCutPointYieldDataSource1()
         {
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = MaterialStatsList;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37459), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = CutPointYieldList1;
+            return new ReportDataSource(StringPool.GetString(37459), bindingSource);
         }
 
-        private static ReportDataSource GetMaterialStatsSubDataSource()
+        private static ReportDataSource GetCutPointYieldDataSource2()
         {
             BindingSource bindingSource = new BindingSource();
-            bindingSource.DataSource = MaterialStatsSubList;
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37506), bindingSource);
-            return reportDataSource;
+            bindingSource.DataSource = CutPointYieldList2;
+            return new ReportDataSource(StringPool.GetString(37506), bindingSource);
         }
 
 
-        private static ReportDataSource GetHeatStatsDataSource()
+        private static ReportDataSource GetChartImageDataSource()
         {
             BindingSource bindingSource = new BindingSource();
             bindingSource.DataSource = ChartReportManager.CaptureChartImages(); 
-            ReportDataSource reportDataSource = new ReportDataSource(StringPool.GetString(37553), bindingSource);
-            return reportDataSource;
+            return new ReportDataSource(StringPool.GetString(37553), bindingSource);
         }
 
 

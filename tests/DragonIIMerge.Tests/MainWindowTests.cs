@@ -77,8 +77,8 @@ namespace App.Tests
             {
                 Assert.True(Directory.Exists(temp));
                 Assert.Empty(dialogs.Seen);
-                Assert.Equal(ChartReportManager.HostSampleChartSeriesColor, form.primaryChart.Series[0].Color);
-                Assert.Equal(ChartReportManager.SlaveSampleChartSeriesColor, form.tertiaryChart.Series[1].Color);
+                Assert.Equal(ChartReportManager.DhaSeriesColor, form.primaryChart.Series[0].Color);
+                Assert.Equal(ChartReportManager.SimdisSeriesColor, form.tertiaryChart.Series[1].Color);
                 Assert.True(Get<DataGridView>(form, "filterGrid").Rows.Count > 0);
                 Assert.Contains("Generate", Get<Label>(form, "statusTextLabel").Text);
                 Assert.Equal("Open the DHA and SimDis results files", form.statusLabel.Text);

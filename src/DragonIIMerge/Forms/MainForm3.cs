@@ -779,14 +779,14 @@ namespace App
 
         public void UpdateButtonColors()
         {
-            dirtyButton.ForeColor = ChartReportManager.HostSampleChartSeriesColor;
-            cleanButton.ForeColor = ChartReportManager.HostSampleChartSeriesColor;
+            dirtyButton.ForeColor = ChartReportManager.DhaSeriesColor;
+            cleanButton.ForeColor = ChartReportManager.DhaSeriesColor;
         }
 
         public void UpdateOtherButtonColors()
         {
-            analysisButton.ForeColor = ChartReportManager.SlaveSampleChartSeriesColor;
-            summaryButton.ForeColor = ChartReportManager.SlaveSampleChartSeriesColor;
+            analysisButton.ForeColor = ChartReportManager.SimdisSeriesColor;
+            summaryButton.ForeColor = ChartReportManager.SimdisSeriesColor;
         }
 
         public void UpdateToggleText()
