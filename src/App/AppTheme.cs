@@ -15,7 +15,7 @@ namespace App
         /// <summary>
         /// file filter of the save dialog of the PDF report export
         /// </summary>
-        public static readonly string AppTitle = "PDF files (*.pdf)|*.pdf";
+        public static readonly string PdfFileFilter = "PDF files (*.pdf)|*.pdf";
 
         public static readonly Color CleanColor = Color.White;
 

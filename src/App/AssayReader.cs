@@ -52,7 +52,7 @@ namespace App
 
         private static string ExtractHeader(string header, string path)
         {
-            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35584) != 0);
+            int lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(35584) != 0);
             if (lineIndex < 0)
                 return null;
             List<string> lines = new List<string>();
@@ -69,7 +69,7 @@ namespace App
 
         private static List<Fraction> ExtractComponents(string header, string path)
         {
-            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35596) != 0);
+            int lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(35596) != 0);
             if (lineIndex < 0)
                 return null;
             List<string> lines = new List<string>();
@@ -167,7 +167,7 @@ namespace App
 
         private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
-            int lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(35772) != 0);
+            int lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(35772) != 0);
             if (lineIndex < 0)
                 return null;
             List<string> lines = new List<string>();

@@ -25,15 +25,15 @@ namespace App {
         }
         private void ChartImageForm2_Load(object sender, EventArgs e) {
             Visible = true;
-            bool isExecutive = ReportSettings.PrintChartFlag;
-            if (isExecutive == false)
+            bool printChart = ReportSettings.PrintChartFlag;
+            if (printChart == false)
                 Close();
             bool headerVisible              = sourceChart.Header.Visible;
             sourceChart.Header.Visible = false;
             this.templateStream = new MemoryStream();
             sourceChart.Export.Template.Save(this.templateStream);
             this.templateStream.Position             = 0L;
-            Steema.TeeChart.Chart loadedChart   = this.ImageChart.Import.Template.Load(this.templateStream);
+            this.ImageChart.Import.Template.Load(this.templateStream);
             this.ImageChart.Panel.Color          = Color.White;
             this.ImageChart.Panel.Gradient.Visible = false;
 

@@ -364,7 +364,7 @@ namespace App
 			return result;
 		}
 
-		public static int CountLinesMatching(string text, string path, bool exactMatch)
+		public static int FindLineIndex(string text, string path, bool exactMatch)
 		{
 			if (string.IsNullOrEmpty(text))
 			{

@@ -35,7 +35,7 @@ namespace App
         private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26200);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26204) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26204) != 0);
             if (lineIndex < ResourceData.ReadInt32(26208)) return null;
 
             List<string> lines = new List<string>();
@@ -52,7 +52,7 @@ namespace App
         private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26212);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26216) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26216) != 0);
             if (lineIndex < ResourceData.ReadInt32(26220)) return null;
 
             List<string> lines = new List<string>();

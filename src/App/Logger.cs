@@ -82,7 +82,7 @@ namespace App
         /// <summary>
         /// error text when a merge is asked for without both data sets
         /// </summary>
-        public static string GetTextBlockB()
+        public static string GetMergeDataMissingText()
         {
             return "Load the DHA (base) data and the Simdis (reference) data before merging.";
         }
@@ -90,7 +90,7 @@ namespace App
         /// <summary>
         /// warning text when the program folders could not be created
         /// </summary>
-        public static string GetLogHeader()
+        public static string GetFoldersNotCreatedText()
         {
             return "One or more of the program folders (Logs, Reports, Results, Temp, Configs, output folders) could not be created.";
         }
@@ -98,7 +98,7 @@ namespace App
         /// <summary>
         /// help text of the DiffX limit (settings, data tab)
         /// </summary>
-        public static string GetTextBlockX()
+        public static string GetDiffXLimitHelpText()
         {
             return "DiffX limit:" + Environment.NewLine +
                    "the largest gap in wt% off allowed between the end of the DHA data and the start of the Simdis data at the merge point." + Environment.NewLine +
@@ -108,7 +108,7 @@ namespace App
         /// <summary>
         /// help text of the total non-normalized recovery limit (settings, data tab)
         /// </summary>
-        public static string GetTextBlockJ()
+        public static string GetRecoveryLimitHelpText()
         {
             return "Total non-normalized recovery limit:" + Environment.NewLine +
                    "the largest total recovery (as a fraction, 0.9 to 1.04) the merged curve may reach before it is normalized." + Environment.NewLine +

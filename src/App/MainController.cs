@@ -264,7 +264,7 @@ namespace App
         {
             if (!MainController.HasFirstData() || !MainController.HasSecondData())
             {
-                Logger.ShowMessage(Logger.GetTextBlockB(),
+                Logger.ShowMessage(Logger.GetMergeDataMissingText(),
                      AppTheme.MessageBoxTitle,
                      MessageBoxButtons.OK,
                      MessageBoxIcon.Error,
@@ -809,7 +809,7 @@ namespace App
                 if (b_created == false) s_file = string.Empty;
             }
 
-            ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.AppTitle);
+            ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.PdfFileFilter);
 
             if (!b_cancelled) return; // the dialog's isValid lands in b_cancelled
 
@@ -852,7 +852,7 @@ namespace App
             FileOperations.CheckAllDirectories(ref b_found);
             if(b_found == false)
             {
-                Logger.ShowMessage(Logger.GetLogHeader(),
+                Logger.ShowMessage(Logger.GetFoldersNotCreatedText(),
                      AppTheme.MessageBoxTitle,
                      MessageBoxButtons.OK,
                      MessageBoxIcon.Warning,

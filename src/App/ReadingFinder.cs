@@ -38,7 +38,7 @@ namespace App
         private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26316);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26320) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26320) != 0);
             if (lineIndex < ResourceData.ReadInt32(26324)) return null;
 
             List<string> lines = new List<string>();
@@ -55,7 +55,7 @@ namespace App
         private static List<DistillationPoint> ExtractPoints(string header, int rowOffset, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26328);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26332) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26332) != 0);
             if (lineIndex < ResourceData.ReadInt32(26336)) return null;
             lineIndex += rowOffset;
 

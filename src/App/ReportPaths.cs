@@ -158,7 +158,7 @@ namespace App
 			return result;
 		}
 
-		public static bool IsNetworkPath(string value)
+		public static bool IsFileExtension(string value)
 		{
 			return value != null && value.StartsWith(".") && value.Length >= 3;
 		}

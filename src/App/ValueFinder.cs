@@ -35,7 +35,7 @@ namespace App
         private static string ExtractHeader(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26428);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26432) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26432) != 0);
             if (lineIndex < ResourceData.ReadInt32(26436)) return null;
 
             List<string> lines = new List<string>();
@@ -51,7 +51,7 @@ namespace App
         private static List<DistillationPoint> ExtractPoints(string header, string path)
         {
             int lineIndex = ResourceData.ReadInt32(26440);
-            lineIndex = FileOperations.CountLinesMatching(header, path, ResourceData.ReadInt32(26444) != 0);
+            lineIndex = FileOperations.FindLineIndex(header, path, ResourceData.ReadInt32(26444) != 0);
             if (lineIndex < ResourceData.ReadInt32(26448)) return null;
 
             List<string> lines = new List<string>();

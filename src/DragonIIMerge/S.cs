@@ -213,10 +213,10 @@ namespace App {
             this.RevertCurrentTab();
         }
         private void OnFirstHelpClick(object sender, EventArgs e) {
-            Logger.ShowMessage(Logger.GetTextBlockX(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19276), (MessageBoxIcon)ResourceData.ReadInt32(19280), ResourceData.ReadInt32(19284) != 0);
+            Logger.ShowMessage(Logger.GetDiffXLimitHelpText(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19276), (MessageBoxIcon)ResourceData.ReadInt32(19280), ResourceData.ReadInt32(19284) != 0);
         }
         private void OnSecondHelpClick(object sender, EventArgs e) {
-            Logger.ShowMessage(Logger.GetTextBlockJ(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19288), (MessageBoxIcon)ResourceData.ReadInt32(19292), ResourceData.ReadInt32(19296) != 0);
+            Logger.ShowMessage(Logger.GetRecoveryLimitHelpText(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19288), (MessageBoxIcon)ResourceData.ReadInt32(19292), ResourceData.ReadInt32(19296) != 0);
         }
         private void OnFirstHelpMouseHover(object sender, EventArgs e) {
         }
@@ -1637,7 +1637,7 @@ namespace App {
             var errorText = StringPool.GetString(22898);
             if (string.IsNullOrEmpty(text)) {
                 MarkReportTextBoxDirty(textBox);
-            } else if (ReportPaths.IsNetworkPath(text)) {
+            } else if (ReportPaths.IsFileExtension(text)) {
                 MarkReportTextBoxDirty(textBox);
             } else {
                 MarkReportTextBoxInvalid(textBox, errorText);
@@ -1652,7 +1652,7 @@ namespace App {
             var errorText = StringPool.GetString(22898);
             if (string.IsNullOrEmpty(text)) {
                 MarkReportTextBoxDirty(textBox);
-            } else if (ReportPaths.IsNetworkPath(text)) {
+            } else if (ReportPaths.IsFileExtension(text)) {
                 MarkReportTextBoxDirty(textBox);
             } else {
                 MarkReportTextBoxInvalid(textBox, errorText);

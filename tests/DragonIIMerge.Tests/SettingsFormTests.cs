@@ -217,7 +217,7 @@ namespace App.Tests
                 openAfterNo = form.Visible;
                 AnswerAll("Yes", () => Press(form, "closeButton"));
             });
-            Assert.Equal(Logger.GetTextBlockJ(), help);
+            Assert.Equal(Logger.GetRecoveryLimitHelpText(), help);
             Assert.Contains("unsaved changes", question);
             Assert.True(openAfterNo);
             Assert.Equal("0", Ini("MergedFolderPathNames", "CreateDatedSubFolders"));
