@@ -244,7 +244,7 @@ namespace App
 			}
 		}
 
-		public static string GetDhaSourceSuffix(string source)
+		public static string GetDhaFileType(string source)
 		{
 			var result = "No Entries";
 			if (string.IsNullOrEmpty(source))
@@ -267,7 +267,7 @@ namespace App
 			return string.Empty;
 		}
 
-		public static string GetSimdisSourceSuffix(string source)
+		public static string GetSimdisFileType(string source)
 		{
 			var result = "No Entries";
 			if (string.IsNullOrEmpty(source))

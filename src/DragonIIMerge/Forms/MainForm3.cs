@@ -860,7 +860,7 @@ namespace App
         {
             if (string.IsNullOrEmpty(path))
             {
-                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultDHAResultsInputFolder, FileOperations.GetDhaSourceSuffix(Settings.DhaDataSource));
+                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultDHAResultsInputFolder, FileOperations.GetDhaFileType(Settings.DhaDataSource));
             }
             if (string.IsNullOrEmpty(path)) return;
 
@@ -887,7 +887,7 @@ namespace App
         {
             if (string.IsNullOrEmpty(path))
             {
-                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultSimdisResultsInputFolder, FileOperations.GetSimdisSourceSuffix(Settings.SimdisDataSource));
+                path = FileOperations.BrowseForFile(OutputFolderSettings.DefaultSimdisResultsInputFolder, FileOperations.GetSimdisFileType(Settings.SimdisDataSource));
             }
             if (string.IsNullOrEmpty(path)) return;
 
