@@ -436,9 +436,9 @@ namespace App
         /// </summary>
         public static void LoadChartsFromMainWindow()
         {
-            SampleChart = MainForm.primaryChart;
-            RawMergeChart = MainForm.secondaryChart;
-            FinalMergeChart = MainForm.tertiaryChart;
+            SampleChart = MainForm.sampleChart;
+            RawMergeChart = MainForm.rawMergeChart;
+            FinalMergeChart = MainForm.finalMergeChart;
             ChartLayoutPanel = MainForm.layoutPanel;
         }
 

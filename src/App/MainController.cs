@@ -83,12 +83,12 @@ namespace App
             if (SessionState.Assay.Components == null) return;
             if (SessionState.Assay.Components.Count == 0) return;
 
-            MainController.MainForm.ShowResults(SessionState.Assay.Components);
+            MainController.MainForm.ShowDhaComponents(SessionState.Assay.Components);
 
             if (SessionState.Assay.Points == null) return;
             if (SessionState.Assay.Points.Count == 0) return;
 
-            MainController.MainForm.ShowPrimaryRows(SessionState.Assay.Points);
+            MainController.MainForm.ShowDhaPoints(SessionState.Assay.Points);
             MainController.MainForm.ApplyViewMode(DisplayField.Third);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -196,7 +196,7 @@ namespace App
             if (SessionState.Simdis.NormalizedPoints == null) return;
             if (SessionState.Simdis.NormalizedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowSecondaryRows(SessionState.Simdis.NormalizedPoints);
+            MainController.MainForm.ShowSimdisPoints(SessionState.Simdis.NormalizedPoints);
             MainController.MainForm.ApplyViewMode(DisplayField.Sixth);
 
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -291,12 +291,12 @@ namespace App
             if (SessionState.Merged.EvenedPoints == null) return;
             if (SessionState.Merged.EvenedPoints.Count == 0) return;
 
-            MainController.MainForm.ShowTertiaryRows(SessionState.Merged.AnalysisPoints);
-            MainController.MainForm.ShowQuaternaryRows(SessionState.Merged.EvenedPoints);
+            MainController.MainForm.ShowMergedPoints(SessionState.Merged.AnalysisPoints);
+            MainController.MainForm.ShowEvenedPoints(SessionState.Merged.EvenedPoints);
 
-            ChartReportManager.ConfigureChart(MainController.MainForm.secondaryChart, ChartType.Third, ChartReportManager.WeightAxisTitle);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Sixth, ChartReportManager.WeightAxisTitle);
-            ChartReportManager.ConfigureChart(MainController.MainForm.tertiaryChart, ChartType.Seventh, ChartReportManager.WeightAxisTitle);
+            ChartReportManager.ConfigureChart(MainController.MainForm.rawMergeChart, ChartType.Third, ChartReportManager.WeightAxisTitle);
+            ChartReportManager.ConfigureChart(MainController.MainForm.finalMergeChart, ChartType.Sixth, ChartReportManager.WeightAxisTitle);
+            ChartReportManager.ConfigureChart(MainController.MainForm.finalMergeChart, ChartType.Seventh, ChartReportManager.WeightAxisTitle);
 
             MainController.MainForm.ApplyViewMode(DisplayField.Ninth);
             ApplicationHelpers.SetWaitCursor(MainController.MainForm, false, null);
@@ -832,7 +832,7 @@ namespace App
 
             MainController.MainForm.FillGridRows(list_data, b_clear_grid);
             MainController.MainForm.RecalculateGrid();
-            MainController.MainForm.MarkButtonDirty(MainController.MainForm.applyButton);
+            MainController.MainForm.MarkButtonDirty(MainController.MainForm.saveDefaultButton);
         }
 
         public static List<Cut> GetTableRows()
@@ -916,8 +916,8 @@ namespace App
             ChartReportManager.RestyleChart(ChartView.TRSmall);
             ChartReportManager.RestyleChart(ChartView.TrendSmall);
 
-            MainController.MainForm.UpdateButtonColors();
-            MainController.MainForm.UpdateOtherButtonColors();
+            MainController.MainForm.UpdateDhaButtonColors();
+            MainController.MainForm.UpdateSimdisButtonColors();
         }
 
         public static void RefreshCharts()

@@ -1,18 +1,17 @@
-using App;
 namespace App {
     public sealed partial class MainForm3 : System.Windows.Forms.Form {
-        public void OnCalculate() {
+        public void GenerateCuts() {
             if (string.IsNullOrEmpty(startTextBox.Text)) {
             } else {
                 if (string.IsNullOrEmpty(endTextBox.Text)) return;
-                if (string.IsNullOrEmpty(nameTextBox.Text)) return;
-                System.Windows.Forms.DataGridView grid = filterGrid;
+                if (string.IsNullOrEmpty(stepTextBox.Text)) return;
+                System.Windows.Forms.DataGridView grid = cutPointsGrid;
                 double start = global::App.ResourceData.ReadDouble(1860);
                 double end = global::App.ResourceData.ReadDouble(1868);
                 double step = global::App.ResourceData.ReadDouble(1876);
                 double.TryParse(startTextBox.Text, (System.Globalization.NumberStyles)global::App.ResourceData.ReadInt32(1884), (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture, out start);
                 double.TryParse(endTextBox.Text, (System.Globalization.NumberStyles)global::App.ResourceData.ReadInt32(1888), (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture, out end);
-                double.TryParse(nameTextBox.Text, (System.Globalization.NumberStyles)global::App.ResourceData.ReadInt32(1892), (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture, out step);
+                double.TryParse(stepTextBox.Text, (System.Globalization.NumberStyles)global::App.ResourceData.ReadInt32(1892), (System.IFormatProvider)System.Globalization.CultureInfo.InvariantCulture, out step);
                 if ((!(end <= start) ? 1 : 0) == global::App.ResourceData.ReadInt32(1896)) {
                     global::App.Logger.ShowMessage(global::App.StringPool.GetString(3331), global::App.AppTheme.MessageBoxTitle, (System.Windows.Forms.MessageBoxButtons)global::App.ResourceData.ReadInt32(1900), (System.Windows.Forms.MessageBoxIcon)global::App.ResourceData.ReadInt32(1904), global::App.ResourceData.ReadInt32(1908) != 0);
                 } else if ((!(step <= global::App.ResourceData.ReadDouble(1912)) ? 1 : 0) == global::App.ResourceData.ReadInt32(1920)) {
@@ -27,18 +26,18 @@ namespace App {
                         if ((int)answer == global::App.ResourceData.ReadInt32(1968)) return;
                     }
                     ClearGridRows(grid);
-                    MarkButtonClean(editButton);
-                    MarkButtonDirty(applyButton);
-                    ResetInputs();
+                    MarkButtonClean(generateButton);
+                    MarkButtonDirty(saveDefaultButton);
+                    ClearGenerateInputs();
                     cuts = BuildRanges(start, end, step);
                     if (cuts == null) return;
                     if (cuts.Count == global::App.ResourceData.ReadInt32(1972)) return;
                     FillGridRows(cuts, global::App.ResourceData.ReadInt32(1976) != 0);
-                    MarkButtonDirty(helpButtonTwo);
+                    MarkButtonDirty(recalculateButton);
                 }
             }
         }
-        public void ResetInputs() {
+        public void ClearGenerateInputs() {
             System.Windows.Forms.TextBox box = startTextBox;
             box.Text = string.Empty;
             box.BackColor = System.Drawing.SystemColors.Window;
@@ -47,19 +46,19 @@ namespace App {
             box.Text = string.Empty;
             box.BackColor = System.Drawing.SystemColors.Window;
             errorProvider.SetError((System.Windows.Forms.Control)box, string.Empty);
-            box = nameTextBox;
+            box = stepTextBox;
             box.Text = string.Empty;
             box.BackColor = System.Drawing.SystemColors.Window;
             errorProvider.SetError((System.Windows.Forms.Control)box, string.Empty);
         }
         private void SetActionButtonsEnabled(bool enabled) {
-            moveDownButton.Enabled = enabled;
-            moveDownButton2.Enabled = enabled;
+            insertAboveButton.Enabled = enabled;
+            insertBelowButton.Enabled = enabled;
             addRowButton.Enabled = enabled;
-            applyFilterButton.Enabled = enabled;
+            deleteRowsButton.Enabled = enabled;
         }
         public System.Collections.Generic.List<Cut> ReadRangesFromGrid() {
-            System.Windows.Forms.DataGridView grid = filterGrid;
+            System.Windows.Forms.DataGridView grid = cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1980)) return null; else {
                 System.Collections.Generic.List<Cut> cuts = new System.Collections.Generic.List<Cut>();
                 for (int row = global::App.ResourceData.ReadInt32(1984); row < grid.RowCount; row += global::App.ResourceData.ReadInt32(2044)) {
@@ -127,19 +126,19 @@ namespace App {
             bool hasErrors = global::App.ResourceData.ReadInt32(2092) != 0;
             if ((byte)(startTextBox.Text.Length == 0 ? global::App.ResourceData.ReadInt32(2100) : errorProvider.GetError((System.Windows.Forms.Control)startTextBox).Length > global::App.ResourceData.ReadInt32(2096) ? 1 : 0) != 0) hasErrors = global::App.ResourceData.ReadInt32(2104) != 0;
             if ((byte)(endTextBox.Text.Length == 0 ? global::App.ResourceData.ReadInt32(2112) : errorProvider.GetError((System.Windows.Forms.Control)endTextBox).Length > global::App.ResourceData.ReadInt32(2108) ? 1 : 0) != 0) hasErrors = global::App.ResourceData.ReadInt32(2116) != 0;
-            if ((byte)(nameTextBox.Text.Length == 0 ? global::App.ResourceData.ReadInt32(2124) : errorProvider.GetError((System.Windows.Forms.Control)nameTextBox).Length > global::App.ResourceData.ReadInt32(2120) ? 1 : 0) != 0) hasErrors = global::App.ResourceData.ReadInt32(2128) != 0;
+            if ((byte)(stepTextBox.Text.Length == 0 ? global::App.ResourceData.ReadInt32(2124) : errorProvider.GetError((System.Windows.Forms.Control)stepTextBox).Length > global::App.ResourceData.ReadInt32(2120) ? 1 : 0) != 0) hasErrors = global::App.ResourceData.ReadInt32(2128) != 0;
             return hasErrors;
         }
         public bool IsUnitCelsius() {
             string celsiusName = GetUnitName(global::App.ResourceData.ReadInt32(2132) != 0);
-            if (searchTextBox.Text == celsiusName) {
+            if (unitsTextBox.Text == celsiusName) {
                 return global::App.ResourceData.ReadInt32(2140) != 0;
             } else {
                 return global::App.ResourceData.ReadInt32(2144) != 0;
             }
         }
         private bool ValidateCell(int rowIndex, int columnIndex) {
-            System.Windows.Forms.DataGridView grid = filterGrid;
+            System.Windows.Forms.DataGridView grid = cutPointsGrid;
             if (columnIndex == global::App.ResourceData.ReadInt32(2148)) {
                 if (grid.Rows[rowIndex].Cells[global::App.ResourceData.ReadInt32(2152)].Value == null) return global::App.ResourceData.ReadInt32(2156) != 0; else if (string.IsNullOrEmpty(grid.Rows[rowIndex].Cells[global::App.ResourceData.ReadInt32(2160)].Value.ToString())) return global::App.ResourceData.ReadInt32(2164) != 0; else return global::App.ResourceData.ReadInt32(2168) != 0;
             } else if (columnIndex == global::App.ResourceData.ReadInt32(2172)) {
@@ -149,73 +148,73 @@ namespace App {
             } else return global::App.ResourceData.ReadInt32(2236) != 0;
         }
         private bool IsRowEmpty(int rowIndex) {
-            System.Windows.Forms.DataGridView grid = filterGrid;
+            System.Windows.Forms.DataGridView grid = cutPointsGrid;
             if (grid.Rows[rowIndex].Cells[global::App.ResourceData.ReadInt32(2240)].Value == null) return global::App.ResourceData.ReadInt32(2244) != 0; else if (grid.Rows[rowIndex].Cells[global::App.ResourceData.ReadInt32(2248)].Value == null) return global::App.ResourceData.ReadInt32(2252) != 0; else if (grid.Rows[rowIndex].Cells[global::App.ResourceData.ReadInt32(2256)].Value == null) return global::App.ResourceData.ReadInt32(2260) != 0; else return global::App.ResourceData.ReadInt32(2264) != 0;
         }
         private void RefreshSummary(SettingsEnums.DisplayField field) {
             ClearSummaryLabels();
-            ShowRowStats();
+            ShowMergeTemperatures();
             if ((int)field != global::App.ResourceData.ReadInt32(2268)) return;
-            ShowMinLimit();
-            ShowCurrentLimit();
-            ShowMinTemperature();
-            ShowStepSize();
-            ShowRatio();
+            ShowDhaEndWeight();
+            ShowSimdisStartWeight();
+            ShowStartGap();
+            ShowTotalRecovery();
+            ShowGradient();
         }
         private void ClearSummaryLabels() {
-            this.massPercentLabel.Text = string.Empty;
-            this.meanLabel.Text = string.Empty;
-            this.boxSubtitleLabel.Text = string.Empty;
-            this.boxSubtitleLabel.BackColor = global::App.AppTheme.CleanColor;
-            this.bpcLabel.Text = string.Empty;
-            this.bpcLabel.BackColor = global::App.AppTheme.CleanColor;
-            this.rowCountLabel.Text = string.Empty;
-            this.indexLabel.Text = string.Empty;
-            averageLabel.Text = string.Empty;
+            this.dhaEndWeightLabel.Text = string.Empty;
+            this.simdisStartWeightLabel.Text = string.Empty;
+            this.startGapLabel.Text = string.Empty;
+            this.startGapLabel.BackColor = global::App.AppTheme.CleanColor;
+            this.totalRecoveryLabel.Text = string.Empty;
+            this.totalRecoveryLabel.BackColor = global::App.AppTheme.CleanColor;
+            this.mergeTemperatureFLabel.Text = string.Empty;
+            this.mergeTemperatureCLabel.Text = string.Empty;
+            gradientLabel.Text = string.Empty;
         }
-        private void ShowMinTemperature() {
+        private void ShowStartGap() {
             double value = global::App.MainController.GetStartGap();
             double limit = global::App.MainController.GetDiffXLimit();
             if (double.IsNaN(value)) {
             } else {
-                this.boxSubtitleLabel.Text = value.ToString();
+                this.startGapLabel.Text = value.ToString();
                 if ((!(value <= limit) ? 1 : 0) == global::App.ResourceData.ReadInt32(2272)) {
-                    this.boxSubtitleLabel.BackColor = global::App.AppTheme.GoodTextBoxBackColor;
+                    this.startGapLabel.BackColor = global::App.AppTheme.GoodTextBoxBackColor;
                 } else {
-                    this.boxSubtitleLabel.BackColor = global::App.AppTheme.WarningTextBoxBackColor;
+                    this.startGapLabel.BackColor = global::App.AppTheme.WarningTextBoxBackColor;
                 }
             }
         }
-        private void ShowMinLimit() {
+        private void ShowDhaEndWeight() {
             if (double.IsNaN(global::App.SessionState.Merged.PrimaryEndWeight)) {
-            } else this.massPercentLabel.Text = global::App.SessionState.Merged.PrimaryEndWeight.ToString();
+            } else this.dhaEndWeightLabel.Text = global::App.SessionState.Merged.PrimaryEndWeight.ToString();
         }
-        private void ShowCurrentLimit() {
+        private void ShowSimdisStartWeight() {
             if (double.IsNaN(global::App.SessionState.Merged.SecondaryStartWeight)) return;
-            this.meanLabel.Text = global::App.SessionState.Merged.SecondaryStartWeight.ToString();
+            this.simdisStartWeightLabel.Text = global::App.SessionState.Merged.SecondaryStartWeight.ToString();
         }
-        private void ShowStepSize() {
+        private void ShowTotalRecovery() {
             double value = global::App.MainController.GetTotalRecovery();
             double limit = global::App.MainController.GetTotalNonNormalizedRecoveryLimit();
             if (double.IsNaN(value)) return;
-            this.bpcLabel.Text = value.ToString(global::App.StringPool.GetString(4029));
+            this.totalRecoveryLabel.Text = value.ToString(global::App.StringPool.GetString(4029));
             if ((!(value <= limit) ? 1 : 0) == global::App.ResourceData.ReadInt32(2276)) {
-                this.bpcLabel.BackColor = global::App.AppTheme.GoodTextBoxBackColor;
+                this.totalRecoveryLabel.BackColor = global::App.AppTheme.GoodTextBoxBackColor;
             } else {
-                this.bpcLabel.BackColor = global::App.AppTheme.WarningTextBoxBackColor;
+                this.totalRecoveryLabel.BackColor = global::App.AppTheme.WarningTextBoxBackColor;
             }
         }
-        private void ShowRowStats() {
-            this.rowCountLabel.Text = global::App.Settings.MergeTemperatureF.ToString();
-            this.indexLabel.Text = global::App.Settings.MergeTemperatureC.ToString();
+        private void ShowMergeTemperatures() {
+            this.mergeTemperatureFLabel.Text = global::App.Settings.MergeTemperatureF.ToString();
+            this.mergeTemperatureCLabel.Text = global::App.Settings.MergeTemperatureC.ToString();
         }
-        private void ShowRatio() {
+        private void ShowGradient() {
             if (double.IsNaN(global::App.SessionState.Merged.Gradient)) return;
-            System.Windows.Forms.Label label = averageLabel;
+            System.Windows.Forms.Label label = gradientLabel;
             double ratio = global::App.SessionState.Merged.Gradient;
             label.Text = ratio.ToString(global::App.StringPool.GetString(4034));
         }
-        private SettingsEnums.NavigationTarget GetSelectedUnit() {
+        private SettingsEnums.NavigationTarget GetSelectedHelpTarget() {
             string tabName = GetSelectedTabName();
             if (string.IsNullOrEmpty(tabName)) return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2280); else if (tabName == global::App.StringPool.GetString(4039)) return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2284); else if (tabName == global::App.StringPool.GetString(4066)) return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2288); else if (tabName == global::App.StringPool.GetString(4099)) return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2292); else if (tabName == global::App.StringPool.GetString(4132)) return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2296); else return (SettingsEnums.NavigationTarget)global::App.ResourceData.ReadInt32(2300);
         }

@@ -13,62 +13,62 @@ namespace App
             this.components = new System.ComponentModel.Container();
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.firstGroupItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.groupItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.typeItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openDhaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.recentDhaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeDhaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.detailItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.boxItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.reportItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.separatorTwo = new System.Windows.Forms.ToolStripSeparator();
-            this.exportMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.filterMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.sortMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.groupMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.boxMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openSimdisMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.recentSimdisMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeSimdisMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.copyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pasteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deleteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.resetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.printReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.graphAnalysisMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.appearanceMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.libraryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpContentsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.logMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.errorLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.messageLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.traceLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainSplitter = new System.Windows.Forms.SplitContainer();
             this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
-            this.secondaryChart = new Steema.TeeChart.TChart();
-            this.massLine = new Steema.TeeChart.Styles.FastLine();
-            this.primaryChart = new Steema.TeeChart.TChart();
-            this.chartLine = new Steema.TeeChart.Styles.FastLine();
-            this.riLine = new Steema.TeeChart.Styles.FastLine();
-            this.tertiaryChart = new Steema.TeeChart.TChart();
-            this.cumLine = new Steema.TeeChart.Styles.FastLine();
-            this.bpcLine = new Steema.TeeChart.Styles.FastLine();
+            this.rawMergeChart = new Steema.TeeChart.TChart();
+            this.rawMergeLine = new Steema.TeeChart.Styles.FastLine();
+            this.sampleChart = new Steema.TeeChart.TChart();
+            this.dhaLine = new Steema.TeeChart.Styles.FastLine();
+            this.simdisLine = new Steema.TeeChart.Styles.FastLine();
+            this.finalMergeChart = new Steema.TeeChart.TChart();
+            this.finalDhaLine = new Steema.TeeChart.Styles.FastLine();
+            this.finalSimdisLine = new Steema.TeeChart.Styles.FastLine();
             this.scrollBar = new System.Windows.Forms.VScrollBar();
             this.selectedLabel = new System.Windows.Forms.Label();
             this.rightPanel = new System.Windows.Forms.Panel();
-            this.cleanMarkButton = new System.Windows.Forms.Button();
-            this.dirtyMarkButton = new System.Windows.Forms.Button();
-            this.resetButton = new System.Windows.Forms.Button();
-            this.toggleButton = new System.Windows.Forms.Button();
+            this.mergeButton = new System.Windows.Forms.Button();
+            this.graphAnalysisButton = new System.Windows.Forms.Button();
+            this.reportButton = new System.Windows.Forms.Button();
+            this.swapAxesButton = new System.Windows.Forms.Button();
             this.exitButton = new System.Windows.Forms.Button();
             this.statusLabel = new System.Windows.Forms.Label();
             this.chartPanel = new System.Windows.Forms.Panel();
-            this.cleanButton = new System.Windows.Forms.Button();
-            this.dirtyButton = new System.Windows.Forms.Button();
-            this.analysisButton = new System.Windows.Forms.Button();
-            this.summaryButton = new System.Windows.Forms.Button();
-            this.calculateButton = new System.Windows.Forms.Button();
-            this.startButton = new System.Windows.Forms.Button();
+            this.openDhaButton = new System.Windows.Forms.Button();
+            this.closeDhaButton = new System.Windows.Forms.Button();
+            this.openSimdisButton = new System.Windows.Forms.Button();
+            this.closeSimdisButton = new System.Windows.Forms.Button();
+            this.optionsButton = new System.Windows.Forms.Button();
+            this.hideResultsButton = new System.Windows.Forms.Button();
             this.resultsTabs = new System.Windows.Forms.TabControl();
-            this.summaryTab = new System.Windows.Forms.TabPage();
-            this.contentSplitter = new System.Windows.Forms.SplitContainer();
-            this.statusLabel2 = new System.Windows.Forms.Label();
-            this.reportButton = new System.Windows.Forms.Button();
-            this.resultsGrid = new System.Windows.Forms.DataGridView();
+            this.dhaTab = new System.Windows.Forms.TabPage();
+            this.dhaSplitter = new System.Windows.Forms.SplitContainer();
+            this.dhaComponentsLabel = new System.Windows.Forms.Label();
+            this.dhaComponentsCopyButton = new System.Windows.Forms.Button();
+            this.dhaComponentsGrid = new System.Windows.Forms.DataGridView();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.rtColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.riColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -76,76 +76,76 @@ namespace App
             this.cumulativeMassColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bpcColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bpfColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.subtitleLabel = new System.Windows.Forms.Label();
-            this.groupSaveButton = new System.Windows.Forms.Button();
-            this.detailsGrid = new System.Windows.Forms.DataGridView();
-            this.groupNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.groupRtColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.groupRiColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.detailTab = new System.Windows.Forms.TabPage();
-            this.boxSplitter = new System.Windows.Forms.SplitContainer();
-            this.boxRefreshButton = new System.Windows.Forms.Button();
-            this.sortGrid = new System.Windows.Forms.DataGridView();
-            this.groupMassColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.groupCumMassColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.groupBpcColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gridTab = new System.Windows.Forms.TabPage();
-            this.massLabel = new System.Windows.Forms.Label();
-            this.massPercentLabel = new System.Windows.Forms.Label();
-            this.riLabel = new System.Windows.Forms.Label();
-            this.meanLabel = new System.Windows.Forms.Label();
-            this.groupSubtitleLabel = new System.Windows.Forms.Label();
-            this.boxSubtitleLabel = new System.Windows.Forms.Label();
-            this.bpfLabel = new System.Windows.Forms.Label();
-            this.bpcLabel = new System.Windows.Forms.Label();
-            this.countLabel = new System.Windows.Forms.Label();
-            this.rowCountLabel = new System.Windows.Forms.Label();
-            this.hintLabel = new System.Windows.Forms.Label();
-            this.indexLabel = new System.Windows.Forms.Label();
-            this.cumMassLabel = new System.Windows.Forms.Label();
-            this.averageLabel = new System.Windows.Forms.Label();
-            this.boxDetailSplitter = new System.Windows.Forms.SplitContainer();
-            this.groupTitleLabel = new System.Windows.Forms.Label();
-            this.boxCopyButton = new System.Windows.Forms.Button();
-            this.groupGrid = new System.Windows.Forms.DataGridView();
-            this.groupBpfColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.boxTitleLabel = new System.Windows.Forms.Label();
-            this.groupExportButton = new System.Windows.Forms.Button();
-            this.boxGrid = new System.Windows.Forms.DataGridView();
-            this.sortRtColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortRiColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortMassColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.helpTab = new System.Windows.Forms.TabPage();
-            this.helpSplitter = new System.Windows.Forms.SplitContainer();
-            this.statusTextLabel = new System.Windows.Forms.Label();
-            this.filterGroupBox = new System.Windows.Forms.GroupBox();
-            this.unitLabel = new System.Windows.Forms.Label();
+            this.dhaPointsLabel = new System.Windows.Forms.Label();
+            this.dhaPointsCopyButton = new System.Windows.Forms.Button();
+            this.dhaPointsGrid = new System.Windows.Forms.DataGridView();
+            this.dhaPointsWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dhaPointsDegCColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dhaPointsDegFColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.simdisTab = new System.Windows.Forms.TabPage();
+            this.simdisSplitter = new System.Windows.Forms.SplitContainer();
+            this.simdisPointsCopyButton = new System.Windows.Forms.Button();
+            this.simdisPointsGrid = new System.Windows.Forms.DataGridView();
+            this.simdisPointsWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.simdisPointsDegCColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.simdisPointsDegFColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.mergedTab = new System.Windows.Forms.TabPage();
+            this.dhaEndWeightCaption = new System.Windows.Forms.Label();
+            this.dhaEndWeightLabel = new System.Windows.Forms.Label();
+            this.simdisStartWeightCaption = new System.Windows.Forms.Label();
+            this.simdisStartWeightLabel = new System.Windows.Forms.Label();
+            this.startGapCaption = new System.Windows.Forms.Label();
+            this.startGapLabel = new System.Windows.Forms.Label();
+            this.totalRecoveryCaption = new System.Windows.Forms.Label();
+            this.totalRecoveryLabel = new System.Windows.Forms.Label();
+            this.mergeTemperatureFCaption = new System.Windows.Forms.Label();
+            this.mergeTemperatureFLabel = new System.Windows.Forms.Label();
+            this.mergeTemperatureCCaption = new System.Windows.Forms.Label();
+            this.mergeTemperatureCLabel = new System.Windows.Forms.Label();
+            this.gradientCaption = new System.Windows.Forms.Label();
+            this.gradientLabel = new System.Windows.Forms.Label();
+            this.mergedSplitter = new System.Windows.Forms.SplitContainer();
+            this.mergedPointsLabel = new System.Windows.Forms.Label();
+            this.mergedPointsCopyButton = new System.Windows.Forms.Button();
+            this.mergedPointsGrid = new System.Windows.Forms.DataGridView();
+            this.mergedPointsWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.mergedPointsDegCColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.mergedPointsDegFColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.evenedPointsLabel = new System.Windows.Forms.Label();
+            this.evenedPointsCopyButton = new System.Windows.Forms.Button();
+            this.evenedPointsGrid = new System.Windows.Forms.DataGridView();
+            this.evenedPointsWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.evenedPointsDegCColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.evenedPointsDegFColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cutPointsTab = new System.Windows.Forms.TabPage();
+            this.cutPointsSplitter = new System.Windows.Forms.SplitContainer();
+            this.cutPointsHintLabel = new System.Windows.Forms.Label();
+            this.generateGroupBox = new System.Windows.Forms.GroupBox();
+            this.startLabel = new System.Windows.Forms.Label();
             this.startTextBox = new System.Windows.Forms.TextBox();
-            this.valueLabel = new System.Windows.Forms.Label();
+            this.endLabel = new System.Windows.Forms.Label();
             this.endTextBox = new System.Windows.Forms.TextBox();
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.nameTextBox = new System.Windows.Forms.TextBox();
-            this.editButton = new System.Windows.Forms.Button();
-            this.searchLabel = new System.Windows.Forms.Label();
-            this.searchTextBox = new System.Windows.Forms.TextBox();
-            this.searchButton = new System.Windows.Forms.Button();
-            this.addButton = new System.Windows.Forms.Button();
-            this.deleteButton = new System.Windows.Forms.Button();
-            this.helpButtonOne = new System.Windows.Forms.Button();
-            this.applyButton = new System.Windows.Forms.Button();
+            this.stepLabel = new System.Windows.Forms.Label();
+            this.stepTextBox = new System.Windows.Forms.TextBox();
+            this.generateButton = new System.Windows.Forms.Button();
+            this.unitsCaption = new System.Windows.Forms.Label();
+            this.unitsTextBox = new System.Windows.Forms.TextBox();
+            this.carbonNumberButton = new System.Windows.Forms.Button();
+            this.importButton = new System.Windows.Forms.Button();
+            this.exportButton = new System.Windows.Forms.Button();
+            this.reloadDefaultButton = new System.Windows.Forms.Button();
+            this.saveDefaultButton = new System.Windows.Forms.Button();
             this.addRowButton = new System.Windows.Forms.Button();
-            this.moveDownButton = new System.Windows.Forms.Button();
-            this.moveDownButton2 = new System.Windows.Forms.Button();
-            this.applyFilterButton = new System.Windows.Forms.Button();
-            this.clearButton = new System.Windows.Forms.Button();
-            this.helpButtonTwo = new System.Windows.Forms.Button();
-            this.filterGrid = new System.Windows.Forms.DataGridView();
-            this.sortCumColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortBpcColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortBpfColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.sortSecondColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.insertAboveButton = new System.Windows.Forms.Button();
+            this.insertBelowButton = new System.Windows.Forms.Button();
+            this.deleteRowsButton = new System.Windows.Forms.Button();
+            this.clearAllButton = new System.Windows.Forms.Button();
+            this.recalculateButton = new System.Windows.Forms.Button();
+            this.cutPointsGrid = new System.Windows.Forms.DataGridView();
+            this.cutNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cutStartColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cutEndColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cutWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.mainMenu.SuspendLayout();
@@ -157,33 +157,33 @@ namespace App
             this.rightPanel.SuspendLayout();
             this.chartPanel.SuspendLayout();
             this.resultsTabs.SuspendLayout();
-            this.summaryTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.contentSplitter)).BeginInit();
-            this.contentSplitter.Panel1.SuspendLayout();
-            this.contentSplitter.Panel2.SuspendLayout();
-            this.contentSplitter.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.resultsGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.detailsGrid)).BeginInit();
-            this.detailTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.boxSplitter)).BeginInit();
-            this.boxSplitter.Panel1.SuspendLayout();
-            this.boxSplitter.Panel2.SuspendLayout();
-            this.boxSplitter.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sortGrid)).BeginInit();
-            this.gridTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.boxDetailSplitter)).BeginInit();
-            this.boxDetailSplitter.Panel1.SuspendLayout();
-            this.boxDetailSplitter.Panel2.SuspendLayout();
-            this.boxDetailSplitter.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.groupGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.boxGrid)).BeginInit();
-            this.helpTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.helpSplitter)).BeginInit();
-            this.helpSplitter.Panel1.SuspendLayout();
-            this.helpSplitter.Panel2.SuspendLayout();
-            this.helpSplitter.SuspendLayout();
-            this.filterGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.filterGrid)).BeginInit();
+            this.dhaTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dhaSplitter)).BeginInit();
+            this.dhaSplitter.Panel1.SuspendLayout();
+            this.dhaSplitter.Panel2.SuspendLayout();
+            this.dhaSplitter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dhaComponentsGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dhaPointsGrid)).BeginInit();
+            this.simdisTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.simdisSplitter)).BeginInit();
+            this.simdisSplitter.Panel1.SuspendLayout();
+            this.simdisSplitter.Panel2.SuspendLayout();
+            this.simdisSplitter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.simdisPointsGrid)).BeginInit();
+            this.mergedTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mergedSplitter)).BeginInit();
+            this.mergedSplitter.Panel1.SuspendLayout();
+            this.mergedSplitter.Panel2.SuspendLayout();
+            this.mergedSplitter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mergedPointsGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.evenedPointsGrid)).BeginInit();
+            this.cutPointsTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cutPointsSplitter)).BeginInit();
+            this.cutPointsSplitter.Panel1.SuspendLayout();
+            this.cutPointsSplitter.Panel2.SuspendLayout();
+            this.cutPointsSplitter.SuspendLayout();
+            this.generateGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cutPointsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.SuspendLayout();
             // 
@@ -191,9 +191,9 @@ namespace App
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
-            this.toolsMenuItem,
-            this.filterMenu,
-            this.helpMenuItem});
+            this.reportMenu,
+            this.toolsMenu,
+            this.helpMenu});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = "mainMenu";
             this.mainMenu.Size = new System.Drawing.Size(1200, 24);
@@ -203,194 +203,194 @@ namespace App
             // fileMenu
             // 
             this.fileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.firstGroupItem,
-            this.groupItem,
-            this.typeItem,
+            this.openDhaMenuItem,
+            this.recentDhaMenuItem,
+            this.closeDhaMenuItem,
             this.fileMenuSeparator,
-            this.detailItem,
-            this.boxItem,
-            this.reportItem,
-            this.separatorTwo,
-            this.exportMenuItem2});
+            this.openSimdisMenuItem,
+            this.recentSimdisMenuItem,
+            this.closeSimdisMenuItem,
+            this.exitMenuSeparator,
+            this.exitMenuItem});
             this.fileMenu.Name = "fileMenu";
             this.fileMenu.Size = new System.Drawing.Size(37, 20);
             this.fileMenu.Text = "&File";
-            this.fileMenu.DropDownOpening += new System.EventHandler(this.HandleFilterDropDownOpening);
+            this.fileMenu.DropDownOpening += new System.EventHandler(this.HandleFileMenuOpening);
             // 
-            // firstGroupItem
+            // openDhaMenuItem
             // 
-            this.firstGroupItem.Name = "firstGroupItem";
-            this.firstGroupItem.Size = new System.Drawing.Size(242, 22);
-            this.firstGroupItem.Text = "&Open DHA Results...";
-            this.firstGroupItem.Click += new System.EventHandler(this.HandleClearFileFilter);
+            this.openDhaMenuItem.Name = "openDhaMenuItem";
+            this.openDhaMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.openDhaMenuItem.Text = "&Open DHA Results...";
+            this.openDhaMenuItem.Click += new System.EventHandler(this.HandleOpenDhaMenuClick);
             // 
-            // groupItem
+            // recentDhaMenuItem
             // 
-            this.groupItem.Name = "groupItem";
-            this.groupItem.Size = new System.Drawing.Size(242, 22);
-            this.groupItem.Text = "Recent DHA Results";
-            this.groupItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleFileFilterClicked);
+            this.recentDhaMenuItem.Name = "recentDhaMenuItem";
+            this.recentDhaMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.recentDhaMenuItem.Text = "Recent DHA Results";
+            this.recentDhaMenuItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleRecentDhaClicked);
             // 
-            // typeItem
+            // closeDhaMenuItem
             // 
-            this.typeItem.Name = "typeItem";
-            this.typeItem.Size = new System.Drawing.Size(242, 22);
-            this.typeItem.Text = "&Close DHA Results";
-            this.typeItem.Click += new System.EventHandler(this.HandleResetFilterClick);
+            this.closeDhaMenuItem.Name = "closeDhaMenuItem";
+            this.closeDhaMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.closeDhaMenuItem.Text = "&Close DHA Results";
+            this.closeDhaMenuItem.Click += new System.EventHandler(this.HandleCloseDhaMenuClick);
             // 
             // fileMenuSeparator
             // 
             this.fileMenuSeparator.Name = "fileMenuSeparator";
             this.fileMenuSeparator.Size = new System.Drawing.Size(239, 6);
             // 
-            // detailItem
+            // openSimdisMenuItem
             // 
-            this.detailItem.Name = "detailItem";
-            this.detailItem.Size = new System.Drawing.Size(242, 22);
-            this.detailItem.Text = "Open &SimDis Results...";
-            this.detailItem.Click += new System.EventHandler(this.HandleClearGroupFilterClick);
+            this.openSimdisMenuItem.Name = "openSimdisMenuItem";
+            this.openSimdisMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.openSimdisMenuItem.Text = "Open &SimDis Results...";
+            this.openSimdisMenuItem.Click += new System.EventHandler(this.HandleOpenSimdisMenuClick);
             // 
-            // boxItem
+            // recentSimdisMenuItem
             // 
-            this.boxItem.Name = "boxItem";
-            this.boxItem.Size = new System.Drawing.Size(242, 22);
-            this.boxItem.Text = "Recent SimDis Results";
-            this.boxItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleGroupFilterClicked);
+            this.recentSimdisMenuItem.Name = "recentSimdisMenuItem";
+            this.recentSimdisMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.recentSimdisMenuItem.Text = "Recent SimDis Results";
+            this.recentSimdisMenuItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleRecentSimdisClicked);
             // 
-            // reportItem
+            // closeSimdisMenuItem
             // 
-            this.reportItem.Name = "reportItem";
-            this.reportItem.Size = new System.Drawing.Size(242, 22);
-            this.reportItem.Text = "Close SimDis &Results";
-            this.reportItem.Click += new System.EventHandler(this.HandleNewFilterClick);
+            this.closeSimdisMenuItem.Name = "closeSimdisMenuItem";
+            this.closeSimdisMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.closeSimdisMenuItem.Text = "Close SimDis &Results";
+            this.closeSimdisMenuItem.Click += new System.EventHandler(this.HandleCloseSimdisMenuClick);
             // 
-            // separatorTwo
+            // exitMenuSeparator
             // 
-            this.separatorTwo.Name = "separatorTwo";
-            this.separatorTwo.Size = new System.Drawing.Size(239, 6);
+            this.exitMenuSeparator.Name = "exitMenuSeparator";
+            this.exitMenuSeparator.Size = new System.Drawing.Size(239, 6);
             // 
-            // exportMenuItem2
+            // exitMenuItem
             // 
-            this.exportMenuItem2.Name = "exportMenuItem2";
-            this.exportMenuItem2.Size = new System.Drawing.Size(242, 22);
-            this.exportMenuItem2.Text = "E&xit";
-            this.exportMenuItem2.Click += new System.EventHandler(this.HandleExitClick);
-            // 
-            // toolsMenuItem
-            // 
-            this.toolsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.openMenuItem,
-            this.saveMenuItem,
-            this.exportMenuItem});
-            this.toolsMenuItem.Name = "toolsMenuItem";
-            this.toolsMenuItem.Size = new System.Drawing.Size(54, 20);
-            this.toolsMenuItem.Text = "&Report";
-            // 
-            // openMenuItem
-            // 
-            this.openMenuItem.Name = "openMenuItem";
-            this.openMenuItem.Size = new System.Drawing.Size(222, 22);
-            this.openMenuItem.Text = "&Print Report...";
-            this.openMenuItem.Click += new System.EventHandler(this.HandleGridSaveClick);
-            // 
-            // saveMenuItem
-            // 
-            this.saveMenuItem.Name = "saveMenuItem";
-            this.saveMenuItem.Size = new System.Drawing.Size(222, 22);
-            this.saveMenuItem.Text = "&Save Report as PDF...";
-            this.saveMenuItem.Click += new System.EventHandler(this.HandleRowDeleteClick);
-            // 
-            // exportMenuItem
-            // 
-            this.exportMenuItem.Name = "exportMenuItem";
-            this.exportMenuItem.Size = new System.Drawing.Size(222, 22);
-            this.exportMenuItem.Text = "&Graph Data Analysis...";
-            this.exportMenuItem.Click += new System.EventHandler(this.HandleGridRefreshClick);
-            // 
-            // filterMenu
-            // 
-            this.filterMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sortMenu,
-            this.groupMenu,
-            this.boxMenu});
-            this.filterMenu.Name = "filterMenu";
-            this.filterMenu.Size = new System.Drawing.Size(46, 20);
-            this.filterMenu.Text = "&Tools";
-            this.filterMenu.DropDownOpening += new System.EventHandler(this.HandleFilterMenuOpening);
-            // 
-            // sortMenu
-            // 
-            this.sortMenu.Name = "sortMenu";
-            this.sortMenu.Size = new System.Drawing.Size(245, 22);
-            this.sortMenu.Text = "&Appearance";
-            this.sortMenu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleCopyMenuClick);
-            // 
-            // groupMenu
-            // 
-            this.groupMenu.Name = "groupMenu";
-            this.groupMenu.Size = new System.Drawing.Size(245, 22);
-            this.groupMenu.Text = "&Options...";
-            this.groupMenu.Click += new System.EventHandler(this.HandleExportClick);
-            // 
-            // boxMenu
-            // 
-            this.boxMenu.Name = "boxMenu";
-            this.boxMenu.Size = new System.Drawing.Size(245, 22);
-            this.boxMenu.Text = "Master &Component Library...";
-            this.boxMenu.Click += new System.EventHandler(this.HandleLibraryMenuClick);
-            // 
-            // helpMenuItem
-            // 
-            this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.reportMenu,
-            this.editMenuSeparator,
-            this.copyMenuItem,
-            this.pasteMenuItem,
-            this.deleteMenuItem,
-            this.resetMenuItem});
-            this.helpMenuItem.Name = "helpMenuItem";
-            this.helpMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.helpMenuItem.Text = "&Help";
+            this.exitMenuItem.Name = "exitMenuItem";
+            this.exitMenuItem.Size = new System.Drawing.Size(242, 22);
+            this.exitMenuItem.Text = "E&xit";
+            this.exitMenuItem.Click += new System.EventHandler(this.HandleExitClick);
             // 
             // reportMenu
             // 
+            this.reportMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.printReportMenuItem,
+            this.saveReportMenuItem,
+            this.graphAnalysisMenuItem});
             this.reportMenu.Name = "reportMenu";
-            this.reportMenu.Size = new System.Drawing.Size(180, 22);
-            this.reportMenu.Text = "&Contents";
-            this.reportMenu.Click += new System.EventHandler(this.HandleReportMenuClick);
+            this.reportMenu.Size = new System.Drawing.Size(54, 20);
+            this.reportMenu.Text = "&Report";
             // 
-            // editMenuSeparator
+            // printReportMenuItem
             // 
-            this.editMenuSeparator.Name = "editMenuSeparator";
-            this.editMenuSeparator.Size = new System.Drawing.Size(239, 6);
+            this.printReportMenuItem.Name = "printReportMenuItem";
+            this.printReportMenuItem.Size = new System.Drawing.Size(222, 22);
+            this.printReportMenuItem.Text = "&Print Report...";
+            this.printReportMenuItem.Click += new System.EventHandler(this.HandlePrintReportClick);
             // 
-            // copyMenuItem
+            // saveReportMenuItem
             // 
-            this.copyMenuItem.Name = "copyMenuItem";
-            this.copyMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.copyMenuItem.Text = "&Error Log";
-            this.copyMenuItem.Click += new System.EventHandler(this.HandleCutPointsClick);
+            this.saveReportMenuItem.Name = "saveReportMenuItem";
+            this.saveReportMenuItem.Size = new System.Drawing.Size(222, 22);
+            this.saveReportMenuItem.Text = "&Save Report as PDF...";
+            this.saveReportMenuItem.Click += new System.EventHandler(this.HandleSaveReportClick);
             // 
-            // pasteMenuItem
+            // graphAnalysisMenuItem
             // 
-            this.pasteMenuItem.Name = "pasteMenuItem";
-            this.pasteMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.pasteMenuItem.Text = "&Message Log";
-            this.pasteMenuItem.Click += new System.EventHandler(this.HandleTypeClick);
+            this.graphAnalysisMenuItem.Name = "graphAnalysisMenuItem";
+            this.graphAnalysisMenuItem.Size = new System.Drawing.Size(222, 22);
+            this.graphAnalysisMenuItem.Text = "&Graph Data Analysis...";
+            this.graphAnalysisMenuItem.Click += new System.EventHandler(this.HandleGraphAnalysisMenuClick);
             // 
-            // deleteMenuItem
+            // toolsMenu
             // 
-            this.deleteMenuItem.Name = "deleteMenuItem";
-            this.deleteMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.deleteMenuItem.Text = "&Trace Log";
-            this.deleteMenuItem.Click += new System.EventHandler(this.HandleDetailClick);
+            this.toolsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.appearanceMenu,
+            this.optionsMenuItem,
+            this.libraryMenuItem});
+            this.toolsMenu.Name = "toolsMenu";
+            this.toolsMenu.Size = new System.Drawing.Size(46, 20);
+            this.toolsMenu.Text = "&Tools";
+            this.toolsMenu.DropDownOpening += new System.EventHandler(this.HandleToolsMenuOpening);
             // 
-            // resetMenuItem
+            // appearanceMenu
             // 
-            this.resetMenuItem.Name = "resetMenuItem";
-            this.resetMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.resetMenuItem.Text = "&About...";
-            this.resetMenuItem.Click += new System.EventHandler(this.HandleAboutClick);
+            this.appearanceMenu.Name = "appearanceMenu";
+            this.appearanceMenu.Size = new System.Drawing.Size(245, 22);
+            this.appearanceMenu.Text = "&Appearance";
+            this.appearanceMenu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.HandleAppearanceClicked);
+            // 
+            // optionsMenuItem
+            // 
+            this.optionsMenuItem.Name = "optionsMenuItem";
+            this.optionsMenuItem.Size = new System.Drawing.Size(245, 22);
+            this.optionsMenuItem.Text = "&Options...";
+            this.optionsMenuItem.Click += new System.EventHandler(this.HandleOptionsMenuClick);
+            // 
+            // libraryMenuItem
+            // 
+            this.libraryMenuItem.Name = "libraryMenuItem";
+            this.libraryMenuItem.Size = new System.Drawing.Size(245, 22);
+            this.libraryMenuItem.Text = "Master &Component Library...";
+            this.libraryMenuItem.Click += new System.EventHandler(this.HandleLibraryMenuClick);
+            // 
+            // helpMenu
+            // 
+            this.helpMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpContentsMenuItem,
+            this.logMenuSeparator,
+            this.errorLogMenuItem,
+            this.messageLogMenuItem,
+            this.traceLogMenuItem,
+            this.aboutMenuItem});
+            this.helpMenu.Name = "helpMenu";
+            this.helpMenu.Size = new System.Drawing.Size(44, 20);
+            this.helpMenu.Text = "&Help";
+            // 
+            // helpContentsMenuItem
+            // 
+            this.helpContentsMenuItem.Name = "helpContentsMenuItem";
+            this.helpContentsMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.helpContentsMenuItem.Text = "&Contents";
+            this.helpContentsMenuItem.Click += new System.EventHandler(this.HandleHelpContentsClick);
+            // 
+            // logMenuSeparator
+            // 
+            this.logMenuSeparator.Name = "logMenuSeparator";
+            this.logMenuSeparator.Size = new System.Drawing.Size(239, 6);
+            // 
+            // errorLogMenuItem
+            // 
+            this.errorLogMenuItem.Name = "errorLogMenuItem";
+            this.errorLogMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.errorLogMenuItem.Text = "&Error Log";
+            this.errorLogMenuItem.Click += new System.EventHandler(this.HandleErrorLogClick);
+            // 
+            // messageLogMenuItem
+            // 
+            this.messageLogMenuItem.Name = "messageLogMenuItem";
+            this.messageLogMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.messageLogMenuItem.Text = "&Message Log";
+            this.messageLogMenuItem.Click += new System.EventHandler(this.HandleMessageLogClick);
+            // 
+            // traceLogMenuItem
+            // 
+            this.traceLogMenuItem.Name = "traceLogMenuItem";
+            this.traceLogMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.traceLogMenuItem.Text = "&Trace Log";
+            this.traceLogMenuItem.Click += new System.EventHandler(this.HandleTraceLogClick);
+            // 
+            // aboutMenuItem
+            // 
+            this.aboutMenuItem.Name = "aboutMenuItem";
+            this.aboutMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.aboutMenuItem.Text = "&About...";
+            this.aboutMenuItem.Click += new System.EventHandler(this.HandleAboutClick);
             // 
             // mainSplitter
             // 
@@ -418,9 +418,9 @@ namespace App
             // 
             this.layoutPanel.ColumnCount = 1;
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.layoutPanel.Controls.Add(this.secondaryChart, 0, 0);
-            this.layoutPanel.Controls.Add(this.primaryChart, 0, 2);
-            this.layoutPanel.Controls.Add(this.tertiaryChart, 0, 3);
+            this.layoutPanel.Controls.Add(this.rawMergeChart, 0, 0);
+            this.layoutPanel.Controls.Add(this.sampleChart, 0, 2);
+            this.layoutPanel.Controls.Add(this.finalMergeChart, 0, 3);
             this.layoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutPanel.Location = new System.Drawing.Point(0, 78);
             this.layoutPanel.Name = "layoutPanel";
@@ -430,59 +430,59 @@ namespace App
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 80F));
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 0F));
             this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 0F));
-            this.layoutPanel.SetRowSpan(this.secondaryChart, 2);
-            this.layoutPanel.SetRowSpan(this.tertiaryChart, 2);
+            this.layoutPanel.SetRowSpan(this.rawMergeChart, 2);
+            this.layoutPanel.SetRowSpan(this.finalMergeChart, 2);
             this.layoutPanel.Size = new System.Drawing.Size(543, 636);
             this.layoutPanel.TabIndex = 2;
             // 
-            // secondaryChart
+            // rawMergeChart
             // 
-            this.secondaryChart.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.secondaryChart.Location = new System.Drawing.Point(3, 3);
-            this.secondaryChart.Name = "secondaryChart";
-            this.secondaryChart.Series.Add(this.massLine);
-            this.secondaryChart.Size = new System.Drawing.Size(537, 150);
-            this.secondaryChart.TabIndex = 0;
+            this.rawMergeChart.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rawMergeChart.Location = new System.Drawing.Point(3, 3);
+            this.rawMergeChart.Name = "rawMergeChart";
+            this.rawMergeChart.Series.Add(this.rawMergeLine);
+            this.rawMergeChart.Size = new System.Drawing.Size(537, 150);
+            this.rawMergeChart.TabIndex = 0;
             // 
-            // massLine
+            // rawMergeLine
             // 
-            this.massLine.Title = "Raw Merge";
+            this.rawMergeLine.Title = "Raw Merge";
             // 
-            // primaryChart
+            // sampleChart
             // 
-            this.primaryChart.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.primaryChart.Location = new System.Drawing.Point(3, 3);
-            this.primaryChart.Name = "primaryChart";
-            this.primaryChart.Series.Add(this.chartLine);
-            this.primaryChart.Series.Add(this.riLine);
-            this.primaryChart.Size = new System.Drawing.Size(537, 150);
-            this.primaryChart.TabIndex = 1;
+            this.sampleChart.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sampleChart.Location = new System.Drawing.Point(3, 3);
+            this.sampleChart.Name = "sampleChart";
+            this.sampleChart.Series.Add(this.dhaLine);
+            this.sampleChart.Series.Add(this.simdisLine);
+            this.sampleChart.Size = new System.Drawing.Size(537, 150);
+            this.sampleChart.TabIndex = 1;
             // 
-            // chartLine
+            // dhaLine
             // 
-            this.chartLine.Title = "DHA";
+            this.dhaLine.Title = "DHA";
             // 
-            // riLine
+            // simdisLine
             // 
-            this.riLine.Title = "SimDis";
+            this.simdisLine.Title = "SimDis";
             // 
-            // tertiaryChart
+            // finalMergeChart
             // 
-            this.tertiaryChart.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tertiaryChart.Location = new System.Drawing.Point(3, 3);
-            this.tertiaryChart.Name = "tertiaryChart";
-            this.tertiaryChart.Series.Add(this.cumLine);
-            this.tertiaryChart.Series.Add(this.bpcLine);
-            this.tertiaryChart.Size = new System.Drawing.Size(537, 150);
-            this.tertiaryChart.TabIndex = 2;
+            this.finalMergeChart.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.finalMergeChart.Location = new System.Drawing.Point(3, 3);
+            this.finalMergeChart.Name = "finalMergeChart";
+            this.finalMergeChart.Series.Add(this.finalDhaLine);
+            this.finalMergeChart.Series.Add(this.finalSimdisLine);
+            this.finalMergeChart.Size = new System.Drawing.Size(537, 150);
+            this.finalMergeChart.TabIndex = 2;
             // 
-            // cumLine
+            // finalDhaLine
             // 
-            this.cumLine.Title = "Final Merge DHA";
+            this.finalDhaLine.Title = "Final Merge DHA";
             // 
-            // bpcLine
+            // finalSimdisLine
             // 
-            this.bpcLine.Title = "Final Merge SimDis";
+            this.finalSimdisLine.Title = "Final Merge SimDis";
             // 
             // scrollBar
             // 
@@ -507,10 +507,10 @@ namespace App
             // 
             // rightPanel
             // 
-            this.rightPanel.Controls.Add(this.cleanMarkButton);
-            this.rightPanel.Controls.Add(this.dirtyMarkButton);
-            this.rightPanel.Controls.Add(this.resetButton);
-            this.rightPanel.Controls.Add(this.toggleButton);
+            this.rightPanel.Controls.Add(this.mergeButton);
+            this.rightPanel.Controls.Add(this.graphAnalysisButton);
+            this.rightPanel.Controls.Add(this.reportButton);
+            this.rightPanel.Controls.Add(this.swapAxesButton);
             this.rightPanel.Controls.Add(this.exitButton);
             this.rightPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.rightPanel.Location = new System.Drawing.Point(0, 734);
@@ -518,49 +518,49 @@ namespace App
             this.rightPanel.Size = new System.Drawing.Size(560, 42);
             this.rightPanel.TabIndex = 5;
             // 
-            // cleanMarkButton
+            // mergeButton
             // 
-            this.cleanMarkButton.BackColor = System.Drawing.Color.LightYellow;
-            this.cleanMarkButton.Location = new System.Drawing.Point(8, 8);
-            this.cleanMarkButton.Name = "cleanMarkButton";
-            this.cleanMarkButton.Size = new System.Drawing.Size(90, 26);
-            this.cleanMarkButton.TabIndex = 0;
-            this.cleanMarkButton.Text = "Merge";
-            this.cleanMarkButton.UseVisualStyleBackColor = false;
-            this.cleanMarkButton.Click += new System.EventHandler(this.HandleToggleClick);
+            this.mergeButton.BackColor = System.Drawing.Color.LightYellow;
+            this.mergeButton.Location = new System.Drawing.Point(8, 8);
+            this.mergeButton.Name = "mergeButton";
+            this.mergeButton.Size = new System.Drawing.Size(90, 26);
+            this.mergeButton.TabIndex = 0;
+            this.mergeButton.Text = "Merge";
+            this.mergeButton.UseVisualStyleBackColor = false;
+            this.mergeButton.Click += new System.EventHandler(this.HandleMergeClick);
             // 
-            // dirtyMarkButton
+            // graphAnalysisButton
             // 
-            this.dirtyMarkButton.BackColor = System.Drawing.Color.LightYellow;
-            this.dirtyMarkButton.Location = new System.Drawing.Point(104, 8);
-            this.dirtyMarkButton.Name = "dirtyMarkButton";
-            this.dirtyMarkButton.Size = new System.Drawing.Size(110, 26);
-            this.dirtyMarkButton.TabIndex = 1;
-            this.dirtyMarkButton.Text = "Graph Analysis";
-            this.dirtyMarkButton.UseVisualStyleBackColor = false;
-            this.dirtyMarkButton.Click += new System.EventHandler(this.HandleUpdateClick);
+            this.graphAnalysisButton.BackColor = System.Drawing.Color.LightYellow;
+            this.graphAnalysisButton.Location = new System.Drawing.Point(104, 8);
+            this.graphAnalysisButton.Name = "graphAnalysisButton";
+            this.graphAnalysisButton.Size = new System.Drawing.Size(110, 26);
+            this.graphAnalysisButton.TabIndex = 1;
+            this.graphAnalysisButton.Text = "Graph Analysis";
+            this.graphAnalysisButton.UseVisualStyleBackColor = false;
+            this.graphAnalysisButton.Click += new System.EventHandler(this.HandleGraphAnalysisClick);
             // 
-            // resetButton
+            // reportButton
             // 
-            this.resetButton.BackColor = System.Drawing.Color.LightYellow;
-            this.resetButton.Location = new System.Drawing.Point(220, 8);
-            this.resetButton.Name = "resetButton";
-            this.resetButton.Size = new System.Drawing.Size(90, 26);
-            this.resetButton.TabIndex = 2;
-            this.resetButton.Text = "Report";
-            this.resetButton.UseVisualStyleBackColor = false;
-            this.resetButton.Click += new System.EventHandler(this.HandleRecalcClick);
+            this.reportButton.BackColor = System.Drawing.Color.LightYellow;
+            this.reportButton.Location = new System.Drawing.Point(220, 8);
+            this.reportButton.Name = "reportButton";
+            this.reportButton.Size = new System.Drawing.Size(90, 26);
+            this.reportButton.TabIndex = 2;
+            this.reportButton.Text = "Report";
+            this.reportButton.UseVisualStyleBackColor = false;
+            this.reportButton.Click += new System.EventHandler(this.HandleReportClick);
             // 
-            // toggleButton
+            // swapAxesButton
             // 
-            this.toggleButton.BackColor = System.Drawing.Color.LightYellow;
-            this.toggleButton.Location = new System.Drawing.Point(316, 8);
-            this.toggleButton.Name = "toggleButton";
-            this.toggleButton.Size = new System.Drawing.Size(110, 26);
-            this.toggleButton.TabIndex = 3;
-            this.toggleButton.Text = "Swap Axes";
-            this.toggleButton.UseVisualStyleBackColor = false;
-            this.toggleButton.Click += new System.EventHandler(this.HandleToggleModeClick);
+            this.swapAxesButton.BackColor = System.Drawing.Color.LightYellow;
+            this.swapAxesButton.Location = new System.Drawing.Point(316, 8);
+            this.swapAxesButton.Name = "swapAxesButton";
+            this.swapAxesButton.Size = new System.Drawing.Size(110, 26);
+            this.swapAxesButton.TabIndex = 3;
+            this.swapAxesButton.Text = "Swap Axes";
+            this.swapAxesButton.UseVisualStyleBackColor = false;
+            this.swapAxesButton.Click += new System.EventHandler(this.HandleSwapAxesClick);
             // 
             // exitButton
             // 
@@ -586,164 +586,164 @@ namespace App
             // 
             // chartPanel
             // 
-            this.chartPanel.Controls.Add(this.cleanButton);
-            this.chartPanel.Controls.Add(this.dirtyButton);
-            this.chartPanel.Controls.Add(this.analysisButton);
-            this.chartPanel.Controls.Add(this.summaryButton);
-            this.chartPanel.Controls.Add(this.calculateButton);
-            this.chartPanel.Controls.Add(this.startButton);
+            this.chartPanel.Controls.Add(this.openDhaButton);
+            this.chartPanel.Controls.Add(this.closeDhaButton);
+            this.chartPanel.Controls.Add(this.openSimdisButton);
+            this.chartPanel.Controls.Add(this.closeSimdisButton);
+            this.chartPanel.Controls.Add(this.optionsButton);
+            this.chartPanel.Controls.Add(this.hideResultsButton);
             this.chartPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.chartPanel.Location = new System.Drawing.Point(0, 0);
             this.chartPanel.Name = "chartPanel";
             this.chartPanel.Size = new System.Drawing.Size(560, 42);
             this.chartPanel.TabIndex = 0;
             // 
-            // cleanButton
+            // openDhaButton
             // 
-            this.cleanButton.BackColor = System.Drawing.Color.LightYellow;
-            this.cleanButton.Location = new System.Drawing.Point(8, 8);
-            this.cleanButton.Name = "cleanButton";
-            this.cleanButton.Size = new System.Drawing.Size(84, 26);
-            this.cleanButton.TabIndex = 0;
-            this.cleanButton.Text = "Open DHA";
-            this.cleanButton.UseVisualStyleBackColor = false;
-            this.cleanButton.Click += new System.EventHandler(this.HandleClearClick);
+            this.openDhaButton.BackColor = System.Drawing.Color.LightYellow;
+            this.openDhaButton.Location = new System.Drawing.Point(8, 8);
+            this.openDhaButton.Name = "openDhaButton";
+            this.openDhaButton.Size = new System.Drawing.Size(84, 26);
+            this.openDhaButton.TabIndex = 0;
+            this.openDhaButton.Text = "Open DHA";
+            this.openDhaButton.UseVisualStyleBackColor = false;
+            this.openDhaButton.Click += new System.EventHandler(this.HandleOpenDhaClick);
             // 
-            // dirtyButton
+            // closeDhaButton
             // 
-            this.dirtyButton.BackColor = System.Drawing.Color.LightYellow;
-            this.dirtyButton.Location = new System.Drawing.Point(98, 8);
-            this.dirtyButton.Name = "dirtyButton";
-            this.dirtyButton.Size = new System.Drawing.Size(84, 26);
-            this.dirtyButton.TabIndex = 1;
-            this.dirtyButton.Text = "Close DHA";
-            this.dirtyButton.UseVisualStyleBackColor = false;
-            this.dirtyButton.Click += new System.EventHandler(this.HandleResetClick);
+            this.closeDhaButton.BackColor = System.Drawing.Color.LightYellow;
+            this.closeDhaButton.Location = new System.Drawing.Point(98, 8);
+            this.closeDhaButton.Name = "closeDhaButton";
+            this.closeDhaButton.Size = new System.Drawing.Size(84, 26);
+            this.closeDhaButton.TabIndex = 1;
+            this.closeDhaButton.Text = "Close DHA";
+            this.closeDhaButton.UseVisualStyleBackColor = false;
+            this.closeDhaButton.Click += new System.EventHandler(this.HandleCloseDhaClick);
             // 
-            // analysisButton
+            // openSimdisButton
             // 
-            this.analysisButton.BackColor = System.Drawing.Color.LightYellow;
-            this.analysisButton.Location = new System.Drawing.Point(188, 8);
-            this.analysisButton.Name = "analysisButton";
-            this.analysisButton.Size = new System.Drawing.Size(84, 26);
-            this.analysisButton.TabIndex = 2;
-            this.analysisButton.Text = "Open SimDis";
-            this.analysisButton.UseVisualStyleBackColor = false;
-            this.analysisButton.Click += new System.EventHandler(this.HandleClearAllClick);
+            this.openSimdisButton.BackColor = System.Drawing.Color.LightYellow;
+            this.openSimdisButton.Location = new System.Drawing.Point(188, 8);
+            this.openSimdisButton.Name = "openSimdisButton";
+            this.openSimdisButton.Size = new System.Drawing.Size(84, 26);
+            this.openSimdisButton.TabIndex = 2;
+            this.openSimdisButton.Text = "Open SimDis";
+            this.openSimdisButton.UseVisualStyleBackColor = false;
+            this.openSimdisButton.Click += new System.EventHandler(this.HandleOpenSimdisClick);
             // 
-            // summaryButton
+            // closeSimdisButton
             // 
-            this.summaryButton.BackColor = System.Drawing.Color.LightYellow;
-            this.summaryButton.Location = new System.Drawing.Point(278, 8);
-            this.summaryButton.Name = "summaryButton";
-            this.summaryButton.Size = new System.Drawing.Size(84, 26);
-            this.summaryButton.TabIndex = 3;
-            this.summaryButton.Text = "Close SimDis";
-            this.summaryButton.UseVisualStyleBackColor = false;
-            this.summaryButton.Click += new System.EventHandler(this.HandleNewClick);
+            this.closeSimdisButton.BackColor = System.Drawing.Color.LightYellow;
+            this.closeSimdisButton.Location = new System.Drawing.Point(278, 8);
+            this.closeSimdisButton.Name = "closeSimdisButton";
+            this.closeSimdisButton.Size = new System.Drawing.Size(84, 26);
+            this.closeSimdisButton.TabIndex = 3;
+            this.closeSimdisButton.Text = "Close SimDis";
+            this.closeSimdisButton.UseVisualStyleBackColor = false;
+            this.closeSimdisButton.Click += new System.EventHandler(this.HandleCloseSimdisClick);
             // 
-            // calculateButton
+            // optionsButton
             // 
-            this.calculateButton.BackColor = System.Drawing.Color.LightYellow;
-            this.calculateButton.Location = new System.Drawing.Point(368, 8);
-            this.calculateButton.Name = "calculateButton";
-            this.calculateButton.Size = new System.Drawing.Size(84, 26);
-            this.calculateButton.TabIndex = 4;
-            this.calculateButton.Text = "Options";
-            this.calculateButton.UseVisualStyleBackColor = false;
-            this.calculateButton.Click += new System.EventHandler(this.HandleSaveMenuClick);
+            this.optionsButton.BackColor = System.Drawing.Color.LightYellow;
+            this.optionsButton.Location = new System.Drawing.Point(368, 8);
+            this.optionsButton.Name = "optionsButton";
+            this.optionsButton.Size = new System.Drawing.Size(84, 26);
+            this.optionsButton.TabIndex = 4;
+            this.optionsButton.Text = "Options";
+            this.optionsButton.UseVisualStyleBackColor = false;
+            this.optionsButton.Click += new System.EventHandler(this.HandleOptionsClick);
             // 
-            // startButton
+            // hideResultsButton
             // 
-            this.startButton.BackColor = System.Drawing.Color.LightYellow;
-            this.startButton.Location = new System.Drawing.Point(458, 8);
-            this.startButton.Name = "startButton";
-            this.startButton.Size = new System.Drawing.Size(84, 26);
-            this.startButton.TabIndex = 5;
-            this.startButton.Text = "Hide Results";
-            this.startButton.UseVisualStyleBackColor = false;
-            this.startButton.Visible = false;
+            this.hideResultsButton.BackColor = System.Drawing.Color.LightYellow;
+            this.hideResultsButton.Location = new System.Drawing.Point(458, 8);
+            this.hideResultsButton.Name = "hideResultsButton";
+            this.hideResultsButton.Size = new System.Drawing.Size(84, 26);
+            this.hideResultsButton.TabIndex = 5;
+            this.hideResultsButton.Text = "Hide Results";
+            this.hideResultsButton.UseVisualStyleBackColor = false;
+            this.hideResultsButton.Visible = false;
             // 
             // resultsTabs
             // 
-            this.resultsTabs.Controls.Add(this.summaryTab);
-            this.resultsTabs.Controls.Add(this.detailTab);
-            this.resultsTabs.Controls.Add(this.gridTab);
-            this.resultsTabs.Controls.Add(this.helpTab);
+            this.resultsTabs.Controls.Add(this.dhaTab);
+            this.resultsTabs.Controls.Add(this.simdisTab);
+            this.resultsTabs.Controls.Add(this.mergedTab);
+            this.resultsTabs.Controls.Add(this.cutPointsTab);
             this.resultsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.resultsTabs.Location = new System.Drawing.Point(0, 0);
             this.resultsTabs.Name = "resultsTabs";
             this.resultsTabs.SelectedIndex = 0;
             this.resultsTabs.Size = new System.Drawing.Size(636, 776);
             this.resultsTabs.TabIndex = 0;
-            this.resultsTabs.SelectedIndexChanged += new System.EventHandler(this.HandleRefreshMenuClick);
+            this.resultsTabs.SelectedIndexChanged += new System.EventHandler(this.HandleRefreshViewsClick);
             // 
-            // summaryTab
+            // dhaTab
             // 
-            this.summaryTab.BackColor = System.Drawing.Color.LightYellow;
-            this.summaryTab.Controls.Add(this.contentSplitter);
-            this.summaryTab.Location = new System.Drawing.Point(4, 22);
-            this.summaryTab.Name = "pgeDHAResults";
-            this.summaryTab.Padding = new System.Windows.Forms.Padding(3);
-            this.summaryTab.Size = new System.Drawing.Size(628, 750);
-            this.summaryTab.TabIndex = 0;
-            this.summaryTab.Text = "DHA Results";
+            this.dhaTab.BackColor = System.Drawing.Color.LightYellow;
+            this.dhaTab.Controls.Add(this.dhaSplitter);
+            this.dhaTab.Location = new System.Drawing.Point(4, 22);
+            this.dhaTab.Name = "pgeDHAResults";
+            this.dhaTab.Padding = new System.Windows.Forms.Padding(3);
+            this.dhaTab.Size = new System.Drawing.Size(628, 750);
+            this.dhaTab.TabIndex = 0;
+            this.dhaTab.Text = "DHA Results";
             // 
-            // contentSplitter
+            // dhaSplitter
             // 
-            this.contentSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.contentSplitter.Location = new System.Drawing.Point(3, 3);
-            this.contentSplitter.Name = "contentSplitter";
-            this.contentSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.dhaSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dhaSplitter.Location = new System.Drawing.Point(3, 3);
+            this.dhaSplitter.Name = "dhaSplitter";
+            this.dhaSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // 
-            // contentSplitter.Panel1
+            // dhaSplitter.Panel1
             // 
-            this.contentSplitter.Panel1.Controls.Add(this.statusLabel2);
-            this.contentSplitter.Panel1.Controls.Add(this.reportButton);
-            this.contentSplitter.Panel1.Controls.Add(this.resultsGrid);
+            this.dhaSplitter.Panel1.Controls.Add(this.dhaComponentsLabel);
+            this.dhaSplitter.Panel1.Controls.Add(this.dhaComponentsCopyButton);
+            this.dhaSplitter.Panel1.Controls.Add(this.dhaComponentsGrid);
             // 
-            // contentSplitter.Panel2
+            // dhaSplitter.Panel2
             // 
-            this.contentSplitter.Panel2.Controls.Add(this.subtitleLabel);
-            this.contentSplitter.Panel2.Controls.Add(this.groupSaveButton);
-            this.contentSplitter.Panel2.Controls.Add(this.detailsGrid);
-            this.contentSplitter.Size = new System.Drawing.Size(622, 744);
-            this.contentSplitter.SplitterDistance = 400;
-            this.contentSplitter.TabIndex = 0;
+            this.dhaSplitter.Panel2.Controls.Add(this.dhaPointsLabel);
+            this.dhaSplitter.Panel2.Controls.Add(this.dhaPointsCopyButton);
+            this.dhaSplitter.Panel2.Controls.Add(this.dhaPointsGrid);
+            this.dhaSplitter.Size = new System.Drawing.Size(622, 744);
+            this.dhaSplitter.SplitterDistance = 400;
+            this.dhaSplitter.TabIndex = 0;
             // 
-            // statusLabel2
+            // dhaComponentsLabel
             // 
-            this.statusLabel2.Location = new System.Drawing.Point(3, 6);
-            this.statusLabel2.Name = "statusLabel2";
-            this.statusLabel2.Size = new System.Drawing.Size(500, 20);
-            this.statusLabel2.TabIndex = 0;
-            this.statusLabel2.Text = "DHA Components";
-            this.statusLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dhaComponentsLabel.Location = new System.Drawing.Point(3, 6);
+            this.dhaComponentsLabel.Name = "dhaComponentsLabel";
+            this.dhaComponentsLabel.Size = new System.Drawing.Size(500, 20);
+            this.dhaComponentsLabel.TabIndex = 0;
+            this.dhaComponentsLabel.Text = "DHA Components";
+            this.dhaComponentsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // reportButton
+            // dhaComponentsCopyButton
             // 
-            this.reportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.reportButton.BackColor = System.Drawing.Color.LightYellow;
-            this.reportButton.Location = new System.Drawing.Point(539, 3);
-            this.reportButton.Name = "reportButton";
-            this.reportButton.Size = new System.Drawing.Size(80, 26);
-            this.reportButton.TabIndex = 1;
-            this.reportButton.Text = "Copy";
-            this.reportButton.UseVisualStyleBackColor = false;
-            this.reportButton.Click += new System.EventHandler(this.HandleGridLayout);
+            this.dhaComponentsCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.dhaComponentsCopyButton.BackColor = System.Drawing.Color.LightYellow;
+            this.dhaComponentsCopyButton.Location = new System.Drawing.Point(539, 3);
+            this.dhaComponentsCopyButton.Name = "dhaComponentsCopyButton";
+            this.dhaComponentsCopyButton.Size = new System.Drawing.Size(80, 26);
+            this.dhaComponentsCopyButton.TabIndex = 1;
+            this.dhaComponentsCopyButton.Text = "Copy";
+            this.dhaComponentsCopyButton.UseVisualStyleBackColor = false;
+            this.dhaComponentsCopyButton.Click += new System.EventHandler(this.HandleDhaComponentsCopyClick);
             // 
-            // resultsGrid
+            // dhaComponentsGrid
             // 
-            this.resultsGrid.AllowUserToAddRows = false;
-            this.resultsGrid.AllowUserToDeleteRows = false;
-            this.resultsGrid.AllowUserToResizeRows = false;
-            this.resultsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.dhaComponentsGrid.AllowUserToAddRows = false;
+            this.dhaComponentsGrid.AllowUserToDeleteRows = false;
+            this.dhaComponentsGrid.AllowUserToResizeRows = false;
+            this.dhaComponentsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.resultsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.resultsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.resultsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.resultsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dhaComponentsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dhaComponentsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dhaComponentsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dhaComponentsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.nameColumn,
             this.rtColumn,
             this.riColumn,
@@ -751,11 +751,11 @@ namespace App
             this.cumulativeMassColumn,
             this.bpcColumn,
             this.bpfColumn});
-            this.resultsGrid.Location = new System.Drawing.Point(3, 34);
-            this.resultsGrid.Name = "resultsGrid";
-            this.resultsGrid.ReadOnly = true;
-            this.resultsGrid.Size = new System.Drawing.Size(616, 363);
-            this.resultsGrid.TabIndex = 2;
+            this.dhaComponentsGrid.Location = new System.Drawing.Point(3, 34);
+            this.dhaComponentsGrid.Name = "dhaComponentsGrid";
+            this.dhaComponentsGrid.ReadOnly = true;
+            this.dhaComponentsGrid.Size = new System.Drawing.Size(616, 363);
+            this.dhaComponentsGrid.TabIndex = 2;
             // 
             // nameColumn
             // 
@@ -806,543 +806,543 @@ namespace App
             this.bpfColumn.Name = "bpfColumn";
             this.bpfColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // subtitleLabel
+            // dhaPointsLabel
             // 
-            this.subtitleLabel.Location = new System.Drawing.Point(3, 6);
-            this.subtitleLabel.Name = "subtitleLabel";
-            this.subtitleLabel.Size = new System.Drawing.Size(500, 20);
-            this.subtitleLabel.TabIndex = 0;
-            this.subtitleLabel.Text = "DHA Simulated Distillation";
-            this.subtitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dhaPointsLabel.Location = new System.Drawing.Point(3, 6);
+            this.dhaPointsLabel.Name = "dhaPointsLabel";
+            this.dhaPointsLabel.Size = new System.Drawing.Size(500, 20);
+            this.dhaPointsLabel.TabIndex = 0;
+            this.dhaPointsLabel.Text = "DHA Simulated Distillation";
+            this.dhaPointsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // groupSaveButton
+            // dhaPointsCopyButton
             // 
-            this.groupSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupSaveButton.BackColor = System.Drawing.Color.LightYellow;
-            this.groupSaveButton.Location = new System.Drawing.Point(539, 3);
-            this.groupSaveButton.Name = "groupSaveButton";
-            this.groupSaveButton.Size = new System.Drawing.Size(80, 26);
-            this.groupSaveButton.TabIndex = 1;
-            this.groupSaveButton.Text = "Copy";
-            this.groupSaveButton.UseVisualStyleBackColor = false;
-            this.groupSaveButton.Click += new System.EventHandler(this.OnPrimaryGridLoad);
+            this.dhaPointsCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.dhaPointsCopyButton.BackColor = System.Drawing.Color.LightYellow;
+            this.dhaPointsCopyButton.Location = new System.Drawing.Point(539, 3);
+            this.dhaPointsCopyButton.Name = "dhaPointsCopyButton";
+            this.dhaPointsCopyButton.Size = new System.Drawing.Size(80, 26);
+            this.dhaPointsCopyButton.TabIndex = 1;
+            this.dhaPointsCopyButton.Text = "Copy";
+            this.dhaPointsCopyButton.UseVisualStyleBackColor = false;
+            this.dhaPointsCopyButton.Click += new System.EventHandler(this.OnDhaPointsCopyClick);
             // 
-            // detailsGrid
+            // dhaPointsGrid
             // 
-            this.detailsGrid.AllowUserToAddRows = false;
-            this.detailsGrid.AllowUserToDeleteRows = false;
-            this.detailsGrid.AllowUserToResizeRows = false;
-            this.detailsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.dhaPointsGrid.AllowUserToAddRows = false;
+            this.dhaPointsGrid.AllowUserToDeleteRows = false;
+            this.dhaPointsGrid.AllowUserToResizeRows = false;
+            this.dhaPointsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.detailsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.detailsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.detailsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.detailsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.groupNameColumn,
-            this.groupRtColumn,
-            this.groupRiColumn});
-            this.detailsGrid.Location = new System.Drawing.Point(3, 34);
-            this.detailsGrid.Name = "detailsGrid";
-            this.detailsGrid.ReadOnly = true;
-            this.detailsGrid.Size = new System.Drawing.Size(616, 303);
-            this.detailsGrid.TabIndex = 2;
+            this.dhaPointsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dhaPointsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dhaPointsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dhaPointsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dhaPointsWeightColumn,
+            this.dhaPointsDegCColumn,
+            this.dhaPointsDegFColumn});
+            this.dhaPointsGrid.Location = new System.Drawing.Point(3, 34);
+            this.dhaPointsGrid.Name = "dhaPointsGrid";
+            this.dhaPointsGrid.ReadOnly = true;
+            this.dhaPointsGrid.Size = new System.Drawing.Size(616, 303);
+            this.dhaPointsGrid.TabIndex = 2;
             // 
-            // groupNameColumn
+            // dhaPointsWeightColumn
             // 
-            this.groupNameColumn.FillWeight = 100F;
-            this.groupNameColumn.HeaderText = "Wt% Off";
-            this.groupNameColumn.Name = "groupNameColumn";
-            this.groupNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dhaPointsWeightColumn.FillWeight = 100F;
+            this.dhaPointsWeightColumn.HeaderText = "Wt% Off";
+            this.dhaPointsWeightColumn.Name = "dhaPointsWeightColumn";
+            this.dhaPointsWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // groupRtColumn
+            // dhaPointsDegCColumn
             // 
-            this.groupRtColumn.FillWeight = 100F;
-            this.groupRtColumn.HeaderText = "Temp. (°C)";
-            this.groupRtColumn.Name = "groupRtColumn";
-            this.groupRtColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dhaPointsDegCColumn.FillWeight = 100F;
+            this.dhaPointsDegCColumn.HeaderText = "Temp. (°C)";
+            this.dhaPointsDegCColumn.Name = "dhaPointsDegCColumn";
+            this.dhaPointsDegCColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // groupRiColumn
+            // dhaPointsDegFColumn
             // 
-            this.groupRiColumn.FillWeight = 100F;
-            this.groupRiColumn.HeaderText = "Temp. (°F)";
-            this.groupRiColumn.Name = "groupRiColumn";
-            this.groupRiColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dhaPointsDegFColumn.FillWeight = 100F;
+            this.dhaPointsDegFColumn.HeaderText = "Temp. (°F)";
+            this.dhaPointsDegFColumn.Name = "dhaPointsDegFColumn";
+            this.dhaPointsDegFColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // detailTab
+            // simdisTab
             // 
-            this.detailTab.BackColor = System.Drawing.Color.LightYellow;
-            this.detailTab.Controls.Add(this.boxSplitter);
-            this.detailTab.Location = new System.Drawing.Point(4, 22);
-            this.detailTab.Name = "pgeSimdisResults";
-            this.detailTab.Padding = new System.Windows.Forms.Padding(3);
-            this.detailTab.Size = new System.Drawing.Size(628, 750);
-            this.detailTab.TabIndex = 1;
-            this.detailTab.Text = "SimDis Results";
+            this.simdisTab.BackColor = System.Drawing.Color.LightYellow;
+            this.simdisTab.Controls.Add(this.simdisSplitter);
+            this.simdisTab.Location = new System.Drawing.Point(4, 22);
+            this.simdisTab.Name = "pgeSimdisResults";
+            this.simdisTab.Padding = new System.Windows.Forms.Padding(3);
+            this.simdisTab.Size = new System.Drawing.Size(628, 750);
+            this.simdisTab.TabIndex = 1;
+            this.simdisTab.Text = "SimDis Results";
             // 
-            // boxSplitter
+            // simdisSplitter
             // 
-            this.boxSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.boxSplitter.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.boxSplitter.IsSplitterFixed = true;
-            this.boxSplitter.Location = new System.Drawing.Point(3, 3);
-            this.boxSplitter.Name = "boxSplitter";
-            this.boxSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.simdisSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.simdisSplitter.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.simdisSplitter.IsSplitterFixed = true;
+            this.simdisSplitter.Location = new System.Drawing.Point(3, 3);
+            this.simdisSplitter.Name = "simdisSplitter";
+            this.simdisSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // 
-            // boxSplitter.Panel1
+            // simdisSplitter.Panel1
             // 
-            this.boxSplitter.Panel1.Controls.Add(this.boxRefreshButton);
+            this.simdisSplitter.Panel1.Controls.Add(this.simdisPointsCopyButton);
             // 
-            // boxSplitter.Panel2
+            // simdisSplitter.Panel2
             // 
-            this.boxSplitter.Panel2.Controls.Add(this.sortGrid);
-            this.boxSplitter.Size = new System.Drawing.Size(622, 744);
-            this.boxSplitter.SplitterDistance = 34;
-            this.boxSplitter.TabIndex = 0;
+            this.simdisSplitter.Panel2.Controls.Add(this.simdisPointsGrid);
+            this.simdisSplitter.Size = new System.Drawing.Size(622, 744);
+            this.simdisSplitter.SplitterDistance = 34;
+            this.simdisSplitter.TabIndex = 0;
             // 
-            // boxRefreshButton
+            // simdisPointsCopyButton
             // 
-            this.boxRefreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.boxRefreshButton.BackColor = System.Drawing.Color.LightYellow;
-            this.boxRefreshButton.Location = new System.Drawing.Point(539, 4);
-            this.boxRefreshButton.Name = "boxRefreshButton";
-            this.boxRefreshButton.Size = new System.Drawing.Size(80, 26);
-            this.boxRefreshButton.TabIndex = 0;
-            this.boxRefreshButton.Text = "Copy";
-            this.boxRefreshButton.UseVisualStyleBackColor = false;
-            this.boxRefreshButton.Click += new System.EventHandler(this.OnSecondaryGridLoad);
+            this.simdisPointsCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.simdisPointsCopyButton.BackColor = System.Drawing.Color.LightYellow;
+            this.simdisPointsCopyButton.Location = new System.Drawing.Point(539, 4);
+            this.simdisPointsCopyButton.Name = "simdisPointsCopyButton";
+            this.simdisPointsCopyButton.Size = new System.Drawing.Size(80, 26);
+            this.simdisPointsCopyButton.TabIndex = 0;
+            this.simdisPointsCopyButton.Text = "Copy";
+            this.simdisPointsCopyButton.UseVisualStyleBackColor = false;
+            this.simdisPointsCopyButton.Click += new System.EventHandler(this.OnSimdisPointsCopyClick);
             // 
-            // sortGrid
+            // simdisPointsGrid
             // 
-            this.sortGrid.AllowUserToAddRows = false;
-            this.sortGrid.AllowUserToDeleteRows = false;
-            this.sortGrid.AllowUserToResizeRows = false;
-            this.sortGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.sortGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.sortGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.sortGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.groupMassColumn,
-            this.groupCumMassColumn,
-            this.groupBpcColumn});
-            this.sortGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sortGrid.Location = new System.Drawing.Point(0, 0);
-            this.sortGrid.Name = "sortGrid";
-            this.sortGrid.ReadOnly = true;
-            this.sortGrid.Size = new System.Drawing.Size(622, 706);
-            this.sortGrid.TabIndex = 0;
+            this.simdisPointsGrid.AllowUserToAddRows = false;
+            this.simdisPointsGrid.AllowUserToDeleteRows = false;
+            this.simdisPointsGrid.AllowUserToResizeRows = false;
+            this.simdisPointsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.simdisPointsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.simdisPointsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.simdisPointsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.simdisPointsWeightColumn,
+            this.simdisPointsDegCColumn,
+            this.simdisPointsDegFColumn});
+            this.simdisPointsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.simdisPointsGrid.Location = new System.Drawing.Point(0, 0);
+            this.simdisPointsGrid.Name = "simdisPointsGrid";
+            this.simdisPointsGrid.ReadOnly = true;
+            this.simdisPointsGrid.Size = new System.Drawing.Size(622, 706);
+            this.simdisPointsGrid.TabIndex = 0;
             // 
-            // groupMassColumn
+            // simdisPointsWeightColumn
             // 
-            this.groupMassColumn.FillWeight = 100F;
-            this.groupMassColumn.HeaderText = "Wt% Off";
-            this.groupMassColumn.Name = "groupMassColumn";
-            this.groupMassColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.simdisPointsWeightColumn.FillWeight = 100F;
+            this.simdisPointsWeightColumn.HeaderText = "Wt% Off";
+            this.simdisPointsWeightColumn.Name = "simdisPointsWeightColumn";
+            this.simdisPointsWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // groupCumMassColumn
+            // simdisPointsDegCColumn
             // 
-            this.groupCumMassColumn.FillWeight = 100F;
-            this.groupCumMassColumn.HeaderText = "Temp. (°C)";
-            this.groupCumMassColumn.Name = "groupCumMassColumn";
-            this.groupCumMassColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.simdisPointsDegCColumn.FillWeight = 100F;
+            this.simdisPointsDegCColumn.HeaderText = "Temp. (°C)";
+            this.simdisPointsDegCColumn.Name = "simdisPointsDegCColumn";
+            this.simdisPointsDegCColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // groupBpcColumn
+            // simdisPointsDegFColumn
             // 
-            this.groupBpcColumn.FillWeight = 100F;
-            this.groupBpcColumn.HeaderText = "Temp. (°F)";
-            this.groupBpcColumn.Name = "groupBpcColumn";
-            this.groupBpcColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.simdisPointsDegFColumn.FillWeight = 100F;
+            this.simdisPointsDegFColumn.HeaderText = "Temp. (°F)";
+            this.simdisPointsDegFColumn.Name = "simdisPointsDegFColumn";
+            this.simdisPointsDegFColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // gridTab
+            // mergedTab
             // 
-            this.gridTab.BackColor = System.Drawing.Color.LightYellow;
-            this.gridTab.Controls.Add(this.boxDetailSplitter);
-            this.gridTab.Location = new System.Drawing.Point(4, 22);
-            this.gridTab.Name = "pgeMergedResults";
-            this.gridTab.Padding = new System.Windows.Forms.Padding(3);
-            this.gridTab.Size = new System.Drawing.Size(628, 750);
-            this.gridTab.TabIndex = 2;
-            this.gridTab.Text = "Merged Results";
+            this.mergedTab.BackColor = System.Drawing.Color.LightYellow;
+            this.mergedTab.Controls.Add(this.mergedSplitter);
+            this.mergedTab.Location = new System.Drawing.Point(4, 22);
+            this.mergedTab.Name = "pgeMergedResults";
+            this.mergedTab.Padding = new System.Windows.Forms.Padding(3);
+            this.mergedTab.Size = new System.Drawing.Size(628, 750);
+            this.mergedTab.TabIndex = 2;
+            this.mergedTab.Text = "Merged Results";
             // 
-            // boxDetailSplitter
+            // mergedSplitter
             // 
-            this.boxDetailSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.boxDetailSplitter.Location = new System.Drawing.Point(3, 3);
-            this.boxDetailSplitter.Name = "boxDetailSplitter";
+            this.mergedSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mergedSplitter.Location = new System.Drawing.Point(3, 3);
+            this.mergedSplitter.Name = "mergedSplitter";
             // 
-            // boxDetailSplitter.Panel1
+            // mergedSplitter.Panel1
             // 
-            this.boxDetailSplitter.Panel1.Controls.Add(this.massLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.massPercentLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.groupSubtitleLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.boxSubtitleLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.countLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.rowCountLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.cumMassLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.averageLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.groupTitleLabel);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.boxCopyButton);
-            this.boxDetailSplitter.Panel1.Controls.Add(this.groupGrid);
+            this.mergedSplitter.Panel1.Controls.Add(this.dhaEndWeightCaption);
+            this.mergedSplitter.Panel1.Controls.Add(this.dhaEndWeightLabel);
+            this.mergedSplitter.Panel1.Controls.Add(this.startGapCaption);
+            this.mergedSplitter.Panel1.Controls.Add(this.startGapLabel);
+            this.mergedSplitter.Panel1.Controls.Add(this.mergeTemperatureFCaption);
+            this.mergedSplitter.Panel1.Controls.Add(this.mergeTemperatureFLabel);
+            this.mergedSplitter.Panel1.Controls.Add(this.gradientCaption);
+            this.mergedSplitter.Panel1.Controls.Add(this.gradientLabel);
+            this.mergedSplitter.Panel1.Controls.Add(this.mergedPointsLabel);
+            this.mergedSplitter.Panel1.Controls.Add(this.mergedPointsCopyButton);
+            this.mergedSplitter.Panel1.Controls.Add(this.mergedPointsGrid);
             // 
-            // boxDetailSplitter.Panel2
+            // mergedSplitter.Panel2
             // 
-            this.boxDetailSplitter.Panel2.Controls.Add(this.riLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.meanLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.bpfLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.bpcLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.hintLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.indexLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.boxTitleLabel);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.groupExportButton);
-            this.boxDetailSplitter.Panel2.Controls.Add(this.boxGrid);
-            this.boxDetailSplitter.Size = new System.Drawing.Size(622, 744);
-            this.boxDetailSplitter.SplitterDistance = 309;
-            this.boxDetailSplitter.TabIndex = 0;
+            this.mergedSplitter.Panel2.Controls.Add(this.simdisStartWeightCaption);
+            this.mergedSplitter.Panel2.Controls.Add(this.simdisStartWeightLabel);
+            this.mergedSplitter.Panel2.Controls.Add(this.totalRecoveryCaption);
+            this.mergedSplitter.Panel2.Controls.Add(this.totalRecoveryLabel);
+            this.mergedSplitter.Panel2.Controls.Add(this.mergeTemperatureCCaption);
+            this.mergedSplitter.Panel2.Controls.Add(this.mergeTemperatureCLabel);
+            this.mergedSplitter.Panel2.Controls.Add(this.evenedPointsLabel);
+            this.mergedSplitter.Panel2.Controls.Add(this.evenedPointsCopyButton);
+            this.mergedSplitter.Panel2.Controls.Add(this.evenedPointsGrid);
+            this.mergedSplitter.Size = new System.Drawing.Size(622, 744);
+            this.mergedSplitter.SplitterDistance = 309;
+            this.mergedSplitter.TabIndex = 0;
             // 
-            // massLabel
+            // dhaEndWeightCaption
             // 
-            this.massLabel.Location = new System.Drawing.Point(3, 8);
-            this.massLabel.Name = "massLabel";
-            this.massLabel.Size = new System.Drawing.Size(150, 20);
-            this.massLabel.TabIndex = 0;
-            this.massLabel.Text = "DHA Wt% at Merge:";
-            this.massLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.dhaEndWeightCaption.Location = new System.Drawing.Point(3, 8);
+            this.dhaEndWeightCaption.Name = "dhaEndWeightCaption";
+            this.dhaEndWeightCaption.Size = new System.Drawing.Size(150, 20);
+            this.dhaEndWeightCaption.TabIndex = 0;
+            this.dhaEndWeightCaption.Text = "DHA Wt% at Merge:";
+            this.dhaEndWeightCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // massPercentLabel
+            // dhaEndWeightLabel
             // 
-            this.massPercentLabel.BackColor = System.Drawing.Color.White;
-            this.massPercentLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.massPercentLabel.Location = new System.Drawing.Point(157, 8);
-            this.massPercentLabel.Name = "massPercentLabel";
-            this.massPercentLabel.Size = new System.Drawing.Size(140, 20);
-            this.massPercentLabel.TabIndex = 1;
-            this.massPercentLabel.Text = "";
-            this.massPercentLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.dhaEndWeightLabel.BackColor = System.Drawing.Color.White;
+            this.dhaEndWeightLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dhaEndWeightLabel.Location = new System.Drawing.Point(157, 8);
+            this.dhaEndWeightLabel.Name = "dhaEndWeightLabel";
+            this.dhaEndWeightLabel.Size = new System.Drawing.Size(140, 20);
+            this.dhaEndWeightLabel.TabIndex = 1;
+            this.dhaEndWeightLabel.Text = "";
+            this.dhaEndWeightLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupSubtitleLabel
+            // startGapCaption
             // 
-            this.groupSubtitleLabel.Location = new System.Drawing.Point(3, 34);
-            this.groupSubtitleLabel.Name = "groupSubtitleLabel";
-            this.groupSubtitleLabel.Size = new System.Drawing.Size(150, 20);
-            this.groupSubtitleLabel.TabIndex = 2;
-            this.groupSubtitleLabel.Text = "Difference at Merge:";
-            this.groupSubtitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.startGapCaption.Location = new System.Drawing.Point(3, 34);
+            this.startGapCaption.Name = "startGapCaption";
+            this.startGapCaption.Size = new System.Drawing.Size(150, 20);
+            this.startGapCaption.TabIndex = 2;
+            this.startGapCaption.Text = "Difference at Merge:";
+            this.startGapCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // boxSubtitleLabel
+            // startGapLabel
             // 
-            this.boxSubtitleLabel.BackColor = System.Drawing.Color.White;
-            this.boxSubtitleLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.boxSubtitleLabel.Location = new System.Drawing.Point(157, 34);
-            this.boxSubtitleLabel.Name = "boxSubtitleLabel";
-            this.boxSubtitleLabel.Size = new System.Drawing.Size(140, 20);
-            this.boxSubtitleLabel.TabIndex = 3;
-            this.boxSubtitleLabel.Text = "";
-            this.boxSubtitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.startGapLabel.BackColor = System.Drawing.Color.White;
+            this.startGapLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.startGapLabel.Location = new System.Drawing.Point(157, 34);
+            this.startGapLabel.Name = "startGapLabel";
+            this.startGapLabel.Size = new System.Drawing.Size(140, 20);
+            this.startGapLabel.TabIndex = 3;
+            this.startGapLabel.Text = "";
+            this.startGapLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // countLabel
+            // mergeTemperatureFCaption
             // 
-            this.countLabel.Location = new System.Drawing.Point(3, 60);
-            this.countLabel.Name = "countLabel";
-            this.countLabel.Size = new System.Drawing.Size(150, 20);
-            this.countLabel.TabIndex = 4;
-            this.countLabel.Text = "Merge Temperature (°F):";
-            this.countLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.mergeTemperatureFCaption.Location = new System.Drawing.Point(3, 60);
+            this.mergeTemperatureFCaption.Name = "mergeTemperatureFCaption";
+            this.mergeTemperatureFCaption.Size = new System.Drawing.Size(150, 20);
+            this.mergeTemperatureFCaption.TabIndex = 4;
+            this.mergeTemperatureFCaption.Text = "Merge Temperature (°F):";
+            this.mergeTemperatureFCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // rowCountLabel
+            // mergeTemperatureFLabel
             // 
-            this.rowCountLabel.BackColor = System.Drawing.Color.White;
-            this.rowCountLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.rowCountLabel.Location = new System.Drawing.Point(157, 60);
-            this.rowCountLabel.Name = "rowCountLabel";
-            this.rowCountLabel.Size = new System.Drawing.Size(140, 20);
-            this.rowCountLabel.TabIndex = 5;
-            this.rowCountLabel.Text = "";
-            this.rowCountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.mergeTemperatureFLabel.BackColor = System.Drawing.Color.White;
+            this.mergeTemperatureFLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.mergeTemperatureFLabel.Location = new System.Drawing.Point(157, 60);
+            this.mergeTemperatureFLabel.Name = "mergeTemperatureFLabel";
+            this.mergeTemperatureFLabel.Size = new System.Drawing.Size(140, 20);
+            this.mergeTemperatureFLabel.TabIndex = 5;
+            this.mergeTemperatureFLabel.Text = "";
+            this.mergeTemperatureFLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // cumMassLabel
+            // gradientCaption
             // 
-            this.cumMassLabel.Location = new System.Drawing.Point(3, 86);
-            this.cumMassLabel.Name = "cumMassLabel";
-            this.cumMassLabel.Size = new System.Drawing.Size(150, 20);
-            this.cumMassLabel.TabIndex = 6;
-            this.cumMassLabel.Text = "Gradient:";
-            this.cumMassLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.gradientCaption.Location = new System.Drawing.Point(3, 86);
+            this.gradientCaption.Name = "gradientCaption";
+            this.gradientCaption.Size = new System.Drawing.Size(150, 20);
+            this.gradientCaption.TabIndex = 6;
+            this.gradientCaption.Text = "Gradient:";
+            this.gradientCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // averageLabel
+            // gradientLabel
             // 
-            this.averageLabel.BackColor = System.Drawing.Color.White;
-            this.averageLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.averageLabel.Location = new System.Drawing.Point(157, 86);
-            this.averageLabel.Name = "averageLabel";
-            this.averageLabel.Size = new System.Drawing.Size(140, 20);
-            this.averageLabel.TabIndex = 7;
-            this.averageLabel.Text = "";
-            this.averageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.gradientLabel.BackColor = System.Drawing.Color.White;
+            this.gradientLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.gradientLabel.Location = new System.Drawing.Point(157, 86);
+            this.gradientLabel.Name = "gradientLabel";
+            this.gradientLabel.Size = new System.Drawing.Size(140, 20);
+            this.gradientLabel.TabIndex = 7;
+            this.gradientLabel.Text = "";
+            this.gradientLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupTitleLabel
+            // mergedPointsLabel
             // 
-            this.groupTitleLabel.Location = new System.Drawing.Point(3, 118);
-            this.groupTitleLabel.Name = "groupTitleLabel";
-            this.groupTitleLabel.Size = new System.Drawing.Size(200, 20);
-            this.groupTitleLabel.TabIndex = 8;
-            this.groupTitleLabel.Text = "Merged Results";
-            this.groupTitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.mergedPointsLabel.Location = new System.Drawing.Point(3, 118);
+            this.mergedPointsLabel.Name = "mergedPointsLabel";
+            this.mergedPointsLabel.Size = new System.Drawing.Size(200, 20);
+            this.mergedPointsLabel.TabIndex = 8;
+            this.mergedPointsLabel.Text = "Merged Results";
+            this.mergedPointsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // boxCopyButton
+            // mergedPointsCopyButton
             // 
-            this.boxCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.boxCopyButton.BackColor = System.Drawing.Color.LightYellow;
-            this.boxCopyButton.Location = new System.Drawing.Point(226, 115);
-            this.boxCopyButton.Name = "boxCopyButton";
-            this.boxCopyButton.Size = new System.Drawing.Size(80, 26);
-            this.boxCopyButton.TabIndex = 9;
-            this.boxCopyButton.Text = "Copy";
-            this.boxCopyButton.UseVisualStyleBackColor = false;
-            this.boxCopyButton.Click += new System.EventHandler(this.OnTertiaryGridLoad);
+            this.mergedPointsCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.mergedPointsCopyButton.BackColor = System.Drawing.Color.LightYellow;
+            this.mergedPointsCopyButton.Location = new System.Drawing.Point(226, 115);
+            this.mergedPointsCopyButton.Name = "mergedPointsCopyButton";
+            this.mergedPointsCopyButton.Size = new System.Drawing.Size(80, 26);
+            this.mergedPointsCopyButton.TabIndex = 9;
+            this.mergedPointsCopyButton.Text = "Copy";
+            this.mergedPointsCopyButton.UseVisualStyleBackColor = false;
+            this.mergedPointsCopyButton.Click += new System.EventHandler(this.OnMergedPointsCopyClick);
             // 
-            // groupGrid
+            // mergedPointsGrid
             // 
-            this.groupGrid.AllowUserToAddRows = false;
-            this.groupGrid.AllowUserToDeleteRows = false;
-            this.groupGrid.AllowUserToResizeRows = false;
-            this.groupGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.mergedPointsGrid.AllowUserToAddRows = false;
+            this.mergedPointsGrid.AllowUserToDeleteRows = false;
+            this.mergedPointsGrid.AllowUserToResizeRows = false;
+            this.mergedPointsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.groupGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.groupGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.groupGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.groupBpfColumn,
-            this.sortNameColumn,
-            this.sortValueColumn});
-            this.groupGrid.Location = new System.Drawing.Point(3, 146);
-            this.groupGrid.Name = "groupGrid";
-            this.groupGrid.ReadOnly = true;
-            this.groupGrid.Size = new System.Drawing.Size(303, 595);
-            this.groupGrid.TabIndex = 10;
+            this.mergedPointsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.mergedPointsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.mergedPointsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.mergedPointsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.mergedPointsWeightColumn,
+            this.mergedPointsDegCColumn,
+            this.mergedPointsDegFColumn});
+            this.mergedPointsGrid.Location = new System.Drawing.Point(3, 146);
+            this.mergedPointsGrid.Name = "mergedPointsGrid";
+            this.mergedPointsGrid.ReadOnly = true;
+            this.mergedPointsGrid.Size = new System.Drawing.Size(303, 595);
+            this.mergedPointsGrid.TabIndex = 10;
             // 
-            // groupBpfColumn
+            // mergedPointsWeightColumn
             // 
-            this.groupBpfColumn.FillWeight = 100F;
-            this.groupBpfColumn.HeaderText = "Wt% Off";
-            this.groupBpfColumn.Name = "groupBpfColumn";
-            this.groupBpfColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.mergedPointsWeightColumn.FillWeight = 100F;
+            this.mergedPointsWeightColumn.HeaderText = "Wt% Off";
+            this.mergedPointsWeightColumn.Name = "mergedPointsWeightColumn";
+            this.mergedPointsWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortNameColumn
+            // mergedPointsDegCColumn
             // 
-            this.sortNameColumn.FillWeight = 100F;
-            this.sortNameColumn.HeaderText = "Temp. (°C)";
-            this.sortNameColumn.Name = "sortNameColumn";
-            this.sortNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.mergedPointsDegCColumn.FillWeight = 100F;
+            this.mergedPointsDegCColumn.HeaderText = "Temp. (°C)";
+            this.mergedPointsDegCColumn.Name = "mergedPointsDegCColumn";
+            this.mergedPointsDegCColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortValueColumn
+            // mergedPointsDegFColumn
             // 
-            this.sortValueColumn.FillWeight = 100F;
-            this.sortValueColumn.HeaderText = "Temp. (°F)";
-            this.sortValueColumn.Name = "sortValueColumn";
-            this.sortValueColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.mergedPointsDegFColumn.FillWeight = 100F;
+            this.mergedPointsDegFColumn.HeaderText = "Temp. (°F)";
+            this.mergedPointsDegFColumn.Name = "mergedPointsDegFColumn";
+            this.mergedPointsDegFColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // riLabel
+            // simdisStartWeightCaption
             // 
-            this.riLabel.Location = new System.Drawing.Point(3, 8);
-            this.riLabel.Name = "riLabel";
-            this.riLabel.Size = new System.Drawing.Size(150, 20);
-            this.riLabel.TabIndex = 0;
-            this.riLabel.Text = "SimDis Wt% at Merge:";
-            this.riLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.simdisStartWeightCaption.Location = new System.Drawing.Point(3, 8);
+            this.simdisStartWeightCaption.Name = "simdisStartWeightCaption";
+            this.simdisStartWeightCaption.Size = new System.Drawing.Size(150, 20);
+            this.simdisStartWeightCaption.TabIndex = 0;
+            this.simdisStartWeightCaption.Text = "SimDis Wt% at Merge:";
+            this.simdisStartWeightCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // meanLabel
+            // simdisStartWeightLabel
             // 
-            this.meanLabel.BackColor = System.Drawing.Color.White;
-            this.meanLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.meanLabel.Location = new System.Drawing.Point(157, 8);
-            this.meanLabel.Name = "meanLabel";
-            this.meanLabel.Size = new System.Drawing.Size(140, 20);
-            this.meanLabel.TabIndex = 1;
-            this.meanLabel.Text = "";
-            this.meanLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.simdisStartWeightLabel.BackColor = System.Drawing.Color.White;
+            this.simdisStartWeightLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.simdisStartWeightLabel.Location = new System.Drawing.Point(157, 8);
+            this.simdisStartWeightLabel.Name = "simdisStartWeightLabel";
+            this.simdisStartWeightLabel.Size = new System.Drawing.Size(140, 20);
+            this.simdisStartWeightLabel.TabIndex = 1;
+            this.simdisStartWeightLabel.Text = "";
+            this.simdisStartWeightLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // bpfLabel
+            // totalRecoveryCaption
             // 
-            this.bpfLabel.Location = new System.Drawing.Point(3, 34);
-            this.bpfLabel.Name = "bpfLabel";
-            this.bpfLabel.Size = new System.Drawing.Size(150, 20);
-            this.bpfLabel.TabIndex = 2;
-            this.bpfLabel.Text = "Total Recovery:";
-            this.bpfLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.totalRecoveryCaption.Location = new System.Drawing.Point(3, 34);
+            this.totalRecoveryCaption.Name = "totalRecoveryCaption";
+            this.totalRecoveryCaption.Size = new System.Drawing.Size(150, 20);
+            this.totalRecoveryCaption.TabIndex = 2;
+            this.totalRecoveryCaption.Text = "Total Recovery:";
+            this.totalRecoveryCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // bpcLabel
+            // totalRecoveryLabel
             // 
-            this.bpcLabel.BackColor = System.Drawing.Color.White;
-            this.bpcLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.bpcLabel.Location = new System.Drawing.Point(157, 34);
-            this.bpcLabel.Name = "bpcLabel";
-            this.bpcLabel.Size = new System.Drawing.Size(140, 20);
-            this.bpcLabel.TabIndex = 3;
-            this.bpcLabel.Text = "";
-            this.bpcLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.totalRecoveryLabel.BackColor = System.Drawing.Color.White;
+            this.totalRecoveryLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.totalRecoveryLabel.Location = new System.Drawing.Point(157, 34);
+            this.totalRecoveryLabel.Name = "totalRecoveryLabel";
+            this.totalRecoveryLabel.Size = new System.Drawing.Size(140, 20);
+            this.totalRecoveryLabel.TabIndex = 3;
+            this.totalRecoveryLabel.Text = "";
+            this.totalRecoveryLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // hintLabel
+            // mergeTemperatureCCaption
             // 
-            this.hintLabel.Location = new System.Drawing.Point(3, 60);
-            this.hintLabel.Name = "hintLabel";
-            this.hintLabel.Size = new System.Drawing.Size(150, 20);
-            this.hintLabel.TabIndex = 4;
-            this.hintLabel.Text = "Merge Temperature (°C):";
-            this.hintLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.mergeTemperatureCCaption.Location = new System.Drawing.Point(3, 60);
+            this.mergeTemperatureCCaption.Name = "mergeTemperatureCCaption";
+            this.mergeTemperatureCCaption.Size = new System.Drawing.Size(150, 20);
+            this.mergeTemperatureCCaption.TabIndex = 4;
+            this.mergeTemperatureCCaption.Text = "Merge Temperature (°C):";
+            this.mergeTemperatureCCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // indexLabel
+            // mergeTemperatureCLabel
             // 
-            this.indexLabel.BackColor = System.Drawing.Color.White;
-            this.indexLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.indexLabel.Location = new System.Drawing.Point(157, 60);
-            this.indexLabel.Name = "indexLabel";
-            this.indexLabel.Size = new System.Drawing.Size(140, 20);
-            this.indexLabel.TabIndex = 5;
-            this.indexLabel.Text = "";
-            this.indexLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.mergeTemperatureCLabel.BackColor = System.Drawing.Color.White;
+            this.mergeTemperatureCLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.mergeTemperatureCLabel.Location = new System.Drawing.Point(157, 60);
+            this.mergeTemperatureCLabel.Name = "mergeTemperatureCLabel";
+            this.mergeTemperatureCLabel.Size = new System.Drawing.Size(140, 20);
+            this.mergeTemperatureCLabel.TabIndex = 5;
+            this.mergeTemperatureCLabel.Text = "";
+            this.mergeTemperatureCLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // boxTitleLabel
+            // evenedPointsLabel
             // 
-            this.boxTitleLabel.Location = new System.Drawing.Point(3, 118);
-            this.boxTitleLabel.Name = "boxTitleLabel";
-            this.boxTitleLabel.Size = new System.Drawing.Size(200, 20);
-            this.boxTitleLabel.TabIndex = 6;
-            this.boxTitleLabel.Text = "Evened Results";
-            this.boxTitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.evenedPointsLabel.Location = new System.Drawing.Point(3, 118);
+            this.evenedPointsLabel.Name = "evenedPointsLabel";
+            this.evenedPointsLabel.Size = new System.Drawing.Size(200, 20);
+            this.evenedPointsLabel.TabIndex = 6;
+            this.evenedPointsLabel.Text = "Evened Results";
+            this.evenedPointsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // groupExportButton
+            // evenedPointsCopyButton
             // 
-            this.groupExportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupExportButton.BackColor = System.Drawing.Color.LightYellow;
-            this.groupExportButton.Location = new System.Drawing.Point(226, 115);
-            this.groupExportButton.Name = "groupExportButton";
-            this.groupExportButton.Size = new System.Drawing.Size(80, 26);
-            this.groupExportButton.TabIndex = 7;
-            this.groupExportButton.Text = "Copy";
-            this.groupExportButton.UseVisualStyleBackColor = false;
-            this.groupExportButton.Click += new System.EventHandler(this.OnQuaternaryGridLoad);
+            this.evenedPointsCopyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.evenedPointsCopyButton.BackColor = System.Drawing.Color.LightYellow;
+            this.evenedPointsCopyButton.Location = new System.Drawing.Point(226, 115);
+            this.evenedPointsCopyButton.Name = "evenedPointsCopyButton";
+            this.evenedPointsCopyButton.Size = new System.Drawing.Size(80, 26);
+            this.evenedPointsCopyButton.TabIndex = 7;
+            this.evenedPointsCopyButton.Text = "Copy";
+            this.evenedPointsCopyButton.UseVisualStyleBackColor = false;
+            this.evenedPointsCopyButton.Click += new System.EventHandler(this.OnEvenedPointsCopyClick);
             // 
-            // boxGrid
+            // evenedPointsGrid
             // 
-            this.boxGrid.AllowUserToAddRows = false;
-            this.boxGrid.AllowUserToDeleteRows = false;
-            this.boxGrid.AllowUserToResizeRows = false;
-            this.boxGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.evenedPointsGrid.AllowUserToAddRows = false;
+            this.evenedPointsGrid.AllowUserToDeleteRows = false;
+            this.evenedPointsGrid.AllowUserToResizeRows = false;
+            this.evenedPointsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.boxGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.boxGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.boxGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.boxGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.sortRtColumn,
-            this.sortRiColumn,
-            this.sortMassColumn});
-            this.boxGrid.Location = new System.Drawing.Point(3, 146);
-            this.boxGrid.Name = "boxGrid";
-            this.boxGrid.ReadOnly = true;
-            this.boxGrid.Size = new System.Drawing.Size(303, 595);
-            this.boxGrid.TabIndex = 8;
+            this.evenedPointsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.evenedPointsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.evenedPointsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.evenedPointsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.evenedPointsWeightColumn,
+            this.evenedPointsDegCColumn,
+            this.evenedPointsDegFColumn});
+            this.evenedPointsGrid.Location = new System.Drawing.Point(3, 146);
+            this.evenedPointsGrid.Name = "evenedPointsGrid";
+            this.evenedPointsGrid.ReadOnly = true;
+            this.evenedPointsGrid.Size = new System.Drawing.Size(303, 595);
+            this.evenedPointsGrid.TabIndex = 8;
             // 
-            // sortRtColumn
+            // evenedPointsWeightColumn
             // 
-            this.sortRtColumn.FillWeight = 100F;
-            this.sortRtColumn.HeaderText = "Wt% Off";
-            this.sortRtColumn.Name = "sortRtColumn";
-            this.sortRtColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.evenedPointsWeightColumn.FillWeight = 100F;
+            this.evenedPointsWeightColumn.HeaderText = "Wt% Off";
+            this.evenedPointsWeightColumn.Name = "evenedPointsWeightColumn";
+            this.evenedPointsWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortRiColumn
+            // evenedPointsDegCColumn
             // 
-            this.sortRiColumn.FillWeight = 100F;
-            this.sortRiColumn.HeaderText = "Temp. (°C)";
-            this.sortRiColumn.Name = "sortRiColumn";
-            this.sortRiColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.evenedPointsDegCColumn.FillWeight = 100F;
+            this.evenedPointsDegCColumn.HeaderText = "Temp. (°C)";
+            this.evenedPointsDegCColumn.Name = "evenedPointsDegCColumn";
+            this.evenedPointsDegCColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortMassColumn
+            // evenedPointsDegFColumn
             // 
-            this.sortMassColumn.FillWeight = 100F;
-            this.sortMassColumn.HeaderText = "Temp. (°F)";
-            this.sortMassColumn.Name = "sortMassColumn";
-            this.sortMassColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.evenedPointsDegFColumn.FillWeight = 100F;
+            this.evenedPointsDegFColumn.HeaderText = "Temp. (°F)";
+            this.evenedPointsDegFColumn.Name = "evenedPointsDegFColumn";
+            this.evenedPointsDegFColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // helpTab
+            // cutPointsTab
             // 
-            this.helpTab.BackColor = System.Drawing.Color.LightYellow;
-            this.helpTab.Controls.Add(this.helpSplitter);
-            this.helpTab.Location = new System.Drawing.Point(4, 22);
-            this.helpTab.Name = "pgeCutPoints";
-            this.helpTab.Padding = new System.Windows.Forms.Padding(3);
-            this.helpTab.Size = new System.Drawing.Size(628, 750);
-            this.helpTab.TabIndex = 3;
-            this.helpTab.Text = "Cut Points";
+            this.cutPointsTab.BackColor = System.Drawing.Color.LightYellow;
+            this.cutPointsTab.Controls.Add(this.cutPointsSplitter);
+            this.cutPointsTab.Location = new System.Drawing.Point(4, 22);
+            this.cutPointsTab.Name = "pgeCutPoints";
+            this.cutPointsTab.Padding = new System.Windows.Forms.Padding(3);
+            this.cutPointsTab.Size = new System.Drawing.Size(628, 750);
+            this.cutPointsTab.TabIndex = 3;
+            this.cutPointsTab.Text = "Cut Points";
             // 
-            // helpSplitter
+            // cutPointsSplitter
             // 
-            this.helpSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.helpSplitter.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.helpSplitter.Location = new System.Drawing.Point(3, 3);
-            this.helpSplitter.Name = "helpSplitter";
-            this.helpSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.cutPointsSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cutPointsSplitter.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.cutPointsSplitter.Location = new System.Drawing.Point(3, 3);
+            this.cutPointsSplitter.Name = "cutPointsSplitter";
+            this.cutPointsSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // 
-            // helpSplitter.Panel1
+            // cutPointsSplitter.Panel1
             // 
-            this.helpSplitter.Panel1.Controls.Add(this.statusTextLabel);
-            this.helpSplitter.Panel1.Controls.Add(this.filterGroupBox);
-            this.helpSplitter.Panel1.Controls.Add(this.searchLabel);
-            this.helpSplitter.Panel1.Controls.Add(this.searchTextBox);
-            this.helpSplitter.Panel1.Controls.Add(this.searchButton);
-            this.helpSplitter.Panel1.Controls.Add(this.addButton);
-            this.helpSplitter.Panel1.Controls.Add(this.deleteButton);
-            this.helpSplitter.Panel1.Controls.Add(this.helpButtonOne);
-            this.helpSplitter.Panel1.Controls.Add(this.applyButton);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.cutPointsHintLabel);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.generateGroupBox);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.unitsCaption);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.unitsTextBox);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.carbonNumberButton);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.importButton);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.exportButton);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.reloadDefaultButton);
+            this.cutPointsSplitter.Panel1.Controls.Add(this.saveDefaultButton);
             // 
-            // helpSplitter.Panel2
+            // cutPointsSplitter.Panel2
             // 
-            this.helpSplitter.Panel2.Controls.Add(this.addRowButton);
-            this.helpSplitter.Panel2.Controls.Add(this.moveDownButton);
-            this.helpSplitter.Panel2.Controls.Add(this.moveDownButton2);
-            this.helpSplitter.Panel2.Controls.Add(this.applyFilterButton);
-            this.helpSplitter.Panel2.Controls.Add(this.clearButton);
-            this.helpSplitter.Panel2.Controls.Add(this.helpButtonTwo);
-            this.helpSplitter.Panel2.Controls.Add(this.filterGrid);
-            this.helpSplitter.Size = new System.Drawing.Size(622, 744);
-            this.helpSplitter.SplitterDistance = 224;
-            this.helpSplitter.TabIndex = 0;
+            this.cutPointsSplitter.Panel2.Controls.Add(this.addRowButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.insertAboveButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.insertBelowButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.deleteRowsButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.clearAllButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.recalculateButton);
+            this.cutPointsSplitter.Panel2.Controls.Add(this.cutPointsGrid);
+            this.cutPointsSplitter.Size = new System.Drawing.Size(622, 744);
+            this.cutPointsSplitter.SplitterDistance = 224;
+            this.cutPointsSplitter.TabIndex = 0;
             // 
-            // statusTextLabel
+            // cutPointsHintLabel
             // 
-            this.statusTextLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.cutPointsHintLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.statusTextLabel.Location = new System.Drawing.Point(6, 6);
-            this.statusTextLabel.Name = "statusTextLabel";
-            this.statusTextLabel.Size = new System.Drawing.Size(610, 60);
-            this.statusTextLabel.TabIndex = 0;
-            this.statusTextLabel.Text = "";
-            this.statusTextLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cutPointsHintLabel.Location = new System.Drawing.Point(6, 6);
+            this.cutPointsHintLabel.Name = "cutPointsHintLabel";
+            this.cutPointsHintLabel.Size = new System.Drawing.Size(610, 60);
+            this.cutPointsHintLabel.TabIndex = 0;
+            this.cutPointsHintLabel.Text = "";
+            this.cutPointsHintLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
-            // filterGroupBox
+            // generateGroupBox
             // 
-            this.filterGroupBox.Controls.Add(this.unitLabel);
-            this.filterGroupBox.Controls.Add(this.startTextBox);
-            this.filterGroupBox.Controls.Add(this.valueLabel);
-            this.filterGroupBox.Controls.Add(this.endTextBox);
-            this.filterGroupBox.Controls.Add(this.nameLabel);
-            this.filterGroupBox.Controls.Add(this.nameTextBox);
-            this.filterGroupBox.Controls.Add(this.editButton);
-            this.filterGroupBox.Location = new System.Drawing.Point(6, 72);
-            this.filterGroupBox.Name = "filterGroupBox";
-            this.filterGroupBox.Size = new System.Drawing.Size(300, 146);
-            this.filterGroupBox.TabIndex = 1;
-            this.filterGroupBox.TabStop = false;
-            this.filterGroupBox.Text = "Generate Cut Points";
+            this.generateGroupBox.Controls.Add(this.startLabel);
+            this.generateGroupBox.Controls.Add(this.startTextBox);
+            this.generateGroupBox.Controls.Add(this.endLabel);
+            this.generateGroupBox.Controls.Add(this.endTextBox);
+            this.generateGroupBox.Controls.Add(this.stepLabel);
+            this.generateGroupBox.Controls.Add(this.stepTextBox);
+            this.generateGroupBox.Controls.Add(this.generateButton);
+            this.generateGroupBox.Location = new System.Drawing.Point(6, 72);
+            this.generateGroupBox.Name = "generateGroupBox";
+            this.generateGroupBox.Size = new System.Drawing.Size(300, 146);
+            this.generateGroupBox.TabIndex = 1;
+            this.generateGroupBox.TabStop = false;
+            this.generateGroupBox.Text = "Generate Cut Points";
             // 
-            // unitLabel
+            // startLabel
             // 
-            this.unitLabel.Location = new System.Drawing.Point(10, 26);
-            this.unitLabel.Name = "unitLabel";
-            this.unitLabel.Size = new System.Drawing.Size(60, 20);
-            this.unitLabel.TabIndex = 0;
-            this.unitLabel.Text = "Start:";
-            this.unitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.startLabel.Location = new System.Drawing.Point(10, 26);
+            this.startLabel.Name = "startLabel";
+            this.startLabel.Size = new System.Drawing.Size(60, 20);
+            this.startLabel.TabIndex = 0;
+            this.startLabel.Text = "Start:";
+            this.startLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // startTextBox
             // 
@@ -1350,16 +1350,16 @@ namespace App
             this.startTextBox.Name = "startTextBox";
             this.startTextBox.Size = new System.Drawing.Size(90, 20);
             this.startTextBox.TabIndex = 1;
-            this.startTextBox.TextChanged += new System.EventHandler(this.OnNameBoxChanged);
+            this.startTextBox.TextChanged += new System.EventHandler(this.OnStartBoxChanged);
             // 
-            // valueLabel
+            // endLabel
             // 
-            this.valueLabel.Location = new System.Drawing.Point(10, 56);
-            this.valueLabel.Name = "valueLabel";
-            this.valueLabel.Size = new System.Drawing.Size(60, 20);
-            this.valueLabel.TabIndex = 2;
-            this.valueLabel.Text = "End:";
-            this.valueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.endLabel.Location = new System.Drawing.Point(10, 56);
+            this.endLabel.Name = "endLabel";
+            this.endLabel.Size = new System.Drawing.Size(60, 20);
+            this.endLabel.TabIndex = 2;
+            this.endLabel.Text = "End:";
+            this.endLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // endTextBox
             // 
@@ -1367,107 +1367,107 @@ namespace App
             this.endTextBox.Name = "endTextBox";
             this.endTextBox.Size = new System.Drawing.Size(90, 20);
             this.endTextBox.TabIndex = 3;
-            this.endTextBox.TextChanged += new System.EventHandler(this.OnStartTempBoxChanged);
+            this.endTextBox.TextChanged += new System.EventHandler(this.OnEndBoxChanged);
             // 
-            // nameLabel
+            // stepLabel
             // 
-            this.nameLabel.Location = new System.Drawing.Point(10, 86);
-            this.nameLabel.Name = "nameLabel";
-            this.nameLabel.Size = new System.Drawing.Size(60, 20);
-            this.nameLabel.TabIndex = 4;
-            this.nameLabel.Text = "Step:";
-            this.nameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.stepLabel.Location = new System.Drawing.Point(10, 86);
+            this.stepLabel.Name = "stepLabel";
+            this.stepLabel.Size = new System.Drawing.Size(60, 20);
+            this.stepLabel.TabIndex = 4;
+            this.stepLabel.Text = "Step:";
+            this.stepLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // nameTextBox
+            // stepTextBox
             // 
-            this.nameTextBox.Location = new System.Drawing.Point(76, 86);
-            this.nameTextBox.Name = "nameTextBox";
-            this.nameTextBox.Size = new System.Drawing.Size(90, 20);
-            this.nameTextBox.TabIndex = 5;
-            this.nameTextBox.TextChanged += new System.EventHandler(this.OnEndTempBoxChanged);
+            this.stepTextBox.Location = new System.Drawing.Point(76, 86);
+            this.stepTextBox.Name = "stepTextBox";
+            this.stepTextBox.Size = new System.Drawing.Size(90, 20);
+            this.stepTextBox.TabIndex = 5;
+            this.stepTextBox.TextChanged += new System.EventHandler(this.OnStepBoxChanged);
             // 
-            // editButton
+            // generateButton
             // 
-            this.editButton.BackColor = System.Drawing.Color.LightYellow;
-            this.editButton.Location = new System.Drawing.Point(180, 83);
-            this.editButton.Name = "editButton";
-            this.editButton.Size = new System.Drawing.Size(110, 26);
-            this.editButton.TabIndex = 6;
-            this.editButton.Text = "Generate";
-            this.editButton.UseVisualStyleBackColor = false;
-            this.editButton.Click += new System.EventHandler(this.OnSaveClick);
+            this.generateButton.BackColor = System.Drawing.Color.LightYellow;
+            this.generateButton.Location = new System.Drawing.Point(180, 83);
+            this.generateButton.Name = "generateButton";
+            this.generateButton.Size = new System.Drawing.Size(110, 26);
+            this.generateButton.TabIndex = 6;
+            this.generateButton.Text = "Generate";
+            this.generateButton.UseVisualStyleBackColor = false;
+            this.generateButton.Click += new System.EventHandler(this.OnGenerateClick);
             // 
-            // searchLabel
+            // unitsCaption
             // 
-            this.searchLabel.Location = new System.Drawing.Point(316, 78);
-            this.searchLabel.Name = "searchLabel";
-            this.searchLabel.Size = new System.Drawing.Size(80, 20);
-            this.searchLabel.TabIndex = 2;
-            this.searchLabel.Text = "Units:";
-            this.searchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.unitsCaption.Location = new System.Drawing.Point(316, 78);
+            this.unitsCaption.Name = "unitsCaption";
+            this.unitsCaption.Size = new System.Drawing.Size(80, 20);
+            this.unitsCaption.TabIndex = 2;
+            this.unitsCaption.Text = "Units:";
+            this.unitsCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // searchTextBox
+            // unitsTextBox
             // 
-            this.searchTextBox.Location = new System.Drawing.Point(400, 78);
-            this.searchTextBox.Name = "searchTextBox";
-            this.searchTextBox.ReadOnly = true;
-            this.searchTextBox.Size = new System.Drawing.Size(80, 20);
-            this.searchTextBox.TabIndex = 3;
+            this.unitsTextBox.Location = new System.Drawing.Point(400, 78);
+            this.unitsTextBox.Name = "unitsTextBox";
+            this.unitsTextBox.ReadOnly = true;
+            this.unitsTextBox.Size = new System.Drawing.Size(80, 20);
+            this.unitsTextBox.TabIndex = 3;
             // 
-            // searchButton
+            // carbonNumberButton
             // 
-            this.searchButton.BackColor = System.Drawing.Color.LightYellow;
-            this.searchButton.Location = new System.Drawing.Point(316, 110);
-            this.searchButton.Name = "searchButton";
-            this.searchButton.Size = new System.Drawing.Size(300, 26);
-            this.searchButton.TabIndex = 4;
-            this.searchButton.Text = "Load Carbon Number Cut Points...";
-            this.searchButton.UseVisualStyleBackColor = false;
-            this.searchButton.Click += new System.EventHandler(this.OnShowAboutClick);
+            this.carbonNumberButton.BackColor = System.Drawing.Color.LightYellow;
+            this.carbonNumberButton.Location = new System.Drawing.Point(316, 110);
+            this.carbonNumberButton.Name = "carbonNumberButton";
+            this.carbonNumberButton.Size = new System.Drawing.Size(300, 26);
+            this.carbonNumberButton.TabIndex = 4;
+            this.carbonNumberButton.Text = "Load Carbon Number Cut Points...";
+            this.carbonNumberButton.UseVisualStyleBackColor = false;
+            this.carbonNumberButton.Click += new System.EventHandler(this.OnCarbonNumberClick);
             // 
-            // addButton
+            // importButton
             // 
-            this.addButton.BackColor = System.Drawing.Color.LightYellow;
-            this.addButton.Location = new System.Drawing.Point(316, 144);
-            this.addButton.Name = "addButton";
-            this.addButton.Size = new System.Drawing.Size(147, 26);
-            this.addButton.TabIndex = 5;
-            this.addButton.Text = "Import...";
-            this.addButton.UseVisualStyleBackColor = false;
-            this.addButton.Click += new System.EventHandler(this.OnImportClick);
+            this.importButton.BackColor = System.Drawing.Color.LightYellow;
+            this.importButton.Location = new System.Drawing.Point(316, 144);
+            this.importButton.Name = "importButton";
+            this.importButton.Size = new System.Drawing.Size(147, 26);
+            this.importButton.TabIndex = 5;
+            this.importButton.Text = "Import...";
+            this.importButton.UseVisualStyleBackColor = false;
+            this.importButton.Click += new System.EventHandler(this.OnImportClick);
             // 
-            // deleteButton
+            // exportButton
             // 
-            this.deleteButton.BackColor = System.Drawing.Color.LightYellow;
-            this.deleteButton.Location = new System.Drawing.Point(469, 144);
-            this.deleteButton.Name = "deleteButton";
-            this.deleteButton.Size = new System.Drawing.Size(147, 26);
-            this.deleteButton.TabIndex = 6;
-            this.deleteButton.Text = "Export...";
-            this.deleteButton.UseVisualStyleBackColor = false;
-            this.deleteButton.Click += new System.EventHandler(this.OnSaveFileClick);
+            this.exportButton.BackColor = System.Drawing.Color.LightYellow;
+            this.exportButton.Location = new System.Drawing.Point(469, 144);
+            this.exportButton.Name = "exportButton";
+            this.exportButton.Size = new System.Drawing.Size(147, 26);
+            this.exportButton.TabIndex = 6;
+            this.exportButton.Text = "Export...";
+            this.exportButton.UseVisualStyleBackColor = false;
+            this.exportButton.Click += new System.EventHandler(this.OnExportFileClick);
             // 
-            // helpButtonOne
+            // reloadDefaultButton
             // 
-            this.helpButtonOne.BackColor = System.Drawing.Color.LightYellow;
-            this.helpButtonOne.Location = new System.Drawing.Point(316, 178);
-            this.helpButtonOne.Name = "helpButtonOne";
-            this.helpButtonOne.Size = new System.Drawing.Size(147, 26);
-            this.helpButtonOne.TabIndex = 7;
-            this.helpButtonOne.Text = "Reload Default";
-            this.helpButtonOne.UseVisualStyleBackColor = false;
-            this.helpButtonOne.Click += new System.EventHandler(this.OnOpenFileClick);
+            this.reloadDefaultButton.BackColor = System.Drawing.Color.LightYellow;
+            this.reloadDefaultButton.Location = new System.Drawing.Point(316, 178);
+            this.reloadDefaultButton.Name = "reloadDefaultButton";
+            this.reloadDefaultButton.Size = new System.Drawing.Size(147, 26);
+            this.reloadDefaultButton.TabIndex = 7;
+            this.reloadDefaultButton.Text = "Reload Default";
+            this.reloadDefaultButton.UseVisualStyleBackColor = false;
+            this.reloadDefaultButton.Click += new System.EventHandler(this.OnReloadDefaultClick);
             // 
-            // applyButton
+            // saveDefaultButton
             // 
-            this.applyButton.BackColor = System.Drawing.Color.LightYellow;
-            this.applyButton.Location = new System.Drawing.Point(469, 178);
-            this.applyButton.Name = "applyButton";
-            this.applyButton.Size = new System.Drawing.Size(147, 26);
-            this.applyButton.TabIndex = 8;
-            this.applyButton.Text = "Save as Default";
-            this.applyButton.UseVisualStyleBackColor = false;
-            this.applyButton.Click += new System.EventHandler(this.OnExportClick);
+            this.saveDefaultButton.BackColor = System.Drawing.Color.LightYellow;
+            this.saveDefaultButton.Location = new System.Drawing.Point(469, 178);
+            this.saveDefaultButton.Name = "saveDefaultButton";
+            this.saveDefaultButton.Size = new System.Drawing.Size(147, 26);
+            this.saveDefaultButton.TabIndex = 8;
+            this.saveDefaultButton.Text = "Save as Default";
+            this.saveDefaultButton.UseVisualStyleBackColor = false;
+            this.saveDefaultButton.Click += new System.EventHandler(this.OnSaveDefaultClick);
             // 
             // addRowButton
             // 
@@ -1480,115 +1480,115 @@ namespace App
             this.addRowButton.UseVisualStyleBackColor = false;
             this.addRowButton.Click += new System.EventHandler(this.OnAddRowClick);
             // 
-            // moveDownButton
+            // insertAboveButton
             // 
-            this.moveDownButton.BackColor = System.Drawing.Color.LightYellow;
-            this.moveDownButton.Location = new System.Drawing.Point(102, 6);
-            this.moveDownButton.Name = "moveDownButton";
-            this.moveDownButton.Size = new System.Drawing.Size(90, 26);
-            this.moveDownButton.TabIndex = 1;
-            this.moveDownButton.Text = "Insert Above";
-            this.moveDownButton.UseVisualStyleBackColor = false;
-            this.moveDownButton.Click += new System.EventHandler(this.OnInsertRowAboveClick);
+            this.insertAboveButton.BackColor = System.Drawing.Color.LightYellow;
+            this.insertAboveButton.Location = new System.Drawing.Point(102, 6);
+            this.insertAboveButton.Name = "insertAboveButton";
+            this.insertAboveButton.Size = new System.Drawing.Size(90, 26);
+            this.insertAboveButton.TabIndex = 1;
+            this.insertAboveButton.Text = "Insert Above";
+            this.insertAboveButton.UseVisualStyleBackColor = false;
+            this.insertAboveButton.Click += new System.EventHandler(this.OnInsertRowAboveClick);
             // 
-            // moveDownButton2
+            // insertBelowButton
             // 
-            this.moveDownButton2.BackColor = System.Drawing.Color.LightYellow;
-            this.moveDownButton2.Location = new System.Drawing.Point(198, 6);
-            this.moveDownButton2.Name = "moveDownButton2";
-            this.moveDownButton2.Size = new System.Drawing.Size(90, 26);
-            this.moveDownButton2.TabIndex = 2;
-            this.moveDownButton2.Text = "Insert Below";
-            this.moveDownButton2.UseVisualStyleBackColor = false;
-            this.moveDownButton2.Click += new System.EventHandler(this.OnInsertRowBelowClick);
+            this.insertBelowButton.BackColor = System.Drawing.Color.LightYellow;
+            this.insertBelowButton.Location = new System.Drawing.Point(198, 6);
+            this.insertBelowButton.Name = "insertBelowButton";
+            this.insertBelowButton.Size = new System.Drawing.Size(90, 26);
+            this.insertBelowButton.TabIndex = 2;
+            this.insertBelowButton.Text = "Insert Below";
+            this.insertBelowButton.UseVisualStyleBackColor = false;
+            this.insertBelowButton.Click += new System.EventHandler(this.OnInsertRowBelowClick);
             // 
-            // applyFilterButton
+            // deleteRowsButton
             // 
-            this.applyFilterButton.BackColor = System.Drawing.Color.LightYellow;
-            this.applyFilterButton.Location = new System.Drawing.Point(294, 6);
-            this.applyFilterButton.Name = "applyFilterButton";
-            this.applyFilterButton.Size = new System.Drawing.Size(90, 26);
-            this.applyFilterButton.TabIndex = 3;
-            this.applyFilterButton.Text = "Delete Rows";
-            this.applyFilterButton.UseVisualStyleBackColor = false;
-            this.applyFilterButton.Click += new System.EventHandler(this.OnDeleteRowClick);
+            this.deleteRowsButton.BackColor = System.Drawing.Color.LightYellow;
+            this.deleteRowsButton.Location = new System.Drawing.Point(294, 6);
+            this.deleteRowsButton.Name = "deleteRowsButton";
+            this.deleteRowsButton.Size = new System.Drawing.Size(90, 26);
+            this.deleteRowsButton.TabIndex = 3;
+            this.deleteRowsButton.Text = "Delete Rows";
+            this.deleteRowsButton.UseVisualStyleBackColor = false;
+            this.deleteRowsButton.Click += new System.EventHandler(this.OnDeleteRowClick);
             // 
-            // clearButton
+            // clearAllButton
             // 
-            this.clearButton.BackColor = System.Drawing.Color.LightYellow;
-            this.clearButton.Location = new System.Drawing.Point(390, 6);
-            this.clearButton.Name = "clearButton";
-            this.clearButton.Size = new System.Drawing.Size(90, 26);
-            this.clearButton.TabIndex = 4;
-            this.clearButton.Text = "Clear All";
-            this.clearButton.UseVisualStyleBackColor = false;
-            this.clearButton.Click += new System.EventHandler(this.OnClearGridClick);
+            this.clearAllButton.BackColor = System.Drawing.Color.LightYellow;
+            this.clearAllButton.Location = new System.Drawing.Point(390, 6);
+            this.clearAllButton.Name = "clearAllButton";
+            this.clearAllButton.Size = new System.Drawing.Size(90, 26);
+            this.clearAllButton.TabIndex = 4;
+            this.clearAllButton.Text = "Clear All";
+            this.clearAllButton.UseVisualStyleBackColor = false;
+            this.clearAllButton.Click += new System.EventHandler(this.OnClearGridClick);
             // 
-            // helpButtonTwo
+            // recalculateButton
             // 
-            this.helpButtonTwo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.helpButtonTwo.BackColor = System.Drawing.Color.LightYellow;
-            this.helpButtonTwo.Location = new System.Drawing.Point(526, 6);
-            this.helpButtonTwo.Name = "helpButtonTwo";
-            this.helpButtonTwo.Size = new System.Drawing.Size(90, 26);
-            this.helpButtonTwo.TabIndex = 5;
-            this.helpButtonTwo.Text = "Recalculate";
-            this.helpButtonTwo.UseVisualStyleBackColor = false;
-            this.helpButtonTwo.Click += new System.EventHandler(this.OnRefreshClick);
+            this.recalculateButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.recalculateButton.BackColor = System.Drawing.Color.LightYellow;
+            this.recalculateButton.Location = new System.Drawing.Point(526, 6);
+            this.recalculateButton.Name = "recalculateButton";
+            this.recalculateButton.Size = new System.Drawing.Size(90, 26);
+            this.recalculateButton.TabIndex = 5;
+            this.recalculateButton.Text = "Recalculate";
+            this.recalculateButton.UseVisualStyleBackColor = false;
+            this.recalculateButton.Click += new System.EventHandler(this.OnRecalculateClick);
             // 
-            // filterGrid
+            // cutPointsGrid
             // 
-            this.filterGrid.AllowUserToAddRows = false;
-            this.filterGrid.AllowUserToDeleteRows = false;
-            this.filterGrid.AllowUserToResizeRows = false;
-            this.filterGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.cutPointsGrid.AllowUserToAddRows = false;
+            this.cutPointsGrid.AllowUserToDeleteRows = false;
+            this.cutPointsGrid.AllowUserToResizeRows = false;
+            this.cutPointsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.filterGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.filterGrid.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.filterGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.filterGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.sortCumColumn,
-            this.sortBpcColumn,
-            this.sortBpfColumn,
-            this.sortSecondColumn});
-            this.filterGrid.Location = new System.Drawing.Point(6, 38);
-            this.filterGrid.Name = "filterGrid";
-            this.filterGrid.Size = new System.Drawing.Size(610, 472);
-            this.filterGrid.TabIndex = 6;
-            this.filterGrid.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.OnCellEditStateChanged);
-            this.filterGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnCellEndEdit);
-            this.filterGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnCellValidating);
-            this.filterGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnEditingControlShowing);
+            this.cutPointsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.cutPointsGrid.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.cutPointsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.cutPointsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cutNameColumn,
+            this.cutStartColumn,
+            this.cutEndColumn,
+            this.cutWeightColumn});
+            this.cutPointsGrid.Location = new System.Drawing.Point(6, 38);
+            this.cutPointsGrid.Name = "cutPointsGrid";
+            this.cutPointsGrid.Size = new System.Drawing.Size(610, 472);
+            this.cutPointsGrid.TabIndex = 6;
+            this.cutPointsGrid.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.OnCellEditStateChanged);
+            this.cutPointsGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnCellEndEdit);
+            this.cutPointsGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnCellValidating);
+            this.cutPointsGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnEditingControlShowing);
             // 
-            // sortCumColumn
+            // cutNameColumn
             // 
-            this.sortCumColumn.FillWeight = 160F;
-            this.sortCumColumn.HeaderText = "Name";
-            this.sortCumColumn.Name = "sortCumColumn";
-            this.sortCumColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cutNameColumn.FillWeight = 160F;
+            this.cutNameColumn.HeaderText = "Name";
+            this.cutNameColumn.Name = "cutNameColumn";
+            this.cutNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortBpcColumn
+            // cutStartColumn
             // 
-            this.sortBpcColumn.FillWeight = 100F;
-            this.sortBpcColumn.HeaderText = "Start Temp.";
-            this.sortBpcColumn.Name = "sortBpcColumn";
-            this.sortBpcColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cutStartColumn.FillWeight = 100F;
+            this.cutStartColumn.HeaderText = "Start Temp.";
+            this.cutStartColumn.Name = "cutStartColumn";
+            this.cutStartColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortBpfColumn
+            // cutEndColumn
             // 
-            this.sortBpfColumn.FillWeight = 100F;
-            this.sortBpfColumn.HeaderText = "End Temp.";
-            this.sortBpfColumn.Name = "sortBpfColumn";
-            this.sortBpfColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cutEndColumn.FillWeight = 100F;
+            this.cutEndColumn.HeaderText = "End Temp.";
+            this.cutEndColumn.Name = "cutEndColumn";
+            this.cutEndColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // sortSecondColumn
+            // cutWeightColumn
             // 
-            this.sortSecondColumn.FillWeight = 100F;
-            this.sortSecondColumn.HeaderText = "Wt%";
-            this.sortSecondColumn.Name = "sortSecondColumn";
-            this.sortSecondColumn.ReadOnly = true;
-            this.sortSecondColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cutWeightColumn.FillWeight = 100F;
+            this.cutWeightColumn.HeaderText = "Wt%";
+            this.cutWeightColumn.Name = "cutWeightColumn";
+            this.cutWeightColumn.ReadOnly = true;
+            this.cutWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // errorProvider
             // 
@@ -1608,11 +1608,11 @@ namespace App
             this.Name = "MainForm3";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DragonII Merge";
-            this.toolTip.SetToolTip(this.reportButton, "Copy the DHA components to the clipboard");
-            this.toolTip.SetToolTip(this.groupSaveButton, "Copy the DHA distillation to the clipboard");
-            this.toolTip.SetToolTip(this.boxRefreshButton, "Copy the SimDis distillation to the clipboard");
-            this.toolTip.SetToolTip(this.boxCopyButton, "Copy the merged results to the clipboard");
-            this.toolTip.SetToolTip(this.groupExportButton, "Copy the evened results to the clipboard");
+            this.toolTip.SetToolTip(this.dhaComponentsCopyButton, "Copy the DHA components to the clipboard");
+            this.toolTip.SetToolTip(this.dhaPointsCopyButton, "Copy the DHA distillation to the clipboard");
+            this.toolTip.SetToolTip(this.simdisPointsCopyButton, "Copy the SimDis distillation to the clipboard");
+            this.toolTip.SetToolTip(this.mergedPointsCopyButton, "Copy the merged results to the clipboard");
+            this.toolTip.SetToolTip(this.evenedPointsCopyButton, "Copy the evened results to the clipboard");
             this.toolTip.SetToolTip(this.scrollBar, "Chart spacing");
             this.Load += new System.EventHandler(this.HandleFormLoad);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDownShortcut);
@@ -1626,35 +1626,35 @@ namespace App
             this.rightPanel.ResumeLayout(false);
             this.chartPanel.ResumeLayout(false);
             this.resultsTabs.ResumeLayout(false);
-            this.summaryTab.ResumeLayout(false);
-            this.contentSplitter.Panel1.ResumeLayout(false);
-            this.contentSplitter.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.contentSplitter)).EndInit();
-            this.contentSplitter.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.resultsGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.detailsGrid)).EndInit();
-            this.detailTab.ResumeLayout(false);
-            this.boxSplitter.Panel1.ResumeLayout(false);
-            this.boxSplitter.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.boxSplitter)).EndInit();
-            this.boxSplitter.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sortGrid)).EndInit();
-            this.gridTab.ResumeLayout(false);
-            this.boxDetailSplitter.Panel1.ResumeLayout(false);
-            this.boxDetailSplitter.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.boxDetailSplitter)).EndInit();
-            this.boxDetailSplitter.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.groupGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.boxGrid)).EndInit();
-            this.helpTab.ResumeLayout(false);
-            this.helpSplitter.Panel1.ResumeLayout(false);
-            this.helpSplitter.Panel1.PerformLayout();
-            this.helpSplitter.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.helpSplitter)).EndInit();
-            this.helpSplitter.ResumeLayout(false);
-            this.filterGroupBox.ResumeLayout(false);
-            this.filterGroupBox.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.filterGrid)).EndInit();
+            this.dhaTab.ResumeLayout(false);
+            this.dhaSplitter.Panel1.ResumeLayout(false);
+            this.dhaSplitter.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dhaSplitter)).EndInit();
+            this.dhaSplitter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dhaComponentsGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dhaPointsGrid)).EndInit();
+            this.simdisTab.ResumeLayout(false);
+            this.simdisSplitter.Panel1.ResumeLayout(false);
+            this.simdisSplitter.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.simdisSplitter)).EndInit();
+            this.simdisSplitter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.simdisPointsGrid)).EndInit();
+            this.mergedTab.ResumeLayout(false);
+            this.mergedSplitter.Panel1.ResumeLayout(false);
+            this.mergedSplitter.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mergedSplitter)).EndInit();
+            this.mergedSplitter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mergedPointsGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.evenedPointsGrid)).EndInit();
+            this.cutPointsTab.ResumeLayout(false);
+            this.cutPointsSplitter.Panel1.ResumeLayout(false);
+            this.cutPointsSplitter.Panel1.PerformLayout();
+            this.cutPointsSplitter.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cutPointsSplitter)).EndInit();
+            this.cutPointsSplitter.ResumeLayout(false);
+            this.generateGroupBox.ResumeLayout(false);
+            this.generateGroupBox.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cutPointsGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

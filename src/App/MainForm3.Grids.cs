@@ -12,110 +12,110 @@ namespace App
         /// <summary>
         /// Will do style for the results grid
         /// </summary>
-        public void ApplyPrimaryGridLayout()
+        public void ApplyDhaComponentsGridLayout()
         {
-            DataGridView GridView = resultsGrid;
-            if (GridView.Rows.Count == global::App.ResourceData.ReadInt32(948))
+            DataGridView grid = dhaComponentsGrid;
+            if (grid.Rows.Count == global::App.ResourceData.ReadInt32(948))
             {
             }
             else
             {
-                GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(952);
-                GridView.Font = ApplicationHelpers.MediumFont;
-                GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(956) != 0);
-                GridView.Columns[global::App.ResourceData.ReadInt32(960)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCutPointText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(964)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankGridText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(968)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSampleText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(972)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankReportText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(976)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankExportText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(980)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankImportText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(984)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(988)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(992)].Frozen = (global::App.ResourceData.ReadInt32(996) != 0);
-                IEnumerator enumerator = GridView.Columns.GetEnumerator();
+                grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(952);
+                grid.Font = ApplicationHelpers.MediumFont;
+                grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(956) != 0);
+                grid.Columns[global::App.ResourceData.ReadInt32(960)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCutPointText();
+                grid.Columns[global::App.ResourceData.ReadInt32(964)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankGridText();
+                grid.Columns[global::App.ResourceData.ReadInt32(968)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSampleText();
+                grid.Columns[global::App.ResourceData.ReadInt32(972)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankReportText();
+                grid.Columns[global::App.ResourceData.ReadInt32(976)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankExportText();
+                grid.Columns[global::App.ResourceData.ReadInt32(980)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankImportText();
+                grid.Columns[global::App.ResourceData.ReadInt32(984)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(988)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(992)].Frozen = (global::App.ResourceData.ReadInt32(996) != 0);
+                IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataGridViewColumn DataGridViewColumn = (DataGridViewColumn)enumerator.Current;
-                        DataGridViewColumn.HeaderCell.Style.Alignment = (DataGridViewContentAlignment) global::App.ResourceData.ReadInt32(1000);
+                        DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
+                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment) global::App.ResourceData.ReadInt32(1000);
                     }
                 }
                 finally
                 {
-                    IDisposable IDisposable = enumerator as IDisposable;
-                    if (IDisposable != null)
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
                     {
-                        IDisposable.Dispose();
+                        disposable.Dispose();
                     }
                 }
 
-                GridView.MultiSelect = (global::App.ResourceData.ReadInt32(1004) != 0);
+                grid.MultiSelect = (global::App.ResourceData.ReadInt32(1004) != 0);
             }
         }
 
-        private void OnPrimaryGridLoad(object s, EventArgs t)
+        private void OnDhaPointsCopyClick(object sender, EventArgs e)
         {
-            ApplicationHelpers.CopyGridToClipboard(detailsGrid);
+            ApplicationHelpers.CopyGridToClipboard(dhaPointsGrid);
         }
 
         #region region
-        public void ShowPrimaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void ShowDhaPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = detailsGrid;
+            DataGridView grid = dhaPointsGrid;
             grid.Rows.Clear();
-            if (RawDataTable == null)
+            if (points == null)
             {
             }
             else
             {
-                if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1008))
+                if (points.Count == global::App.ResourceData.ReadInt32(1008))
                     return;
-                AddPrimaryRows(RawDataTable);
-                ApplyPrimaryGridFormat();
+                AddDhaPoints(points);
+                ApplyDhaPointsGridFormat();
             }
         }
 
-        public void AddPrimaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void AddDhaPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = detailsGrid;
-            if (RawDataTable == null)
+            DataGridView grid = dhaPointsGrid;
+            if (points == null)
             {
                 return;
             }
 
-            if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1012))
+            if (points.Count == global::App.ResourceData.ReadInt32(1012))
             {
                 return;
             }
 
-            List<global::App.DistillationPoint>.Enumerator enumerator = RawDataTable.GetEnumerator();
+            List<global::App.DistillationPoint>.Enumerator enumerator = points.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    global::App.DistillationPoint CurrentDataPoint = enumerator.Current;
+                    global::App.DistillationPoint point = enumerator.Current;
                     // Skip rows with NoValue
 
-                    if (double.IsNaN(CurrentDataPoint.WeightPercentOff))
+                    if (double.IsNaN(point.WeightPercentOff))
                     {
                         continue;
                     }
 
-                    if (double.IsNaN(CurrentDataPoint.DegC))
+                    if (double.IsNaN(point.DegC))
                         continue;
 
-                    if (double.IsNaN(CurrentDataPoint.DegF))
+                    if (double.IsNaN(point.DegF))
                         continue;
 
 
-                    int RowIndex = grid.Rows.Add();
+                    grid.Rows.Add();
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1016)].Cells[global::App.ResourceData.ReadInt32(1020)].Value =
-                        CurrentDataPoint.WeightPercentOff;
+                        point.WeightPercentOff;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1024)].Cells[global::App.ResourceData.ReadInt32(1028)].Value =
-                        CurrentDataPoint.DegC;
+                        point.DegC;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1032)].Cells[global::App.ResourceData.ReadInt32(1036)].Value =
-                        CurrentDataPoint.DegF;
+                        point.DegF;
                 }
             }
             finally
@@ -125,104 +125,104 @@ namespace App
         }
 
 
-        public void ApplyPrimaryGridFormat()
+        public void ApplyDhaPointsGridFormat()
         {
-            DataGridView GridView = this.detailsGrid;
-            if (GridView.Rows.Count == global::App.ResourceData.ReadInt32(1040))
+            DataGridView grid = this.dhaPointsGrid;
+            if (grid.Rows.Count == global::App.ResourceData.ReadInt32(1040))
             return;
             {
-                GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1044);
-                GridView.Font = ApplicationHelpers.MediumFont;
-                GridView.RowHeadersVisible = global::App.ResourceData.ReadInt32(1048) != 0;
-                GridView.Columns[global::App.ResourceData.ReadInt32(1052)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromWCutPoint();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1056)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankHeaderText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1060)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankFooterText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1064)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1068)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
-                IEnumerator enumerator = GridView.Columns.GetEnumerator();
+                grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1044);
+                grid.Font = ApplicationHelpers.MediumFont;
+                grid.RowHeadersVisible = global::App.ResourceData.ReadInt32(1048) != 0;
+                grid.Columns[global::App.ResourceData.ReadInt32(1052)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromWCutPoint();
+                grid.Columns[global::App.ResourceData.ReadInt32(1056)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankHeaderText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1060)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankFooterText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1064)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1068)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataGridViewColumn DataGridViewColumn = (DataGridViewColumn)enumerator.Current;
-                        DataGridViewColumn.HeaderCell.Style.Alignment =
+                        DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
+                        column.HeaderCell.Style.Alignment =
                             (DataGridViewContentAlignment) global::App.ResourceData.ReadInt32(1072);
                     }
                 }
                 finally
                 {
-                    IDisposable IDisposable = enumerator as IDisposable;
-                    if (IDisposable != null)
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
                     {
-                        IDisposable.Dispose();
+                        disposable.Dispose();
                     }
                 }
 
-                GridView.MultiSelect = (global::App.ResourceData.ReadInt32(1076) != 0);
+                grid.MultiSelect = (global::App.ResourceData.ReadInt32(1076) != 0);
             }
         }
 
-        private void OnSecondaryGridLoad(object s, EventArgs t)
+        private void OnSimdisPointsCopyClick(object sender, EventArgs e)
         {
-            ApplicationHelpers.CopyGridToClipboard(sortGrid);
+            ApplicationHelpers.CopyGridToClipboard(simdisPointsGrid);
         }
 
-        public void ShowSecondaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void ShowSimdisPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = sortGrid;
+            DataGridView grid = simdisPointsGrid;
             grid.Rows.Clear();
-            if (RawDataTable == null)
+            if (points == null)
             {
             }
             else
             {
-                if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1080))
+                if (points.Count == global::App.ResourceData.ReadInt32(1080))
                     return;
-                AddSecondaryRows(RawDataTable);
-                ApplySecondaryGridFormat();
+                AddSimdisPoints(points);
+                ApplySimdisPointsGridFormat();
             }
         }
 
-        public void AddSecondaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void AddSimdisPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = this.sortGrid;
-            if (RawDataTable == null)
+            DataGridView grid = this.simdisPointsGrid;
+            if (points == null)
             {
                 return;
             }
 
-            if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1084))
+            if (points.Count == global::App.ResourceData.ReadInt32(1084))
             {
                 return;
             }
 
-            List<global::App.DistillationPoint>.Enumerator enumerator = RawDataTable.GetEnumerator();
+            List<global::App.DistillationPoint>.Enumerator enumerator = points.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    global::App.DistillationPoint CurrentDataPoint = enumerator.Current;
+                    global::App.DistillationPoint point = enumerator.Current;
                     // Skip rows with NoValue
 
-                    if (double.IsNaN(CurrentDataPoint.WeightPercentOff))
+                    if (double.IsNaN(point.WeightPercentOff))
                     {
                         continue;
                     }
 
-                    if (double.IsNaN(CurrentDataPoint.DegC))
+                    if (double.IsNaN(point.DegC))
                         continue;
 
-                    if (double.IsNaN(CurrentDataPoint.DegF))
+                    if (double.IsNaN(point.DegF))
                         continue;
 
 
                     grid.Rows.Add();
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1088)].Cells[global::App.ResourceData.ReadInt32(1092)].Value =
-                        CurrentDataPoint.WeightPercentOff;
+                        point.WeightPercentOff;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1096)].Cells[global::App.ResourceData.ReadInt32(1100)].Value =
-                        CurrentDataPoint.DegC;
+                        point.DegC;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1104)].Cells[global::App.ResourceData.ReadInt32(1108)].Value =
-                        CurrentDataPoint.DegF;
+                        point.DegF;
                 }
             }
             finally
@@ -231,103 +231,103 @@ namespace App
             }
         }
 
-        public void ApplySecondaryGridFormat()
+        public void ApplySimdisPointsGridFormat()
         {
-            DataGridView GridView = sortGrid;
-            if (GridView.Rows.Count == global::App.ResourceData.ReadInt32(1112))
+            DataGridView grid = simdisPointsGrid;
+            if (grid.Rows.Count == global::App.ResourceData.ReadInt32(1112))
             {
             }
             else
             {
-                GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1116);
-                GridView.Font = ApplicationHelpers.MediumFont;
-                GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1120) != 0);
-                GridView.Columns[global::App.ResourceData.ReadInt32(1124)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromECutPoint();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1128)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankStatusText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1132)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankMessageText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1136)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1140)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
-                IEnumerator enumerator = GridView.Columns.GetEnumerator();
+                grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1116);
+                grid.Font = ApplicationHelpers.MediumFont;
+                grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1120) != 0);
+                grid.Columns[global::App.ResourceData.ReadInt32(1124)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromECutPoint();
+                grid.Columns[global::App.ResourceData.ReadInt32(1128)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankStatusText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1132)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankMessageText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1136)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1140)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataGridViewColumn DataGridViewColumn = (DataGridViewColumn)enumerator.Current;
-                        DataGridViewColumn.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1144);
+                        DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
+                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1144);
                     }
                 }
                 finally
                 {
-                    IDisposable IDisposable = enumerator as IDisposable;
-                    if (IDisposable != null)
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
                     {
-                        IDisposable.Dispose();
+                        disposable.Dispose();
                     }
                 }
 
-                GridView.MultiSelect = (global::App.ResourceData.ReadInt32(1148) != 0);
+                grid.MultiSelect = (global::App.ResourceData.ReadInt32(1148) != 0);
             }
         }
 
-        private void OnTertiaryGridLoad(object s, EventArgs t)
+        private void OnMergedPointsCopyClick(object sender, EventArgs e)
         {
-            ApplicationHelpers.CopyGridToClipboard(groupGrid);
+            ApplicationHelpers.CopyGridToClipboard(mergedPointsGrid);
         }
 
-        public void ShowTertiaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void ShowMergedPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = groupGrid;
+            DataGridView grid = mergedPointsGrid;
             grid.Rows.Clear();
-            if (RawDataTable == null)
+            if (points == null)
                 return;
-            if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1152))
+            if (points.Count == global::App.ResourceData.ReadInt32(1152))
             {
             }
             else
             {
-                AddTertiaryRows(RawDataTable);
-                ApplyTertiaryGridFormat();
+                AddMergedPoints(points);
+                ApplyMergedPointsGridFormat();
             }
         }
 
-        public void AddTertiaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void AddMergedPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = this.groupGrid;
-            if (RawDataTable == null)
+            DataGridView grid = this.mergedPointsGrid;
+            if (points == null)
             {
                 return;
             }
 
-            if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1156))
+            if (points.Count == global::App.ResourceData.ReadInt32(1156))
             {
                 return;
             }
 
-            List<global::App.DistillationPoint>.Enumerator enumerator = RawDataTable.GetEnumerator();
+            List<global::App.DistillationPoint>.Enumerator enumerator = points.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    global::App.DistillationPoint CurrentDataPoint = enumerator.Current;
-                    if (double.IsNaN(CurrentDataPoint.WeightPercentOff))
+                    global::App.DistillationPoint point = enumerator.Current;
+                    if (double.IsNaN(point.WeightPercentOff))
                     {
                         continue;
                     }
 
-                    if (double.IsNaN(CurrentDataPoint.DegC))
+                    if (double.IsNaN(point.DegC))
                         continue;
 
-                    if (double.IsNaN(CurrentDataPoint.DegF))
+                    if (double.IsNaN(point.DegF))
                         continue;
 
 
                     grid.Rows.Add();
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1160)].Cells[global::App.ResourceData.ReadInt32(1164)].Value =
-                        CurrentDataPoint.WeightPercentOff;
+                        point.WeightPercentOff;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1168)].Cells[global::App.ResourceData.ReadInt32(1172)].Value =
-                        CurrentDataPoint.DegC;
+                        point.DegC;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1176)].Cells[global::App.ResourceData.ReadInt32(1180)].Value =
-                        CurrentDataPoint.DegF;
+                        point.DegF;
                 }
             }
             finally
@@ -336,144 +336,143 @@ namespace App
             }
         }
 
-        public void ApplyTertiaryGridFormat()
+        public void ApplyMergedPointsGridFormat()
         {
-            DataGridView GridView = groupGrid;
-            if (GridView.Rows.Count == global::App.ResourceData.ReadInt32(1184))
+            DataGridView grid = mergedPointsGrid;
+            if (grid.Rows.Count == global::App.ResourceData.ReadInt32(1184))
             {
             }
             else
             {
-                GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1188);
-                GridView.Font = ApplicationHelpers.MediumFont;
-                GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1192) != 0);
-                GridView.Columns[global::App.ResourceData.ReadInt32(1196)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromMinimumCutPoint();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1200)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankTooltipText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1204)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCaptionText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1208)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1212)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
-                IEnumerator enumerator = GridView.Columns.GetEnumerator();
+                grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1188);
+                grid.Font = ApplicationHelpers.MediumFont;
+                grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1192) != 0);
+                grid.Columns[global::App.ResourceData.ReadInt32(1196)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromMinimumCutPoint();
+                grid.Columns[global::App.ResourceData.ReadInt32(1200)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankTooltipText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1204)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCaptionText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1208)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1212)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataGridViewColumn DataGridViewColumn = (DataGridViewColumn)enumerator.Current;
-                        DataGridViewColumn.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1216);
+                        DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
+                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1216);
                     }
                 }
                 finally
                 {
-                    IDisposable IDisposable = enumerator as IDisposable;
-                    if (IDisposable != null)
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
                     {
-                        IDisposable.Dispose();
+                        disposable.Dispose();
                     }
                 }
 
-                GridView.MultiSelect = (global::App.ResourceData.ReadInt32(1220) != 0);
+                grid.MultiSelect = (global::App.ResourceData.ReadInt32(1220) != 0);
             }
         }
 
-        private void OnQuaternaryGridLoad(object s, EventArgs t)
+        private void OnEvenedPointsCopyClick(object sender, EventArgs e)
         {
-            ApplicationHelpers.CopyGridToClipboard(boxGrid);
+            ApplicationHelpers.CopyGridToClipboard(evenedPointsGrid);
         }
 
-        public void ShowQuaternaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void ShowEvenedPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = boxGrid;
+            DataGridView grid = evenedPointsGrid;
             grid.Rows.Clear();
-            if (RawDataTable == null)
+            if (points == null)
             {
             }
             else
             {
-                if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1224))
+                if (points.Count == global::App.ResourceData.ReadInt32(1224))
                     return;
-                AddQuaternaryRows(RawDataTable);
-                ApplyQuaternaryGridFormat();
+                AddEvenedPoints(points);
+                ApplyEvenedPointsGridFormat();
             }
         }
 
-        public void AddQuaternaryRows(List<global::App.DistillationPoint> RawDataTable)
+        public void AddEvenedPoints(List<global::App.DistillationPoint> points)
         {
-            DataGridView grid = boxGrid;
-            if (RawDataTable == null) return;
+            DataGridView grid = evenedPointsGrid;
+            if (points == null) return;
 
-            if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1228))
+            if (points.Count == global::App.ResourceData.ReadInt32(1228))
             {
             }
             else
             {
-                foreach (DistillationPoint point in RawDataTable)
+                foreach (DistillationPoint point in points)
                 {
-                    DistillationPoint CurrentDataPoint = point;
                     // Skip rows with NoValue
 
-                    if (double.IsNaN(CurrentDataPoint.WeightPercentOff))
+                    if (double.IsNaN(point.WeightPercentOff))
                     {
                         continue;
                     }
 
-                    if (double.IsNaN(CurrentDataPoint.DegC))
+                    if (double.IsNaN(point.DegC))
                         continue;
 
-                    if (double.IsNaN(CurrentDataPoint.DegF))
+                    if (double.IsNaN(point.DegF))
                         continue;
 
 
-                    int RowIndex = grid.Rows.Add();
+                    grid.Rows.Add();
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1232)].Cells[global::App.ResourceData.ReadInt32(1236)].Value =
-                        CurrentDataPoint.WeightPercentOff;
+                        point.WeightPercentOff;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1240)].Cells[global::App.ResourceData.ReadInt32(1244)].Value =
-                        CurrentDataPoint.DegC;
+                        point.DegC;
                     grid.Rows[grid.RowCount - global::App.ResourceData.ReadInt32(1248)].Cells[global::App.ResourceData.ReadInt32(1252)].Value =
-                        CurrentDataPoint.DegF;
+                        point.DegF;
                 }
             }
         }
 
-        public void ApplyQuaternaryGridFormat()
+        public void ApplyEvenedPointsGridFormat()
         {
-            DataGridView GridView = boxGrid;
-            if (GridView.Rows.Count == global::App.ResourceData.ReadInt32(1256))
+            DataGridView grid = evenedPointsGrid;
+            if (grid.Rows.Count == global::App.ResourceData.ReadInt32(1256))
             {
             }
             else
             {
-                GridView.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1260);
-                GridView.Font = ApplicationHelpers.MediumFont;
-                GridView.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1264) != 0);
-                GridView.Columns[global::App.ResourceData.ReadInt32(1268)].DefaultCellStyle.Format = ApplicationHelpers.GetDashLabelText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1272)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSummaryText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1276)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankDetailText();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1280)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                GridView.Columns[global::App.ResourceData.ReadInt32(1284)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
-                IEnumerator enumerator = GridView.Columns.GetEnumerator();
+                grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1260);
+                grid.Font = ApplicationHelpers.MediumFont;
+                grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1264) != 0);
+                grid.Columns[global::App.ResourceData.ReadInt32(1268)].DefaultCellStyle.Format = ApplicationHelpers.GetDashLabelText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1272)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSummaryText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1276)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankDetailText();
+                grid.Columns[global::App.ResourceData.ReadInt32(1280)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1284)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataGridViewColumn DataGridViewColumn = (DataGridViewColumn)enumerator.Current;
-                        DataGridViewColumn.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1288);
+                        DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
+                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)global::App.ResourceData.ReadInt32(1288);
                     }
                 }
                 finally
                 {
-                    IDisposable IDisposable = enumerator as IDisposable;
-                    if (IDisposable != null)
+                    IDisposable disposable = enumerator as IDisposable;
+                    if (disposable != null)
                     {
-                        IDisposable.Dispose();
+                        disposable.Dispose();
                     }
                 }
 
-                GridView.MultiSelect = (global::App.ResourceData.ReadInt32(1292) != 0);
+                grid.MultiSelect = (global::App.ResourceData.ReadInt32(1292) != 0);
             }
         }
         #endregion
 
         #region parse
-        private void OnRefreshClick(object s, EventArgs t)
+        private void OnRecalculateClick(object sender, EventArgs e)
         {
            RecalculateGrid();
         }
@@ -481,28 +480,28 @@ namespace App
         #endregion
         #region file operations
 
-        private void OnSaveClick(object s, EventArgs t)
+        private void OnGenerateClick(object sender, EventArgs e)
         {
-           OnCalculate();
+           GenerateCuts();
         }
 
-        private void OnClearGridClick(object s, EventArgs t)
+        private void OnClearGridClick(object sender, EventArgs e)
         {
-          if (filterGrid.RowCount == global::App.ResourceData.ReadInt32(1296))
+          if (cutPointsGrid.RowCount == global::App.ResourceData.ReadInt32(1296))
                 return;
             string message = StringPool.GetString(2199);
 
-            DialogResult dialogResult = MessageBox.Show(message, AppTheme.MessageBoxTitle,
+            DialogResult answer = MessageBox.Show(message, AppTheme.MessageBoxTitle,
                 (MessageBoxButtons)global::App.ResourceData.ReadInt32(1300),
                 (MessageBoxIcon)global::App.ResourceData.ReadInt32(1304));
-            if ((int)dialogResult == global::App.ResourceData.ReadInt32(1308))
+            if ((int)answer == global::App.ResourceData.ReadInt32(1308))
                 return;
-            ClearGridRows(filterGrid);
-          MarkButtonDirty(applyButton);
+            ClearGridRows(cutPointsGrid);
+          MarkButtonDirty(saveDefaultButton);
 
         }
 
-        private void OnShowAboutClick(object s, EventArgs t)
+        private void OnCarbonNumberClick(object sender, EventArgs e)
         {
             MainForm2 dialog = new MainForm2();
             dialog.StartPosition = (FormStartPosition) global::App.ResourceData.ReadInt32(1312);
@@ -511,48 +510,48 @@ namespace App
 
         }
 
-        private void OnExportClick(object s, EventArgs t)
+        private void OnSaveDefaultClick(object sender, EventArgs e)
         {
             ExportAllRecords();
         }
 
-        private void OnOpenFileClick(object s, EventArgs t)
+        private void OnReloadDefaultClick(object sender, EventArgs e)
         {
-            string DocPath = ApplicationHelpers.GetCutPointsIniPath();
-            LoadFileIntoGrid(DocPath);
+            string path = ApplicationHelpers.GetCutPointsIniPath();
+            LoadFileIntoGrid(path);
         }
 
-        private void OnSaveFileClick(object s, EventArgs t)
+        private void OnExportFileClick(object sender, EventArgs e)
         {
             if (ExportGridToFile() == false) return;
-            DialogResult dialogResult = MessageBox.Show(StringPool.GetString(1399), AppTheme.MessageBoxTitle,
+            MessageBox.Show(StringPool.GetString(1399), AppTheme.MessageBoxTitle,
                 (MessageBoxButtons)global::App.ResourceData.ReadInt32(1316),
                 (MessageBoxIcon)global::App.ResourceData.ReadInt32(1320));
         }
 
-        private void OnImportClick(object s, EventArgs t)
+        private void OnImportClick(object sender, EventArgs e)
         {
-           DataGridView dataGrid = this.filterGrid;
-            bool flag = global::App.ResourceData.ReadInt32(1324) != 0;
+           DataGridView dataGrid = this.cutPointsGrid;
+            bool clearGrid = global::App.ResourceData.ReadInt32(1324) != 0;
             if (dataGrid.RowCount > global::App.ResourceData.ReadInt32(1328))
             {
                 string message = global::App.StringPool.GetString(2345);
-                DialogResult dialogResult = MessageBox.Show(message, global::App.AppTheme.MessageBoxTitle,
+                DialogResult answer = MessageBox.Show(message, global::App.AppTheme.MessageBoxTitle,
                     (MessageBoxButtons)global::App.ResourceData.ReadInt32(1332),
                     (MessageBoxIcon)global::App.ResourceData.ReadInt32(1336));
-                if ((int)dialogResult == global::App.ResourceData.ReadInt32(1340))
-                    flag = (global::App.ResourceData.ReadInt32(1344) != 0);
+                if ((int)answer == global::App.ResourceData.ReadInt32(1340))
+                    clearGrid = (global::App.ResourceData.ReadInt32(1344) != 0);
             }
-            string ProjectFile = ApplicationHelpers.BrowseOpenCutPointConfig();
-            if (string.IsNullOrEmpty(ProjectFile))
+            string path = ApplicationHelpers.BrowseOpenCutPointConfig();
+            if (string.IsNullOrEmpty(path))
             {
             }
             else
             {
-                if ((File.Exists(ProjectFile) ? 1 : 0) == global::App.ResourceData.ReadInt32(1348))
+                if ((File.Exists(path) ? 1 : 0) == global::App.ResourceData.ReadInt32(1348))
                     return;
-                ImportFileIntoGrid(flag, ProjectFile);
-                DialogResult dialogResult = MessageBox.Show(global::App.StringPool.GetString(1399), AppTheme.MessageBoxTitle,
+                ImportFileIntoGrid(clearGrid, path);
+                MessageBox.Show(global::App.StringPool.GetString(1399), AppTheme.MessageBoxTitle,
                     (MessageBoxButtons)global::App.ResourceData.ReadInt32(1352),
                     (MessageBoxIcon)global::App.ResourceData.ReadInt32(1356));
             }
@@ -560,17 +559,17 @@ namespace App
         #endregion file
         #region addremove
 
-        private void OnAddRowClick(object s, EventArgs t)
+        private void OnAddRowClick(object sender, EventArgs e)
         {
-           DataGridView dataGrid = this.filterGrid;
+           DataGridView dataGrid = this.cutPointsGrid;
             dataGrid.Rows.Add();
             dataGrid.CurrentCell = dataGrid.Rows[dataGrid.RowCount - global::App.ResourceData.ReadInt32(1360)].Cells[global::App.ResourceData.ReadInt32(1364)];
-            bool flag = dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1368) != 0);
+            dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1368) != 0);
         }
 
-        private void OnDeleteRowClick(object s, EventArgs t)
+        private void OnDeleteRowClick(object sender, EventArgs e)
         {
-            DataGridView grid = filterGrid;
+            DataGridView grid = cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1372))
             {
                 return;
@@ -586,41 +585,41 @@ namespace App
             {
                 while (enumerator.MoveNext())
                 {
-                    DataGridViewRow DataGridViewRow = (DataGridViewRow)enumerator.Current;
-                    grid.Rows.Remove(DataGridViewRow);
+                    DataGridViewRow row = (DataGridViewRow)enumerator.Current;
+                    grid.Rows.Remove(row);
                 }
             }
             finally
             {
-                IDisposable IDisposable = enumerator as IDisposable;
-                if (IDisposable != null)
+                IDisposable disposable = enumerator as IDisposable;
+                if (disposable != null)
                 {
-                    IDisposable.Dispose();
+                    disposable.Dispose();
                 }
             }
 
-            MarkButtonDirty(applyButton);
+            MarkButtonDirty(saveDefaultButton);
 
         }
 
-        private void OnInsertRowAboveClick(object s, EventArgs t)
+        private void OnInsertRowAboveClick(object sender, EventArgs e)
         {
-            DataGridView dataGrid = filterGrid;
+            DataGridView dataGrid = cutPointsGrid;
             if (dataGrid.RowCount == global::App.ResourceData.ReadInt32(1380))
                 return;
             dataGrid.Rows.Insert(dataGrid.CurrentRow.Index, global::App.ResourceData.ReadInt32(1384));
             dataGrid.CurrentCell = dataGrid.Rows[(dataGrid.CurrentRow.Index - global::App.ResourceData.ReadInt32(1388))].Cells[global::App.ResourceData.ReadInt32(1392)];
-            bool flag = dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1396) != 0);
+            dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1396) != 0);
         }
 
-        private void OnInsertRowBelowClick(object s, EventArgs t)
+        private void OnInsertRowBelowClick(object sender, EventArgs e)
         {
-            DataGridView dataGrid = filterGrid;
+            DataGridView dataGrid = cutPointsGrid;
             if (dataGrid.RowCount == global::App.ResourceData.ReadInt32(1400))
                 return;
             dataGrid.Rows.Insert(dataGrid.CurrentRow.Index + global::App.ResourceData.ReadInt32(1404), global::App.ResourceData.ReadInt32(1408));
             dataGrid.CurrentCell = dataGrid.Rows[(dataGrid.CurrentRow.Index + global::App.ResourceData.ReadInt32(1412))].Cells[global::App.ResourceData.ReadInt32(1416)];
-            bool flag = dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1420) != 0);
+            dataGrid.BeginEdit(global::App.ResourceData.ReadInt32(1420) != 0);
         }
 
 
@@ -629,212 +628,212 @@ namespace App
 
         #region Validation and Textbox changed
 
-        private void OnNameBoxChanged(object s, EventArgs t)
+        private void OnStartBoxChanged(object sender, EventArgs e)
         {
             TextBox textBox = startTextBox;
             ValidateNumericTextBox(textBox);
             if (HasInputErrors())
             {
-                MarkButtonDirty(editButton);
+                MarkButtonDirty(generateButton);
             }
             else
             {
-                MarkButtonClean(editButton);
+                MarkButtonClean(generateButton);
             }
         }
 
-        private void OnStartTempBoxChanged(object s, EventArgs t)
+        private void OnEndBoxChanged(object sender, EventArgs e)
         {
             TextBox textBox = endTextBox;
             ValidateNumericTextBox(textBox);
             if (HasInputErrors())
             {
-                MarkButtonDirty(editButton);
+                MarkButtonDirty(generateButton);
             }
             else
             {
-                MarkButtonClean(editButton);
+                MarkButtonClean(generateButton);
             }
         }
 
-        private void OnEndTempBoxChanged(object s, EventArgs t)
+        private void OnStepBoxChanged(object sender, EventArgs e)
         {
-            TextBox textBox = nameTextBox;
+            TextBox textBox = stepTextBox;
             ValidateBoundedTextBox(textBox);
             if (HasInputErrors())
             {
-                MarkButtonDirty(editButton);
+                MarkButtonDirty(generateButton);
             }
             else
             {
-                MarkButtonClean(editButton);
+                MarkButtonClean(generateButton);
             }
         }
 
-        private void OnCellEditStateChanged(object s, DataGridViewCellCancelEventArgs t)
+        private void OnCellEditStateChanged(object sender, DataGridViewCellCancelEventArgs e)
         {
             SetActionButtonsEnabled(global::App.ResourceData.ReadInt32(1424) != 0);
-            applyButton.Enabled = (global::App.ResourceData.ReadInt32(1428) != 0);
-            helpButtonTwo.Enabled = (global::App.ResourceData.ReadInt32(1432) != 0);
-            helpButtonOne.Enabled = (global::App.ResourceData.ReadInt32(1436) != 0);
+            saveDefaultButton.Enabled = (global::App.ResourceData.ReadInt32(1428) != 0);
+            recalculateButton.Enabled = (global::App.ResourceData.ReadInt32(1432) != 0);
+            reloadDefaultButton.Enabled = (global::App.ResourceData.ReadInt32(1436) != 0);
         }
 
-        private void OnCellEndEdit(object s, DataGridViewCellEventArgs t)
+        private void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            DataGridView grid = filterGrid;
-            if (t.ColumnIndex == global::App.ResourceData.ReadInt32(1440) &&
-                Convert.ToString(grid.Rows[t.RowIndex].Cells[global::App.ResourceData.ReadInt32(1444)].Value) == global::App.StringPool.GetString(2561))
-                grid.Rows[t.RowIndex].Cells[global::App.ResourceData.ReadInt32(1448)].Value = global::App.YieldCalculator.ReferenceTemp.ToString();
+            DataGridView grid = cutPointsGrid;
+            if (e.ColumnIndex == global::App.ResourceData.ReadInt32(1440) &&
+                Convert.ToString(grid.Rows[e.RowIndex].Cells[global::App.ResourceData.ReadInt32(1444)].Value) == global::App.StringPool.GetString(2561))
+                grid.Rows[e.RowIndex].Cells[global::App.ResourceData.ReadInt32(1448)].Value = global::App.YieldCalculator.ReferenceTemp.ToString();
             bool rowIsValid = (global::App.ResourceData.ReadInt32(1452) != 0);
             for (int column = global::App.ResourceData.ReadInt32(1456); column < global::App.ResourceData.ReadInt32(1460); column += global::App.ResourceData.ReadInt32(1464))
             {
-                if ((ValidateCell(t.RowIndex, column) ? 1 : 0) == global::App.ResourceData.ReadInt32(1468))
+                if ((ValidateCell(e.RowIndex, column) ? 1 : 0) == global::App.ResourceData.ReadInt32(1468))
                     rowIsValid = (global::App.ResourceData.ReadInt32(1472) != 0);
             }
-            if (IsRowEmpty(t.RowIndex))
+            if (IsRowEmpty(e.RowIndex))
                 rowIsValid = (global::App.ResourceData.ReadInt32(1476) != 0);
             if (rowIsValid)
-                grid.Rows[t.RowIndex].ErrorText = string.Empty;
+                grid.Rows[e.RowIndex].ErrorText = string.Empty;
             else
-                grid.Rows[t.RowIndex].ErrorText = global::App.StringPool.GetString(2570);
+                grid.Rows[e.RowIndex].ErrorText = global::App.StringPool.GetString(2570);
             SetActionButtonsEnabled(global::App.ResourceData.ReadInt32(1480) != 0);
-            applyButton.Enabled = (global::App.ResourceData.ReadInt32(1484) != 0);
-            helpButtonTwo.Enabled = (global::App.ResourceData.ReadInt32(1488) != 0);
-            helpButtonOne.Enabled = (global::App.ResourceData.ReadInt32(1492) != 0);
-            MarkButtonDirty(applyButton);
-            MarkButtonDirty(helpButtonTwo);
+            saveDefaultButton.Enabled = (global::App.ResourceData.ReadInt32(1484) != 0);
+            recalculateButton.Enabled = (global::App.ResourceData.ReadInt32(1488) != 0);
+            reloadDefaultButton.Enabled = (global::App.ResourceData.ReadInt32(1492) != 0);
+            MarkButtonDirty(saveDefaultButton);
+            MarkButtonDirty(recalculateButton);
         }
 
-        private void OnCellValidating(object s, DataGridViewCellValidatingEventArgs t)
+        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            DataGridView grid = filterGrid;
-            switch (t.ColumnIndex)
+            DataGridView grid = cutPointsGrid;
+            switch (e.ColumnIndex)
             {
                 case 0:
 
-                    if (string.IsNullOrEmpty(t.FormattedValue.ToString()))
+                    if (string.IsNullOrEmpty(e.FormattedValue.ToString()))
                     {
-                        grid.Rows[t.RowIndex].ErrorText = global::App.StringPool.GetString(2704);
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1552) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = global::App.StringPool.GetString(2704);
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1552) != 0);
                     }
                     else
                     {
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1556) != 0);
-                        grid.Rows[t.RowIndex].ErrorText = string.Empty;
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1556) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = string.Empty;
                     }
 
                     break;
                 case 1:
-                    if ((global::App.ApplicationHelpers.IsDoubleValue(t.FormattedValue.ToString()) ? 1 : 0) == global::App.ResourceData.ReadInt32(1560))
+                    if ((global::App.ApplicationHelpers.IsDoubleValue(e.FormattedValue.ToString()) ? 1 : 0) == global::App.ResourceData.ReadInt32(1560))
                     {
-                        grid.Rows[t.RowIndex].ErrorText = global::App.StringPool.GetString(2769);
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1564) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = global::App.StringPool.GetString(2769);
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1564) != 0);
                     }
                     else
                     {
-                        grid.Rows[t.RowIndex].ErrorText = string.Empty;
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1568) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = string.Empty;
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1568) != 0);
                     }
 
                     break;
                 case 2:
-                    if (t.FormattedValue.ToString() == global::App.StringPool.GetString(2561))
+                    if (e.FormattedValue.ToString() == global::App.StringPool.GetString(2561))
                     {
-                        grid.Rows[t.RowIndex].ErrorText = string.Empty;
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1572) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = string.Empty;
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1572) != 0);
                     }
-                    else if (global::App.ApplicationHelpers.IsDoubleValue(t.FormattedValue.ToString()))
+                    else if (global::App.ApplicationHelpers.IsDoubleValue(e.FormattedValue.ToString()))
                     {
-                        grid.Rows[t.RowIndex].ErrorText = string.Empty;
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1576) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = string.Empty;
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1576) != 0);
                     }
                     else
                     {
-                        grid.Rows[t.RowIndex].ErrorText = global::App.StringPool.GetString(2890);
-                        t.Cancel = (global::App.ResourceData.ReadInt32(1580) != 0);
+                        grid.Rows[e.RowIndex].ErrorText = global::App.StringPool.GetString(2890);
+                        e.Cancel = (global::App.ResourceData.ReadInt32(1580) != 0);
                     }
                     break;
             }
         }
 
-        private void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs t)
+        private void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            if (t.Control is TextBox)
-                ((TextBox)t.Control).CharacterCasing = (CharacterCasing) global::App.ResourceData.ReadInt32(1584);
+            if (e.Control is TextBox)
+                ((TextBox)e.Control).CharacterCasing = (CharacterCasing) global::App.ResourceData.ReadInt32(1584);
         }
         #endregion
         #region file operations
 
         public void LoadFileIntoGrid(string filepath)
         {
-            ClearGridRows(filterGrid);
+            ClearGridRows(cutPointsGrid);
             RefreshFromFile(filepath);
             RecalculateGrid();
-            MarkButtonClean(applyButton);
+            MarkButtonClean(saveDefaultButton);
         }
 
         private void ClearComputedColumns()
         {
-            DataGridView GridView = this.filterGrid;
-            if (GridView.RowCount == global::App.ResourceData.ReadInt32(1588))
+            DataGridView grid = this.cutPointsGrid;
+            if (grid.RowCount == global::App.ResourceData.ReadInt32(1588))
             {
                 return;
             }
 
             int i = global::App.ResourceData.ReadInt32(1592);
-            while (i < GridView.RowCount)
+            while (i < grid.RowCount)
             {
-                GridView.Rows[i].Cells[global::App.ResourceData.ReadInt32(1596)].Value = DBNull.Value;
+                grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1596)].Value = DBNull.Value;
                 i += global::App.ResourceData.ReadInt32(1600);
             }
         }
 
-        private void RefreshFromFile(string DocPath)
+        private void RefreshFromFile(string path)
         {
-            bool flag = (global::App.ResourceData.ReadInt32(1604) != 0);
+            bool useCelsius = (global::App.ResourceData.ReadInt32(1604) != 0);
             if (global::App.Settings.SimdisResultsInDegF)
-                flag = (global::App.ResourceData.ReadInt32(1608) != 0);
-            LoadRecordsFromFile(flag, DocPath);
-            searchTextBox.Text = GetUnitName(flag);
+                useCelsius = (global::App.ResourceData.ReadInt32(1608) != 0);
+            LoadRecordsFromFile(useCelsius, path);
+            unitsTextBox.Text = GetUnitName(useCelsius);
         }
 
-        private void LoadRecordsFromFile(bool isSiT, string txtPath)
+        private void LoadRecordsFromFile(bool useCelsius, string path)
         {
-            filterGrid.Rows.Clear();
-            List<global::App.Cut> pathData = global::App.YieldCalculator.LoadCuts(isSiT, txtPath);
-            if (pathData == null)
+            cutPointsGrid.Rows.Clear();
+            List<global::App.Cut> cuts = global::App.YieldCalculator.LoadCuts(useCelsius, path);
+            if (cuts == null)
                 return;
-            if (pathData.Count == global::App.ResourceData.ReadInt32(1612))
+            if (cuts.Count == global::App.ResourceData.ReadInt32(1612))
             {
             }
             else
-                FillGridRows(pathData, (global::App.ResourceData.ReadInt32(1616) != 0));
+                FillGridRows(cuts, (global::App.ResourceData.ReadInt32(1616) != 0));
         }
-        public void FillGridRows(List<global::App.Cut> DataRecords, bool clearDataGrid)
+        public void FillGridRows(List<global::App.Cut> cuts, bool clearDataGrid)
         {
-            if (DataRecords == null)
+            if (cuts == null)
             {
             }
             else
             {
-                if (DataRecords.Count == global::App.ResourceData.ReadInt32(1620))
+                if (cuts.Count == global::App.ResourceData.ReadInt32(1620))
                     return;
-                DataGridView grid = filterGrid;
+                DataGridView grid = cutPointsGrid;
                 if ((clearDataGrid ? 1 : 0) == global::App.ResourceData.ReadInt32(1624))
                     grid.Rows.Clear();
-                List<global::App.Cut>.Enumerator enumerator = DataRecords.GetEnumerator();
+                List<global::App.Cut>.Enumerator enumerator = cuts.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        global::App.Cut CurrentDataRecord = enumerator.Current;
+                        global::App.Cut cut = enumerator.Current;
                         grid.Rows.Add();
                         grid.Rows[(grid.Rows.Count - global::App.ResourceData.ReadInt32(1628))].Cells[global::App.ResourceData.ReadInt32(1632)].Value =
-                            CurrentDataRecord.Name;
+                            cut.Name;
                         grid.Rows[(grid.Rows.Count - global::App.ResourceData.ReadInt32(1636))].Cells[global::App.ResourceData.ReadInt32(1640)].Value =
-                            CurrentDataRecord.StartTemp.ToString();
+                            cut.StartTemp.ToString();
                         grid.Rows[(grid.Rows.Count - global::App.ResourceData.ReadInt32(1644))].Cells[global::App.ResourceData.ReadInt32(1648)].Value =
-                            CurrentDataRecord.EndTemp.ToString();
+                            cut.EndTemp.ToString();
                     }
                 }
                 finally
@@ -846,68 +845,68 @@ namespace App
 
         public void RecalculateGrid()
         {
-            bool flag = global::App.ResourceData.ReadInt32(1652) != 0;
+            bool useCelsius = global::App.ResourceData.ReadInt32(1652) != 0;
             if (global::App.Settings.SimdisResultsInDegF)
-                flag = (global::App.ResourceData.ReadInt32(1656) != 0);
-            ComputeAndFillGrid(flag);
-            MarkButtonClean(helpButtonTwo);
+                useCelsius = (global::App.ResourceData.ReadInt32(1656) != 0);
+            ComputeAndFillGrid(useCelsius);
+            MarkButtonClean(recalculateButton);
         }
 
-        public void ComputeAndFillGrid(bool SiT)
+        public void ComputeAndFillGrid(bool useCelsius)
         {
            
-            DataGridView grid = this.filterGrid;
+            DataGridView grid = this.cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1660))
             {
             }
             else
             {
                 ClearComputedColumns();
-                List<global::App.Cut> GridViewDataForMethods = ReadRangesFromGrid();
-                if (GridViewDataForMethods == null)
+                List<global::App.Cut> cuts = ReadRangesFromGrid();
+                if (cuts == null)
                     return;
-                if (GridViewDataForMethods.Count == global::App.ResourceData.ReadInt32(1664))
+                if (cuts.Count == global::App.ResourceData.ReadInt32(1664))
                     return;
-                List<global::App.Cut> MethodData = new global::App.YieldCalculator(SiT, GridViewDataForMethods).Cuts;
-                if (MethodData == null)
+                List<global::App.Cut> yields = new global::App.YieldCalculator(useCelsius, cuts).Cuts;
+                if (yields == null)
                     return;
-                if (MethodData.Count == global::App.ResourceData.ReadInt32(1668))
+                if (yields.Count == global::App.ResourceData.ReadInt32(1668))
                     return;
-                UpdateWeightPercentCells(MethodData);
+                UpdateWeightPercentCells(yields);
             }
         }
 
-        public void UpdateWeightPercentCells(List<global::App.Cut> SampleMethods)
+        public void UpdateWeightPercentCells(List<global::App.Cut> yields)
         {
-            DataGridView grid = filterGrid;
+            DataGridView grid = cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1672))
                 return;
-            if (SampleMethods == null)
+            if (yields == null)
             {
             }
             else
             {
-                if (SampleMethods.Count == global::App.ResourceData.ReadInt32(1676))
+                if (yields.Count == global::App.ResourceData.ReadInt32(1676))
                     return;
-                List<global::App.Cut>.Enumerator enumerator = SampleMethods.GetEnumerator();
+                List<global::App.Cut>.Enumerator enumerator = yields.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
                     {
-                        global::App.Cut CurrentMethod = enumerator.Current;
+                        global::App.Cut cut = enumerator.Current;
                         global::App.MainForm3.RowMatcher matcher = new global::App.MainForm3.RowMatcher();
-                        matcher.ExpectedText = CurrentMethod.Name;
-                        matcher.ExpectedValue = CurrentMethod.StartTemp;
-                        matcher.ExpectedLimit = CurrentMethod.EndTemp;
-                        double weightPercent = CurrentMethod.WeightPercent;
-                        DataGridViewRow MethodResult = grid.Rows.Cast<DataGridViewRow>()
+                        matcher.ExpectedText = cut.Name;
+                        matcher.ExpectedValue = cut.StartTemp;
+                        matcher.ExpectedLimit = cut.EndTemp;
+                        double weightPercent = cut.WeightPercent;
+                        DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>()
 
                             .FirstOrDefault(new Func<DataGridViewRow, bool>(matcher.Matches));
-                        if ((MethodResult == null
+                        if ((row == null
                                 ? global::App.ResourceData.ReadInt32(1684)
                                 : ((double.IsNaN(weightPercent) ? 1 : 0) == global::App.ResourceData.ReadInt32(1680) ? 1 : 0)) != 0)
                         {
-                            MethodResult.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.WeightFormat);
+                            row.Cells[global::App.ResourceData.ReadInt32(1688)].Value = weightPercent.ToString(global::App.YieldCalculator.WeightFormat);
                         }
                     }
                 }
@@ -924,47 +923,47 @@ namespace App
 
         public void ExportAllRecords()
         {
-            string DocPath = ApplicationHelpers.GetCutPointsIniPath();
-            List<global::App.Cut> FilteredRawDt = ReadRangesFromGrid();
-            WriteRecordsToFile(FilteredRawDt, DocPath);
-            MarkButtonClean(applyButton);
-            DialogResult dialogResult = MessageBox.Show(StringPool.GetString(1399));
+            string path = ApplicationHelpers.GetCutPointsIniPath();
+            List<global::App.Cut> cuts = ReadRangesFromGrid();
+            WriteRecordsToFile(cuts, path);
+            MarkButtonClean(saveDefaultButton);
+            MessageBox.Show(StringPool.GetString(1399));
         }
 
-        public void WriteRecordsToFile(List<global::App.Cut> ValueToSave, string DocPath)
+        public void WriteRecordsToFile(List<global::App.Cut> cuts, string path)
         {
-            bool isSiT = global::App.ResourceData.ReadInt32(1692) != 0;
+            bool useCelsius = global::App.ResourceData.ReadInt32(1692) != 0;
             if (global::App.Settings.SimdisResultsInDegF)
-                isSiT = (global::App.ResourceData.ReadInt32(1696) != 0);
-            if (File.Exists(DocPath))
+                useCelsius = (global::App.ResourceData.ReadInt32(1696) != 0);
+            if (File.Exists(path))
             {
-                global::App.ResultFile.WriteInDegC(isSiT, DocPath);
-                global::App.ResultFile.ClearCuts(DocPath);
-                if (ValueToSave == null)
+                global::App.ResultFile.WriteInDegC(useCelsius, path);
+                global::App.ResultFile.ClearCuts(path);
+                if (cuts == null)
                     return;
-                if (ValueToSave.Count == global::App.ResourceData.ReadInt32(1700))
+                if (cuts.Count == global::App.ResourceData.ReadInt32(1700))
                     return;
             }
-            if ((byte) (File.Exists(DocPath) ? global::App.ResourceData.ReadInt32(1704) : ValueToSave == null ? 1 : 0) != 0)
+            if ((byte) (File.Exists(path) ? global::App.ResourceData.ReadInt32(1704) : cuts == null ? 1 : 0) != 0)
             {
             }
             else
             {
-                if ((byte) (File.Exists(DocPath) ? global::App.ResourceData.ReadInt32(1708) : ValueToSave != null ? 1 : 0) != 0)
+                if ((byte) (File.Exists(path) ? global::App.ResourceData.ReadInt32(1708) : cuts != null ? 1 : 0) != 0)
                 {
-                    File.Create(DocPath).Close();
-                    global::App.ResultFile.WriteInDegC(isSiT, DocPath);
+                    File.Create(path).Close();
+                    global::App.ResultFile.WriteInDegC(useCelsius, path);
                 }
-                int start_Line = global::App.ResourceData.ReadInt32(1712);
-                using (List<global::App.Cut>.Enumerator enumerator = ValueToSave.GetEnumerator())
+                int index = global::App.ResourceData.ReadInt32(1712);
+                using (List<global::App.Cut>.Enumerator enumerator = cuts.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
                         global::App.Cut current = enumerator.Current;
-                        global::App.ResultFile.WriteName(start_Line, current.Name, DocPath);
-                        global::App.ResultFile.WriteStartTemp(start_Line, current.StartTemp, DocPath);
-                        global::App.ResultFile.WriteEndTemp(start_Line, current.EndTemp, DocPath);
-                        start_Line += global::App.ResourceData.ReadInt32(1716);
+                        global::App.ResultFile.WriteName(index, current.Name, path);
+                        global::App.ResultFile.WriteStartTemp(index, current.StartTemp, path);
+                        global::App.ResultFile.WriteEndTemp(index, current.EndTemp, path);
+                        index += global::App.ResourceData.ReadInt32(1716);
                     }
                 }
             }
@@ -972,57 +971,57 @@ namespace App
 
         public bool ExportGridToFile()
         {
-            DataGridView GrDtView = filterGrid;
-            if (GrDtView.RowCount == global::App.ResourceData.ReadInt32(1720))
+            DataGridView grid = cutPointsGrid;
+            if (grid.RowCount == global::App.ResourceData.ReadInt32(1720))
             {
-                string s = global::App.StringPool.GetString(3060);
-                DialogResult dialogResult = MessageBox.Show(s, global::App.AppTheme.MessageBoxTitle,
+                string message = global::App.StringPool.GetString(3060);
+                MessageBox.Show(message, global::App.AppTheme.MessageBoxTitle,
                     (MessageBoxButtons)global::App.ResourceData.ReadInt32(1724),
                     (MessageBoxIcon)global::App.ResourceData.ReadInt32(1728));
                 return false;
             }
             else
             {
-                List<global::App.Cut> RawDataTable = ReadRangesFromGrid();
-                if (RawDataTable == null)
+                List<global::App.Cut> cuts = ReadRangesFromGrid();
+                if (cuts == null)
                     return false;
-                if (RawDataTable.Count == global::App.ResourceData.ReadInt32(1732))
+                if (cuts.Count == global::App.ResourceData.ReadInt32(1732))
                     return false;
-                string FolderName = ApplicationHelpers.BrowseSaveCutPointConfig();
-                if (string.IsNullOrEmpty(FolderName))
+                string path = ApplicationHelpers.BrowseSaveCutPointConfig();
+                if (string.IsNullOrEmpty(path))
                     return false;
-                WriteRecordsToFile(RawDataTable, FolderName);
+                WriteRecordsToFile(cuts, path);
             }
             return true;
         }
 
-        public void ImportFileIntoGrid(bool clrgrdV, string pjFile)
+        public void ImportFileIntoGrid(bool clearGrid, string path)
         {
-            if (string.IsNullOrEmpty(pjFile))
+            if (string.IsNullOrEmpty(path))
                 return;
-            if ((File.Exists(pjFile) ? 1 : 0) == global::App.ResourceData.ReadInt32(1736))
+            if ((File.Exists(path) ? 1 : 0) == global::App.ResourceData.ReadInt32(1736))
                 return;
-            DataGridView grid = filterGrid;
-            bool isSiT = (global::App.ResourceData.ReadInt32(1740) != 0);
+            DataGridView grid = cutPointsGrid;
+            bool useCelsius = (global::App.ResourceData.ReadInt32(1740) != 0);
             if (global::App.Settings.SimdisResultsInDegF)
-                isSiT = (global::App.ResourceData.ReadInt32(1744) != 0);
-            List<global::App.Cut> CanonMethodProject = global::App.YieldCalculator.LoadCuts(isSiT, pjFile);
-            if (CanonMethodProject == null)
+                useCelsius = (global::App.ResourceData.ReadInt32(1744) != 0);
+            List<global::App.Cut> cuts = global::App.YieldCalculator.LoadCuts(useCelsius, path);
+            if (cuts == null)
             {
             }
             else
             {
-                if (CanonMethodProject.Count == global::App.ResourceData.ReadInt32(1748))
+                if (cuts.Count == global::App.ResourceData.ReadInt32(1748))
                     return;
-                FillGridRows(CanonMethodProject, clrgrdV);
+                FillGridRows(cuts, clearGrid);
                 RecalculateGrid();
-                MarkButtonDirty(applyButton);
+                MarkButtonDirty(saveDefaultButton);
             }
         }
 
         public void ConvertColumnsToCelsius()
         {
-            DataGridView grid = filterGrid;
+            DataGridView grid = cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1752))
             {
             }
@@ -1032,18 +1031,18 @@ namespace App
                 while (i < grid.RowCount)
                 {
                     double startValue;
-                    bool bl = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1760)].Value), out startValue);
-                    double DegF = global::App.ApplicationHelpers.ConvertToCelsius(startValue, global::App.ResourceData.ReadInt32(1764));
-                    if (bl) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1768)].Value = DegF;
+                    bool startParsed = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1760)].Value), out startValue);
+                    double start = global::App.ApplicationHelpers.ConvertToCelsius(startValue, global::App.ResourceData.ReadInt32(1764));
+                    if (startParsed) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1768)].Value = start;
                     double endValue;
-                    bool bl2 = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1772)].Value), out endValue);
-                    if (bl2 == false || endValue == global::App.YieldCalculator.ReferenceTemp)
+                    bool endParsed = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1772)].Value), out endValue);
+                    if (endParsed == false || endValue == global::App.YieldCalculator.ReferenceTemp)
                     {
                     }
                     else
                     {
-                        double DegC = global::App.ApplicationHelpers.ConvertToCelsius(endValue, global::App.ResourceData.ReadInt32(1776));
-                        grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1780)].Value = DegC;
+                        double end = global::App.ApplicationHelpers.ConvertToCelsius(endValue, global::App.ResourceData.ReadInt32(1776));
+                        grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1780)].Value = end;
                     }
 
                     i += global::App.ResourceData.ReadInt32(1784);
@@ -1053,7 +1052,7 @@ namespace App
 
         public void ConvertColumnsToFahrenheit()
         {
-            DataGridView grid = filterGrid;
+            DataGridView grid = cutPointsGrid;
             if (grid.RowCount == global::App.ResourceData.ReadInt32(1788))
             {
             }
@@ -1063,18 +1062,18 @@ namespace App
                 while (i < grid.RowCount)
                 {
                     double startValue;
-                    bool bl = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1796)].Value), out startValue);
-                    double DegF = global::App.ApplicationHelpers.ConvertToFahrenheit(startValue, global::App.ResourceData.ReadInt32(1800));
-                    if (bl) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1804)].Value = DegF;
+                    bool startParsed = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1796)].Value), out startValue);
+                    double start = global::App.ApplicationHelpers.ConvertToFahrenheit(startValue, global::App.ResourceData.ReadInt32(1800));
+                    if (startParsed) grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1804)].Value = start;
                     double endValue;
-                    bool bl2 = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1808)].Value), out endValue);
-                    if (bl2 == false || endValue == global::App.YieldCalculator.ReferenceTemp)
+                    bool endParsed = double.TryParse(Convert.ToString(grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1808)].Value), out endValue);
+                    if (endParsed == false || endValue == global::App.YieldCalculator.ReferenceTemp)
                     {
                     }
                     else
                     {
-                        double DegC = global::App.ApplicationHelpers.ConvertToFahrenheit(endValue, global::App.ResourceData.ReadInt32(1812));
-                        grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1816)].Value = DegC;
+                        double end = global::App.ApplicationHelpers.ConvertToFahrenheit(endValue, global::App.ResourceData.ReadInt32(1812));
+                        grid.Rows[i].Cells[global::App.ResourceData.ReadInt32(1816)].Value = end;
                     }
 
                     i += global::App.ResourceData.ReadInt32(1820);
@@ -1083,25 +1082,25 @@ namespace App
         }
         #endregion
         #region ImportExport
-        public void UpdateUnitLabel(bool SiT)
+        public void UpdateUnitLabel(bool useCelsius)
         {
-            string ex1 = GetUnitName(SiT);
-            searchTextBox.Text = ex1;
+            string unitName = GetUnitName(useCelsius);
+            unitsTextBox.Text = unitName;
         }
         #endregion ImportExport
         #region U_lib
         /// <summary>
         /// Will do validations of textbox for incorrect chars and set backcolor accordingly
         /// </summary>
-        public void ValidateNumericTextBox(TextBox TheTextBox)
+        public void ValidateNumericTextBox(TextBox textBox)
         {
-            if (TheTextBox == null)
+            if (textBox == null)
                 return;
-            string text = TheTextBox.Text;
+            string text = textBox.Text;
             if (string.IsNullOrEmpty(text))
             {
-                errorProvider.SetError(TheTextBox, "");
-                TheTextBox.BackColor = AppTheme.GoodTextBoxBackColor;
+                errorProvider.SetError(textBox, "");
+                textBox.BackColor = AppTheme.GoodTextBoxBackColor;
             }
             else
             {
@@ -1109,13 +1108,13 @@ namespace App
                 bool flag = double.TryParse(text, out num);
                 if ((flag ? 1 : 0) == global::App.ResourceData.ReadInt32(1832))
                 {
-                    errorProvider.SetError(TheTextBox, StringPool.GetString(3175));
-                    TheTextBox.BackColor = AppTheme.BadTextBoxBackColor;
+                    errorProvider.SetError(textBox, StringPool.GetString(3175));
+                    textBox.BackColor = AppTheme.BadTextBoxBackColor;
                 }
                 else
                 {
-                    errorProvider.SetError(TheTextBox, "");
-                    TheTextBox.BackColor = AppTheme.GoodTextBoxBackColor;
+                    errorProvider.SetError(textBox, "");
+                    textBox.BackColor = AppTheme.GoodTextBoxBackColor;
                 }
             }
         }
@@ -1123,18 +1122,18 @@ namespace App
         /// <summary>
         /// Will do validations of textbox for incorrect chars and set backcolor accordingly
         /// </summary>
-        public void ValidateBoundedTextBox(TextBox TheTextBox)
+        public void ValidateBoundedTextBox(TextBox textBox)
         {
-            if (TheTextBox == null)
+            if (textBox == null)
             {
                 return;
             }
 
-            string text = TheTextBox.Text;
+            string text = textBox.Text;
             if (string.IsNullOrEmpty(text))
             {
-                errorProvider.SetError(TheTextBox, "");
-                TheTextBox.BackColor = AppTheme.GoodTextBoxBackColor;
+                errorProvider.SetError(textBox, "");
+                textBox.BackColor = AppTheme.GoodTextBoxBackColor;
             }
             else
             {
@@ -1142,18 +1141,18 @@ namespace App
                 bool flag = double.TryParse(text, out num);
                 if ((flag ? 1 : 0) == global::App.ResourceData.ReadInt32(1844))
                 {
-                    errorProvider.SetError(TheTextBox, StringPool.GetString(3175));
-                    TheTextBox.BackColor = AppTheme.BadTextBoxBackColor;
+                    errorProvider.SetError(textBox, StringPool.GetString(3175));
+                    textBox.BackColor = AppTheme.BadTextBoxBackColor;
                 }
                 else if ((!(num <= global::App.ResourceData.ReadDouble(1848)) ? 1 : 0) == global::App.ResourceData.ReadInt32(1856))
                 {
-                    errorProvider.SetError(TheTextBox, StringPool.GetString(3238));
-                    TheTextBox.BackColor = AppTheme.BadTextBoxBackColor;
+                    errorProvider.SetError(textBox, StringPool.GetString(3238));
+                    textBox.BackColor = AppTheme.BadTextBoxBackColor;
                 }
                 else
                 {
-                    errorProvider.SetError(TheTextBox, "");
-                    TheTextBox.BackColor = AppTheme.GoodTextBoxBackColor;
+                    errorProvider.SetError(textBox, "");
+                    textBox.BackColor = AppTheme.GoodTextBoxBackColor;
                 }
             }
         }

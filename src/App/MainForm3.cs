@@ -28,7 +28,7 @@ namespace App
 
         #region ========== MainForm .. Privates ==========
 
-        private int refreshCounter;
+        private int spacerPercentage;
         private int savedSplitterDistance;
         private bool isLoading;
         private bool isDirty;
@@ -36,47 +36,47 @@ namespace App
         private MenuStrip mainMenu;
         private ToolStripMenuItem fileMenu;
         private ToolStripSeparator fileMenuSeparator;
-        private ToolStripMenuItem openMenuItem;
-        private ToolStripMenuItem saveMenuItem;
-        private ToolStripMenuItem exportMenuItem;
-        private ToolStripSeparator editMenuSeparator;
-        private ToolStripMenuItem toolsMenuItem;
-        private ToolStripMenuItem filterMenu;
-        private ToolStripMenuItem groupMenu;
-        private ToolStripMenuItem sortMenu;
-        private ToolStripMenuItem boxMenu;
+        private ToolStripMenuItem printReportMenuItem;
+        private ToolStripMenuItem saveReportMenuItem;
+        private ToolStripMenuItem graphAnalysisMenuItem;
+        private ToolStripSeparator logMenuSeparator;
         private ToolStripMenuItem reportMenu;
-        private ToolStripMenuItem copyMenuItem;
-        private ToolStripMenuItem pasteMenuItem;
-        private ToolStripMenuItem deleteMenuItem;
-        private ToolStripMenuItem resetMenuItem;
-        private ToolStripMenuItem helpMenuItem;
+        private ToolStripMenuItem toolsMenu;
+        private ToolStripMenuItem optionsMenuItem;
+        private ToolStripMenuItem appearanceMenu;
+        private ToolStripMenuItem libraryMenuItem;
+        private ToolStripMenuItem helpContentsMenuItem;
+        private ToolStripMenuItem errorLogMenuItem;
+        private ToolStripMenuItem messageLogMenuItem;
+        private ToolStripMenuItem traceLogMenuItem;
+        private ToolStripMenuItem aboutMenuItem;
+        private ToolStripMenuItem helpMenu;
         private SplitContainer mainSplitter;
         private Panel chartPanel;
-        internal Button calculateButton;
-        internal Button startButton;
-        private Button cleanButton;
-        private Button dirtyButton;
-        private Button analysisButton;
-        private Button summaryButton;
+        internal Button optionsButton;
+        internal Button hideResultsButton;
+        private Button openDhaButton;
+        private Button closeDhaButton;
+        private Button openSimdisButton;
+        private Button closeSimdisButton;
         private Panel rightPanel;
-        internal Button cleanMarkButton;
-        internal Button dirtyMarkButton;
-        internal Button resetButton;
+        internal Button mergeButton;
+        internal Button graphAnalysisButton;
+        internal Button reportButton;
         private IContainer components = null;
         public TableLayoutPanel layoutPanel;
         public TabControl resultsTabs;
-        private TabPage summaryTab;
-        private TabPage detailTab;
+        private TabPage dhaTab;
+        private TabPage simdisTab;
         public Label statusLabel;
-        private ToolStripMenuItem exportMenuItem2;
-        private SplitContainer contentSplitter;
-        private TabPage gridTab;
-        internal Button reportButton;
-        public DataGridView resultsGrid;
-        private Label statusLabel2;
-        public DataGridView detailsGrid;
-        private Label subtitleLabel;
+        private ToolStripMenuItem exitMenuItem;
+        private SplitContainer dhaSplitter;
+        private TabPage mergedTab;
+        internal Button dhaComponentsCopyButton;
+        public DataGridView dhaComponentsGrid;
+        private Label dhaComponentsLabel;
+        public DataGridView dhaPointsGrid;
+        private Label dhaPointsLabel;
         private DataGridViewTextBoxColumn nameColumn;
         private DataGridViewTextBoxColumn rtColumn;
         private DataGridViewTextBoxColumn riColumn;
@@ -84,104 +84,104 @@ namespace App
         private DataGridViewTextBoxColumn cumulativeMassColumn;
         private DataGridViewTextBoxColumn bpcColumn;
         private DataGridViewTextBoxColumn bpfColumn;
-        internal Button groupSaveButton;
-        private SplitContainer boxSplitter;
-        public DataGridView sortGrid;
-        internal Button boxRefreshButton;
-        private SplitContainer boxDetailSplitter;
-        internal Button boxCopyButton;
-        public DataGridView groupGrid;
-        private Label groupTitleLabel;
-        private Label groupSubtitleLabel;
-        internal Button groupExportButton;
-        public DataGridView boxGrid;
-        private Label boxTitleLabel;
-        private Label boxSubtitleLabel;
-        private Label massLabel;
-        private Label meanLabel;
-        private Label riLabel;
-        private Label massPercentLabel;
-        private Label cumMassLabel;
-        private Label bpcLabel;
-        private Label bpfLabel;
-        private Label indexLabel;
-        private Label countLabel;
-        private Label rowCountLabel;
+        internal Button dhaPointsCopyButton;
+        private SplitContainer simdisSplitter;
+        public DataGridView simdisPointsGrid;
+        internal Button simdisPointsCopyButton;
+        private SplitContainer mergedSplitter;
+        internal Button mergedPointsCopyButton;
+        public DataGridView mergedPointsGrid;
+        private Label mergedPointsLabel;
+        private Label startGapCaption;
+        internal Button evenedPointsCopyButton;
+        public DataGridView evenedPointsGrid;
+        private Label evenedPointsLabel;
+        private Label startGapLabel;
+        private Label dhaEndWeightCaption;
+        private Label simdisStartWeightLabel;
+        private Label simdisStartWeightCaption;
+        private Label dhaEndWeightLabel;
+        private Label gradientCaption;
+        private Label totalRecoveryLabel;
+        private Label totalRecoveryCaption;
+        private Label mergeTemperatureCLabel;
+        private Label mergeTemperatureFCaption;
+        private Label mergeTemperatureFLabel;
 
         private Label selectedLabel;
-        public Steema.TeeChart.TChart primaryChart;
-        public Steema.TeeChart.TChart secondaryChart;
-        public Steema.TeeChart.TChart tertiaryChart;
+        public Steema.TeeChart.TChart sampleChart;
+        public Steema.TeeChart.TChart rawMergeChart;
+        public Steema.TeeChart.TChart finalMergeChart;
         private VScrollBar scrollBar;
-        private Steema.TeeChart.Styles.FastLine chartLine;
-        private Steema.TeeChart.Styles.FastLine riLine;
-        private Steema.TeeChart.Styles.FastLine massLine;
-        private Steema.TeeChart.Styles.FastLine cumLine;
-        private Steema.TeeChart.Styles.FastLine bpcLine;
-        internal Button toggleButton;
+        private Steema.TeeChart.Styles.FastLine dhaLine;
+        private Steema.TeeChart.Styles.FastLine simdisLine;
+        private Steema.TeeChart.Styles.FastLine rawMergeLine;
+        private Steema.TeeChart.Styles.FastLine finalDhaLine;
+        private Steema.TeeChart.Styles.FastLine finalSimdisLine;
+        internal Button swapAxesButton;
         internal Button exitButton;
-        private ToolStripMenuItem firstGroupItem;
-        private ToolStripMenuItem groupItem;
-        private ToolStripMenuItem typeItem;
-        private ToolStripMenuItem detailItem;
-        private ToolStripMenuItem boxItem;
-        private ToolStripMenuItem reportItem;
-        private ToolStripSeparator separatorTwo;
+        private ToolStripMenuItem openDhaMenuItem;
+        private ToolStripMenuItem recentDhaMenuItem;
+        private ToolStripMenuItem closeDhaMenuItem;
+        private ToolStripMenuItem openSimdisMenuItem;
+        private ToolStripMenuItem recentSimdisMenuItem;
+        private ToolStripMenuItem closeSimdisMenuItem;
+        private ToolStripSeparator exitMenuSeparator;
         private ToolTip toolTip;
-        private Label hintLabel;
-        private Label averageLabel;
-        private TabPage helpTab;
-        private SplitContainer helpSplitter;
-        internal Button helpButtonOne;
-        internal Button helpButtonTwo;
-        internal GroupBox filterGroupBox;
-        internal Button searchButton;
-        internal Button addButton;
-        internal Button deleteButton;
-        internal TextBox searchTextBox;
-        internal Label searchLabel;
-        internal Label statusTextLabel;
-        internal Button clearButton;
-        internal DataGridView filterGrid;
+        private Label mergeTemperatureCCaption;
+        private Label gradientLabel;
+        private TabPage cutPointsTab;
+        private SplitContainer cutPointsSplitter;
+        internal Button reloadDefaultButton;
+        internal Button recalculateButton;
+        internal GroupBox generateGroupBox;
+        internal Button carbonNumberButton;
+        internal Button importButton;
+        internal Button exportButton;
+        internal TextBox unitsTextBox;
+        internal Label unitsCaption;
+        internal Label cutPointsHintLabel;
+        internal Button clearAllButton;
+        internal DataGridView cutPointsGrid;
         internal Button addRowButton;
-        internal Button moveDownButton2;
-        internal Button applyFilterButton;
-        internal Button moveDownButton;
-        internal TextBox nameTextBox;
-        internal Label nameLabel;
-        internal Button editButton;
+        internal Button insertBelowButton;
+        internal Button deleteRowsButton;
+        internal Button insertAboveButton;
+        internal TextBox stepTextBox;
+        internal Label stepLabel;
+        internal Button generateButton;
         internal TextBox endTextBox;
-        internal Label valueLabel;
+        internal Label endLabel;
         internal TextBox startTextBox;
-        internal Label unitLabel;
+        internal Label startLabel;
         private ErrorProvider errorProvider;
-        public Button applyButton;
-        private DataGridViewTextBoxColumn groupNameColumn;
-        private DataGridViewTextBoxColumn groupRtColumn;
-        private DataGridViewTextBoxColumn groupRiColumn;
-        private DataGridViewTextBoxColumn groupMassColumn;
-        private DataGridViewTextBoxColumn groupCumMassColumn;
-        private DataGridViewTextBoxColumn groupBpcColumn;
-        private DataGridViewTextBoxColumn groupBpfColumn;
-        private DataGridViewTextBoxColumn sortNameColumn;
-        private DataGridViewTextBoxColumn sortValueColumn;
-        private DataGridViewTextBoxColumn sortRtColumn;
-        private DataGridViewTextBoxColumn sortRiColumn;
-        private DataGridViewTextBoxColumn sortMassColumn;
-        private DataGridViewTextBoxColumn sortCumColumn;
-        private DataGridViewTextBoxColumn sortBpcColumn;
-        private DataGridViewTextBoxColumn sortBpfColumn;
-        private DataGridViewTextBoxColumn sortSecondColumn;
+        public Button saveDefaultButton;
+        private DataGridViewTextBoxColumn dhaPointsWeightColumn;
+        private DataGridViewTextBoxColumn dhaPointsDegCColumn;
+        private DataGridViewTextBoxColumn dhaPointsDegFColumn;
+        private DataGridViewTextBoxColumn simdisPointsWeightColumn;
+        private DataGridViewTextBoxColumn simdisPointsDegCColumn;
+        private DataGridViewTextBoxColumn simdisPointsDegFColumn;
+        private DataGridViewTextBoxColumn mergedPointsWeightColumn;
+        private DataGridViewTextBoxColumn mergedPointsDegCColumn;
+        private DataGridViewTextBoxColumn mergedPointsDegFColumn;
+        private DataGridViewTextBoxColumn evenedPointsWeightColumn;
+        private DataGridViewTextBoxColumn evenedPointsDegCColumn;
+        private DataGridViewTextBoxColumn evenedPointsDegFColumn;
+        private DataGridViewTextBoxColumn cutNameColumn;
+        private DataGridViewTextBoxColumn cutStartColumn;
+        private DataGridViewTextBoxColumn cutEndColumn;
+        private DataGridViewTextBoxColumn cutWeightColumn;
         #endregion
 
         #region ========== MainForm .. Publics ==========
 
         public int Percentage
         {
-            get { return refreshCounter; }
+            get { return spacerPercentage; }
             set
             {
-                refreshCounter = value;
+                spacerPercentage = value;
                 scrollBar.Value = value;
             }
         }
@@ -212,7 +212,7 @@ namespace App
             string path = ApplicationHelpers.GetCutPointsIniPath();
             LoadFileIntoGrid(path);
 
-            statusTextLabel.Text = StringPool.GetString(584)
+            cutPointsHintLabel.Text = StringPool.GetString(584)
                 + Environment.NewLine
                 + Environment.NewLine
                 + StringPool.GetString(752);
@@ -227,54 +227,54 @@ namespace App
         {
             if ((int)e.KeyCode == ResourceData.ReadInt32(48))
             {
-                SettingsEnums.NavigationTarget target = GetSelectedUnit();
+                SettingsEnums.NavigationTarget target = GetSelectedHelpTarget();
                 HelpLauncher.ShowHelp(this, target);
             }
         }
 
-        private void HandleFilterDropDownOpening(object sender, EventArgs e)
+        private void HandleFileMenuOpening(object sender, EventArgs e)
         {
-            RebuildGroupMenu();
-            RebuildBoxMenu();
+            RebuildRecentDhaMenu();
+            RebuildRecentSimdisMenu();
         }
 
-        private void HandleClearFileFilter(object sender, EventArgs e)
-        {
-            fileMenu.DropDown.Close();
-            ApplyFileFilter(string.Empty);
-        }
-
-        private void HandleFileFilterClicked(object sender, ToolStripItemClickedEventArgs e)
+        private void HandleOpenDhaMenuClick(object sender, EventArgs e)
         {
             fileMenu.DropDown.Close();
-            ApplyFileFilter(e.ClickedItem.Text);
+            OpenDhaFile(string.Empty);
         }
 
-        private void HandleResetFilterClick(object sender, EventArgs e)
+        private void HandleRecentDhaClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             fileMenu.DropDown.Close();
-            ResetFilterState();
+            OpenDhaFile(e.ClickedItem.Text);
         }
 
-        private void HandleClearGroupFilterClick(object sender, EventArgs e)
+        private void HandleCloseDhaMenuClick(object sender, EventArgs e)
         {
             fileMenu.DropDown.Close();
-            ApplyGroupFilter(string.Empty);
+            CloseDhaFile();
         }
 
-        private void HandleGroupFilterClicked(object sender, ToolStripItemClickedEventArgs e)
+        private void HandleOpenSimdisMenuClick(object sender, EventArgs e)
         {
             fileMenu.DropDown.Close();
-            ApplyGroupFilter(e.ClickedItem.Text);
+            OpenSimdisFile(string.Empty);
         }
 
-        private void HandleNewFilterClick(object sender, EventArgs e)
+        private void HandleRecentSimdisClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             fileMenu.DropDown.Close();
-            ClearAllFilters();
+            OpenSimdisFile(e.ClickedItem.Text);
         }
 
-        private void HandleGridSaveClick(object sender, EventArgs e)
+        private void HandleCloseSimdisMenuClick(object sender, EventArgs e)
+        {
+            fileMenu.DropDown.Close();
+            CloseSimdisFile();
+        }
+
+        private void HandlePrintReportClick(object sender, EventArgs e)
         {
             if ((MainController.HasFirstData() ? 1 : 0) == ResourceData.ReadInt32(52)) return;
             if ((MainController.HasSecondData() ? 1 : 0) == ResourceData.ReadInt32(56)) return;
@@ -285,7 +285,7 @@ namespace App
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(68) != 0, null);
         }
 
-        private void HandleGridRefreshClick(object sender, EventArgs e)
+        private void HandleGraphAnalysisMenuClick(object sender, EventArgs e)
         {
             if ((MainController.HasFirstData() ? 1 : 0) == ResourceData.ReadInt32(72)) return;
             if ((MainController.HasSecondData() ? 1 : 0) == ResourceData.ReadInt32(76))
@@ -299,7 +299,7 @@ namespace App
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(88) != 0, null);
         }
 
-        private void HandleRowDeleteClick(object sender, EventArgs e)
+        private void HandleSaveReportClick(object sender, EventArgs e)
         {
             if ((MainController.HasFirstData() ? 1 : 0) == ResourceData.ReadInt32(92))
             {
@@ -311,14 +311,14 @@ namespace App
             MainController.SaveMergedFile();
         }
 
-        private void HandleFilterMenuOpening(object sender, EventArgs e)
+        private void HandleToolsMenuOpening(object sender, EventArgs e)
         {
-            RebuildSortMenu();
+            RebuildAppearanceMenu();
         }
 
-        private void HandleCopyMenuClick(object sender, ToolStripItemClickedEventArgs e)
+        private void HandleAppearanceClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            filterMenu.DropDown.Close();
+            toolsMenu.DropDown.Close();
 
             // Value
             AppearanceSettings.Appearance = e.ClickedItem.Text;
@@ -334,22 +334,22 @@ namespace App
             );
         }
 
-        private void HandleExportClick(object sender, EventArgs e)
+        private void HandleOptionsMenuClick(object sender, EventArgs e)
         {
-            filterMenu.DropDown.Close();
+            toolsMenu.DropDown.Close();
             MainController.ShowSettingsDialog();
         }
 
         private void HandleLibraryMenuClick(object sender, EventArgs e)
         {
-            filterMenu.DropDown.Close();
+            toolsMenu.DropDown.Close();
 
             // Check
             string path = AppPaths.MasterComponentLibraryPath;
             if ((File.Exists(path) ? 1 : 0) == ResourceData.ReadInt32(116))
             {
                 string text = StringPool.GetString(1168);
-                DialogResult rt = MessageBox.Show(
+                MessageBox.Show(
                     text,
                     AppTheme.MessageBoxTitle,
                     (MessageBoxButtons)ResourceData.ReadInt32(120),
@@ -363,43 +363,43 @@ namespace App
         {
             SupportForm form = new SupportForm();
             form.StartPosition = (FormStartPosition)ResourceData.ReadInt32(128);
-            DialogResult rt = form.ShowDialog();
+            form.ShowDialog();
             form.Dispose();
         }
 
-        private void HandleCutPointsClick(object sender, EventArgs e)
+        private void HandleErrorLogClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(132) != 0, null);
             MainController.OpenErrorLog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(136) != 0, null);
         }
 
-        private void HandleTypeClick(object sender, EventArgs e)
+        private void HandleMessageLogClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(140) != 0, null);
             MainController.OpenMessageLog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(144) != 0, null);
         }
 
-        private void HandleDetailClick(object sender, EventArgs e)
+        private void HandleTraceLogClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(148) != 0, null);
             MainController.OpenTraceLog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(152) != 0, null);
         }
 
-        private void HandleReportMenuClick(object sender, EventArgs e)
+        private void HandleHelpContentsClick(object sender, EventArgs e)
         {
             SettingsEnums.NavigationTarget target = (SettingsEnums.NavigationTarget)ResourceData.ReadInt32(156);
             HelpLauncher.ShowHelp(this, target);
         }
 
-        private void HandleRefreshMenuClick(object sender, EventArgs e)
+        private void HandleRefreshViewsClick(object sender, EventArgs e)
         {
             RefreshAllViews();
         }
 
-        private void HandleSaveMenuClick(object sender, EventArgs e)
+        private void HandleOptionsClick(object sender, EventArgs e)
         {
             MainController.ShowSettingsDialog();
         }
@@ -407,44 +407,44 @@ namespace App
         // Exit .. Click
         private void HandleExitClick(object sender, EventArgs e)
         {
-            DialogResult rt = MessageBox.Show(
+            DialogResult answer = MessageBox.Show(
                 StringPool.GetString(1304),
                 AppTheme.MessageBoxTitle,
                 (MessageBoxButtons)ResourceData.ReadInt32(160),
                 (MessageBoxIcon)ResourceData.ReadInt32(164)
             );
-            if ((int)rt == ResourceData.ReadInt32(168)) Close();
+            if ((int)answer == ResourceData.ReadInt32(168)) Close();
         }
 
-        private void HandleClearClick(object sender, EventArgs e)
+        private void HandleOpenDhaClick(object sender, EventArgs e)
         {
-            ApplyFileFilter(string.Empty);
+            OpenDhaFile(string.Empty);
         }
 
-        private void HandleResetClick(object sender, EventArgs e)
+        private void HandleCloseDhaClick(object sender, EventArgs e)
         {
-            ResetFilterState();
+            CloseDhaFile();
         }
 
-        private void HandleClearAllClick(object sender, EventArgs e)
+        private void HandleOpenSimdisClick(object sender, EventArgs e)
         {
-            ApplyGroupFilter(string.Empty);
+            OpenSimdisFile(string.Empty);
         }
 
-        private void HandleNewClick(object sender, EventArgs e)
+        private void HandleCloseSimdisClick(object sender, EventArgs e)
         {
-            ClearAllFilters();
+            CloseSimdisFile();
         }
 
-        private void HandleToggleClick(object sender, EventArgs e)
+        private void HandleMergeClick(object sender, EventArgs e)
         {
-            bool flag = ResourceData.ReadInt32(172) != 0;
-            MainController.MergeData(ref flag);
+            bool stopped = ResourceData.ReadInt32(172) != 0;
+            MainController.MergeData(ref stopped);
             RecalculateGrid();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(176) != 0, null);
         }
 
-        private void HandleToggleModeClick(object sender, EventArgs e)
+        private void HandleSwapAxesClick(object sender, EventArgs e)
         {
             bool enabled = ChartSettings.ReverseBpd;
             if (enabled == true)
@@ -455,18 +455,18 @@ namespace App
             {
                 ChartSettings.ReverseBpd = ResourceData.ReadInt32(184) != 0;
             }
-            UpdateToggleText();
+            UpdateSwapAxesText();
             MainController.RefreshCharts();
         }
 
-        private void HandleUpdateClick(object sender, EventArgs e)
+        private void HandleGraphAnalysisClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(264) != 0, null);
             MainController.ShowGraphDataAnalysisDialog();
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(268) != 0, null);
         }
 
-        private void HandleRecalcClick(object sender, EventArgs e)
+        private void HandleReportClick(object sender, EventArgs e)
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(272) != 0, null);
             MainController.SaveMergedData();
@@ -500,16 +500,16 @@ namespace App
         private void ConfigureViewDefaults()
         {
             Logger.WriteTraceLog(StringPool.GetString(1410), ResourceData.ReadInt32(292) != 0);
-            UpdatePrimaryView((SettingsEnums.DisplayField)ResourceData.ReadInt32(296));
+            UpdateDhaButtons((SettingsEnums.DisplayField)ResourceData.ReadInt32(296));
             Logger.WriteTraceLog(StringPool.GetString(1487), ResourceData.ReadInt32(300) != 0);
-            UpdateSecondaryView((SettingsEnums.DisplayField)ResourceData.ReadInt32(304));
+            UpdateSimdisButtons((SettingsEnums.DisplayField)ResourceData.ReadInt32(304));
             Logger.WriteTraceLog(StringPool.GetString(1564), ResourceData.ReadInt32(308) != 0);
             Logger.WriteTraceLog(StringPool.GetString(1671), ResourceData.ReadInt32(312) != 0);
 
             RefreshAllViews();
-            UpdateButtonColors();
-            UpdateOtherButtonColors();
-            UpdateToggleText();
+            UpdateDhaButtonColors();
+            UpdateSimdisButtonColors();
+            UpdateSwapAxesText();
             UpdateMenuVisibility();
 
             ApplyTitleStyle((SettingsEnums.DisplayField)ResourceData.ReadInt32(316));
@@ -606,37 +606,37 @@ namespace App
         }
 
         // Views .. Reset: every Open/Close data button available
-        public void ResetViewState()
+        public void EnableDataButtons()
         {
-            cleanButton.Enabled = true;
-            dirtyButton.Enabled = true;
-            analysisButton.Enabled = true;
-            summaryButton.Enabled = true;
+            openDhaButton.Enabled = true;
+            closeDhaButton.Enabled = true;
+            openSimdisButton.Enabled = true;
+            closeSimdisButton.Enabled = true;
         }
 
         // Views .. DHA: Open or Close, as the DHA data is loaded
-        public void UpdatePrimaryView(SettingsEnums.DisplayField field)
+        public void UpdateDhaButtons(SettingsEnums.DisplayField field)
         {
             if (MainController.HasFirstData() == true)
             {
-                cleanButton.Enabled = false;
+                openDhaButton.Enabled = false;
             }
             else
             {
-                dirtyButton.Enabled = false;
+                closeDhaButton.Enabled = false;
             }
         }
 
         // Views .. SimDis: Open or Close, as the SimDis data is loaded
-        public void UpdateSecondaryView(SettingsEnums.DisplayField field)
+        public void UpdateSimdisButtons(SettingsEnums.DisplayField field)
         {
             if (MainController.HasSecondData() == true)
             {
-                analysisButton.Enabled = false;
+                openSimdisButton.Enabled = false;
             }
             else
             {
-                summaryButton.Enabled = false;
+                closeSimdisButton.Enabled = false;
             }
         }
 
@@ -654,9 +654,9 @@ namespace App
         // Charts
         public void UpdateChartVisibility()
         {
-            primaryChart.Visible = ResourceData.ReadInt32(528) != 0;
-            secondaryChart.Visible = ResourceData.ReadInt32(532) != 0;
-            tertiaryChart.Visible = ResourceData.ReadInt32(536) != 0;
+            sampleChart.Visible = ResourceData.ReadInt32(528) != 0;
+            rawMergeChart.Visible = ResourceData.ReadInt32(532) != 0;
+            finalMergeChart.Visible = ResourceData.ReadInt32(536) != 0;
 
             bool hasFirst = MainController.HasFirstData();
             bool hasSecond = MainController.HasSecondData();
@@ -667,17 +667,17 @@ namespace App
             switch (page)
             {
                 case SettingsEnums.ResultKind.pgeDHAResults:
-                    primaryChart.Visible = ResourceData.ReadInt32(548) != 0;
+                    sampleChart.Visible = ResourceData.ReadInt32(548) != 0;
                     break;
                 case SettingsEnums.ResultKind.pgeSimdisResults:
-                    primaryChart.Visible = ResourceData.ReadInt32(552) != 0;
+                    sampleChart.Visible = ResourceData.ReadInt32(552) != 0;
                     break;
                 case SettingsEnums.ResultKind.pgeMergedResults:
                 case SettingsEnums.ResultKind.pgeCutPoints:
                     {
-                        secondaryChart.Visible = ResourceData.ReadInt32(556) != 0;
-                        primaryChart.Visible = ResourceData.ReadInt32(560) != 0;
-                        tertiaryChart.Visible = ResourceData.ReadInt32(564) != 0;
+                        rawMergeChart.Visible = ResourceData.ReadInt32(556) != 0;
+                        sampleChart.Visible = ResourceData.ReadInt32(560) != 0;
+                        finalMergeChart.Visible = ResourceData.ReadInt32(564) != 0;
                         break;
                     }
             }
@@ -687,10 +687,10 @@ namespace App
         {
             if ((int)field == ResourceData.ReadInt32(568))
             {
-                ResetViewState();
-                UpdatePrimaryView(field);
-                UpdateSecondaryView(field);
-                if (MainController.HasSecondData() == true) MarkButtonDirty(cleanMarkButton);
+                EnableDataButtons();
+                UpdateDhaButtons(field);
+                UpdateSimdisButtons(field);
+                if (MainController.HasSecondData() == true) MarkButtonDirty(mergeButton);
                 SelectTabPage((SettingsEnums.ResultKind)ResourceData.ReadInt32(572));
                 RefreshAllViews();
                 ApplyTitleStyle(field);
@@ -698,25 +698,25 @@ namespace App
 
             if ((int)field == ResourceData.ReadInt32(576))
             {
-                ResetViewState();
-                ClearGridRows(resultsGrid);
-                ClearGridRows(detailsGrid);
-                ClearGridRows(groupGrid);
-                ClearGridRows(boxGrid);
+                EnableDataButtons();
+                ClearGridRows(dhaComponentsGrid);
+                ClearGridRows(dhaPointsGrid);
+                ClearGridRows(mergedPointsGrid);
+                ClearGridRows(evenedPointsGrid);
                 RefreshSummary(field);
-                UpdatePrimaryView(field);
-                UpdateSecondaryView(field);
-                if ((MainController.HasSecondData() ? 1 : 0) == ResourceData.ReadInt32(580)) MarkButtonClean(cleanMarkButton);
+                UpdateDhaButtons(field);
+                UpdateSimdisButtons(field);
+                if ((MainController.HasSecondData() ? 1 : 0) == ResourceData.ReadInt32(580)) MarkButtonClean(mergeButton);
                 RefreshAllViews();
                 ApplyTitleStyle(field);
             }
 
             if ((int)field == ResourceData.ReadInt32(584))
             {
-                ResetViewState();
-                UpdatePrimaryView(field);
-                UpdateSecondaryView(field);
-                if (MainController.HasFirstData() == true) MarkButtonDirty(cleanMarkButton);
+                EnableDataButtons();
+                UpdateDhaButtons(field);
+                UpdateSimdisButtons(field);
+                if (MainController.HasFirstData() == true) MarkButtonDirty(mergeButton);
                 SelectTabPage((SettingsEnums.ResultKind)ResourceData.ReadInt32(588));
                 RefreshAllViews();
                 ApplyTitleStyle(field);
@@ -724,21 +724,21 @@ namespace App
 
             if ((int)field == ResourceData.ReadInt32(592))
             {
-                ResetViewState();
-                sortGrid.Rows.Clear();
-                ClearGridRows(groupGrid);
-                ClearGridRows(boxGrid);
+                EnableDataButtons();
+                simdisPointsGrid.Rows.Clear();
+                ClearGridRows(mergedPointsGrid);
+                ClearGridRows(evenedPointsGrid);
                 RefreshSummary(field);
-                UpdatePrimaryView(field);
-                UpdateSecondaryView(field);
-                if ((MainController.HasFirstData() ? 1 : 0) == ResourceData.ReadInt32(596)) MarkButtonClean(cleanMarkButton);
+                UpdateDhaButtons(field);
+                UpdateSimdisButtons(field);
+                if ((MainController.HasFirstData() ? 1 : 0) == ResourceData.ReadInt32(596)) MarkButtonClean(mergeButton);
                 RefreshAllViews();
                 ApplyTitleStyle(field);
             }
 
             if ((int)field == ResourceData.ReadInt32(600))
             {
-                MarkButtonClean(cleanMarkButton);
+                MarkButtonClean(mergeButton);
                 SelectTabPage((SettingsEnums.ResultKind)ResourceData.ReadInt32(604));
                 RefreshSummary(field);
                 RefreshAllViews();
@@ -747,8 +747,8 @@ namespace App
 
             if ((int)field == ResourceData.ReadInt32(608))
             {
-                groupGrid.Rows.Clear();
-                boxGrid.Rows.Clear();
+                mergedPointsGrid.Rows.Clear();
+                evenedPointsGrid.Rows.Clear();
                 ClearSummaryLabels();
             }
         }
@@ -777,21 +777,21 @@ namespace App
             resultsTabs.SelectedTab = resultsTabs.TabPages[page.ToString()];
         }
 
-        public void UpdateButtonColors()
+        public void UpdateDhaButtonColors()
         {
-            dirtyButton.ForeColor = ChartReportManager.DhaSeriesColor;
-            cleanButton.ForeColor = ChartReportManager.DhaSeriesColor;
+            closeDhaButton.ForeColor = ChartReportManager.DhaSeriesColor;
+            openDhaButton.ForeColor = ChartReportManager.DhaSeriesColor;
         }
 
-        public void UpdateOtherButtonColors()
+        public void UpdateSimdisButtonColors()
         {
-            analysisButton.ForeColor = ChartReportManager.SimdisSeriesColor;
-            summaryButton.ForeColor = ChartReportManager.SimdisSeriesColor;
+            openSimdisButton.ForeColor = ChartReportManager.SimdisSeriesColor;
+            closeSimdisButton.ForeColor = ChartReportManager.SimdisSeriesColor;
         }
 
-        public void UpdateToggleText()
+        public void UpdateSwapAxesText()
         {
-            Button button = toggleButton;
+            Button button = swapAxesButton;
             bool enabled = ChartSettings.ReverseBpd;
             if (enabled == true)
             {
@@ -806,38 +806,38 @@ namespace App
         // Show
         public void UpdateMenuVisibility()
         {
-            firstGroupItem.Visible = ResourceData.ReadInt32(632) != 0;
-            groupItem.Visible = ResourceData.ReadInt32(636) != 0;
-            typeItem.Visible = ResourceData.ReadInt32(640) != 0;
-            detailItem.Visible = ResourceData.ReadInt32(644) != 0;
-            boxItem.Visible = ResourceData.ReadInt32(648) != 0;
-            reportItem.Visible = ResourceData.ReadInt32(652) != 0;
+            openDhaMenuItem.Visible = ResourceData.ReadInt32(632) != 0;
+            recentDhaMenuItem.Visible = ResourceData.ReadInt32(636) != 0;
+            closeDhaMenuItem.Visible = ResourceData.ReadInt32(640) != 0;
+            openSimdisMenuItem.Visible = ResourceData.ReadInt32(644) != 0;
+            recentSimdisMenuItem.Visible = ResourceData.ReadInt32(648) != 0;
+            closeSimdisMenuItem.Visible = ResourceData.ReadInt32(652) != 0;
 
             if (MainController.HasFirstData() == true)
             {
-                firstGroupItem.Visible = ResourceData.ReadInt32(656) != 0;
-                groupItem.Visible = ResourceData.ReadInt32(660) != 0;
+                openDhaMenuItem.Visible = ResourceData.ReadInt32(656) != 0;
+                recentDhaMenuItem.Visible = ResourceData.ReadInt32(660) != 0;
             }
             else
             {
-                typeItem.Visible = ResourceData.ReadInt32(664) != 0;
+                closeDhaMenuItem.Visible = ResourceData.ReadInt32(664) != 0;
             }
 
             if (MainController.HasSecondData() == true)
             {
-                detailItem.Visible = ResourceData.ReadInt32(668) != 0;
-                boxItem.Visible = ResourceData.ReadInt32(672) != 0;
+                openSimdisMenuItem.Visible = ResourceData.ReadInt32(668) != 0;
+                recentSimdisMenuItem.Visible = ResourceData.ReadInt32(672) != 0;
             }
             else
             {
-                reportItem.Visible = ResourceData.ReadInt32(676) != 0;
+                closeSimdisMenuItem.Visible = ResourceData.ReadInt32(676) != 0;
             }
 
         }
 
-        public void RebuildSortMenu()
+        public void RebuildAppearanceMenu()
         {
-            sortMenu.DropDownItems.Clear();
+            appearanceMenu.DropDownItems.Clear();
             string itemText = string.Empty;
             string layout = AppearanceSettings.Appearance;
             if (layout == ((SettingsEnums.LayoutStyle)ResourceData.ReadInt32(680)).ToString())
@@ -852,11 +852,11 @@ namespace App
             {
                 itemText = ((SettingsEnums.LayoutStyle)ResourceData.ReadInt32(696)).ToString();
             }
-            ToolStripItem item = sortMenu.DropDownItems.Add(itemText);
+            appearanceMenu.DropDownItems.Add(itemText);
         }
 
         // Open DHA results (browse when no path is given)
-        public void ApplyFileFilter(string path)
+        public void OpenDhaFile(string path)
         {
             if (string.IsNullOrEmpty(path))
             {
@@ -873,7 +873,7 @@ namespace App
             UpdateMenuVisibility();
         }
 
-        public void ResetFilterState()
+        public void CloseDhaFile()
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(744) != 0, null);
             MainController.ClearFirstData();
@@ -883,7 +883,7 @@ namespace App
         }
 
         // Open SimDis results (browse when no path is given)
-        public void ApplyGroupFilter(string path)
+        public void OpenSimdisFile(string path)
         {
             if (string.IsNullOrEmpty(path))
             {
@@ -900,7 +900,7 @@ namespace App
             UpdateMenuVisibility();
         }
 
-        public void ClearAllFilters()
+        public void CloseSimdisFile()
         {
             ApplicationHelpers.SetWaitCursor(this, ResourceData.ReadInt32(796) != 0, null);
             MainController.ClearSecondData();
@@ -909,12 +909,12 @@ namespace App
             UpdateMenuVisibility();
         }
 
-        public void RebuildGroupMenu()
+        public void RebuildRecentDhaMenu()
         {
-            groupItem.DropDownItems.Clear();
+            recentDhaMenuItem.DropDownItems.Clear();
 
-            string folder = MainController.GetFirstArchiveSection();
-            List<string> names = MainController.ReadArchiveFileNames(folder);
+            string section = MainController.GetFirstArchiveSection();
+            List<string> names = MainController.ReadArchiveFileNames(section);
             if (names == null)
             {
             }
@@ -923,22 +923,21 @@ namespace App
                 if (names.Count == ResourceData.ReadInt32(804)) return;
                 foreach (string name in names)
                 {
-                    string itemText = name;
-                    if (string.IsNullOrEmpty(itemText))
+                    if (string.IsNullOrEmpty(name))
                     {
                         continue;
                     }
-                    groupItem.DropDownItems.Add(itemText);
+                    recentDhaMenuItem.DropDownItems.Add(name);
                 }
             }
         }
 
-        public void RebuildBoxMenu()
+        public void RebuildRecentSimdisMenu()
         {
-            boxItem.DropDownItems.Clear();
+            recentSimdisMenuItem.DropDownItems.Clear();
 
-            string folder = MainController.GetSecondArchiveSection();
-            List<string> names = MainController.ReadArchiveFileNames(folder);
+            string section = MainController.GetSecondArchiveSection();
+            List<string> names = MainController.ReadArchiveFileNames(section);
             if (names == null) return;
 
             if (names.Count == ResourceData.ReadInt32(808))
@@ -948,12 +947,11 @@ namespace App
             {
                 foreach (string name in names)
                 {
-                    string itemText = name;
-                    if (string.IsNullOrEmpty(itemText))
+                    if (string.IsNullOrEmpty(name))
                     {
                         continue;
                     }
-                    boxItem.DropDownItems.Add(itemText);
+                    recentSimdisMenuItem.DropDownItems.Add(name);
                 }
             }
         }
@@ -980,14 +978,14 @@ namespace App
         }
         #endregion
 
-        private void HandleGridLayout(object sender, EventArgs e)
+        private void HandleDhaComponentsCopyClick(object sender, EventArgs e)
         {
-            ApplicationHelpers.CopyGridToClipboard(resultsGrid);
+            ApplicationHelpers.CopyGridToClipboard(dhaComponentsGrid);
         }
 
-        public void ShowResults(List<Fraction> fractions)
+        public void ShowDhaComponents(List<Fraction> fractions)
         {
-            DataGridView grid = resultsGrid;
+            DataGridView grid = dhaComponentsGrid;
             grid.Rows.Clear();
 
             if (fractions == null)
@@ -995,21 +993,20 @@ namespace App
                 return;
             }
             if (fractions.Count == ResourceData.ReadInt32(860)) return;
-            FillResultsGrid(fractions);
+            FillDhaComponentsGrid(fractions);
 
-            ApplyPrimaryGridLayout();
+            ApplyDhaComponentsGridLayout();
         }
 
-        public void FillResultsGrid(List<Fraction> fractions)
+        public void FillDhaComponentsGrid(List<Fraction> fractions)
         {
-            DataGridView grid = resultsGrid;
+            DataGridView grid = dhaComponentsGrid;
 
             if (fractions == null) return;
             if (fractions.Count == ResourceData.ReadInt32(864)) return;
 
-            foreach (Fraction item in fractions)
+            foreach (Fraction fraction in fractions)
             {
-                Fraction fraction = item;
 
                 if (string.IsNullOrEmpty(fraction.Name))
                 {

@@ -25,7 +25,7 @@ namespace App.Tests
             Settings.SimdisDataSource = "DragonII";
             Settings.SimdisResultsInDegF = false;
             form = ShowMainWindow(); // its Load fills the grid from CutPoints.ini
-            grid = Get<DataGridView>(form, "filterGrid");
+            grid = Get<DataGridView>(form, "cutPointsGrid");
         }
 
         public void Dispose()
@@ -59,13 +59,13 @@ namespace App.Tests
             start.Text = "abc";
             Assert.NotEmpty(errors.GetError(start));
             Assert.Equal(AppTheme.BadTextBoxBackColor, start.BackColor);
-            Assert.Equal(AppTheme.DirtyColor, Get<Button>(form, "editButton").BackColor);
+            Assert.Equal(AppTheme.DirtyColor, Get<Button>(form, "generateButton").BackColor);
 
             start.Text = "100";
             Get<TextBox>(form, "endTextBox").Text = "250";
-            Get<TextBox>(form, "nameTextBox").Text = "40";
+            Get<TextBox>(form, "stepTextBox").Text = "40";
             Assert.Empty(errors.GetError(start));
-            AnswerInTurn(() => Click(form, "OnSaveClick"), "Yes"); // replace the loaded rows
+            AnswerInTurn(() => Click(form, "OnGenerateClick"), "Yes"); // replace the loaded rows
 
             Assert.Equal(new[] { "100", "140", "180", "220" }, Column(grid, 1));
             Assert.Equal(new[] { "140", "180", "220", "250" }, Column(grid, 2));
@@ -74,18 +74,18 @@ namespace App.Tests
         [Fact]
         public void GenerateRefusesBadRangesAndAsksBeforeReplacingRows()
         {
-            Action generate = () => Click(form, "OnSaveClick");
+            Action generate = () => Click(form, "OnGenerateClick");
             string[] loaded = Column(grid, 0);
             foreach (var input in new[] { new[] { "300", "200", "10" }, new[] { "100", "200", "0" }, new[] { "100", "200", "150" } })
             {
                 Get<TextBox>(form, "startTextBox").Text = input[0];
                 Get<TextBox>(form, "endTextBox").Text = input[1];
-                Get<TextBox>(form, "nameTextBox").Text = input[2];
+                Get<TextBox>(form, "stepTextBox").Text = input[2];
                 Assert.Single(AnswerInTurn(generate, "OK"));
                 Assert.Equal(loaded, Column(grid, 0));
             }
             form.FillGridRows(new List<Cut> { new Cut { Name = "kept", StartTemp = 1, EndTemp = 2 } }, true);
-            Get<TextBox>(form, "nameTextBox").Text = "50";
+            Get<TextBox>(form, "stepTextBox").Text = "50";
             AnswerInTurn(generate, "No");
             Assert.Equal(new[] { "kept" }, Column(grid, 0));
             AnswerInTurn(generate, "Yes");
@@ -96,7 +96,7 @@ namespace App.Tests
         public void RecalculateFillsWtPercentFromTheMergedCurve()
         {
             LoadAndMerge();
-            Click(form, "OnRefreshClick");
+            Click(form, "OnRecalculateClick");
 
             // The shipped cut points (in F) shown in C: 160, 350, 500, 650 and 1000 F are 71.1, 176.7, 260, 343.3 and 537.8 C.
             // Up to 13 % the DHA curve: 71.1 C lies between 5 % (68.7 C) and 6 % (80.7 C). Above, the SimDis curve 0.9 % later
@@ -109,7 +109,7 @@ namespace App.Tests
 
             // in F the DHA's own F column: 160 F lies between 5 % (155.7 F) and 6 % (177.3 F); the other cuts agree with C
             Settings.SimdisResultsInDegF = true;
-            Click(form, "OnOpenFileClick");
+            Click(form, "OnReloadDefaultClick");
             double[] inF = Column(grid, 3).Select(double.Parse).ToArray();
             Assert.Equal(5 + 4.3 / 21.6, inF[0], 0.005);
             for (int i = 0; i < 6; i++)
@@ -121,16 +121,16 @@ namespace App.Tests
         {
             form.FillGridRows(new List<Cut> { new Cut { Name = "light", StartTemp = 0, EndTemp = 100.3 }, new Cut { Name = "rest", StartTemp = 100.3, EndTemp = YieldCalculator.ReferenceTemp } }, true);
 
-            Assert.Equal(new[] { "Done." }, AnswerInTurn(() => Click(form, "OnExportClick"), "OK"));
+            Assert.Equal(new[] { "Done." }, AnswerInTurn(() => Click(form, "OnSaveDefaultClick"), "OK"));
             Assert.Contains("InDegC=True", File.ReadAllText(AppPaths.CutPointsIniPath));
 
             Settings.SimdisResultsInDegF = true;
-            Click(form, "OnOpenFileClick");
+            Click(form, "OnReloadDefaultClick");
 
             Assert.Equal(new[] { "light", "rest" }, Column(grid, 0));
             Assert.Equal(new[] { "32", "212.5" }, Column(grid, 1)); // 212.54 F, to the program's one decimal
             Assert.Equal(new[] { "212.5", YieldCalculator.ReferenceTemp.ToString() }, Column(grid, 2));
-            Assert.Equal(form.GetUnitName(false), Get<TextBox>(form, "searchTextBox").Text);
+            Assert.Equal(form.GetUnitName(false), Get<TextBox>(form, "unitsTextBox").Text);
         }
 
         [Fact]
@@ -141,7 +141,7 @@ namespace App.Tests
             try
             {
                 form.FillGridRows(new List<Cut> { new Cut { Name = "mid", StartTemp = 100, EndTemp = 200 } }, true);
-                AnswerInTurn(() => Click(form, "OnSaveFileClick"), "file:cutpoints-test.ini", "OK");
+                AnswerInTurn(() => Click(form, "OnExportFileClick"), "file:cutpoints-test.ini", "OK");
                 Assert.Contains("InDegC=True", File.ReadAllText(exported));
 
                 Settings.SimdisResultsInDegF = true;
@@ -160,7 +160,7 @@ namespace App.Tests
         [Fact]
         public void RowsAreAddedInsertedDeletedAndClearedAndTheButtonsComeBackAfterAnEdit()
         {
-            var rowButtons = new[] { "addRowButton", "moveDownButton", "moveDownButton2", "applyFilterButton", "applyButton", "helpButtonTwo", "helpButtonOne" }
+            var rowButtons = new[] { "addRowButton", "insertAboveButton", "insertBelowButton", "deleteRowsButton", "saveDefaultButton", "recalculateButton", "reloadDefaultButton" }
                 .Select(b => Get<Button>(form, b)).ToList();
             form.FillGridRows(new List<Cut> { new Cut { Name = "a", StartTemp = 0, EndTemp = 100 } }, true);
             grid.CurrentCell = grid.Rows[0].Cells[0];

@@ -55,15 +55,15 @@ namespace App.Tests
         private static MainForm3 OpenWindowWithBothFiles()
         {
             MainForm3 form = OpenWindow();
-            OpenRecent(form, "groupItem", "App_Backup", Dha);
-            OpenRecent(form, "boxItem", "App_Backup2", Simdis);
+            OpenRecent(form, "recentDhaMenuItem", "App_Backup", Dha);
+            OpenRecent(form, "recentSimdisMenuItem", "App_Backup2", Simdis);
             return form;
         }
 
         private static MainForm3 OpenWindowMerged()
         {
             MainForm3 form = OpenWindowWithBothFiles();
-            Get<Button>(form, "cleanMarkButton").PerformClick();
+            Get<Button>(form, "mergeButton").PerformClick();
             return form;
         }
 
@@ -77,10 +77,10 @@ namespace App.Tests
             {
                 Assert.True(Directory.Exists(temp));
                 Assert.Empty(dialogs.Seen);
-                Assert.Equal(ChartReportManager.DhaSeriesColor, form.primaryChart.Series[0].Color);
-                Assert.Equal(ChartReportManager.SimdisSeriesColor, form.tertiaryChart.Series[1].Color);
-                Assert.True(Get<DataGridView>(form, "filterGrid").Rows.Count > 0);
-                Assert.Contains("Generate", Get<Label>(form, "statusTextLabel").Text);
+                Assert.Equal(ChartReportManager.DhaSeriesColor, form.sampleChart.Series[0].Color);
+                Assert.Equal(ChartReportManager.SimdisSeriesColor, form.finalMergeChart.Series[1].Color);
+                Assert.True(Get<DataGridView>(form, "cutPointsGrid").Rows.Count > 0);
+                Assert.Contains("Generate", Get<Label>(form, "cutPointsHintLabel").Text);
                 Assert.Equal("Open the DHA and SimDis results files", form.statusLabel.Text);
             }
         }
@@ -115,19 +115,19 @@ namespace App.Tests
                 dialogs.FileToOpen = Dha;
                 using (MainForm3 form = OpenWindow())
                 {
-                    Get<Button>(form, "cleanButton").PerformClick();
+                    Get<Button>(form, "openDhaButton").PerformClick();
 
                     Assert.Equal(new[] { Path.GetDirectoryName(Dha) + "|" }, dialogs.Seen);
-                    Assert.Equal("Propane", form.resultsGrid.Rows[0].Cells[0].Value);
-                    Assert.Equal(16, form.resultsGrid.Rows.Count);
-                    Assert.True(form.detailsGrid.Rows.Count > 10);
-                    Assert.Equal(form.detailsGrid.Rows.Count, form.primaryChart.Series[0].Count);
+                    Assert.Equal("Propane", form.dhaComponentsGrid.Rows[0].Cells[0].Value);
+                    Assert.Equal(16, form.dhaComponentsGrid.Rows.Count);
+                    Assert.True(form.dhaPointsGrid.Rows.Count > 10);
+                    Assert.Equal(form.dhaPointsGrid.Rows.Count, form.sampleChart.Series[0].Count);
                     Assert.Equal(Dha, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "0"));
                     Assert.Equal(Simdis, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup", "25"));
-                    Assert.False(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
-                    Assert.False(Get<ToolStripMenuItem>(form, "groupItem").Available);
-                    Assert.True(Get<ToolStripMenuItem>(form, "typeItem").Available);
-                    Assert.False(Get<Button>(form, "cleanButton").Enabled);
+                    Assert.False(Get<ToolStripMenuItem>(form, "openDhaMenuItem").Available);
+                    Assert.False(Get<ToolStripMenuItem>(form, "recentDhaMenuItem").Available);
+                    Assert.True(Get<ToolStripMenuItem>(form, "closeDhaMenuItem").Available);
+                    Assert.False(Get<Button>(form, "openDhaButton").Enabled);
                     Assert.Equal("Open a SimDis file", form.statusLabel.Text);
                 }
             }
@@ -142,15 +142,15 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindowWithBothFiles())
             {
-                Get<ToolStripMenuItem>(form, "typeItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "closeDhaMenuItem").PerformClick();
 
                 Assert.False(MainController.HasFirstData());
-                Assert.Empty(form.resultsGrid.Rows.Cast<DataGridViewRow>());
-                Assert.Empty(form.detailsGrid.Rows.Cast<DataGridViewRow>());
-                Assert.Equal(0, form.primaryChart.Series[0].Count);
-                Assert.True(form.primaryChart.Series[1].Count > 0);
-                Assert.True(Get<ToolStripMenuItem>(form, "firstGroupItem").Available);
-                Assert.False(Get<ToolStripMenuItem>(form, "typeItem").Available);
+                Assert.Empty(form.dhaComponentsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.dhaPointsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.sampleChart.Series[0].Count);
+                Assert.True(form.sampleChart.Series[1].Count > 0);
+                Assert.True(Get<ToolStripMenuItem>(form, "openDhaMenuItem").Available);
+                Assert.False(Get<ToolStripMenuItem>(form, "closeDhaMenuItem").Available);
                 Assert.Equal("Open a DHA file", form.statusLabel.Text);
                 Assert.Empty(dialogs.Seen);
             }
@@ -161,21 +161,21 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindow())
             {
-                OpenRecent(form, "boxItem", "App_Backup2", Simdis);
+                OpenRecent(form, "recentSimdisMenuItem", "App_Backup2", Simdis);
 
-                Assert.True(form.sortGrid.Rows.Count > 10);
-                Assert.Equal(form.sortGrid.Rows.Count, form.primaryChart.Series[1].Count);
+                Assert.True(form.simdisPointsGrid.Rows.Count > 10);
+                Assert.Equal(form.simdisPointsGrid.Rows.Count, form.sampleChart.Series[1].Count);
                 Assert.Equal(Simdis, IniFileApi.ReadIniValue(AppPaths.AppIniPath, "App_Backup2", "0"));
-                Assert.False(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.False(Get<ToolStripMenuItem>(form, "openSimdisMenuItem").Available);
                 Assert.Equal("pgeSimdisResults", form.resultsTabs.SelectedTab.Name);
                 Assert.Equal("Open a DHA file", form.statusLabel.Text);
 
-                Get<Button>(form, "summaryButton").PerformClick();
+                Get<Button>(form, "closeSimdisButton").PerformClick();
 
                 Assert.False(MainController.HasSecondData());
-                Assert.Empty(form.sortGrid.Rows.Cast<DataGridViewRow>());
-                Assert.Equal(0, form.primaryChart.Series[1].Count);
-                Assert.True(Get<ToolStripMenuItem>(form, "detailItem").Available);
+                Assert.Empty(form.simdisPointsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(0, form.sampleChart.Series[1].Count);
+                Assert.True(Get<ToolStripMenuItem>(form, "openSimdisMenuItem").Available);
                 Assert.Empty(dialogs.Seen);
             }
         }
@@ -186,17 +186,17 @@ namespace App.Tests
             using (MainForm3 form = OpenWindowMerged())
             {
                 ProfileSeries merge = SessionState.Merged;
-                Assert.Equal(merge.AnalysisPoints.Count, form.groupGrid.Rows.Count);
-                Assert.Equal(merge.EvenedPoints.Count, form.boxGrid.Rows.Count);
-                Assert.Equal(merge.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
-                Steema.TeeChart.Styles.Series dhaPart = form.tertiaryChart.Series[0], simdisPart = form.tertiaryChart.Series[1];
+                Assert.Equal(merge.AnalysisPoints.Count, form.mergedPointsGrid.Rows.Count);
+                Assert.Equal(merge.EvenedPoints.Count, form.evenedPointsGrid.Rows.Count);
+                Assert.Equal(merge.AnalysisPoints.Count, form.rawMergeChart.Series[0].Count);
+                Steema.TeeChart.Styles.Series dhaPart = form.finalMergeChart.Series[0], simdisPart = form.finalMergeChart.Series[1];
                 Assert.True(dhaPart.Count > 0 && simdisPart.Count > 0);
                 Assert.Equal(merge.AnalysisPoints[merge.CrossingIndex - 1].DegC, dhaPart.XValues.Maximum); // up to the SimDis part's first point
-                Assert.Equal(merge.PrimaryEndWeight.ToString(), Get<Label>(form, "massPercentLabel").Text);
-                Assert.Equal(merge.SecondaryStartWeight.ToString(), Get<Label>(form, "meanLabel").Text);
+                Assert.Equal(merge.PrimaryEndWeight.ToString(), Get<Label>(form, "dhaEndWeightLabel").Text);
+                Assert.Equal(merge.SecondaryStartWeight.ToString(), Get<Label>(form, "simdisStartWeightLabel").Text);
                 Assert.Equal("pgeMergedResults", form.resultsTabs.SelectedTab.Name);
-                Assert.Equal(AppTheme.CleanColor, Get<Button>(form, "cleanMarkButton").BackColor);
-                DataGridView cuts = Get<DataGridView>(form, "filterGrid");
+                Assert.Equal(AppTheme.CleanColor, Get<Button>(form, "mergeButton").BackColor);
+                DataGridView cuts = Get<DataGridView>(form, "cutPointsGrid");
                 Assert.All(cuts.Rows.Cast<DataGridViewRow>(), row => Assert.False(string.IsNullOrEmpty(Convert.ToString(row.Cells[3].Value))));
                 Assert.Empty(dialogs.Seen);
             }
@@ -212,15 +212,15 @@ namespace App.Tests
                 Settings.TotalNonNormalizedRecoveryLimit = 1.04;
                 using (MainForm3 form = OpenWindowMerged())
                 {
-                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
-                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "startGapLabel").BackColor);
+                    Assert.Equal(AppTheme.GoodTextBoxBackColor, Get<Label>(form, "totalRecoveryLabel").BackColor);
                 }
                 Settings.DiffXLimit = 0.5;
                 Settings.TotalNonNormalizedRecoveryLimit = 0.9;
                 using (MainForm3 form = OpenWindowMerged())
                 {
-                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "boxSubtitleLabel").BackColor);
-                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "bpcLabel").BackColor);
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "startGapLabel").BackColor);
+                    Assert.Equal(AppTheme.WarningTextBoxBackColor, Get<Label>(form, "totalRecoveryLabel").BackColor);
                 }
             }
             finally
@@ -235,19 +235,19 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindow())
             {
-                OpenRecent(form, "groupItem", "App_Backup", Dha);
-                Get<Button>(form, "cleanMarkButton").PerformClick();
+                OpenRecent(form, "recentDhaMenuItem", "App_Backup", Dha);
+                Get<Button>(form, "mergeButton").PerformClick();
                 Assert.Single(dialogs.Seen);
                 Assert.Null(SessionState.Merged);
 
-                OpenRecent(form, "boxItem", "App_Backup2", Simdis);
-                Get<Button>(form, "cleanMarkButton").PerformClick();
-                Assert.True(form.groupGrid.Rows.Count > 0);
-                Get<ToolStripMenuItem>(form, "reportItem").PerformClick();
+                OpenRecent(form, "recentSimdisMenuItem", "App_Backup2", Simdis);
+                Get<Button>(form, "mergeButton").PerformClick();
+                Assert.True(form.mergedPointsGrid.Rows.Count > 0);
+                Get<ToolStripMenuItem>(form, "closeSimdisMenuItem").PerformClick();
                 Assert.Null(SessionState.Merged);
-                Assert.Empty(form.groupGrid.Rows.Cast<DataGridViewRow>());
-                Assert.Empty(form.boxGrid.Rows.Cast<DataGridViewRow>());
-                Assert.Equal(string.Empty, Get<Label>(form, "massPercentLabel").Text);
+                Assert.Empty(form.mergedPointsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Empty(form.evenedPointsGrid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(string.Empty, Get<Label>(form, "dhaEndWeightLabel").Text);
             }
         }
 
@@ -258,25 +258,25 @@ namespace App.Tests
             {
                 try
                 {
-                    Steema.TeeChart.Styles.Series dha = form.primaryChart.Series[0];
+                    Steema.TeeChart.Styles.Series dha = form.sampleChart.Series[0];
                     double weights = dha.YValues.Maximum, temperatures = dha.XValues.Maximum;
 
-                    Get<Button>(form, "toggleButton").PerformClick();
+                    Get<Button>(form, "swapAxesButton").PerformClick();
 
                     Assert.True(ChartSettings.ReverseBpd);
-                    Assert.Equal(AppTheme.ToggledText, Get<Button>(form, "toggleButton").Text);
-                    Assert.Equal(weights, form.primaryChart.Series[0].XValues.Maximum);
-                    Assert.Equal(temperatures, form.primaryChart.Series[0].YValues.Maximum);
-                    Assert.Equal(SessionState.Merged.AnalysisPoints.Count, form.secondaryChart.Series[0].Count);
-                    Assert.True(form.tertiaryChart.Series[1].Count > 0);
+                    Assert.Equal(AppTheme.ToggledText, Get<Button>(form, "swapAxesButton").Text);
+                    Assert.Equal(weights, form.sampleChart.Series[0].XValues.Maximum);
+                    Assert.Equal(temperatures, form.sampleChart.Series[0].YValues.Maximum);
+                    Assert.Equal(SessionState.Merged.AnalysisPoints.Count, form.rawMergeChart.Series[0].Count);
+                    Assert.True(form.finalMergeChart.Series[1].Count > 0);
                     // points added with the axes swapped: the left axis takes the x data it shows
-                    ChartReportManager.AddSeriesPoints(form.primaryChart, SettingsEnums.ChartType.First, new[] { 10.0, 500 }.ToList(), new[] { 1.0, 50 }.ToList());
-                    Assert.Equal(550, form.primaryChart.Axes.Left.Maximum, 6);
+                    ChartReportManager.AddSeriesPoints(form.sampleChart, SettingsEnums.ChartType.First, new[] { 10.0, 500 }.ToList(), new[] { 1.0, 50 }.ToList());
+                    Assert.Equal(550, form.sampleChart.Axes.Left.Maximum, 6);
 
-                    Get<Button>(form, "toggleButton").PerformClick();
+                    Get<Button>(form, "swapAxesButton").PerformClick();
 
                     Assert.False(ChartSettings.ReverseBpd);
-                    Assert.Equal(temperatures, form.primaryChart.Series[0].XValues.Maximum);
+                    Assert.Equal(temperatures, form.sampleChart.Series[0].XValues.Maximum);
                 }
                 finally
                 {
@@ -291,18 +291,18 @@ namespace App.Tests
             using (MainForm3 form = OpenWindowMerged())
             {
                 form.resultsTabs.SelectedIndex = 0;
-                Assert.True(form.primaryChart.Visible);
-                Assert.False(form.secondaryChart.Visible || form.tertiaryChart.Visible);
-                Assert.True(form.primaryChart.Series[0].Visible);
-                Assert.False(form.primaryChart.Series[1].Visible);
+                Assert.True(form.sampleChart.Visible);
+                Assert.False(form.rawMergeChart.Visible || form.finalMergeChart.Visible);
+                Assert.True(form.sampleChart.Series[0].Visible);
+                Assert.False(form.sampleChart.Series[1].Visible);
 
                 form.resultsTabs.SelectedIndex = 1;
-                Assert.True(form.primaryChart.Series[1].Visible);
-                Assert.False(form.primaryChart.Series[0].Visible);
+                Assert.True(form.sampleChart.Series[1].Visible);
+                Assert.False(form.sampleChart.Series[0].Visible);
 
                 form.resultsTabs.SelectedIndex = 2;
-                Assert.True(form.primaryChart.Visible && form.secondaryChart.Visible && form.tertiaryChart.Visible);
-                Assert.True(form.tertiaryChart.Series[0].Visible && form.tertiaryChart.Series[1].Visible);
+                Assert.True(form.sampleChart.Visible && form.rawMergeChart.Visible && form.finalMergeChart.Visible);
+                Assert.True(form.finalMergeChart.Series[0].Visible && form.finalMergeChart.Series[1].Visible);
 
                 VScrollBar spacer = Get<VScrollBar>(form, "scrollBar");
                 spacer.Value = 40;
@@ -319,10 +319,10 @@ namespace App.Tests
             using (MainForm3 form = OpenWindowMerged())
             {
                 Clipboard.Clear();
-                Get<Button>(form, "boxCopyButton").PerformClick();
+                Get<Button>(form, "mergedPointsCopyButton").PerformClick();
                 string copied = Clipboard.GetText();
-                string last = form.groupGrid.Rows[form.groupGrid.Rows.Count - 1].Cells[1].FormattedValue.ToString();
-                Assert.True(copied.Contains(form.groupGrid.Columns[0].HeaderText) && copied.Contains(last), last + " in " + copied);
+                string last = form.mergedPointsGrid.Rows[form.mergedPointsGrid.Rows.Count - 1].Cells[1].FormattedValue.ToString();
+                Assert.True(copied.Contains(form.mergedPointsGrid.Columns[0].HeaderText) && copied.Contains(last), last + " in " + copied);
                 Assert.Equal(new[] { "The table has been copied to the clipboard." }, dialogs.Seen);
             }
         }
@@ -338,8 +338,8 @@ namespace App.Tests
                 {
                     Assert.Equal(Color.LightGray, Get<Button>(form, "exitButton").BackColor);
 
-                    Get<ToolStripMenuItem>(form, "filterMenu").ShowDropDown();
-                    ToolStripMenuItem appearance = Get<ToolStripMenuItem>(form, "sortMenu");
+                    Get<ToolStripMenuItem>(form, "toolsMenu").ShowDropDown();
+                    ToolStripMenuItem appearance = Get<ToolStripMenuItem>(form, "appearanceMenu");
                     Assert.Equal(new[] { "Traditional" }, appearance.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
                     appearance.DropDownItems[0].PerformClick();
 
@@ -362,12 +362,12 @@ namespace App.Tests
         {
             using (MainForm3 form = OpenWindowWithBothFiles())
             {
-                Get<Button>(form, "dirtyMarkButton").PerformClick();
+                Get<Button>(form, "graphAnalysisButton").PerformClick();
                 Assert.Empty(dialogs.Seen);
 
-                Get<Button>(form, "cleanMarkButton").PerformClick();
-                Get<Button>(form, "dirtyMarkButton").PerformClick();
-                Get<ToolStripMenuItem>(form, "exportMenuItem").PerformClick();
+                Get<Button>(form, "mergeButton").PerformClick();
+                Get<Button>(form, "graphAnalysisButton").PerformClick();
+                Get<ToolStripMenuItem>(form, "graphAnalysisMenuItem").PerformClick();
                 Assert.Equal(new[] { "Graph Data Analysis", "Graph Data Analysis" }, dialogs.Seen);
             }
         }
@@ -382,10 +382,10 @@ namespace App.Tests
                     if (File.Exists(log)) File.Delete(log);
                 }
                 // the message log first: each warning is written to it
-                Get<ToolStripMenuItem>(form, "pasteMenuItem").PerformClick();
-                Get<ToolStripMenuItem>(form, "copyMenuItem").PerformClick();
-                Get<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
-                Get<ToolStripMenuItem>(form, "resetMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "messageLogMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "errorLogMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "traceLogMenuItem").PerformClick();
+                Get<ToolStripMenuItem>(form, "aboutMenuItem").PerformClick();
 
                 Assert.Equal(4, dialogs.Seen.Count);
                 Assert.EndsWith(AppPaths.MessageLogFile, dialogs.Seen[0]);
@@ -406,7 +406,7 @@ namespace App.Tests
                 Assert.True(form.Visible);
 
                 dialogs.Answer = "Yes";
-                Get<ToolStripMenuItem>(form, "exportMenuItem2").PerformClick();
+                Get<ToolStripMenuItem>(form, "exitMenuItem").PerformClick();
                 Assert.Equal(2, dialogs.Seen.Count);
                 Assert.True(form.IsDisposed || !form.Visible);
             }

@@ -28,11 +28,11 @@ namespace App.Tests
                 {
                     MainController.LoadFirstFile(Sample("data", "dha_dragon1.txt"));
                     MainController.LoadSecondFile(Sample("data", "simdis_dragon2.txt"));
-                    Get<Button>(form, "cleanMarkButton").PerformClick(); // Merge
+                    Get<Button>(form, "mergeButton").PerformClick(); // Merge
 
                     // the save dialog proposes the report path: answer Save
                     saveAnswer = new Dialogs { FileToOpen = string.Empty };
-                    Get<ToolStripMenuItem>(form, "saveMenuItem").PerformClick();
+                    Get<ToolStripMenuItem>(form, "saveReportMenuItem").PerformClick();
                 }
 
                 string pdf = Directory.GetFiles(results, "CRUDE-0425-*-Report.pdf", SearchOption.AllDirectories).Single();
