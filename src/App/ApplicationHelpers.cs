@@ -206,7 +206,7 @@ namespace App
 			}
 		}
 
-		public static string DefaultPrecisionLabel
+		public static string DefaultWeightFormat
 		{
 			get
 			{
@@ -556,7 +556,7 @@ namespace App
 			return versionInfo.ProductVersion;
 		}
 
-		public static string DataModels()
+		public static string GetCompanyName()
 		{
 			Assembly executingAssembly = Assembly.GetExecutingAssembly();
 			System.Diagnostics.FileVersionInfo versionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(executingAssembly.Location);
@@ -570,86 +570,86 @@ namespace App
 			return versionInfo.LegalCopyright;
 		}
 
-		public static string GetBlankCutPointText()
+		public static string GetRetentionTimeFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetBlankGridText()
+		public static string GetRetentionIndexFormat()
 		{
 			return StringPool.GetString(17494);
 		}
 
-		public static string GetBlankSampleText()
+		public static string GetMassPercentFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string GetBlankReportText()
+		public static string GetCumulativeMassPercentFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string GetBlankExportText()
+		public static string GetBpcFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetBlankImportText()
+		public static string GetBpfFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetLabelFromWCutPoint()
+		public static string GetDhaWeightFormat()
 		{
 			if (SessionState.Assay.Points == null)
 			{
-				return DefaultPrecisionLabel;
+				return DefaultWeightFormat;
 			}
 			int num = CountDecimalPlaces(DistillationPoint.GetWeightSpread(SessionState.Assay.Points).ToString());
 			if (num < 0)
 			{
-				return DefaultPrecisionLabel;
+				return DefaultWeightFormat;
 			}
 			return StringPool.GetString(37828) + num;
 		}
 
-		public static string GetBlankHeaderText()
+		public static string GetDhaDegCFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetBlankFooterText()
+		public static string GetDhaDegFFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetLabelFromECutPoint()
+		public static string GetSimdisWeightFormat()
 		{
 			if (SessionState.Simdis.NormalizedPoints == null)
 			{
-				return DefaultPrecisionLabel;
+				return DefaultWeightFormat;
 			}
 			double value = DistillationPoint.GetWeightSpread(SessionState.Simdis.NormalizedPoints);
 			int num = CountDecimalPlaces(value.ToString());
 			if (num < 0)
 			{
-				return DefaultPrecisionLabel;
+				return DefaultWeightFormat;
 			}
 			return StringPool.GetString(37828) + num;
 		}
 
-		public static string GetBlankStatusText()
+		public static string GetSimdisDegCFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetBlankMessageText()
+		public static string GetSimdisDegFFormat()
 		{
 			return StringPool.GetString(17489);
 		}
 
-		public static string GetLabelFromMinimumCutPoint()
+		public static string GetMergedWeightFormat()
 		{
 			if (SessionState.Merged.IsGradientApplied)
 			{
@@ -669,37 +669,37 @@ namespace App
 			int num4 = CountDecimalPlaces(num.ToString());
 			if (num4 < 0)
 			{
-				return DefaultPrecisionLabel;
+				return DefaultWeightFormat;
 			}
 			return StringPool.GetString(37828) + num4;
 		}
 
-		public static string GetBlankTooltipText()
+		public static string GetMergedDegCFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string GetBlankCaptionText()
+		public static string GetMergedDegFFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string GetDashLabelText()
+		public static string GetEvenedWeightFormat()
 		{
 			return StringPool.GetString(4029);
 		}
 
-		public static string GetBlankSummaryText()
+		public static string GetEvenedDegCFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string GetBlankDetailText()
+		public static string GetEvenedDegFFormat()
 		{
 			return StringPool.GetString(4034);
 		}
 
-		public static string FormatPrecisionLabel(double value)
+		public static string GetWeightFormat(double value)
 		{
 			int num = CountDecimalPlaces(value.ToString());
 			if (num < 0)
@@ -709,12 +709,12 @@ namespace App
 			return StringPool.GetString(37828) + num;
 		}
 
-		public static string GetDefaultUnitLabel()
+		public static string GetDegCLabel()
 		{
 			return StringPool.GetString(17454);
 		}
 
-		public static string GetEmptyUnitLabel()
+		public static string GetDegFLabel()
 		{
 			return StringPool.GetString(17465);
 		}

@@ -895,11 +895,11 @@ namespace App
 
             if (Settings.SimdisResultsInDegF)
             {
-                unitLabel = ApplicationHelpers.GetEmptyUnitLabel();
+                unitLabel = ApplicationHelpers.GetDegFLabel();
             }
             else
             {
-                unitLabel = ApplicationHelpers.GetDefaultUnitLabel();
+                unitLabel = ApplicationHelpers.GetDegCLabel();
             }
 
             if (AreAxesSwapped)
@@ -926,11 +926,11 @@ namespace App
 
             if (Settings.SimdisResultsInDegF)
             {
-                unitLabel = ApplicationHelpers.GetEmptyUnitLabel();
+                unitLabel = ApplicationHelpers.GetDegFLabel();
             }
             else
             {
-                unitLabel = ApplicationHelpers.GetDefaultUnitLabel();
+                unitLabel = ApplicationHelpers.GetDegCLabel();
             }
 
             if (AreAxesSwapped)

@@ -797,7 +797,7 @@ namespace App
 
             if (MainController.HasMergeResult() == false) return; // no merged calculation
 
-            bool b_cancelled = false;
+            bool b_valid = false;
 
             string s_file = ReportPaths.ResolveReportPath();
             if (string.IsNullOrEmpty(s_file)) return;
@@ -809,9 +809,9 @@ namespace App
                 if (b_created == false) s_file = string.Empty;
             }
 
-            ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_cancelled, AppTheme.PdfFileFilter);
+            ApplicationHelpers.ShowSaveFileDialog(ref s_file, ref b_valid, AppTheme.PdfFileFilter);
 
-            if (!b_cancelled) return; // the dialog's isValid lands in b_cancelled
+            if (!b_valid) return;
 
             ReportPrinter.ExportReportToPdf(s_file);
 

@@ -23,14 +23,14 @@ namespace App
                 grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(952);
                 grid.Font = ApplicationHelpers.MediumFont;
                 grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(956) != 0);
-                grid.Columns[global::App.ResourceData.ReadInt32(960)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCutPointText();
-                grid.Columns[global::App.ResourceData.ReadInt32(964)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankGridText();
-                grid.Columns[global::App.ResourceData.ReadInt32(968)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSampleText();
-                grid.Columns[global::App.ResourceData.ReadInt32(972)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankReportText();
-                grid.Columns[global::App.ResourceData.ReadInt32(976)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankExportText();
-                grid.Columns[global::App.ResourceData.ReadInt32(980)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankImportText();
-                grid.Columns[global::App.ResourceData.ReadInt32(984)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                grid.Columns[global::App.ResourceData.ReadInt32(988)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(960)].DefaultCellStyle.Format = ApplicationHelpers.GetRetentionTimeFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(964)].DefaultCellStyle.Format = ApplicationHelpers.GetRetentionIndexFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(968)].DefaultCellStyle.Format = ApplicationHelpers.GetMassPercentFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(972)].DefaultCellStyle.Format = ApplicationHelpers.GetCumulativeMassPercentFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(976)].DefaultCellStyle.Format = ApplicationHelpers.GetBpcFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(980)].DefaultCellStyle.Format = ApplicationHelpers.GetBpfFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(984)].HeaderText = ApplicationHelpers.GetDegCLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(988)].HeaderText = ApplicationHelpers.GetDegFLabel();
                 grid.Columns[global::App.ResourceData.ReadInt32(992)].Frozen = (global::App.ResourceData.ReadInt32(996) != 0);
                 IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
@@ -134,11 +134,11 @@ namespace App
                 grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1044);
                 grid.Font = ApplicationHelpers.MediumFont;
                 grid.RowHeadersVisible = global::App.ResourceData.ReadInt32(1048) != 0;
-                grid.Columns[global::App.ResourceData.ReadInt32(1052)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromWCutPoint();
-                grid.Columns[global::App.ResourceData.ReadInt32(1056)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankHeaderText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1060)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankFooterText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1064)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                grid.Columns[global::App.ResourceData.ReadInt32(1068)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1052)].DefaultCellStyle.Format = ApplicationHelpers.GetDhaWeightFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1056)].DefaultCellStyle.Format = ApplicationHelpers.GetDhaDegCFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1060)].DefaultCellStyle.Format = ApplicationHelpers.GetDhaDegFFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1064)].HeaderText = ApplicationHelpers.GetDegCLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1068)].HeaderText = ApplicationHelpers.GetDegFLabel();
                 IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
@@ -242,11 +242,11 @@ namespace App
                 grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1116);
                 grid.Font = ApplicationHelpers.MediumFont;
                 grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1120) != 0);
-                grid.Columns[global::App.ResourceData.ReadInt32(1124)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromECutPoint();
-                grid.Columns[global::App.ResourceData.ReadInt32(1128)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankStatusText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1132)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankMessageText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1136)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                grid.Columns[global::App.ResourceData.ReadInt32(1140)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1124)].DefaultCellStyle.Format = ApplicationHelpers.GetSimdisWeightFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1128)].DefaultCellStyle.Format = ApplicationHelpers.GetSimdisDegCFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1132)].DefaultCellStyle.Format = ApplicationHelpers.GetSimdisDegFFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1136)].HeaderText = ApplicationHelpers.GetDegCLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1140)].HeaderText = ApplicationHelpers.GetDegFLabel();
                 IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
@@ -347,11 +347,11 @@ namespace App
                 grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1188);
                 grid.Font = ApplicationHelpers.MediumFont;
                 grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1192) != 0);
-                grid.Columns[global::App.ResourceData.ReadInt32(1196)].DefaultCellStyle.Format = ApplicationHelpers.GetLabelFromMinimumCutPoint();
-                grid.Columns[global::App.ResourceData.ReadInt32(1200)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankTooltipText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1204)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankCaptionText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1208)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                grid.Columns[global::App.ResourceData.ReadInt32(1212)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1196)].DefaultCellStyle.Format = ApplicationHelpers.GetMergedWeightFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1200)].DefaultCellStyle.Format = ApplicationHelpers.GetMergedDegCFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1204)].DefaultCellStyle.Format = ApplicationHelpers.GetMergedDegFFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1208)].HeaderText = ApplicationHelpers.GetDegCLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1212)].HeaderText = ApplicationHelpers.GetDegFLabel();
                 IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {
@@ -443,11 +443,11 @@ namespace App
                 grid.ScrollBars = (ScrollBars)global::App.ResourceData.ReadInt32(1260);
                 grid.Font = ApplicationHelpers.MediumFont;
                 grid.RowHeadersVisible = (global::App.ResourceData.ReadInt32(1264) != 0);
-                grid.Columns[global::App.ResourceData.ReadInt32(1268)].DefaultCellStyle.Format = ApplicationHelpers.GetDashLabelText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1272)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankSummaryText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1276)].DefaultCellStyle.Format = ApplicationHelpers.GetBlankDetailText();
-                grid.Columns[global::App.ResourceData.ReadInt32(1280)].HeaderText = ApplicationHelpers.GetDefaultUnitLabel();
-                grid.Columns[global::App.ResourceData.ReadInt32(1284)].HeaderText = ApplicationHelpers.GetEmptyUnitLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1268)].DefaultCellStyle.Format = ApplicationHelpers.GetEvenedWeightFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1272)].DefaultCellStyle.Format = ApplicationHelpers.GetEvenedDegCFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1276)].DefaultCellStyle.Format = ApplicationHelpers.GetEvenedDegFFormat();
+                grid.Columns[global::App.ResourceData.ReadInt32(1280)].HeaderText = ApplicationHelpers.GetDegCLabel();
+                grid.Columns[global::App.ResourceData.ReadInt32(1284)].HeaderText = ApplicationHelpers.GetDegFLabel();
                 IEnumerator enumerator = grid.Columns.GetEnumerator();
                 try
                 {

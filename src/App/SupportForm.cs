@@ -58,7 +58,7 @@ namespace App
             this.TitleLabel.Text = productName;
             this.SystemInfoLabel.Text = StringPool.GetString(13006) + ApplicationHelpers.GetAssemblyVersion() + Environment.NewLine + 
                                                           StringPool.GetString(13043) + ApplicationHelpers.GetExecutableFileVersion();
-            this.DescriptionLabel.Text = ApplicationHelpers.DataModels(); 
+            this.DescriptionLabel.Text = ApplicationHelpers.GetCompanyName(); 
             this.VersionLabel.Text = ApplicationHelpers.GetLegalCopyright(); 
             this.LicenseTextBox.Text = StringPool.GetString(13080) + Environment.NewLine + StringPool.GetString(13173) + Environment.NewLine + 
                  StringPool.GetString(13272) + Environment.NewLine + StringPool.GetString(13345) + Environment.NewLine + 
