@@ -15,7 +15,7 @@ namespace App {
         private bool _settingsUpdated;
         private bool _chartSettingsSaved;
         private bool _changesMadeGraph;
-        private bool _chartRefreshNeeded;
+        private bool _reverseBpdChanged;
         private bool _changesMadeReport;
         private bool _reportSettingsSaved;
         private bool _changesMadeFolders;
@@ -40,25 +40,25 @@ namespace App {
         internal Button saveChartButton;
         internal Button saveFolderButton;
         internal Button saveReportButton;
-        private Label secondValueLabel;
-        private TextBox secondValueTextBox;
-        private Label firstValueLabel;
-        private TextBox firstValueTextBox;
+        private Label materialBalanceLabel;
+        private TextBox materialBalanceTextBox;
+        private Label ibpDefinitionLabel;
+        private TextBox ibpDefinitionTextBox;
         private GroupBox simdisGroupBox;
         private ComboBox simdisWeightComboBox;
         private Label simdisNoteLabel;
         private Label simdisSourceLabel;
         private ComboBox simdisSourceComboBox;
         private GroupBox folderGroupBox;
-        internal Button thirdFolderBrowseButton;
-        internal TextBox thirdFolderTextBox;
-        internal Label thirdFolderLabel;
-        internal Button secondFolderBrowseButton;
-        internal TextBox secondFolderTextBox;
-        internal Label secondFolderLabel;
-        internal Button firstFolderBrowseButton;
-        internal TextBox firstFolderTextBox;
-        internal Label firstFolderLabel;
+        internal Button mergeResultsFolderBrowseButton;
+        internal TextBox mergeResultsFolderTextBox;
+        internal Label mergeResultsFolderLabel;
+        internal Button simdisFolderBrowseButton;
+        internal TextBox simdisFolderTextBox;
+        internal Label simdisFolderLabel;
+        internal Button dhaFolderBrowseButton;
+        internal TextBox dhaFolderTextBox;
+        internal Label dhaFolderLabel;
         internal GroupBox outputFormatGroupBox;
         internal RadioButton formatRadioButton10;
         internal RadioButton formatRadioButton9;
@@ -70,84 +70,84 @@ namespace App {
         internal RadioButton formatRadioButton3;
         internal RadioButton formatRadioButton2;
         internal RadioButton formatRadioButton1;
-        private Label extraOptionLabel;
-        private CheckBox simdisOptionCheckBox;
-        private CheckBox extraOptionCheckBox;
-        private CheckBox secondModeCheckBox;
-        private CheckBox firstModeCheckBox;
+        private Label fullElutionLabel;
+        private CheckBox preserveMatBalCheckBox;
+        private CheckBox fullElutionCheckBox;
+        private CheckBox degCCheckBox;
+        private CheckBox degFCheckBox;
         private GroupBox dhaGroupBox;
         private Label boilingPointCelsiusLabel;
         private TextBox boilingPointCelsiusTextBox;
         private Label dhaWeightLabel;
         private ComboBox dhaWeightComboBox;
-        private Label componentNameLabel;
-        private ComboBox componentNameComboBox;
+        private Label istdComponentLabel;
+        private ComboBox istdComponentComboBox;
         private Label dhaNoteLabel;
         private Label boilingPointFahrenheitLabel;
         private TextBox boilingPointFahrenheitTextBox;
-        private Label componentLabel;
-        private ComboBox componentComboBox;
+        private Label mergeComponentLabel;
+        private ComboBox mergeComponentComboBox;
         private Label dhaSourceLabel;
         private ComboBox dhaSourceComboBox;
         private Label hiddenReportLabel;
         private ComboBox hiddenReportComboBox;
         private GroupBox reportFolderGroupBox;
-        private Label suffixLabel;
+        private Label valuePairFileNameLabel;
         private ComboBox mergeModeComboBox;
-        private TextBox copyFolderTextBox;
-        private Label copyFolderLabel;
-        private Label copyFolderNoteLabel;
-        private RadioButton firstLayoutRadioButton;
-        private RadioButton secondLayoutRadioButton;
-        private CheckBox copyFolderCheckBox;
-        private Button copyFolderResetButton;
-        private Button primaryFolderBrowseButton;
-        private TextBox primaryFolderTextBox;
-        private Label primaryFolderLabel;
-        private CheckBox thirdReportOptionCheckBox;
-        private CheckBox firstReportOptionCheckBox;
-        private CheckBox secondReportOptionCheckBox;
+        private TextBox limsExtensionTextBox;
+        private Label limsExtensionLabel;
+        private Label limsExtensionNoteLabel;
+        private RadioButton limsCsvRadioButton;
+        private RadioButton limsTabRadioButton;
+        private CheckBox createLimsDownloadCheckBox;
+        private Button limsResetButton;
+        private Button limsFolderBrowseButton;
+        private TextBox limsFolderTextBox;
+        private Label limsFolderLabel;
+        private CheckBox excludeDateCheckBox;
+        private CheckBox createCsvCheckBox;
+        private CheckBox createTabCheckBox;
         internal GroupBox chartOptionsGroupBox;
-        internal CheckBox secondChartOptionCheckBox;
-        internal CheckBox firstChartOptionCheckBox;
+        internal CheckBox showSimdisFileNameCheckBox;
+        internal CheckBox showDhaFileNameCheckBox;
         internal GroupBox colorGroupBox;
-        internal Label secondColorLabel;
-        internal Label secondColorCaptionLabel;
-        internal Label firstColorTitleLabel;
-        internal Label firstColorHintLabel;
-        internal Label firstColorLabel;
-        internal Label firstColorCaptionLabel;
-        internal Label secondColorTitleLabel;
-        internal Label secondColorHintLabel;
-        internal CheckBox chartRefreshCheckBox;
-        private CheckBox folderOptionCheckBox;
-        private TextBox networkFolderTextBox;
-        private Label networkFolderLabel;
-        private CheckBox suffixCheckBox;
+        internal Label simdisColorLabel;
+        internal Label simdisColorCaptionLabel;
+        internal Label dhaColorTitleLabel;
+        internal Label dhaColorHintLabel;
+        internal Label dhaColorLabel;
+        internal Label dhaColorCaptionLabel;
+        internal Label simdisColorTitleLabel;
+        internal Label simdisColorHintLabel;
+        internal CheckBox reverseBpdCheckBox;
+        private CheckBox datedSubFoldersCheckBox;
+        private TextBox valuePairExtensionTextBox;
+        private Label valuePairExtensionLabel;
+        private CheckBox valuePairNamePerFoldersCheckBox;
         private Label mergeModeLabel;
-        private TextBox suffixTextBox;
-        private Label saveFolderNoteLabel;
-        private Button saveFolderResetButton;
-        private Button saveFolderBrowseButton;
-        private TextBox saveFolderTextBox;
-        private CheckBox saveFolderCheckBox;
+        private TextBox valuePairFileNameTextBox;
+        private Label valuePairFolderNoteLabel;
+        private Button valuePairResetButton;
+        private Button valuePairFolderBrowseButton;
+        private TextBox valuePairFolderTextBox;
+        private CheckBox createValuePairCheckBox;
         private Label reportOptionsNoteLabel;
-        private GroupBox reportExtrasGroupBox;
-        private CheckBox secondExtraCheckBox;
-        private CheckBox firstExtraCheckBox;
+        private GroupBox cutpointsGroupBox;
+        private CheckBox cutpointsInReportCheckBox;
+        private CheckBox cutpointsInOutputFilesCheckBox;
         private GroupBox printerGroupBox;
         private NumericUpDown printerNumericUpDown;
         private Label printerNumericLabel;
         private ComboBox printerComboBox;
         private Label printerLabel;
-        private CheckBox printerOptionCheckBox;
-        private Label thirdValueLabel;
-        private TextBox thirdValueTextBox;
-        private Label firstHelpLabel;
-        private Label secondHelpLabel;
-        private Label fourthValueLabel;
-        private TextBox fourthValueTextBox;
-        private CheckBox reportOptionCheckBox;
+        private CheckBox printChartCheckBox;
+        private Label diffXLimitLabel;
+        private TextBox diffXLimitTextBox;
+        private Label diffXLimitHelpLabel;
+        private Label recoveryLimitHelpLabel;
+        private Label recoveryLimitLabel;
+        private TextBox recoveryLimitTextBox;
+        private CheckBox bothTemperaturesCheckBox;
         private IContainer components = null;
 
         public SettingsForm() {
@@ -158,7 +158,7 @@ namespace App {
             _weightsChanged = (ResourceData.ReadInt32(19208) != 0);
             _simdisWeightsChanged = (ResourceData.ReadInt32(19212) != 0);
             _settingsUpdated = (ResourceData.ReadInt32(19216) != 0);
-            _chartRefreshNeeded = (ResourceData.ReadInt32(19220) != 0);
+            _reverseBpdChanged = (ResourceData.ReadInt32(19220) != 0);
             this.saveWarningLabel.Visible = (ResourceData.ReadInt32(19224) != 0);
             this.saveWarningLabel.BackColor = AppTheme.SaveChangesColor;
             MainController.HighlightControls(this);
@@ -169,8 +169,8 @@ namespace App {
             this.LoadReportSettings();
             this.boilingPointFahrenheitTextBox.Enabled = (ResourceData.ReadInt32(19228) != 0);
             this.boilingPointCelsiusTextBox.Enabled = (ResourceData.ReadInt32(19232) != 0);
-            this.toolTip.SetToolTip(this.firstHelpLabel, StringPool.GetString(20824));
-            this.toolTip.SetToolTip(this.secondHelpLabel, StringPool.GetString(20931));
+            this.toolTip.SetToolTip(this.diffXLimitHelpLabel, StringPool.GetString(20824));
+            this.toolTip.SetToolTip(this.recoveryLimitHelpLabel, StringPool.GetString(20931));
             RegistryLicense.ApplyApplicationIcon(this);
             _loading = (ResourceData.ReadInt32(19236) != 0);
         }
@@ -212,19 +212,19 @@ namespace App {
         private void OnRevertClick(object sender, EventArgs e) {
             this.RevertCurrentTab();
         }
-        private void OnFirstHelpClick(object sender, EventArgs e) {
+        private void OnDiffXLimitHelpClick(object sender, EventArgs e) {
             Logger.ShowMessage(Logger.GetDiffXLimitHelpText(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19276), (MessageBoxIcon)ResourceData.ReadInt32(19280), ResourceData.ReadInt32(19284) != 0);
         }
-        private void OnSecondHelpClick(object sender, EventArgs e) {
+        private void OnRecoveryLimitHelpClick(object sender, EventArgs e) {
             Logger.ShowMessage(Logger.GetRecoveryLimitHelpText(), AppTheme.MessageBoxTitle, (MessageBoxButtons)ResourceData.ReadInt32(19288), (MessageBoxIcon)ResourceData.ReadInt32(19292), ResourceData.ReadInt32(19296) != 0);
         }
-        private void OnFirstHelpMouseHover(object sender, EventArgs e) {
+        private void OnDiffXLimitHelpMouseHover(object sender, EventArgs e) {
         }
-        private void OnFirstValueTextChanged(object sender, EventArgs e) {
+        private void OnIbpDefinitionTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var toolTextBox = this.firstValueTextBox;
+            var toolTextBox = this.ibpDefinitionTextBox;
             var text = toolTextBox.Text;
             var errorText = StringPool.GetString(21327);
             if (ApplicationHelpers.IsDoubleValue(text)) {
@@ -238,11 +238,11 @@ namespace App {
             }
             MarkTextBoxInvalid(toolTextBox, errorText);
         }
-        private void OnSecondValueTextChanged(object sender, EventArgs e) {
+        private void OnMaterialBalanceTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var toolTextBox = this.secondValueTextBox;
+            var toolTextBox = this.materialBalanceTextBox;
             var text = toolTextBox.Text;
             var errorText = StringPool.GetString(21459);
             if (ApplicationHelpers.IsDoubleValue(text)) {
@@ -282,12 +282,12 @@ namespace App {
             else
                 MarkTextBoxInvalid(toolTextBox, errorText);
         }
-        private void OnThirdValueTextChanged(object sender, EventArgs e) {
+        private void OnDiffXLimitTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
 
-            var toolTextBox = this.thirdValueTextBox;
+            var toolTextBox = this.diffXLimitTextBox;
             var text = toolTextBox.Text;
             var errorText = StringPool.GetString(21771);
             if (ApplicationHelpers.IsDoubleValue(text)) {
@@ -301,11 +301,11 @@ namespace App {
             }
             MarkTextBoxInvalid(toolTextBox, errorText);
         }
-        private void OnFourthValueTextChanged(object sender, EventArgs e) {
+        private void OnRecoveryLimitTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var toolTextBox = this.fourthValueTextBox;
+            var toolTextBox = this.recoveryLimitTextBox;
             var text = toolTextBox.Text;
             var errorText = StringPool.GetString(21941);
             if (ApplicationHelpers.IsDoubleValue(text)) {
@@ -326,11 +326,11 @@ namespace App {
             var comboBox = this.dhaSourceComboBox;
             MarkComboBoxDirty(comboBox);
         }
-        private void OnComponentNameChanged(object sender, EventArgs e) {
+        private void OnIstdComponentChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var comboBox = this.componentNameComboBox;
+            var comboBox = this.istdComponentComboBox;
             MarkComboBoxDirty(comboBox);
         }
         private void OnDhaWeightChanged(object sender, EventArgs e) {
@@ -340,11 +340,11 @@ namespace App {
             var comboBox = this.dhaWeightComboBox;
             MarkComboBoxDirty(comboBox);
         }
-        private void OnComponentChanged(object sender, EventArgs e) {
+        private void OnMergeComponentChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var comboBox = this.componentComboBox;
+            var comboBox = this.mergeComponentComboBox;
             MarkComboBoxDirty(comboBox);
             var comboBoxValue = comboBox.Text;
             this.boilingPointFahrenheitTextBox.Text = GetBoilingPointFahrenheit(comboBoxValue).ToString();
@@ -364,44 +364,44 @@ namespace App {
             var comboBox = this.simdisWeightComboBox;
             MarkComboBoxDirty(comboBox);
         }
-        private void OnSimdisOptionChanged(object sender, EventArgs e) {
+        private void OnPreserveMatBalChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.simdisOptionCheckBox;
+            var checkBox = this.preserveMatBalCheckBox;
             MarkCheckBoxDirty(checkBox);
         }
-        private void OnExtraOptionChanged(object sender, EventArgs e) {
+        private void OnFullElutionChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.extraOptionCheckBox;
+            var checkBox = this.fullElutionCheckBox;
             MarkCheckBoxDirty(checkBox);
         }
-        private void OnFirstModeChanged(object sender, EventArgs e) {
+        private void OnDegFChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.firstModeCheckBox;
+            var checkBox = this.degFCheckBox;
             MarkCheckBoxDirty(checkBox);
             if (checkBox.Checked) {
-                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19424) != 0);
+                this.degCCheckBox.Checked = (ResourceData.ReadInt32(19424) != 0);
             }
             if ((checkBox.Checked ? 1 : 0) == ResourceData.ReadInt32(19428)) {
-                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19432) != 0);
+                this.degCCheckBox.Checked = (ResourceData.ReadInt32(19432) != 0);
             }
         }
-        private void OnSecondModeChanged(object sender, EventArgs e) {
+        private void OnDegCChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.secondModeCheckBox;
+            var checkBox = this.degCCheckBox;
             MarkCheckBoxDirty(checkBox);
             if (checkBox.Checked) {
-                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19436) != 0);
+                this.degFCheckBox.Checked = (ResourceData.ReadInt32(19436) != 0);
             }
             if ((checkBox.Checked ? 1 : 0) == ResourceData.ReadInt32(19440)) {
-                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19444) != 0);
+                this.degFCheckBox.Checked = (ResourceData.ReadInt32(19444) != 0);
             }
         }
         private void OnSaveDataClick(object sender, EventArgs e) {
@@ -410,29 +410,29 @@ namespace App {
         private void LoadDataSettings() {
             _changesMade = (ResourceData.ReadInt32(19448) != 0);
             _dataSettingsSaved = (ResourceData.ReadInt32(19452) != 0);
-            LoadFirstValue();
-            LoadSecondValue();
+            LoadIbpDefinition();
+            LoadMaterialBalance();
             LoadDhaSources();
-            LoadComponentNames();
+            LoadIstdComponents();
             LoadDhaWeights();
-            LoadComponents();
+            LoadMergeComponents();
             LoadBoilingPointFahrenheit();
             LoadBoilingPointCelsius();
             LoadSimdisSources();
             LoadSimdisWeights();
-            LoadSimdisOption();
-            LoadExtraOption();
-            LoadModes();
-            LoadThirdValue();
-            LoadFourthValue();
+            LoadPreserveMatBal();
+            LoadFullElution();
+            LoadSimdisUnits();
+            LoadDiffXLimit();
+            LoadRecoveryLimit();
         }
-        private void LoadFirstValue() {
-            var textBox = this.firstValueTextBox;
+        private void LoadIbpDefinition() {
+            var textBox = this.ibpDefinitionTextBox;
             textBox.Text = Settings.IbpDefinition.ToString();
             textBox.Tag = ResourceData.ReadInt32(19456);
         }
-        private void LoadSecondValue() {
-            var textBox = this.secondValueTextBox;
+        private void LoadMaterialBalance() {
+            var textBox = this.materialBalanceTextBox;
             textBox.Text = Settings.MaterialBalance.ToString();
             textBox.Tag = ResourceData.ReadInt32(19460);
         }
@@ -454,9 +454,9 @@ namespace App {
             }
             comboBox.SelectedIndex = selectedIndex;
         }
-        private void LoadComponentNames() {
+        private void LoadIstdComponents() {
             var value = Settings.IstdComponent;
-            var comboBox = this.componentNameComboBox;
+            var comboBox = this.istdComponentComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19488);
             comboBox.Items.Clear();
             var items = ResourceData.ReadInt32(19492);
@@ -500,9 +500,9 @@ namespace App {
             }
             control.SelectedIndex = selectedIndex;
         }
-        private void LoadComponents() {
+        private void LoadMergeComponents() {
             var value = Settings.MergeComponent;
-            var comboBox = this.componentComboBox;
+            var comboBox = this.mergeComponentComboBox;
             comboBox.Tag = ResourceData.ReadInt32(19528);
             comboBox.Items.Clear();
             var items = ResourceData.ReadInt32(19532);
@@ -532,7 +532,7 @@ namespace App {
         }
         private void LoadBoilingPointFahrenheit() {
             var text = this.boilingPointFahrenheitTextBox;
-            var text2 = this.componentComboBox.Text;
+            var text2 = this.mergeComponentComboBox.Text;
             text.Tag = ResourceData.ReadInt32(19564);
             if (string.IsNullOrEmpty(text2)) {
                 return;
@@ -553,7 +553,7 @@ namespace App {
         }
         private void LoadBoilingPointCelsius() {
             var text = this.boilingPointCelsiusTextBox;
-            var text2 = this.componentComboBox.Text;
+            var text2 = this.mergeComponentComboBox.Text;
             text.Tag = ResourceData.ReadInt32(19580);
             if (string.IsNullOrEmpty(text2)) {
                 return;
@@ -606,35 +606,35 @@ namespace App {
             }
             comboBox.SelectedIndex = selectedIndex;
         }
-        private void LoadSimdisOption() {
-            var checkBox = this.simdisOptionCheckBox;
+        private void LoadPreserveMatBal() {
+            var checkBox = this.preserveMatBalCheckBox;
             checkBox.Checked = Settings.PreserveD7169MatBal;
             checkBox.Tag = ResourceData.ReadInt32(19624);
         }
-        private void LoadExtraOption() {
-            var checkBox = this.extraOptionCheckBox;
+        private void LoadFullElution() {
+            var checkBox = this.fullElutionCheckBox;
             checkBox.Checked = Settings.FullElutionMethodUsed;
             checkBox.Tag = ResourceData.ReadInt32(19628);
         }
-        private void LoadModes() {
-            var checkBox = this.firstModeCheckBox;
+        private void LoadSimdisUnits() {
+            var checkBox = this.degFCheckBox;
             checkBox.Tag = ResourceData.ReadInt32(19632);
-            var checkBox2 = this.secondModeCheckBox;
+            var checkBox2 = this.degCCheckBox;
             checkBox2.Tag = ResourceData.ReadInt32(19636);
             if (Settings.SimdisResultsInDegF) {
-                this.firstModeCheckBox.Checked = (ResourceData.ReadInt32(19640) != 0);
+                this.degFCheckBox.Checked = (ResourceData.ReadInt32(19640) != 0);
             }
             else {
-                this.secondModeCheckBox.Checked = (ResourceData.ReadInt32(19644) != 0);
+                this.degCCheckBox.Checked = (ResourceData.ReadInt32(19644) != 0);
             }
         }
-        private void LoadThirdValue() {
-            var textBox = this.thirdValueTextBox;
+        private void LoadDiffXLimit() {
+            var textBox = this.diffXLimitTextBox;
             textBox.Text = Settings.DiffXLimit.ToString();
             textBox.Tag = ResourceData.ReadInt32(19648);
         }
-        private void LoadFourthValue() {
-            var textBox = this.fourthValueTextBox;
+        private void LoadRecoveryLimit() {
+            var textBox = this.recoveryLimitTextBox;
             textBox.Text = Settings.TotalNonNormalizedRecoveryLimit.ToString();
             textBox.Tag = ResourceData.ReadInt32(19652);
         }
@@ -692,7 +692,7 @@ namespace App {
             var eMsg = StringPool.GetString(22119) + Environment.NewLine +
                       Environment.NewLine;
             var count = ResourceData.ReadInt32(19700);
-            TextBox textBox = this.firstValueTextBox;
+            TextBox textBox = this.ibpDefinitionTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19704)) {
                 count += ResourceData.ReadInt32(19708);
                 var parts = new string[ResourceData.ReadInt32(19712)];
@@ -704,7 +704,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(19736)] = Environment.NewLine;
                 eMsg = string.Concat(parts);
             }
-            textBox = this.secondValueTextBox;
+            textBox = this.materialBalanceTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19740)) {
                 count += ResourceData.ReadInt32(19744);
                 var parts = new string[ResourceData.ReadInt32(19748)];
@@ -740,7 +740,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(19844)] = Environment.NewLine;
                 eMsg = string.Concat(parts);
             }
-            textBox = this.thirdValueTextBox;
+            textBox = this.diffXLimitTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19848)) {
                 count += ResourceData.ReadInt32(19852);
                 var parts = new string[ResourceData.ReadInt32(19856)];
@@ -752,7 +752,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(19880)] = Environment.NewLine;
                 eMsg = string.Concat(parts);
             }
-            textBox = this.fourthValueTextBox;
+            textBox = this.recoveryLimitTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(19884)) {
                 count += ResourceData.ReadInt32(19888);
                 var parts = new string[ResourceData.ReadInt32(19892)];
@@ -772,7 +772,7 @@ namespace App {
         }
         private void SaveDataTextBoxes() {
             TextBox text;
-            text = this.firstValueTextBox;
+            text = this.ibpDefinitionTextBox;
             if ((int)text.Tag == ResourceData.ReadInt32(19932)) {
                 double value = ResourceData.ReadDouble(19936);
                 if (double.TryParse(text.Text, out value)) {
@@ -782,7 +782,7 @@ namespace App {
                     _settingsUpdated = (ResourceData.ReadInt32(19948) != 0);
                 }
             }
-            text = this.secondValueTextBox;
+            text = this.materialBalanceTextBox;
             if ((int)text.Tag == ResourceData.ReadInt32(19952)) {
                 double value = ResourceData.ReadDouble(19956);
                 if (double.TryParse(text.Text, out value)) {
@@ -812,7 +812,7 @@ namespace App {
                     _settingsUpdated = (ResourceData.ReadInt32(20008) != 0);
                 }
             }
-            text = this.thirdValueTextBox;
+            text = this.diffXLimitTextBox;
             if ((int)text.Tag == ResourceData.ReadInt32(20012)) {
                 double value = ResourceData.ReadDouble(20016);
                 if (double.TryParse(text.Text, out value)) {
@@ -822,7 +822,7 @@ namespace App {
                     _settingsUpdated = (ResourceData.ReadInt32(20028) != 0);
                 }
             }
-            text = this.fourthValueTextBox;
+            text = this.recoveryLimitTextBox;
             if ((int)text.Tag == ResourceData.ReadInt32(20032)) {
                 double value = ResourceData.ReadDouble(20036);
                 if (double.TryParse(text.Text, out value)) {
@@ -840,13 +840,13 @@ namespace App {
                 _settingsUpdated = (ResourceData.ReadInt32(20056) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20060);
-            comboBox = this.componentNameComboBox;
+            comboBox = this.istdComponentComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20064)) {
                 Settings.IstdComponent = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20068) != 0);
             }
             comboBox.Tag = ResourceData.ReadInt32(20072);
-            comboBox = this.componentComboBox;
+            comboBox = this.mergeComponentComboBox;
             if ((int)comboBox.Tag == ResourceData.ReadInt32(20076)) {
                 Settings.MergeComponent = comboBox.Text;
                 _settingsUpdated = (ResourceData.ReadInt32(20080) != 0);
@@ -878,25 +878,25 @@ namespace App {
             comboBox.Tag = ResourceData.ReadInt32(20128);
         }
         private void SaveDataCheckBoxes() {
-            CheckBox chBx = this.simdisOptionCheckBox;
+            CheckBox chBx = this.preserveMatBalCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20132)) {
                 Settings.PreserveD7169MatBal = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20136);
                 _settingsUpdated = (ResourceData.ReadInt32(20140) != 0);
             }
-            chBx = this.extraOptionCheckBox;
+            chBx = this.fullElutionCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20144)) {
                 Settings.FullElutionMethodUsed = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20148);
                 _settingsUpdated = (ResourceData.ReadInt32(20152) != 0);
             }
-            chBx = this.firstModeCheckBox;
+            chBx = this.degFCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20156)) {
                 Settings.SimdisResultsInDegF = chBx.Checked;
                 chBx.Tag = ResourceData.ReadInt32(20160);
                 _settingsUpdated = (ResourceData.ReadInt32(20164) != 0);
             }
-            chBx = this.secondModeCheckBox;
+            chBx = this.degCCheckBox;
             if ((int)chBx.Tag == ResourceData.ReadInt32(20168)) {
                 if (chBx.Checked) {
                     Settings.SimdisResultsInDegF = (ResourceData.ReadInt32(20172) != 0);
@@ -906,21 +906,21 @@ namespace App {
             }
         }
         private void SetDataTextBoxColor(Color color) {
-            this.firstValueTextBox.BackColor = color;
-            this.secondValueTextBox.BackColor = color;
+            this.ibpDefinitionTextBox.BackColor = color;
+            this.materialBalanceTextBox.BackColor = color;
             this.boilingPointFahrenheitTextBox.BackColor = color;
             this.boilingPointCelsiusTextBox.BackColor = color;
-            this.thirdValueTextBox.BackColor = color;
-            this.fourthValueTextBox.BackColor = color;
+            this.diffXLimitTextBox.BackColor = color;
+            this.recoveryLimitTextBox.BackColor = color;
         }
         private int CountDataErrors() {
             TextBox text;
             int count = ResourceData.ReadInt32(20184);
-            text = this.firstValueTextBox;
+            text = this.ibpDefinitionTextBox;
             if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20188)) {
                 count += ResourceData.ReadInt32(20192);
             }
-            text = this.secondValueTextBox;
+            text = this.materialBalanceTextBox;
             if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20196)) {
                 count += ResourceData.ReadInt32(20200);
             }
@@ -932,11 +932,11 @@ namespace App {
             if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20212)) {
                 count += ResourceData.ReadInt32(20216);
             }
-            text = this.thirdValueTextBox;
+            text = this.diffXLimitTextBox;
             if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20220)) {
                 count += ResourceData.ReadInt32(20224);
             }
-            text = this.fourthValueTextBox;
+            text = this.recoveryLimitTextBox;
             if (this.errorProvider.GetError(text).Length > ResourceData.ReadInt32(20228)) {
                 count += ResourceData.ReadInt32(20232);
             }
@@ -945,72 +945,72 @@ namespace App {
         private void OnSaveChartClick(object sender, EventArgs e) {
             SaveChartSettings();
         }
-        private void OnFirstColorClick(object sender, EventArgs e) {
+        private void OnDhaColorClick(object sender, EventArgs e) {
             var flag = (ResourceData.ReadInt32(20236) != 0);
-            var label = this.firstColorLabel;
+            var label = this.dhaColorLabel;
             PickColor(label, ref flag);
             if (flag) {
                 MarkLabelDirty(label);
             }
         }
-        private void OnSecondColorClick(object sender, EventArgs e) {
+        private void OnSimdisColorClick(object sender, EventArgs e) {
             var flag = (ResourceData.ReadInt32(20240) != 0);
-            var label = this.secondColorLabel;
+            var label = this.simdisColorLabel;
             PickColor(label, ref flag);
             if (flag) {
                 MarkLabelDirty(label);
             }
         }
 
-        private void OnFirstChartOptionChanged(object sender, EventArgs e) {
+        private void OnShowDhaFileNameChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.firstChartOptionCheckBox;
+            var checkBox = this.showDhaFileNameCheckBox;
             MarkChartCheckBoxDirty(checkBox);
         }
-        private void OnSecondChartOptionChanged(object sender, EventArgs e) {
+        private void OnShowSimdisFileNameChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.secondChartOptionCheckBox;
+            var checkBox = this.showSimdisFileNameCheckBox;
             MarkChartCheckBoxDirty(checkBox);
         }
-        private void OnChartRefreshChanged(object sender, EventArgs e) {
+        private void OnReverseBpdChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.chartRefreshCheckBox;
+            var checkBox = this.reverseBpdCheckBox;
             MarkChartCheckBoxDirty(checkBox);
         }
 
         #region COLOURS
         private void LoadChartSettings() {
-            LoadFirstColor();
-            LoadSecondColor();
-            LoadFirstChartOption();
-            LoadSecondChartOption();
-            LoadChartRefresh();
+            LoadDhaColor();
+            LoadSimdisColor();
+            LoadShowDhaFileName();
+            LoadShowSimdisFileName();
+            LoadReverseBpd();
         }
-        private void LoadFirstColor() {
-            this.firstColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor);
-            this.firstColorLabel.Tag = ResourceData.ReadInt32(20244);
+        private void LoadDhaColor() {
+            this.dhaColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.DhaDataColor);
+            this.dhaColorLabel.Tag = ResourceData.ReadInt32(20244);
         }
-        private void LoadSecondColor() {
-            this.secondColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor);
-            this.secondColorLabel.Tag = ResourceData.ReadInt32(20248);
+        private void LoadSimdisColor() {
+            this.simdisColorLabel.BackColor = ApplicationHelpers.ColorFromWin32(ChartSettings.SimdisDataColor);
+            this.simdisColorLabel.Tag = ResourceData.ReadInt32(20248);
         }
-        private void LoadFirstChartOption() {
-            this.firstChartOptionCheckBox.Checked = ChartSettings.ShowDhaFileNameOnCharts;
-            this.firstChartOptionCheckBox.Tag = ResourceData.ReadInt32(20252);
+        private void LoadShowDhaFileName() {
+            this.showDhaFileNameCheckBox.Checked = ChartSettings.ShowDhaFileNameOnCharts;
+            this.showDhaFileNameCheckBox.Tag = ResourceData.ReadInt32(20252);
         }
-        private void LoadSecondChartOption() {
-            this.secondChartOptionCheckBox.Checked = ChartSettings.ShowSimdisFileNameOnCharts;
-            this.secondChartOptionCheckBox.Tag = ResourceData.ReadInt32(20256);
+        private void LoadShowSimdisFileName() {
+            this.showSimdisFileNameCheckBox.Checked = ChartSettings.ShowSimdisFileNameOnCharts;
+            this.showSimdisFileNameCheckBox.Tag = ResourceData.ReadInt32(20256);
         }
-        private void LoadChartRefresh() {
-            this.chartRefreshCheckBox.Checked = ChartSettings.ReverseBpd;
-            this.chartRefreshCheckBox.Tag = ResourceData.ReadInt32(20260);
+        private void LoadReverseBpd() {
+            this.reverseBpdCheckBox.Checked = ChartSettings.ReverseBpd;
+            this.reverseBpdCheckBox.Tag = ResourceData.ReadInt32(20260);
         }
         private void PickColor(Label label, ref bool changed) {
             changed = (ResourceData.ReadInt32(20264) != 0);
@@ -1026,13 +1026,13 @@ namespace App {
             this.saveChartButton.BackColor = AppTheme.SaveChangesColor;
         }
         private void SaveColors() {
-            if ((int)this.firstColorLabel.Tag == ResourceData.ReadInt32(20288)) {
-                ChartSettings.DhaDataColor = ColorTranslator.ToWin32(this.firstColorLabel.BackColor);
-                this.firstColorLabel.Tag = ResourceData.ReadInt32(20292);
+            if ((int)this.dhaColorLabel.Tag == ResourceData.ReadInt32(20288)) {
+                ChartSettings.DhaDataColor = ColorTranslator.ToWin32(this.dhaColorLabel.BackColor);
+                this.dhaColorLabel.Tag = ResourceData.ReadInt32(20292);
             }
-            if ((int)this.secondColorLabel.Tag == ResourceData.ReadInt32(20296)) {
-                ChartSettings.SimdisDataColor = ColorTranslator.ToWin32(this.secondColorLabel.BackColor);
-                this.secondColorLabel.Tag = ResourceData.ReadInt32(20300);
+            if ((int)this.simdisColorLabel.Tag == ResourceData.ReadInt32(20296)) {
+                ChartSettings.SimdisDataColor = ColorTranslator.ToWin32(this.simdisColorLabel.BackColor);
+                this.simdisColorLabel.Tag = ResourceData.ReadInt32(20300);
             }
         }
         private void MarkChartCheckBoxDirty(CheckBox chkBox) {
@@ -1042,20 +1042,20 @@ namespace App {
             UpdateSaveWarning();
         }
         private void SaveChartCheckBoxes() {
-            CheckBox checkBox = this.firstChartOptionCheckBox;
+            CheckBox checkBox = this.showDhaFileNameCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20312)) {
                 ChartSettings.ShowDhaFileNameOnCharts = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20316);
             }
-            checkBox = this.secondChartOptionCheckBox;
+            checkBox = this.showSimdisFileNameCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20320)) {
                 ChartSettings.ShowSimdisFileNameOnCharts = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20324);
             }
-            checkBox = this.chartRefreshCheckBox;
+            checkBox = this.reverseBpdCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20328)) {
                 ChartSettings.ReverseBpd = checkBox.Checked;
-                this._chartRefreshNeeded = (ResourceData.ReadInt32(20332) != 0);
+                this._reverseBpdChanged = (ResourceData.ReadInt32(20332) != 0);
                 checkBox.Tag = ResourceData.ReadInt32(20336);
             }
         }
@@ -1079,12 +1079,12 @@ namespace App {
         #endregion COLOURS
 
         #region FOLDERS
-        private void OnFirstFolderTextChanged(object sender, EventArgs e) {
+        private void OnDhaFolderTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
             var errorText = StringPool.GetString(22308);
-            var textBox = this.firstFolderTextBox;
+            var textBox = this.dhaFolderTextBox;
             if (string.IsNullOrEmpty(textBox.Text)) {
                 MarkFolderTextBoxInvalid(textBox, errorText);
             } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20356)) {
@@ -1093,12 +1093,12 @@ namespace App {
                 MarkFolderTextBoxDirty(textBox);
             }
         }
-        private void OnSecondFolderTextChanged(object sender, EventArgs e) {
+        private void OnSimdisFolderTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
             var errorText = StringPool.GetString(22403);
-            var textBox = this.secondFolderTextBox;
+            var textBox = this.simdisFolderTextBox;
             if (string.IsNullOrEmpty(textBox.Text)) {
                 MarkFolderTextBoxInvalid(textBox, errorText);
             } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20360)) {
@@ -1107,12 +1107,12 @@ namespace App {
                 MarkFolderTextBoxDirty(textBox);
             }
         }
-        private void OnThirdFolderTextChanged(object sender, EventArgs e) {
+        private void OnMergeResultsFolderTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
             var errorText = StringPool.GetString(22504);
-            var textBox = this.thirdFolderTextBox;
+            var textBox = this.mergeResultsFolderTextBox;
             if (string.IsNullOrEmpty(textBox.Text)) {
                 MarkFolderTextBoxInvalid(textBox, errorText);
             } else if ((Directory.Exists(textBox.Text) ? 1 : 0) == ResourceData.ReadInt32(20364)) {
@@ -1121,16 +1121,16 @@ namespace App {
                 MarkFolderTextBoxDirty(textBox);
             }
         }
-        private void OnFirstFolderBrowseClick(object sender, EventArgs e) {
-            var textBox = this.firstFolderTextBox;
+        private void OnDhaFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.dhaFolderTextBox;
             textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
         }
-        private void OnSecondFolderBrowseClick(object sender, EventArgs e) {
-            var textBox = this.secondFolderTextBox;
+        private void OnSimdisFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.simdisFolderTextBox;
             textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
         }
-        private void OnThirdFolderBrowseClick(object sender, EventArgs e) {
-            var textBox = this.thirdFolderTextBox;
+        private void OnMergeResultsFolderBrowseClick(object sender, EventArgs e) {
+            var textBox = this.mergeResultsFolderTextBox;
             textBox.Text = FileOperations.BrowseForFolder(textBox.Text);
         }
         private void OnSaveFolderClick(object sender, EventArgs e) {
@@ -1206,35 +1206,35 @@ namespace App {
             var radioButton = this.formatRadioButton10;
             MarkFormatDirty(radioButton);
         }
-        private void OnFolderOptionChanged(object sender, EventArgs e) {
+        private void OnDatedSubFoldersChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.folderOptionCheckBox;
+            var checkBox = this.datedSubFoldersCheckBox;
             MarkFolderCheckBoxDirty(checkBox);
         }
         private void LoadFolderSettings() {
             _changesMadeFolders = (ResourceData.ReadInt32(20368) != 0);
-            LoadFirstFolder();
-            LoadSecondFolder();
-            LoadThirdFolder();
+            LoadDhaFolder();
+            LoadSimdisFolder();
+            LoadMergeResultsFolder();
             LoadFormat();
-            LoadFolderOption();
+            LoadDatedSubFolders();
         }
-        private void LoadFirstFolder() {
-            var textBox = this.firstFolderTextBox;
+        private void LoadDhaFolder() {
+            var textBox = this.dhaFolderTextBox;
             textBox.Text = string.Empty;
             textBox.Text = OutputFolderSettings.DefaultDHAResultsInputFolder;
             textBox.Tag = ResourceData.ReadInt32(20372);
         }
-        private void LoadSecondFolder() {
-            var textBox = this.secondFolderTextBox;
+        private void LoadSimdisFolder() {
+            var textBox = this.simdisFolderTextBox;
             textBox.Text = string.Empty;
             textBox.Text = OutputFolderSettings.DefaultSimdisResultsInputFolder;
             textBox.Tag = ResourceData.ReadInt32(20376);
         }
-        private void LoadThirdFolder() {
-            var textBox = this.thirdFolderTextBox;
+        private void LoadMergeResultsFolder() {
+            var textBox = this.mergeResultsFolderTextBox;
             textBox.Text = string.Empty;
             textBox.Text = OutputFolderSettings.DefaultMergeResultsFolder;
             textBox.Tag = ResourceData.ReadInt32(20380);
@@ -1253,9 +1253,9 @@ namespace App {
             if (format == ResourceData.ReadInt32(20456)) this.formatRadioButton10.Checked = (ResourceData.ReadInt32(20460) != 0);
             ResetFormatTags();
         }
-        private void LoadFolderOption() {
-            this.folderOptionCheckBox.Checked = OutputFolderSettings.DefaultCreateDatedSubFolders;
-            this.folderOptionCheckBox.Tag = ResourceData.ReadInt32(20464);
+        private void LoadDatedSubFolders() {
+            this.datedSubFoldersCheckBox.Checked = OutputFolderSettings.DefaultCreateDatedSubFolders;
+            this.datedSubFoldersCheckBox.Tag = ResourceData.ReadInt32(20464);
         }
         private void MarkFolderTextBoxDirty(TextBox textBox) {
             ClearTextBoxError(textBox);
@@ -1310,7 +1310,7 @@ namespace App {
             }
             SaveFolderTextBoxes();
             SaveFormat();
-            SaveFolderOption();
+            SaveDatedSubFolders();
             this.saveFolderButton.BackColor = AppTheme.DefaultButtonColor;
             _changesMadeFolders = (ResourceData.ReadInt32(20544) != 0);
             SetFolderTextBoxColor(Color.White);
@@ -1320,7 +1320,7 @@ namespace App {
             string msg = StringPool.GetString(22603) + Environment.NewLine +
                       Environment.NewLine;
             var counts = ResourceData.ReadInt32(20548);
-            TextBox textBox = this.firstFolderTextBox;
+            TextBox textBox = this.dhaFolderTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20552)) {
                 counts += ResourceData.ReadInt32(20556);
                 var parts = new string[ResourceData.ReadInt32(20560)];
@@ -1332,7 +1332,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(20584)] = Environment.NewLine;
                 msg = string.Concat(parts);
             }
-            textBox = this.secondFolderTextBox;
+            textBox = this.simdisFolderTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20588)) {
                 counts += ResourceData.ReadInt32(20592);
                 var parts = new string[ResourceData.ReadInt32(20596)];
@@ -1344,7 +1344,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(20620)] = Environment.NewLine;
                 msg = string.Concat(parts);
             }
-            textBox = this.thirdFolderTextBox;
+            textBox = this.mergeResultsFolderTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(20624)) {
                 counts += ResourceData.ReadInt32(20628);
                 var parts = new string[ResourceData.ReadInt32(20632)];
@@ -1364,19 +1364,19 @@ namespace App {
         }
         private void SaveFolderTextBoxes() {
             TextBox txtBox;
-            txtBox = this.firstFolderTextBox;
+            txtBox = this.dhaFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20672)) {
                 OutputFolderSettings.DefaultDHAResultsInputFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20676);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.secondFolderTextBox;
+            txtBox = this.simdisFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20680)) {
                 OutputFolderSettings.DefaultSimdisResultsInputFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20684);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.thirdFolderTextBox;
+            txtBox = this.mergeResultsFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(20688)) {
                 OutputFolderSettings.DefaultMergeResultsFolder = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(20692);
@@ -1444,30 +1444,30 @@ namespace App {
                 radioButton.Tag = ResourceData.ReadInt32(20812);
             }
         }
-        private void SaveFolderOption() {
-            CheckBox checkBox = this.folderOptionCheckBox;
+        private void SaveDatedSubFolders() {
+            CheckBox checkBox = this.datedSubFoldersCheckBox;
             if ((int)checkBox.Tag == ResourceData.ReadInt32(20816)) {
                 OutputFolderSettings.DefaultCreateDatedSubFolders = checkBox.Checked;
                 checkBox.Tag = ResourceData.ReadInt32(20820);
             }
         }
         private void SetFolderTextBoxColor(Color color) {
-            this.firstFolderTextBox.BackColor = color;
-            this.secondFolderTextBox.BackColor = color;
-            this.thirdFolderTextBox.BackColor = color;
+            this.dhaFolderTextBox.BackColor = color;
+            this.simdisFolderTextBox.BackColor = color;
+            this.mergeResultsFolderTextBox.BackColor = color;
         }
         private int CountFolderErrors() {
             TextBox txtBox;
             var errCounts = ResourceData.ReadInt32(20824);
-            txtBox = this.firstFolderTextBox;
+            txtBox = this.dhaFolderTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20828)) {
                 errCounts += ResourceData.ReadInt32(20832);
             }
-            txtBox = this.secondFolderTextBox;
+            txtBox = this.simdisFolderTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20836)) {
                 errCounts += ResourceData.ReadInt32(20840);
             }
-            txtBox = this.thirdFolderTextBox;
+            txtBox = this.mergeResultsFolderTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(20844)) {
                 errCounts += ResourceData.ReadInt32(20848);
             }
@@ -1476,8 +1476,8 @@ namespace App {
         #endregion FOLDERS
 
         #region REPORT
-        private void OnPrimaryFolderBrowseClick(object sender, EventArgs e) {
-            var text = this.primaryFolderTextBox.Text;
+        private void OnLimsFolderBrowseClick(object sender, EventArgs e) {
+            var text = this.limsFolderTextBox.Text;
             if ((Directory.Exists(text) ? 1 : 0) == ResourceData.ReadInt32(20852)) {
                 text = string.Empty;
             }
@@ -1487,16 +1487,16 @@ namespace App {
             }
             var res = fbd.ShowDialog();
             if ((int)res != ResourceData.ReadInt32(20860) ? ResourceData.ReadInt32(20868) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20864)) {
-                this.primaryFolderTextBox.Text = fbd.SelectedPath;
+                this.limsFolderTextBox.Text = fbd.SelectedPath;
             }
             fbd.Dispose();
         }
-        private void OnCopyFolderResetClick(object sender, EventArgs e) {
-            this.copyFolderTextBox.Text = string.Empty;
-            this.copyFolderCheckBox.Checked = (ResourceData.ReadInt32(20872) != 0);
+        private void OnLimsResetClick(object sender, EventArgs e) {
+            this.limsExtensionTextBox.Text = string.Empty;
+            this.createLimsDownloadCheckBox.Checked = (ResourceData.ReadInt32(20872) != 0);
         }
-        private void OnSaveFolderBrowseClick(object sender, EventArgs e) {
-            var text = this.saveFolderTextBox.Text;
+        private void OnValuePairFolderBrowseClick(object sender, EventArgs e) {
+            var text = this.valuePairFolderTextBox.Text;
             if ((Directory.Exists(text) ? 1 : 0) == ResourceData.ReadInt32(20876)) {
                 text = string.Empty;
             }
@@ -1506,13 +1506,13 @@ namespace App {
             }
             var res = fbd.ShowDialog();
             if ((int)res != ResourceData.ReadInt32(20884) ? ResourceData.ReadInt32(20892) != 0 : (string.IsNullOrWhiteSpace(fbd.SelectedPath) ? 1 : 0) == ResourceData.ReadInt32(20888)) {
-                this.saveFolderTextBox.Text = fbd.SelectedPath;
+                this.valuePairFolderTextBox.Text = fbd.SelectedPath;
             }
             fbd.Dispose();
         }
-        private void OnSaveFolderResetClick(object sender, EventArgs e) {
-            this.saveFolderTextBox.Text = string.Empty;
-            this.saveFolderCheckBox.Checked = (ResourceData.ReadInt32(20896) != 0);
+        private void OnValuePairResetClick(object sender, EventArgs e) {
+            this.valuePairFolderTextBox.Text = string.Empty;
+            this.createValuePairCheckBox.Checked = (ResourceData.ReadInt32(20896) != 0);
         }
         private void OnSaveReportClick(object sender, EventArgs e) {
             this.SaveReportSettings();
@@ -1538,101 +1538,101 @@ namespace App {
             var comboBox = this.printerComboBox;
             MarkReportComboBoxDirty(comboBox);
         }
-        private void OnFirstReportOptionChanged(object sender, EventArgs e) {
+        private void OnCreateCsvChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.firstReportOptionCheckBox;
+            var checkBox = this.createCsvCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnSecondReportOptionChanged(object sender, EventArgs e) {
+        private void OnCreateTabChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.secondReportOptionCheckBox;
+            var checkBox = this.createTabCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnThirdReportOptionChanged(object sender, EventArgs e) {
+        private void OnExcludeDateChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.thirdReportOptionCheckBox;
+            var checkBox = this.excludeDateCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnCopyFolderCheckChanged(object sender, EventArgs e) {
+        private void OnCreateLimsDownloadChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.copyFolderCheckBox;
+            var checkBox = this.createLimsDownloadCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnSaveFolderCheckChanged(object sender, EventArgs e) {
+        private void OnCreateValuePairChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.saveFolderCheckBox;
+            var checkBox = this.createValuePairCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnSuffixCheckChanged(object sender, EventArgs e) {
+        private void OnValuePairNamePerFoldersChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.suffixCheckBox;
+            var checkBox = this.valuePairNamePerFoldersCheckBox;
             MarkReportCheckBoxDirty(checkBox);
             if (checkBox.Checked) {
-                this.suffixTextBox.Enabled = (ResourceData.ReadInt32(20904) != 0);
+                this.valuePairFileNameTextBox.Enabled = (ResourceData.ReadInt32(20904) != 0);
             }
             else {
-                this.suffixTextBox.Enabled = (ResourceData.ReadInt32(20908) != 0);
+                this.valuePairFileNameTextBox.Enabled = (ResourceData.ReadInt32(20908) != 0);
             }
         }
-        private void OnFirstExtraChanged(object sender, EventArgs e) {
+        private void OnCutpointsInOutputFilesChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.firstExtraCheckBox;
+            var checkBox = this.cutpointsInOutputFilesCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnSecondExtraChanged(object sender, EventArgs e) {
+        private void OnCutpointsInReportChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.secondExtraCheckBox;
+            var checkBox = this.cutpointsInReportCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnPrinterOptionChanged(object sender, EventArgs e) {
+        private void OnPrintChartChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.printerOptionCheckBox;
+            var checkBox = this.printChartCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnReportOptionChanged(object sender, EventArgs e) {
+        private void OnBothTemperaturesChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var checkBox = this.reportOptionCheckBox;
+            var checkBox = this.bothTemperaturesCheckBox;
             MarkReportCheckBoxDirty(checkBox);
         }
-        private void OnFirstLayoutChanged(object sender, EventArgs e) {
+        private void OnLimsCsvChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var radioButton = this.firstLayoutRadioButton;
+            var radioButton = this.limsCsvRadioButton;
             MarkReportRadioDirty(radioButton);
         }
-        private void OnSecondLayoutChanged(object sender, EventArgs e) {
+        private void OnLimsTabChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var radioButton = this.secondLayoutRadioButton;
+            var radioButton = this.limsTabRadioButton;
             MarkReportRadioDirty(radioButton);
         }
-        private void OnCopyFolderTextChanged(object sender, EventArgs e) {
+        private void OnLimsExtensionTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var textBox = this.copyFolderTextBox;
+            var textBox = this.limsExtensionTextBox;
             var text = textBox.Text;
             var errorText = StringPool.GetString(22898);
             if (string.IsNullOrEmpty(text)) {
@@ -1643,11 +1643,11 @@ namespace App {
                 MarkReportTextBoxInvalid(textBox, errorText);
             }
         }
-        private void OnNetworkFolderTextChanged(object sender, EventArgs e) {
+        private void OnValuePairExtensionTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var textBox = this.networkFolderTextBox;
+            var textBox = this.valuePairExtensionTextBox;
             var text = textBox.Text;
             var errorText = StringPool.GetString(22898);
             if (string.IsNullOrEmpty(text)) {
@@ -1658,11 +1658,11 @@ namespace App {
                 MarkReportTextBoxInvalid(textBox, errorText);
             }
         }
-        private void OnSuffixTextChanged(object sender, EventArgs e) {
+        private void OnValuePairFileNameTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var textBox = this.suffixTextBox;
+            var textBox = this.valuePairFileNameTextBox;
             var text = textBox.Text;
             var errorText = "The value pair file name contains characters that are not allowed in a file name.";
             if (string.IsNullOrEmpty(text)) {
@@ -1673,11 +1673,11 @@ namespace App {
                 MarkReportTextBoxInvalid(textBox, errorText);
             }
         }
-        private void OnSaveFolderTextChanged(object sender, EventArgs e) {
+        private void OnValuePairFolderTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var textBox = this.saveFolderTextBox;
+            var textBox = this.valuePairFolderTextBox;
             var text = textBox.Text;
             var errorText = "The value pair output folder is not a valid path.";
             if (string.IsNullOrEmpty(text)) {
@@ -1688,11 +1688,11 @@ namespace App {
                 MarkReportTextBoxInvalid(textBox, errorText);
             }
         }
-        private void OnPrimaryFolderTextChanged(object sender, EventArgs e) {
+        private void OnLimsFolderTextChanged(object sender, EventArgs e) {
             if (_loading) {
                 return;
             }
-            var textBox = this.primaryFolderTextBox;
+            var textBox = this.limsFolderTextBox;
             var text = textBox.Text;
             var errorText = "The LIMS download folder is not a valid path.";
             if (string.IsNullOrEmpty(text)) {
@@ -1716,24 +1716,24 @@ namespace App {
             _changesMadeReport = (ResourceData.ReadInt32(20932) != 0);
             this._reportSettingsSaved = (ResourceData.ReadInt32(20936) != 0);
             LoadMergeModes();
-            LoadFirstReportOption();
-            LoadSecondReportOption();
-            LoadThirdReportOption();
-            LoadCopyFolderCheck();
-            LoadLayout();
-            LoadPrimaryFolder();
-            LoadCopyFolder();
-            LoadSaveFolderCheck();
-            LoadSaveFolder();
-            LoadSuffix();
-            LoadNetworkFolder();
-            LoadSuffixCheck();
-            LoadFirstExtra();
-            LoadSecondExtra();
+            LoadCreateCsv();
+            LoadCreateTab();
+            LoadExcludeDate();
+            LoadCreateLimsDownload();
+            LoadLimsFileType();
+            LoadLimsFolder();
+            LoadLimsExtension();
+            LoadCreateValuePair();
+            LoadValuePairFolder();
+            LoadValuePairFileName();
+            LoadValuePairExtension();
+            LoadValuePairNamePerFolders();
+            LoadCutpointsInOutputFiles();
+            LoadCutpointsInReport();
             LoadPrinters();
             LoadPrinterNumeric();
-            LoadPrinterOption();
-            LoadReportOption();
+            LoadPrintChart();
+            LoadBothTemperatures();
         }
         private void LoadMergeModes() {
             string data = ReportSettings.MergeMode;
@@ -1751,59 +1751,59 @@ namespace App {
             }
             combBox.SelectedIndex = index;
         }
-        private void LoadFirstReportOption() {
-            var chkBx = this.firstReportOptionCheckBox;
+        private void LoadCreateCsv() {
+            var chkBx = this.createCsvCheckBox;
             chkBx.Checked = ReportSettings.mCreateOutputFileFlag;
             chkBx.Tag = ResourceData.ReadInt32(20960);
         }
-        private void LoadSecondReportOption() {
-            var checkBox = this.secondReportOptionCheckBox;
+        private void LoadCreateTab() {
+            var checkBox = this.createTabCheckBox;
             checkBox.Checked = ReportSettings.msOutputTABflag;
             checkBox.Tag = ResourceData.ReadInt32(20964);
         }
-        private void LoadThirdReportOption() {
-            var checkBox = this.thirdReportOptionCheckBox;
+        private void LoadExcludeDate() {
+            var checkBox = this.excludeDateCheckBox;
             checkBox.Checked = ReportSettings.ExcludeDateFileFlag;
             checkBox.Tag = ResourceData.ReadInt32(20968);
         }
-        private void LoadCopyFolderCheck() {
-            var checkBox = this.copyFolderCheckBox;
+        private void LoadCreateLimsDownload() {
+            var checkBox = this.createLimsDownloadCheckBox;
             checkBox.Checked = ReportSettings.mCreateLIMSDownloadFlag;
             checkBox.Tag = ResourceData.ReadInt32(20972);
         }
-        private void LoadLayout() {
+        private void LoadLimsFileType() {
             var flag = ReportSettings.LIMSDownloadFileIsCSVFlag;
-            this.firstLayoutRadioButton.Tag = ResourceData.ReadInt32(20976);
-            this.secondLayoutRadioButton.Tag = ResourceData.ReadInt32(20980);
+            this.limsCsvRadioButton.Tag = ResourceData.ReadInt32(20976);
+            this.limsTabRadioButton.Tag = ResourceData.ReadInt32(20980);
             if (flag) {
-                this.firstLayoutRadioButton.Checked = (ResourceData.ReadInt32(20984) != 0);
+                this.limsCsvRadioButton.Checked = (ResourceData.ReadInt32(20984) != 0);
             }
             else {
-                this.secondLayoutRadioButton.Checked = (ResourceData.ReadInt32(20988) != 0);
+                this.limsTabRadioButton.Checked = (ResourceData.ReadInt32(20988) != 0);
             }
         }
-        private void LoadPrimaryFolder() {
-            var textBox = this.primaryFolderTextBox;
+        private void LoadLimsFolder() {
+            var textBox = this.limsFolderTextBox;
             textBox.Text = string.Empty;
             textBox.Text = ReportSettings.mLIMSDownloadFilePath;
             textBox.Tag = ResourceData.ReadInt32(20992);
         }
-        private void LoadCopyFolder() {
-            var textBox = this.copyFolderTextBox;
+        private void LoadLimsExtension() {
+            var textBox = this.limsExtensionTextBox;
             textBox.Text = string.Empty;
             textBox.Text = ReportSettings.mLIMSDownloadFileExtensionString;
             textBox.Tag = ResourceData.ReadInt32(20996);
         }
-        private void LoadSaveFolderCheck() {
-            this.saveFolderCheckBox.Checked = ReportSettings.mCreateValuePairOutputFileFlag;
-            this.saveFolderCheckBox.Tag = ResourceData.ReadInt32(21000);
+        private void LoadCreateValuePair() {
+            this.createValuePairCheckBox.Checked = ReportSettings.mCreateValuePairOutputFileFlag;
+            this.createValuePairCheckBox.Tag = ResourceData.ReadInt32(21000);
         }
-        private void LoadSaveFolder() {
-            this.saveFolderTextBox.Text = ReportSettings.ValuePairOutputFile;
-            this.saveFolderTextBox.Tag = ResourceData.ReadInt32(21004);
+        private void LoadValuePairFolder() {
+            this.valuePairFolderTextBox.Text = ReportSettings.ValuePairOutputFile;
+            this.valuePairFolderTextBox.Tag = ResourceData.ReadInt32(21004);
         }
-        private void LoadSuffix() {
-            var control = this.suffixTextBox;
+        private void LoadValuePairFileName() {
+            var control = this.valuePairFileNameTextBox;
             control.Text = ReportSettings.ValuePairOutputFileName;
             control.Tag = ResourceData.ReadInt32(21008);
             if (ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag) {
@@ -1813,26 +1813,26 @@ namespace App {
                 control.Enabled = (ResourceData.ReadInt32(21016) != 0);
             }
         }
-        private void LoadNetworkFolder() {
-            this.networkFolderTextBox.Text = ReportSettings.ValuePairOutputFileExtension;
-            this.networkFolderTextBox.Tag = ResourceData.ReadInt32(21020);
+        private void LoadValuePairExtension() {
+            this.valuePairExtensionTextBox.Text = ReportSettings.ValuePairOutputFileExtension;
+            this.valuePairExtensionTextBox.Tag = ResourceData.ReadInt32(21020);
         }
-        private void LoadSuffixCheck() {
-            this.suffixCheckBox.Checked = ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag;
-            this.suffixCheckBox.Tag = ResourceData.ReadInt32(21024);
+        private void LoadValuePairNamePerFolders() {
+            this.valuePairNamePerFoldersCheckBox.Checked = ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag;
+            this.valuePairNamePerFoldersCheckBox.Tag = ResourceData.ReadInt32(21024);
         }
-        private void LoadFirstExtra() {
-            var chkBox = this.firstExtraCheckBox;
+        private void LoadCutpointsInOutputFiles() {
+            var chkBox = this.cutpointsInOutputFilesCheckBox;
             chkBox.Checked = ReportSettings.IncludeCutpointsInOutputFilesFlag;
             chkBox.Tag = ResourceData.ReadInt32(21028);
         }
-        private void LoadSecondExtra() {
-            var chkBox = this.secondExtraCheckBox;
+        private void LoadCutpointsInReport() {
+            var chkBox = this.cutpointsInReportCheckBox;
             chkBox.Checked = ReportSettings.IncludeCutpointsInReportFlag;
             chkBox.Tag = ResourceData.ReadInt32(21032);
         }
-        private void LoadReportOption() {
-            var chkBox = this.reportOptionCheckBox;
+        private void LoadBothTemperatures() {
+            var chkBox = this.bothTemperaturesCheckBox;
             chkBox.Checked = ReportSettings.mIncludeResultsSubFlag;
             chkBox.Tag = ResourceData.ReadInt32(21036);
         }
@@ -1861,8 +1861,8 @@ namespace App {
             this.printerNumericUpDown.Value = (decimal)ReportSettings.PrintCopies;
             this.printerNumericUpDown.Tag = ResourceData.ReadInt32(21060);
         }
-        private void LoadPrinterOption() {
-            var chkBx = this.printerOptionCheckBox;
+        private void LoadPrintChart() {
+            var chkBx = this.printChartCheckBox;
             chkBx.Checked = ReportSettings.PrintChartFlag;
             chkBx.Tag = ResourceData.ReadInt32(21064);
         }
@@ -1906,7 +1906,7 @@ namespace App {
             SaveReportTextBoxes();
             SaveReportComboBoxes();
             SaveReportCheckBoxes();
-            SaveLayout();
+            SaveLimsFileType();
             SavePrinterNumeric();
             this.saveReportButton.BackColor = AppTheme.DefaultButtonColor;
             _changesMadeReport = (ResourceData.ReadInt32(21108) != 0);
@@ -1927,72 +1927,72 @@ namespace App {
             comboBox.Tag = ResourceData.ReadInt32(21128);
         }
         private void SaveReportCheckBoxes() {
-            var chkBox = this.firstReportOptionCheckBox;
+            var chkBox = this.createCsvCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21132)) {
                 ReportSettings.mCreateOutputFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21136);
             }
-            chkBox = this.secondReportOptionCheckBox;
+            chkBox = this.createTabCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21140)) {
                 ReportSettings.msOutputTABflag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21144);
             }
-            chkBox = this.thirdReportOptionCheckBox;
+            chkBox = this.excludeDateCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21148)) {
                 ReportSettings.ExcludeDateFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21152);
             }
-            chkBox = this.copyFolderCheckBox;
+            chkBox = this.createLimsDownloadCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21156)) {
                 ReportSettings.mCreateLIMSDownloadFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21160);
             }
-            chkBox = this.saveFolderCheckBox;
+            chkBox = this.createValuePairCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21164)) {
                 ReportSettings.mCreateValuePairOutputFileFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21168);
             }
-            chkBox = this.suffixCheckBox;
+            chkBox = this.valuePairNamePerFoldersCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21172)) {
                 ReportSettings.mValuePairFileNameIsPerFoldersAndFilesFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21176);
             }
-            chkBox = this.firstExtraCheckBox;
+            chkBox = this.cutpointsInOutputFilesCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21180)) {
                 ReportSettings.IncludeCutpointsInOutputFilesFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21184);
             }
-            chkBox = this.secondExtraCheckBox;
+            chkBox = this.cutpointsInReportCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21188)) {
                 ReportSettings.IncludeCutpointsInReportFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21192);
             }
-            chkBox = this.reportOptionCheckBox;
+            chkBox = this.bothTemperaturesCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21196)) {
                 ReportSettings.mIncludeResultsSubFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21200);
             }
-            chkBox = this.printerOptionCheckBox;
+            chkBox = this.printChartCheckBox;
             if ((int)chkBox.Tag == ResourceData.ReadInt32(21204)) {
                 ReportSettings.PrintChartFlag = chkBox.Checked;
                 chkBox.Tag = ResourceData.ReadInt32(21208);
             }
         }
-        private void SaveLayout() {
-            var radioButton = this.firstLayoutRadioButton;
+        private void SaveLimsFileType() {
+            var radioButton = this.limsCsvRadioButton;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(21212)) {
-                ReportSettings.LIMSDownloadFileIsCSVFlag = this.firstLayoutRadioButton.Checked;
+                ReportSettings.LIMSDownloadFileIsCSVFlag = this.limsCsvRadioButton.Checked;
             }
-            radioButton = this.secondLayoutRadioButton;
+            radioButton = this.limsTabRadioButton;
             if ((int)radioButton.Tag == ResourceData.ReadInt32(21216)) {
-                ReportSettings.LIMSDownloadFileIsCSVFlag = this.firstLayoutRadioButton.Checked;
+                ReportSettings.LIMSDownloadFileIsCSVFlag = this.limsCsvRadioButton.Checked;
             }
         }
         private void ShowReportErrors() {
             string msg = StringPool.GetString(23218) + Environment.NewLine +
                       Environment.NewLine;
             var counts = ResourceData.ReadInt32(21220);
-            TextBox textBox = this.primaryFolderTextBox;
+            TextBox textBox = this.limsFolderTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(21224)) {
                 counts += ResourceData.ReadInt32(21228);
                 var parts = new string[ResourceData.ReadInt32(21232)];
@@ -2004,7 +2004,7 @@ namespace App {
                 parts[ResourceData.ReadInt32(21256)] = Environment.NewLine;
                 msg = string.Concat(parts);
             }
-            textBox = this.copyFolderTextBox;
+            textBox = this.limsExtensionTextBox;
             if (this.errorProvider.GetError(textBox).Length > ResourceData.ReadInt32(21260)) {
                 counts += ResourceData.ReadInt32(21264);
                 var parts = new string[ResourceData.ReadInt32(21268)];
@@ -2026,33 +2026,33 @@ namespace App {
             TextBox txtBox;
             var surfix = string.Empty;
 
-            txtBox = this.primaryFolderTextBox;
+            txtBox = this.limsFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21308)) {
                 ReportSettings.mLIMSDownloadFilePath = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(21312);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.copyFolderTextBox;
+            txtBox = this.limsExtensionTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21316)) {
                 ReportSettings.mLIMSDownloadFileExtensionString = txtBox.Text;
                 txtBox.Tag = ResourceData.ReadInt32(21320);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.saveFolderTextBox;
+            txtBox = this.valuePairFolderTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21324)) {
                 surfix = txtBox.Text.Trim();
                 ReportSettings.ValuePairOutputFile = surfix;
                 txtBox.Tag = ResourceData.ReadInt32(21328);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.suffixTextBox;
+            txtBox = this.valuePairFileNameTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21332)) {
                 surfix = txtBox.Text.Trim();
                 ReportSettings.ValuePairOutputFileName = surfix;
                 txtBox.Tag = ResourceData.ReadInt32(21336);
                 txtBox.BackColor = AppTheme.CleanColor;
             }
-            txtBox = this.networkFolderTextBox;
+            txtBox = this.valuePairExtensionTextBox;
             if ((int)txtBox.Tag == ResourceData.ReadInt32(21340)) {
                 surfix = txtBox.Text.Trim();
                 ReportSettings.ValuePairOutputFileExtension = surfix;
@@ -2061,11 +2061,11 @@ namespace App {
             }
         }
         private void SetReportTextBoxColor(Color color) {
-            this.primaryFolderTextBox.BackColor = color;
-            this.copyFolderTextBox.BackColor = color;
-            this.saveFolderTextBox.BackColor = color;
-            this.suffixTextBox.BackColor = color;
-            this.networkFolderTextBox.BackColor = color;
+            this.limsFolderTextBox.BackColor = color;
+            this.limsExtensionTextBox.BackColor = color;
+            this.valuePairFolderTextBox.BackColor = color;
+            this.valuePairFileNameTextBox.BackColor = color;
+            this.valuePairExtensionTextBox.BackColor = color;
         }
         private void SavePrinterNumeric() {
             if ((int)this.printerNumericUpDown.Tag == ResourceData.ReadInt32(21348)) {
@@ -2083,23 +2083,23 @@ namespace App {
         private int CountReportErrors() {
             TextBox txtBox;
             var errCounts = ResourceData.ReadInt32(21360);
-            txtBox = this.primaryFolderTextBox;
+            txtBox = this.limsFolderTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21364)) {
                 errCounts += ResourceData.ReadInt32(21368);
             }
-            txtBox = this.copyFolderTextBox;
+            txtBox = this.limsExtensionTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21372)) {
                 errCounts += ResourceData.ReadInt32(21376);
             }
-            txtBox = this.saveFolderTextBox;
+            txtBox = this.valuePairFolderTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21380)) {
                 errCounts += ResourceData.ReadInt32(21384);
             }
-            txtBox = this.suffixTextBox;
+            txtBox = this.valuePairFileNameTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21388)) {
                 errCounts += ResourceData.ReadInt32(21392);
             }
-            txtBox = this.networkFolderTextBox;
+            txtBox = this.valuePairExtensionTextBox;
             if (this.errorProvider.GetError(txtBox).Length > ResourceData.ReadInt32(21396)) {
                 errCounts += ResourceData.ReadInt32(21400);
             }
@@ -2243,7 +2243,7 @@ namespace App {
         }
         private void ApplyChartChanges() {
             MainController.ResetCharts();
-            if (this._chartRefreshNeeded) {
+            if (this._reverseBpdChanged) {
                 MainController.RefreshCharts();
             }
         }
@@ -2282,12 +2282,12 @@ namespace App {
             this.tabControl = new TabControl();
             this.dataTabPage = new TabPage();
             this.dataSplitContainer = new SplitContainer();
-            this.secondHelpLabel = new Label();
-            this.fourthValueLabel = new Label();
-            this.fourthValueTextBox = new TextBox();
-            this.firstHelpLabel = new Label();
-            this.thirdValueLabel = new Label();
-            this.thirdValueTextBox = new TextBox();
+            this.recoveryLimitHelpLabel = new Label();
+            this.recoveryLimitLabel = new Label();
+            this.recoveryLimitTextBox = new TextBox();
+            this.diffXLimitHelpLabel = new Label();
+            this.diffXLimitLabel = new Label();
+            this.diffXLimitTextBox = new TextBox();
             this.dhaGroupBox = new GroupBox();
             this.boilingPointCelsiusLabel = new Label();
             this.boilingPointCelsiusTextBox = new TextBox();
@@ -2296,22 +2296,22 @@ namespace App {
             this.dhaNoteLabel = new Label();
             this.boilingPointFahrenheitLabel = new Label();
             this.boilingPointFahrenheitTextBox = new TextBox();
-            this.componentLabel = new Label();
-            this.componentComboBox = new ComboBox();
+            this.mergeComponentLabel = new Label();
+            this.mergeComponentComboBox = new ComboBox();
             this.dhaSourceLabel = new Label();
             this.dhaSourceComboBox = new ComboBox();
-            this.extraOptionLabel = new Label();
-            this.extraOptionCheckBox = new CheckBox();
-            this.secondValueLabel = new Label();
-            this.componentNameLabel = new Label();
-            this.secondValueTextBox = new TextBox();
-            this.componentNameComboBox = new ComboBox();
-            this.firstValueLabel = new Label();
-            this.firstValueTextBox = new TextBox();
+            this.fullElutionLabel = new Label();
+            this.fullElutionCheckBox = new CheckBox();
+            this.materialBalanceLabel = new Label();
+            this.istdComponentLabel = new Label();
+            this.materialBalanceTextBox = new TextBox();
+            this.istdComponentComboBox = new ComboBox();
+            this.ibpDefinitionLabel = new Label();
+            this.ibpDefinitionTextBox = new TextBox();
             this.simdisGroupBox = new GroupBox();
-            this.secondModeCheckBox = new CheckBox();
-            this.firstModeCheckBox = new CheckBox();
-            this.simdisOptionCheckBox = new CheckBox();
+            this.degCCheckBox = new CheckBox();
+            this.degFCheckBox = new CheckBox();
+            this.preserveMatBalCheckBox = new CheckBox();
             this.simdisWeightComboBox = new ComboBox();
             this.simdisNoteLabel = new Label();
             this.simdisSourceLabel = new Label();
@@ -2319,23 +2319,23 @@ namespace App {
             this.saveDataButton = new Button();
             this.chartTabPage = new TabPage();
             this.chartSplitContainer = new SplitContainer();
-            this.chartRefreshCheckBox = new CheckBox();
+            this.reverseBpdCheckBox = new CheckBox();
             this.chartOptionsGroupBox = new GroupBox();
-            this.secondChartOptionCheckBox = new CheckBox();
-            this.firstChartOptionCheckBox = new CheckBox();
+            this.showSimdisFileNameCheckBox = new CheckBox();
+            this.showDhaFileNameCheckBox = new CheckBox();
             this.colorGroupBox = new GroupBox();
-            this.secondColorTitleLabel = new Label();
-            this.secondColorHintLabel = new Label();
-            this.secondColorLabel = new Label();
-            this.secondColorCaptionLabel = new Label();
-            this.firstColorTitleLabel = new Label();
-            this.firstColorHintLabel = new Label();
-            this.firstColorLabel = new Label();
-            this.firstColorCaptionLabel = new Label();
+            this.simdisColorTitleLabel = new Label();
+            this.simdisColorHintLabel = new Label();
+            this.simdisColorLabel = new Label();
+            this.simdisColorCaptionLabel = new Label();
+            this.dhaColorTitleLabel = new Label();
+            this.dhaColorHintLabel = new Label();
+            this.dhaColorLabel = new Label();
+            this.dhaColorCaptionLabel = new Label();
             this.saveChartButton = new Button();
             this.folderTabPage = new TabPage();
             this.folderSplitContainer = new SplitContainer();
-            this.folderOptionCheckBox = new CheckBox();
+            this.datedSubFoldersCheckBox = new CheckBox();
             this.outputFormatGroupBox = new GroupBox();
             this.formatRadioButton10 = new RadioButton();
             this.formatRadioButton9 = new RadioButton();
@@ -2348,54 +2348,54 @@ namespace App {
             this.formatRadioButton2 = new RadioButton();
             this.formatRadioButton1 = new RadioButton();
             this.folderGroupBox = new GroupBox();
-            this.thirdFolderBrowseButton = new Button();
-            this.thirdFolderTextBox = new TextBox();
-            this.thirdFolderLabel = new Label();
-            this.secondFolderBrowseButton = new Button();
-            this.secondFolderTextBox = new TextBox();
-            this.secondFolderLabel = new Label();
-            this.firstFolderBrowseButton = new Button();
-            this.firstFolderTextBox = new TextBox();
-            this.firstFolderLabel = new Label();
+            this.mergeResultsFolderBrowseButton = new Button();
+            this.mergeResultsFolderTextBox = new TextBox();
+            this.mergeResultsFolderLabel = new Label();
+            this.simdisFolderBrowseButton = new Button();
+            this.simdisFolderTextBox = new TextBox();
+            this.simdisFolderLabel = new Label();
+            this.dhaFolderBrowseButton = new Button();
+            this.dhaFolderTextBox = new TextBox();
+            this.dhaFolderLabel = new Label();
             this.saveFolderButton = new Button();
             this.reportTabPage = new TabPage();
             this.reportSplitContainer = new SplitContainer();
-            this.reportOptionCheckBox = new CheckBox();
+            this.bothTemperaturesCheckBox = new CheckBox();
             this.printerGroupBox = new GroupBox();
-            this.printerOptionCheckBox = new CheckBox();
+            this.printChartCheckBox = new CheckBox();
             this.printerNumericUpDown = new NumericUpDown();
             this.printerNumericLabel = new Label();
             this.printerComboBox = new ComboBox();
             this.printerLabel = new Label();
-            this.reportExtrasGroupBox = new GroupBox();
-            this.secondExtraCheckBox = new CheckBox();
-            this.firstExtraCheckBox = new CheckBox();
+            this.cutpointsGroupBox = new GroupBox();
+            this.cutpointsInReportCheckBox = new CheckBox();
+            this.cutpointsInOutputFilesCheckBox = new CheckBox();
             this.reportFolderGroupBox = new GroupBox();
-            this.networkFolderTextBox = new TextBox();
-            this.networkFolderLabel = new Label();
-            this.thirdReportOptionCheckBox = new CheckBox();
-            this.suffixCheckBox = new CheckBox();
+            this.valuePairExtensionTextBox = new TextBox();
+            this.valuePairExtensionLabel = new Label();
+            this.excludeDateCheckBox = new CheckBox();
+            this.valuePairNamePerFoldersCheckBox = new CheckBox();
             this.mergeModeLabel = new Label();
             this.mergeModeComboBox = new ComboBox();
-            this.suffixTextBox = new TextBox();
-            this.suffixLabel = new Label();
-            this.saveFolderNoteLabel = new Label();
-            this.saveFolderResetButton = new Button();
-            this.saveFolderBrowseButton = new Button();
-            this.saveFolderTextBox = new TextBox();
-            this.saveFolderCheckBox = new CheckBox();
-            this.copyFolderTextBox = new TextBox();
-            this.copyFolderLabel = new Label();
-            this.copyFolderNoteLabel = new Label();
-            this.firstLayoutRadioButton = new RadioButton();
-            this.secondLayoutRadioButton = new RadioButton();
-            this.copyFolderCheckBox = new CheckBox();
-            this.copyFolderResetButton = new Button();
-            this.primaryFolderBrowseButton = new Button();
-            this.primaryFolderTextBox = new TextBox();
-            this.primaryFolderLabel = new Label();
-            this.firstReportOptionCheckBox = new CheckBox();
-            this.secondReportOptionCheckBox = new CheckBox();
+            this.valuePairFileNameTextBox = new TextBox();
+            this.valuePairFileNameLabel = new Label();
+            this.valuePairFolderNoteLabel = new Label();
+            this.valuePairResetButton = new Button();
+            this.valuePairFolderBrowseButton = new Button();
+            this.valuePairFolderTextBox = new TextBox();
+            this.createValuePairCheckBox = new CheckBox();
+            this.limsExtensionTextBox = new TextBox();
+            this.limsExtensionLabel = new Label();
+            this.limsExtensionNoteLabel = new Label();
+            this.limsCsvRadioButton = new RadioButton();
+            this.limsTabRadioButton = new RadioButton();
+            this.createLimsDownloadCheckBox = new CheckBox();
+            this.limsResetButton = new Button();
+            this.limsFolderBrowseButton = new Button();
+            this.limsFolderTextBox = new TextBox();
+            this.limsFolderLabel = new Label();
+            this.createCsvCheckBox = new CheckBox();
+            this.createTabCheckBox = new CheckBox();
             this.reportOptionsNoteLabel = new Label();
             this.hiddenReportComboBox = new ComboBox();
             this.hiddenReportLabel = new Label();
@@ -2433,7 +2433,7 @@ namespace App {
             this.reportSplitContainer.SuspendLayout();
             this.printerGroupBox.SuspendLayout();
             ((ISupportInitialize)this.printerNumericUpDown).BeginInit();
-            this.reportExtrasGroupBox.SuspendLayout();
+            this.cutpointsGroupBox.SuspendLayout();
             this.reportFolderGroupBox.SuspendLayout();
             ((ISupportInitialize)this.errorProvider).BeginInit();
             this.SuspendLayout();
@@ -2486,70 +2486,70 @@ namespace App {
             this.dataSplitContainer.Name = StringPool.GetString(23841);
             this.dataSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(21864);
             this.dataSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(21868) != 0;
-            this.dataSplitContainer.Panel1.Controls.Add(this.secondHelpLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.fourthValueLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.fourthValueTextBox);
-            this.dataSplitContainer.Panel1.Controls.Add(this.firstHelpLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.thirdValueLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.thirdValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.recoveryLimitHelpLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.recoveryLimitLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.recoveryLimitTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.diffXLimitHelpLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.diffXLimitLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.diffXLimitTextBox);
             this.dataSplitContainer.Panel1.Controls.Add(this.dhaGroupBox);
-            this.dataSplitContainer.Panel1.Controls.Add(this.extraOptionLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.extraOptionCheckBox);
-            this.dataSplitContainer.Panel1.Controls.Add(this.secondValueLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.componentNameLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.secondValueTextBox);
-            this.dataSplitContainer.Panel1.Controls.Add(this.componentNameComboBox);
-            this.dataSplitContainer.Panel1.Controls.Add(this.firstValueLabel);
-            this.dataSplitContainer.Panel1.Controls.Add(this.firstValueTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.fullElutionLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.fullElutionCheckBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.materialBalanceLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.istdComponentLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.materialBalanceTextBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.istdComponentComboBox);
+            this.dataSplitContainer.Panel1.Controls.Add(this.ibpDefinitionLabel);
+            this.dataSplitContainer.Panel1.Controls.Add(this.ibpDefinitionTextBox);
             this.dataSplitContainer.Panel1.Controls.Add(this.simdisGroupBox);
             this.dataSplitContainer.Panel2.Controls.Add(this.saveDataButton);
             this.dataSplitContainer.Size = new Size(ResourceData.ReadInt32(21872), ResourceData.ReadInt32(21876));
             this.dataSplitContainer.SplitterDistance = ResourceData.ReadInt32(21880);
             this.dataSplitContainer.TabIndex = ResourceData.ReadInt32(21884);
-            this.secondHelpLabel.AutoSize = ResourceData.ReadInt32(21888) != 0;
-            this.secondHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21892), (FontStyle)ResourceData.ReadInt32(21896), (GraphicsUnit)ResourceData.ReadInt32(21900), (byte)ResourceData.ReadInt32(21904));
-            this.secondHelpLabel.ForeColor = Color.Blue;
-            this.secondHelpLabel.Location = new Point(ResourceData.ReadInt32(21908), ResourceData.ReadInt32(21912));
-            this.secondHelpLabel.Name = StringPool.GetString(23868);
-            this.secondHelpLabel.Size = new Size(ResourceData.ReadInt32(21916), ResourceData.ReadInt32(21920));
-            this.secondHelpLabel.TabIndex = ResourceData.ReadInt32(21924);
-            this.secondHelpLabel.Text = StringPool.GetString(3980);
-            this.secondHelpLabel.Click += new EventHandler(this.OnSecondHelpClick);
-            this.fourthValueLabel.ForeColor = Color.Black;
-            this.fourthValueLabel.Location = new Point(ResourceData.ReadInt32(21928), ResourceData.ReadInt32(21932));
-            this.fourthValueLabel.Name = StringPool.GetString(23963);
-            this.fourthValueLabel.Size = new Size(ResourceData.ReadInt32(21936), ResourceData.ReadInt32(21940));
-            this.fourthValueLabel.TabIndex = ResourceData.ReadInt32(21944);
-            this.fourthValueLabel.Text = StringPool.GetString(23978);
-            this.fourthValueTextBox.Location = new Point(ResourceData.ReadInt32(21948), ResourceData.ReadInt32(21952));
-            this.fourthValueTextBox.Name = StringPool.GetString(24037);
-            this.fourthValueTextBox.Size = new Size(ResourceData.ReadInt32(21956), ResourceData.ReadInt32(21960));
-            this.fourthValueTextBox.TabIndex = ResourceData.ReadInt32(21964);
-            this.fourthValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(21968);
-            this.fourthValueTextBox.TextChanged += new EventHandler(this.OnFourthValueTextChanged);
-            this.firstHelpLabel.AutoSize = ResourceData.ReadInt32(21972) != 0;
-            this.firstHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21976), (FontStyle)ResourceData.ReadInt32(21980), (GraphicsUnit)ResourceData.ReadInt32(21984), (byte)ResourceData.ReadInt32(21988));
-            this.firstHelpLabel.ForeColor = Color.Blue;
-            this.firstHelpLabel.Location = new Point(ResourceData.ReadInt32(21992), ResourceData.ReadInt32(21996));
-            this.firstHelpLabel.Name = StringPool.GetString(24110);
-            this.firstHelpLabel.Size = new Size(ResourceData.ReadInt32(22000), ResourceData.ReadInt32(22004));
-            this.firstHelpLabel.TabIndex = ResourceData.ReadInt32(22008);
-            this.firstHelpLabel.Text = StringPool.GetString(3980);
-            this.firstHelpLabel.Click += new EventHandler(this.OnFirstHelpClick);
-            this.firstHelpLabel.MouseHover += new EventHandler(this.OnFirstHelpMouseHover);
-            this.thirdValueLabel.AutoSize = ResourceData.ReadInt32(22012) != 0;
-            this.thirdValueLabel.ForeColor = Color.Black;
-            this.thirdValueLabel.Location = new Point(ResourceData.ReadInt32(22016), ResourceData.ReadInt32(22020));
-            this.thirdValueLabel.Name = StringPool.GetString(24165);
-            this.thirdValueLabel.Size = new Size(ResourceData.ReadInt32(22024), ResourceData.ReadInt32(22028));
-            this.thirdValueLabel.TabIndex = ResourceData.ReadInt32(22032);
-            this.thirdValueLabel.Text = StringPool.GetString(24180);
-            this.thirdValueTextBox.Location = new Point(ResourceData.ReadInt32(22036), ResourceData.ReadInt32(22040));
-            this.thirdValueTextBox.Name = StringPool.GetString(24203);
-            this.thirdValueTextBox.Size = new Size(ResourceData.ReadInt32(22044), ResourceData.ReadInt32(22048));
-            this.thirdValueTextBox.TabIndex = ResourceData.ReadInt32(22052);
-            this.thirdValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22056);
-            this.thirdValueTextBox.TextChanged += new EventHandler(this.OnThirdValueTextChanged);
+            this.recoveryLimitHelpLabel.AutoSize = ResourceData.ReadInt32(21888) != 0;
+            this.recoveryLimitHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21892), (FontStyle)ResourceData.ReadInt32(21896), (GraphicsUnit)ResourceData.ReadInt32(21900), (byte)ResourceData.ReadInt32(21904));
+            this.recoveryLimitHelpLabel.ForeColor = Color.Blue;
+            this.recoveryLimitHelpLabel.Location = new Point(ResourceData.ReadInt32(21908), ResourceData.ReadInt32(21912));
+            this.recoveryLimitHelpLabel.Name = StringPool.GetString(23868);
+            this.recoveryLimitHelpLabel.Size = new Size(ResourceData.ReadInt32(21916), ResourceData.ReadInt32(21920));
+            this.recoveryLimitHelpLabel.TabIndex = ResourceData.ReadInt32(21924);
+            this.recoveryLimitHelpLabel.Text = StringPool.GetString(3980);
+            this.recoveryLimitHelpLabel.Click += new EventHandler(this.OnRecoveryLimitHelpClick);
+            this.recoveryLimitLabel.ForeColor = Color.Black;
+            this.recoveryLimitLabel.Location = new Point(ResourceData.ReadInt32(21928), ResourceData.ReadInt32(21932));
+            this.recoveryLimitLabel.Name = StringPool.GetString(23963);
+            this.recoveryLimitLabel.Size = new Size(ResourceData.ReadInt32(21936), ResourceData.ReadInt32(21940));
+            this.recoveryLimitLabel.TabIndex = ResourceData.ReadInt32(21944);
+            this.recoveryLimitLabel.Text = StringPool.GetString(23978);
+            this.recoveryLimitTextBox.Location = new Point(ResourceData.ReadInt32(21948), ResourceData.ReadInt32(21952));
+            this.recoveryLimitTextBox.Name = StringPool.GetString(24037);
+            this.recoveryLimitTextBox.Size = new Size(ResourceData.ReadInt32(21956), ResourceData.ReadInt32(21960));
+            this.recoveryLimitTextBox.TabIndex = ResourceData.ReadInt32(21964);
+            this.recoveryLimitTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(21968);
+            this.recoveryLimitTextBox.TextChanged += new EventHandler(this.OnRecoveryLimitTextChanged);
+            this.diffXLimitHelpLabel.AutoSize = ResourceData.ReadInt32(21972) != 0;
+            this.diffXLimitHelpLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(21976), (FontStyle)ResourceData.ReadInt32(21980), (GraphicsUnit)ResourceData.ReadInt32(21984), (byte)ResourceData.ReadInt32(21988));
+            this.diffXLimitHelpLabel.ForeColor = Color.Blue;
+            this.diffXLimitHelpLabel.Location = new Point(ResourceData.ReadInt32(21992), ResourceData.ReadInt32(21996));
+            this.diffXLimitHelpLabel.Name = StringPool.GetString(24110);
+            this.diffXLimitHelpLabel.Size = new Size(ResourceData.ReadInt32(22000), ResourceData.ReadInt32(22004));
+            this.diffXLimitHelpLabel.TabIndex = ResourceData.ReadInt32(22008);
+            this.diffXLimitHelpLabel.Text = StringPool.GetString(3980);
+            this.diffXLimitHelpLabel.Click += new EventHandler(this.OnDiffXLimitHelpClick);
+            this.diffXLimitHelpLabel.MouseHover += new EventHandler(this.OnDiffXLimitHelpMouseHover);
+            this.diffXLimitLabel.AutoSize = ResourceData.ReadInt32(22012) != 0;
+            this.diffXLimitLabel.ForeColor = Color.Black;
+            this.diffXLimitLabel.Location = new Point(ResourceData.ReadInt32(22016), ResourceData.ReadInt32(22020));
+            this.diffXLimitLabel.Name = StringPool.GetString(24165);
+            this.diffXLimitLabel.Size = new Size(ResourceData.ReadInt32(22024), ResourceData.ReadInt32(22028));
+            this.diffXLimitLabel.TabIndex = ResourceData.ReadInt32(22032);
+            this.diffXLimitLabel.Text = StringPool.GetString(24180);
+            this.diffXLimitTextBox.Location = new Point(ResourceData.ReadInt32(22036), ResourceData.ReadInt32(22040));
+            this.diffXLimitTextBox.Name = StringPool.GetString(24203);
+            this.diffXLimitTextBox.Size = new Size(ResourceData.ReadInt32(22044), ResourceData.ReadInt32(22048));
+            this.diffXLimitTextBox.TabIndex = ResourceData.ReadInt32(22052);
+            this.diffXLimitTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22056);
+            this.diffXLimitTextBox.TextChanged += new EventHandler(this.OnDiffXLimitTextChanged);
             this.dhaGroupBox.Controls.Add(this.boilingPointCelsiusLabel);
             this.dhaGroupBox.Controls.Add(this.boilingPointCelsiusTextBox);
             this.dhaGroupBox.Controls.Add(this.dhaWeightLabel);
@@ -2557,8 +2557,8 @@ namespace App {
             this.dhaGroupBox.Controls.Add(this.dhaNoteLabel);
             this.dhaGroupBox.Controls.Add(this.boilingPointFahrenheitLabel);
             this.dhaGroupBox.Controls.Add(this.boilingPointFahrenheitTextBox);
-            this.dhaGroupBox.Controls.Add(this.componentLabel);
-            this.dhaGroupBox.Controls.Add(this.componentComboBox);
+            this.dhaGroupBox.Controls.Add(this.mergeComponentLabel);
+            this.dhaGroupBox.Controls.Add(this.mergeComponentComboBox);
             this.dhaGroupBox.Controls.Add(this.dhaSourceLabel);
             this.dhaGroupBox.Controls.Add(this.dhaSourceComboBox);
             this.dhaGroupBox.Location = new Point(ResourceData.ReadInt32(22060), ResourceData.ReadInt32(22064));
@@ -2616,20 +2616,20 @@ namespace App {
             this.boilingPointFahrenheitTextBox.TabStop = ResourceData.ReadInt32(22256) != 0;
             this.boilingPointFahrenheitTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22260);
             this.boilingPointFahrenheitTextBox.TextChanged += new EventHandler(this.OnBoilingPointFahrenheitTextChanged);
-            this.componentLabel.AutoSize = ResourceData.ReadInt32(22264) != 0;
-            this.componentLabel.ForeColor = Color.Black;
-            this.componentLabel.Location = new Point(ResourceData.ReadInt32(22268), ResourceData.ReadInt32(22272));
-            this.componentLabel.Name = StringPool.GetString(9542);
-            this.componentLabel.Size = new Size(ResourceData.ReadInt32(22276), ResourceData.ReadInt32(22280));
-            this.componentLabel.TabIndex = ResourceData.ReadInt32(22284);
-            this.componentLabel.Text = StringPool.GetString(24563);
-            this.componentComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22288);
-            this.componentComboBox.FormattingEnabled = ResourceData.ReadInt32(22292) != 0;
-            this.componentComboBox.Location = new Point(ResourceData.ReadInt32(22296), ResourceData.ReadInt32(22300));
-            this.componentComboBox.Name = StringPool.GetString(24594);
-            this.componentComboBox.Size = new Size(ResourceData.ReadInt32(22304), ResourceData.ReadInt32(22308));
-            this.componentComboBox.TabIndex = ResourceData.ReadInt32(22312);
-            this.componentComboBox.SelectedIndexChanged += new EventHandler(this.OnComponentChanged);
+            this.mergeComponentLabel.AutoSize = ResourceData.ReadInt32(22264) != 0;
+            this.mergeComponentLabel.ForeColor = Color.Black;
+            this.mergeComponentLabel.Location = new Point(ResourceData.ReadInt32(22268), ResourceData.ReadInt32(22272));
+            this.mergeComponentLabel.Name = StringPool.GetString(9542);
+            this.mergeComponentLabel.Size = new Size(ResourceData.ReadInt32(22276), ResourceData.ReadInt32(22280));
+            this.mergeComponentLabel.TabIndex = ResourceData.ReadInt32(22284);
+            this.mergeComponentLabel.Text = StringPool.GetString(24563);
+            this.mergeComponentComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22288);
+            this.mergeComponentComboBox.FormattingEnabled = ResourceData.ReadInt32(22292) != 0;
+            this.mergeComponentComboBox.Location = new Point(ResourceData.ReadInt32(22296), ResourceData.ReadInt32(22300));
+            this.mergeComponentComboBox.Name = StringPool.GetString(24594);
+            this.mergeComponentComboBox.Size = new Size(ResourceData.ReadInt32(22304), ResourceData.ReadInt32(22308));
+            this.mergeComponentComboBox.TabIndex = ResourceData.ReadInt32(22312);
+            this.mergeComponentComboBox.SelectedIndexChanged += new EventHandler(this.OnMergeComponentChanged);
             this.dhaSourceLabel.AutoSize = ResourceData.ReadInt32(22316) != 0;
             this.dhaSourceLabel.ForeColor = Color.Black;
             this.dhaSourceLabel.Location = new Point(ResourceData.ReadInt32(22320), ResourceData.ReadInt32(22324));
@@ -2644,68 +2644,68 @@ namespace App {
             this.dhaSourceComboBox.Size = new Size(ResourceData.ReadInt32(22356), ResourceData.ReadInt32(22360));
             this.dhaSourceComboBox.TabIndex = ResourceData.ReadInt32(22364);
             this.dhaSourceComboBox.SelectedIndexChanged += new EventHandler(this.OnDhaSourceChanged);
-            this.extraOptionLabel.AutoSize = ResourceData.ReadInt32(22368) != 0;
-            this.extraOptionLabel.ForeColor = Color.Black;
-            this.extraOptionLabel.Location = new Point(ResourceData.ReadInt32(22372), ResourceData.ReadInt32(22376));
-            this.extraOptionLabel.Name = StringPool.GetString(12404);
-            this.extraOptionLabel.Size = new Size(ResourceData.ReadInt32(22380), ResourceData.ReadInt32(22384));
-            this.extraOptionLabel.TabIndex = ResourceData.ReadInt32(22388);
-            this.extraOptionLabel.Text = StringPool.GetString(24717);
-            this.extraOptionCheckBox.AutoSize = ResourceData.ReadInt32(22392) != 0;
-            this.extraOptionCheckBox.ForeColor = Color.Red;
-            this.extraOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22396), ResourceData.ReadInt32(22400));
-            this.extraOptionCheckBox.Name = StringPool.GetString(24720);
-            this.extraOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22404), ResourceData.ReadInt32(22408));
-            this.extraOptionCheckBox.TabIndex = ResourceData.ReadInt32(22412);
-            this.extraOptionCheckBox.Text = StringPool.GetString(24799);
-            this.extraOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22416) != 0;
-            this.extraOptionCheckBox.Visible = ResourceData.ReadInt32(22420) != 0;
-            this.extraOptionCheckBox.CheckedChanged += new EventHandler(this.OnExtraOptionChanged);
-            this.secondValueLabel.AutoSize = ResourceData.ReadInt32(22424) != 0;
-            this.secondValueLabel.ForeColor = Color.Black;
-            this.secondValueLabel.Location = new Point(ResourceData.ReadInt32(22428), ResourceData.ReadInt32(22432));
-            this.secondValueLabel.Name = StringPool.GetString(9962);
-            this.secondValueLabel.Size = new Size(ResourceData.ReadInt32(22436), ResourceData.ReadInt32(22440));
-            this.secondValueLabel.TabIndex = ResourceData.ReadInt32(22444);
-            this.secondValueLabel.Text = StringPool.GetString(24876);
-            this.componentNameLabel.AutoSize = ResourceData.ReadInt32(22448) != 0;
-            this.componentNameLabel.ForeColor = Color.Red;
-            this.componentNameLabel.Location = new Point(ResourceData.ReadInt32(22452), ResourceData.ReadInt32(22456));
-            this.componentNameLabel.Name = StringPool.GetString(10041);
-            this.componentNameLabel.Size = new Size(ResourceData.ReadInt32(22460), ResourceData.ReadInt32(22464));
-            this.componentNameLabel.TabIndex = ResourceData.ReadInt32(22468);
-            this.componentNameLabel.Text = StringPool.GetString(24909);
-            this.componentNameLabel.Visible = ResourceData.ReadInt32(22472) != 0;
-            this.secondValueTextBox.Location = new Point(ResourceData.ReadInt32(22476), ResourceData.ReadInt32(22480));
-            this.secondValueTextBox.Name = StringPool.GetString(24938);
-            this.secondValueTextBox.Size = new Size(ResourceData.ReadInt32(22484), ResourceData.ReadInt32(22488));
-            this.secondValueTextBox.TabIndex = ResourceData.ReadInt32(22492);
-            this.secondValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22496);
-            this.secondValueTextBox.TextChanged += new EventHandler(this.OnSecondValueTextChanged);
-            this.componentNameComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22500);
-            this.componentNameComboBox.FormattingEnabled = ResourceData.ReadInt32(22504) != 0;
-            this.componentNameComboBox.Location = new Point(ResourceData.ReadInt32(22508), ResourceData.ReadInt32(22512));
-            this.componentNameComboBox.Name = StringPool.GetString(24991);
-            this.componentNameComboBox.Size = new Size(ResourceData.ReadInt32(22516), ResourceData.ReadInt32(22520));
-            this.componentNameComboBox.TabIndex = ResourceData.ReadInt32(22524);
-            this.componentNameComboBox.Visible = ResourceData.ReadInt32(22528) != 0;
-            this.componentNameComboBox.SelectedIndexChanged += new EventHandler(this.OnComponentNameChanged);
-            this.firstValueLabel.AutoSize = ResourceData.ReadInt32(22532) != 0;
-            this.firstValueLabel.ForeColor = Color.Black;
-            this.firstValueLabel.Location = new Point(ResourceData.ReadInt32(22536), ResourceData.ReadInt32(22540));
-            this.firstValueLabel.Name = StringPool.GetString(10379);
-            this.firstValueLabel.Size = new Size(ResourceData.ReadInt32(22544), ResourceData.ReadInt32(22548));
-            this.firstValueLabel.TabIndex = ResourceData.ReadInt32(22552);
-            this.firstValueLabel.Text = StringPool.GetString(25040);
-            this.firstValueTextBox.Location = new Point(ResourceData.ReadInt32(22556), ResourceData.ReadInt32(22560));
-            this.firstValueTextBox.Name = StringPool.GetString(25069);
-            this.firstValueTextBox.Size = new Size(ResourceData.ReadInt32(22564), ResourceData.ReadInt32(22568));
-            this.firstValueTextBox.TabIndex = ResourceData.ReadInt32(22572);
-            this.firstValueTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22576);
-            this.firstValueTextBox.TextChanged += new EventHandler(this.OnFirstValueTextChanged);
-            this.simdisGroupBox.Controls.Add(this.secondModeCheckBox);
-            this.simdisGroupBox.Controls.Add(this.firstModeCheckBox);
-            this.simdisGroupBox.Controls.Add(this.simdisOptionCheckBox);
+            this.fullElutionLabel.AutoSize = ResourceData.ReadInt32(22368) != 0;
+            this.fullElutionLabel.ForeColor = Color.Black;
+            this.fullElutionLabel.Location = new Point(ResourceData.ReadInt32(22372), ResourceData.ReadInt32(22376));
+            this.fullElutionLabel.Name = StringPool.GetString(12404);
+            this.fullElutionLabel.Size = new Size(ResourceData.ReadInt32(22380), ResourceData.ReadInt32(22384));
+            this.fullElutionLabel.TabIndex = ResourceData.ReadInt32(22388);
+            this.fullElutionLabel.Text = StringPool.GetString(24717);
+            this.fullElutionCheckBox.AutoSize = ResourceData.ReadInt32(22392) != 0;
+            this.fullElutionCheckBox.ForeColor = Color.Red;
+            this.fullElutionCheckBox.Location = new Point(ResourceData.ReadInt32(22396), ResourceData.ReadInt32(22400));
+            this.fullElutionCheckBox.Name = StringPool.GetString(24720);
+            this.fullElutionCheckBox.Size = new Size(ResourceData.ReadInt32(22404), ResourceData.ReadInt32(22408));
+            this.fullElutionCheckBox.TabIndex = ResourceData.ReadInt32(22412);
+            this.fullElutionCheckBox.Text = StringPool.GetString(24799);
+            this.fullElutionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22416) != 0;
+            this.fullElutionCheckBox.Visible = ResourceData.ReadInt32(22420) != 0;
+            this.fullElutionCheckBox.CheckedChanged += new EventHandler(this.OnFullElutionChanged);
+            this.materialBalanceLabel.AutoSize = ResourceData.ReadInt32(22424) != 0;
+            this.materialBalanceLabel.ForeColor = Color.Black;
+            this.materialBalanceLabel.Location = new Point(ResourceData.ReadInt32(22428), ResourceData.ReadInt32(22432));
+            this.materialBalanceLabel.Name = StringPool.GetString(9962);
+            this.materialBalanceLabel.Size = new Size(ResourceData.ReadInt32(22436), ResourceData.ReadInt32(22440));
+            this.materialBalanceLabel.TabIndex = ResourceData.ReadInt32(22444);
+            this.materialBalanceLabel.Text = StringPool.GetString(24876);
+            this.istdComponentLabel.AutoSize = ResourceData.ReadInt32(22448) != 0;
+            this.istdComponentLabel.ForeColor = Color.Red;
+            this.istdComponentLabel.Location = new Point(ResourceData.ReadInt32(22452), ResourceData.ReadInt32(22456));
+            this.istdComponentLabel.Name = StringPool.GetString(10041);
+            this.istdComponentLabel.Size = new Size(ResourceData.ReadInt32(22460), ResourceData.ReadInt32(22464));
+            this.istdComponentLabel.TabIndex = ResourceData.ReadInt32(22468);
+            this.istdComponentLabel.Text = StringPool.GetString(24909);
+            this.istdComponentLabel.Visible = ResourceData.ReadInt32(22472) != 0;
+            this.materialBalanceTextBox.Location = new Point(ResourceData.ReadInt32(22476), ResourceData.ReadInt32(22480));
+            this.materialBalanceTextBox.Name = StringPool.GetString(24938);
+            this.materialBalanceTextBox.Size = new Size(ResourceData.ReadInt32(22484), ResourceData.ReadInt32(22488));
+            this.materialBalanceTextBox.TabIndex = ResourceData.ReadInt32(22492);
+            this.materialBalanceTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22496);
+            this.materialBalanceTextBox.TextChanged += new EventHandler(this.OnMaterialBalanceTextChanged);
+            this.istdComponentComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22500);
+            this.istdComponentComboBox.FormattingEnabled = ResourceData.ReadInt32(22504) != 0;
+            this.istdComponentComboBox.Location = new Point(ResourceData.ReadInt32(22508), ResourceData.ReadInt32(22512));
+            this.istdComponentComboBox.Name = StringPool.GetString(24991);
+            this.istdComponentComboBox.Size = new Size(ResourceData.ReadInt32(22516), ResourceData.ReadInt32(22520));
+            this.istdComponentComboBox.TabIndex = ResourceData.ReadInt32(22524);
+            this.istdComponentComboBox.Visible = ResourceData.ReadInt32(22528) != 0;
+            this.istdComponentComboBox.SelectedIndexChanged += new EventHandler(this.OnIstdComponentChanged);
+            this.ibpDefinitionLabel.AutoSize = ResourceData.ReadInt32(22532) != 0;
+            this.ibpDefinitionLabel.ForeColor = Color.Black;
+            this.ibpDefinitionLabel.Location = new Point(ResourceData.ReadInt32(22536), ResourceData.ReadInt32(22540));
+            this.ibpDefinitionLabel.Name = StringPool.GetString(10379);
+            this.ibpDefinitionLabel.Size = new Size(ResourceData.ReadInt32(22544), ResourceData.ReadInt32(22548));
+            this.ibpDefinitionLabel.TabIndex = ResourceData.ReadInt32(22552);
+            this.ibpDefinitionLabel.Text = StringPool.GetString(25040);
+            this.ibpDefinitionTextBox.Location = new Point(ResourceData.ReadInt32(22556), ResourceData.ReadInt32(22560));
+            this.ibpDefinitionTextBox.Name = StringPool.GetString(25069);
+            this.ibpDefinitionTextBox.Size = new Size(ResourceData.ReadInt32(22564), ResourceData.ReadInt32(22568));
+            this.ibpDefinitionTextBox.TabIndex = ResourceData.ReadInt32(22572);
+            this.ibpDefinitionTextBox.TextAlign = (HorizontalAlignment)ResourceData.ReadInt32(22576);
+            this.ibpDefinitionTextBox.TextChanged += new EventHandler(this.OnIbpDefinitionTextChanged);
+            this.simdisGroupBox.Controls.Add(this.degCCheckBox);
+            this.simdisGroupBox.Controls.Add(this.degFCheckBox);
+            this.simdisGroupBox.Controls.Add(this.preserveMatBalCheckBox);
             this.simdisGroupBox.Controls.Add(this.simdisWeightComboBox);
             this.simdisGroupBox.Controls.Add(this.simdisNoteLabel);
             this.simdisGroupBox.Controls.Add(this.simdisSourceLabel);
@@ -2716,30 +2716,30 @@ namespace App {
             this.simdisGroupBox.TabIndex = ResourceData.ReadInt32(22596);
             this.simdisGroupBox.TabStop = ResourceData.ReadInt32(22600) != 0;
             this.simdisGroupBox.Text = StringPool.GetString(25167);
-            this.secondModeCheckBox.AutoSize = ResourceData.ReadInt32(22604) != 0;
-            this.secondModeCheckBox.Location = new Point(ResourceData.ReadInt32(22608), ResourceData.ReadInt32(22612));
-            this.secondModeCheckBox.Name = StringPool.GetString(25180);
-            this.secondModeCheckBox.Size = new Size(ResourceData.ReadInt32(22616), ResourceData.ReadInt32(22620));
-            this.secondModeCheckBox.TabIndex = ResourceData.ReadInt32(22624);
-            this.secondModeCheckBox.Text = StringPool.GetString(25241);
-            this.secondModeCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22628) != 0;
-            this.secondModeCheckBox.CheckedChanged += new EventHandler(this.OnSecondModeChanged);
-            this.firstModeCheckBox.AutoSize = ResourceData.ReadInt32(22632) != 0;
-            this.firstModeCheckBox.Location = new Point(ResourceData.ReadInt32(22636), ResourceData.ReadInt32(22640));
-            this.firstModeCheckBox.Name = StringPool.GetString(25274);
-            this.firstModeCheckBox.Size = new Size(ResourceData.ReadInt32(22644), ResourceData.ReadInt32(22648));
-            this.firstModeCheckBox.TabIndex = ResourceData.ReadInt32(22652);
-            this.firstModeCheckBox.Text = StringPool.GetString(25335);
-            this.firstModeCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22656) != 0;
-            this.firstModeCheckBox.CheckedChanged += new EventHandler(this.OnFirstModeChanged);
-            this.simdisOptionCheckBox.AutoSize = ResourceData.ReadInt32(22660) != 0;
-            this.simdisOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22664), ResourceData.ReadInt32(22668));
-            this.simdisOptionCheckBox.Name = StringPool.GetString(25368);
-            this.simdisOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22672), ResourceData.ReadInt32(22676));
-            this.simdisOptionCheckBox.TabIndex = ResourceData.ReadInt32(22680);
-            this.simdisOptionCheckBox.Text = StringPool.GetString(25459);
-            this.simdisOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22684) != 0;
-            this.simdisOptionCheckBox.CheckedChanged += new EventHandler(this.OnSimdisOptionChanged);
+            this.degCCheckBox.AutoSize = ResourceData.ReadInt32(22604) != 0;
+            this.degCCheckBox.Location = new Point(ResourceData.ReadInt32(22608), ResourceData.ReadInt32(22612));
+            this.degCCheckBox.Name = StringPool.GetString(25180);
+            this.degCCheckBox.Size = new Size(ResourceData.ReadInt32(22616), ResourceData.ReadInt32(22620));
+            this.degCCheckBox.TabIndex = ResourceData.ReadInt32(22624);
+            this.degCCheckBox.Text = StringPool.GetString(25241);
+            this.degCCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22628) != 0;
+            this.degCCheckBox.CheckedChanged += new EventHandler(this.OnDegCChanged);
+            this.degFCheckBox.AutoSize = ResourceData.ReadInt32(22632) != 0;
+            this.degFCheckBox.Location = new Point(ResourceData.ReadInt32(22636), ResourceData.ReadInt32(22640));
+            this.degFCheckBox.Name = StringPool.GetString(25274);
+            this.degFCheckBox.Size = new Size(ResourceData.ReadInt32(22644), ResourceData.ReadInt32(22648));
+            this.degFCheckBox.TabIndex = ResourceData.ReadInt32(22652);
+            this.degFCheckBox.Text = StringPool.GetString(25335);
+            this.degFCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22656) != 0;
+            this.degFCheckBox.CheckedChanged += new EventHandler(this.OnDegFChanged);
+            this.preserveMatBalCheckBox.AutoSize = ResourceData.ReadInt32(22660) != 0;
+            this.preserveMatBalCheckBox.Location = new Point(ResourceData.ReadInt32(22664), ResourceData.ReadInt32(22668));
+            this.preserveMatBalCheckBox.Name = StringPool.GetString(25368);
+            this.preserveMatBalCheckBox.Size = new Size(ResourceData.ReadInt32(22672), ResourceData.ReadInt32(22676));
+            this.preserveMatBalCheckBox.TabIndex = ResourceData.ReadInt32(22680);
+            this.preserveMatBalCheckBox.Text = StringPool.GetString(25459);
+            this.preserveMatBalCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22684) != 0;
+            this.preserveMatBalCheckBox.CheckedChanged += new EventHandler(this.OnPreserveMatBalChanged);
             this.simdisWeightComboBox.DropDownStyle = (ComboBoxStyle)ResourceData.ReadInt32(22688);
             this.simdisWeightComboBox.FormattingEnabled = ResourceData.ReadInt32(22692) != 0;
             this.simdisWeightComboBox.Location = new Point(ResourceData.ReadInt32(22696), ResourceData.ReadInt32(22700));
@@ -2792,117 +2792,117 @@ namespace App {
             this.chartSplitContainer.Name = StringPool.GetString(25698);
             this.chartSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(22892);
             this.chartSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(22896) != 0;
-            this.chartSplitContainer.Panel1.Controls.Add(this.chartRefreshCheckBox);
+            this.chartSplitContainer.Panel1.Controls.Add(this.reverseBpdCheckBox);
             this.chartSplitContainer.Panel1.Controls.Add(this.chartOptionsGroupBox);
             this.chartSplitContainer.Panel1.Controls.Add(this.colorGroupBox);
             this.chartSplitContainer.Panel2.Controls.Add(this.saveChartButton);
             this.chartSplitContainer.Size = new Size(ResourceData.ReadInt32(22900), ResourceData.ReadInt32(22904));
             this.chartSplitContainer.SplitterDistance = ResourceData.ReadInt32(22908);
             this.chartSplitContainer.TabIndex = ResourceData.ReadInt32(22912);
-            this.chartRefreshCheckBox.AutoSize = ResourceData.ReadInt32(22916) != 0;
-            this.chartRefreshCheckBox.ForeColor = Color.Red;
-            this.chartRefreshCheckBox.Location = new Point(ResourceData.ReadInt32(22920), ResourceData.ReadInt32(22924));
-            this.chartRefreshCheckBox.Name = StringPool.GetString(25721);
-            this.chartRefreshCheckBox.Size = new Size(ResourceData.ReadInt32(22928), ResourceData.ReadInt32(22932));
-            this.chartRefreshCheckBox.TabIndex = ResourceData.ReadInt32(22936);
-            this.chartRefreshCheckBox.Text = StringPool.GetString(25764);
-            this.chartRefreshCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22940) != 0;
-            this.chartRefreshCheckBox.Visible = ResourceData.ReadInt32(22944) != 0;
-            this.chartRefreshCheckBox.CheckedChanged += new EventHandler(this.OnChartRefreshChanged);
-            this.chartOptionsGroupBox.Controls.Add(this.secondChartOptionCheckBox);
-            this.chartOptionsGroupBox.Controls.Add(this.firstChartOptionCheckBox);
+            this.reverseBpdCheckBox.AutoSize = ResourceData.ReadInt32(22916) != 0;
+            this.reverseBpdCheckBox.ForeColor = Color.Red;
+            this.reverseBpdCheckBox.Location = new Point(ResourceData.ReadInt32(22920), ResourceData.ReadInt32(22924));
+            this.reverseBpdCheckBox.Name = StringPool.GetString(25721);
+            this.reverseBpdCheckBox.Size = new Size(ResourceData.ReadInt32(22928), ResourceData.ReadInt32(22932));
+            this.reverseBpdCheckBox.TabIndex = ResourceData.ReadInt32(22936);
+            this.reverseBpdCheckBox.Text = StringPool.GetString(25764);
+            this.reverseBpdCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22940) != 0;
+            this.reverseBpdCheckBox.Visible = ResourceData.ReadInt32(22944) != 0;
+            this.reverseBpdCheckBox.CheckedChanged += new EventHandler(this.OnReverseBpdChanged);
+            this.chartOptionsGroupBox.Controls.Add(this.showSimdisFileNameCheckBox);
+            this.chartOptionsGroupBox.Controls.Add(this.showDhaFileNameCheckBox);
             this.chartOptionsGroupBox.Location = new Point(ResourceData.ReadInt32(22948), ResourceData.ReadInt32(22952));
             this.chartOptionsGroupBox.Name = StringPool.GetString(25918);
             this.chartOptionsGroupBox.Size = new Size(ResourceData.ReadInt32(22956), ResourceData.ReadInt32(22960));
             this.chartOptionsGroupBox.TabIndex = ResourceData.ReadInt32(22964);
             this.chartOptionsGroupBox.TabStop = ResourceData.ReadInt32(22968) != 0;
             this.chartOptionsGroupBox.Text = StringPool.GetString(25961);
-            this.secondChartOptionCheckBox.AutoSize = ResourceData.ReadInt32(22972) != 0;
-            this.secondChartOptionCheckBox.Location = new Point(ResourceData.ReadInt32(22976), ResourceData.ReadInt32(22980));
-            this.secondChartOptionCheckBox.Name = StringPool.GetString(25988);
-            this.secondChartOptionCheckBox.Size = new Size(ResourceData.ReadInt32(22984), ResourceData.ReadInt32(22988));
-            this.secondChartOptionCheckBox.TabIndex = ResourceData.ReadInt32(22992);
-            this.secondChartOptionCheckBox.Text = StringPool.GetString(26039);
-            this.secondChartOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22996) != 0;
-            this.secondChartOptionCheckBox.CheckedChanged += new EventHandler(this.OnSecondChartOptionChanged);
-            this.firstChartOptionCheckBox.AutoSize = ResourceData.ReadInt32(23000) != 0;
-            this.firstChartOptionCheckBox.Location = new Point(ResourceData.ReadInt32(23004), ResourceData.ReadInt32(23008));
-            this.firstChartOptionCheckBox.Name = StringPool.GetString(26102);
-            this.firstChartOptionCheckBox.Size = new Size(ResourceData.ReadInt32(23012), ResourceData.ReadInt32(23016));
-            this.firstChartOptionCheckBox.TabIndex = ResourceData.ReadInt32(23020);
-            this.firstChartOptionCheckBox.Text = StringPool.GetString(26147);
-            this.firstChartOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23024) != 0;
-            this.firstChartOptionCheckBox.CheckedChanged += new EventHandler(this.OnFirstChartOptionChanged);
-            this.colorGroupBox.Controls.Add(this.secondColorTitleLabel);
-            this.colorGroupBox.Controls.Add(this.secondColorHintLabel);
-            this.colorGroupBox.Controls.Add(this.secondColorLabel);
-            this.colorGroupBox.Controls.Add(this.secondColorCaptionLabel);
-            this.colorGroupBox.Controls.Add(this.firstColorTitleLabel);
-            this.colorGroupBox.Controls.Add(this.firstColorHintLabel);
-            this.colorGroupBox.Controls.Add(this.firstColorLabel);
-            this.colorGroupBox.Controls.Add(this.firstColorCaptionLabel);
+            this.showSimdisFileNameCheckBox.AutoSize = ResourceData.ReadInt32(22972) != 0;
+            this.showSimdisFileNameCheckBox.Location = new Point(ResourceData.ReadInt32(22976), ResourceData.ReadInt32(22980));
+            this.showSimdisFileNameCheckBox.Name = StringPool.GetString(25988);
+            this.showSimdisFileNameCheckBox.Size = new Size(ResourceData.ReadInt32(22984), ResourceData.ReadInt32(22988));
+            this.showSimdisFileNameCheckBox.TabIndex = ResourceData.ReadInt32(22992);
+            this.showSimdisFileNameCheckBox.Text = StringPool.GetString(26039);
+            this.showSimdisFileNameCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(22996) != 0;
+            this.showSimdisFileNameCheckBox.CheckedChanged += new EventHandler(this.OnShowSimdisFileNameChanged);
+            this.showDhaFileNameCheckBox.AutoSize = ResourceData.ReadInt32(23000) != 0;
+            this.showDhaFileNameCheckBox.Location = new Point(ResourceData.ReadInt32(23004), ResourceData.ReadInt32(23008));
+            this.showDhaFileNameCheckBox.Name = StringPool.GetString(26102);
+            this.showDhaFileNameCheckBox.Size = new Size(ResourceData.ReadInt32(23012), ResourceData.ReadInt32(23016));
+            this.showDhaFileNameCheckBox.TabIndex = ResourceData.ReadInt32(23020);
+            this.showDhaFileNameCheckBox.Text = StringPool.GetString(26147);
+            this.showDhaFileNameCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23024) != 0;
+            this.showDhaFileNameCheckBox.CheckedChanged += new EventHandler(this.OnShowDhaFileNameChanged);
+            this.colorGroupBox.Controls.Add(this.simdisColorTitleLabel);
+            this.colorGroupBox.Controls.Add(this.simdisColorHintLabel);
+            this.colorGroupBox.Controls.Add(this.simdisColorLabel);
+            this.colorGroupBox.Controls.Add(this.simdisColorCaptionLabel);
+            this.colorGroupBox.Controls.Add(this.dhaColorTitleLabel);
+            this.colorGroupBox.Controls.Add(this.dhaColorHintLabel);
+            this.colorGroupBox.Controls.Add(this.dhaColorLabel);
+            this.colorGroupBox.Controls.Add(this.dhaColorCaptionLabel);
             this.colorGroupBox.Location = new Point(ResourceData.ReadInt32(23028), ResourceData.ReadInt32(23032));
             this.colorGroupBox.Name = StringPool.GetString(26204);
             this.colorGroupBox.Size = new Size(ResourceData.ReadInt32(23036), ResourceData.ReadInt32(23040));
             this.colorGroupBox.TabIndex = ResourceData.ReadInt32(23044);
             this.colorGroupBox.TabStop = ResourceData.ReadInt32(23048) != 0;
             this.colorGroupBox.Text = StringPool.GetString(26241);
-            this.secondColorTitleLabel.AutoSize = ResourceData.ReadInt32(23052) != 0;
-            this.secondColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23056), ResourceData.ReadInt32(23060));
-            this.secondColorTitleLabel.Name = StringPool.GetString(26268);
-            this.secondColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23064), ResourceData.ReadInt32(23068));
-            this.secondColorTitleLabel.TabIndex = ResourceData.ReadInt32(23072);
-            this.secondColorTitleLabel.Text = StringPool.GetString(26283);
-            this.secondColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23076);
-            this.secondColorHintLabel.Location = new Point(ResourceData.ReadInt32(23080), ResourceData.ReadInt32(23084));
-            this.secondColorHintLabel.Name = StringPool.GetString(26294);
-            this.secondColorHintLabel.Size = new Size(ResourceData.ReadInt32(23088), ResourceData.ReadInt32(23092));
-            this.secondColorHintLabel.TabIndex = ResourceData.ReadInt32(23096);
-            this.secondColorHintLabel.Text = StringPool.GetString(26309);
-            this.secondColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23100);
-            this.secondColorLabel.BackColor = Color.Gray;
-            this.secondColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23104);
-            this.secondColorLabel.Location = new Point(ResourceData.ReadInt32(23108), ResourceData.ReadInt32(23112));
-            this.secondColorLabel.Name = StringPool.GetString(26318);
-            this.secondColorLabel.Size = new Size(ResourceData.ReadInt32(23116), ResourceData.ReadInt32(23120));
-            this.secondColorLabel.TabIndex = ResourceData.ReadInt32(23124);
-            this.secondColorLabel.Click += new EventHandler(this.OnSecondColorClick);
-            this.secondColorCaptionLabel.BackColor = SystemColors.Control;
-            this.secondColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23128);
-            this.secondColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23132), ResourceData.ReadInt32(23136));
-            this.secondColorCaptionLabel.Name = StringPool.GetString(26367);
-            this.secondColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23140), ResourceData.ReadInt32(23144));
-            this.secondColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23148);
-            this.secondColorCaptionLabel.Text = StringPool.GetString(26406);
-            this.secondColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23152);
-            this.firstColorTitleLabel.AutoSize = ResourceData.ReadInt32(23156) != 0;
-            this.firstColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23160), ResourceData.ReadInt32(23164));
-            this.firstColorTitleLabel.Name = StringPool.GetString(26429);
-            this.firstColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23168), ResourceData.ReadInt32(23172));
-            this.firstColorTitleLabel.TabIndex = ResourceData.ReadInt32(23176);
-            this.firstColorTitleLabel.Text = StringPool.GetString(26283);
-            this.firstColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23180);
-            this.firstColorHintLabel.Location = new Point(ResourceData.ReadInt32(23184), ResourceData.ReadInt32(23188));
-            this.firstColorHintLabel.Name = StringPool.GetString(26444);
-            this.firstColorHintLabel.Size = new Size(ResourceData.ReadInt32(23192), ResourceData.ReadInt32(23196));
-            this.firstColorHintLabel.TabIndex = ResourceData.ReadInt32(23200);
-            this.firstColorHintLabel.Text = StringPool.GetString(26309);
-            this.firstColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23204);
-            this.firstColorLabel.BackColor = Color.Gray;
-            this.firstColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23208);
-            this.firstColorLabel.Location = new Point(ResourceData.ReadInt32(23212), ResourceData.ReadInt32(23216));
-            this.firstColorLabel.Name = StringPool.GetString(26459);
-            this.firstColorLabel.Size = new Size(ResourceData.ReadInt32(23220), ResourceData.ReadInt32(23224));
-            this.firstColorLabel.TabIndex = ResourceData.ReadInt32(23228);
-            this.firstColorLabel.Click += new EventHandler(this.OnFirstColorClick);
-            this.firstColorCaptionLabel.BackColor = SystemColors.Control;
-            this.firstColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23232);
-            this.firstColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23236), ResourceData.ReadInt32(23240));
-            this.firstColorCaptionLabel.Name = StringPool.GetString(26502);
-            this.firstColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23244), ResourceData.ReadInt32(23248));
-            this.firstColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23252);
-            this.firstColorCaptionLabel.Text = StringPool.GetString(26535);
-            this.firstColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23256);
+            this.simdisColorTitleLabel.AutoSize = ResourceData.ReadInt32(23052) != 0;
+            this.simdisColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23056), ResourceData.ReadInt32(23060));
+            this.simdisColorTitleLabel.Name = StringPool.GetString(26268);
+            this.simdisColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23064), ResourceData.ReadInt32(23068));
+            this.simdisColorTitleLabel.TabIndex = ResourceData.ReadInt32(23072);
+            this.simdisColorTitleLabel.Text = StringPool.GetString(26283);
+            this.simdisColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23076);
+            this.simdisColorHintLabel.Location = new Point(ResourceData.ReadInt32(23080), ResourceData.ReadInt32(23084));
+            this.simdisColorHintLabel.Name = StringPool.GetString(26294);
+            this.simdisColorHintLabel.Size = new Size(ResourceData.ReadInt32(23088), ResourceData.ReadInt32(23092));
+            this.simdisColorHintLabel.TabIndex = ResourceData.ReadInt32(23096);
+            this.simdisColorHintLabel.Text = StringPool.GetString(26309);
+            this.simdisColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23100);
+            this.simdisColorLabel.BackColor = Color.Gray;
+            this.simdisColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23104);
+            this.simdisColorLabel.Location = new Point(ResourceData.ReadInt32(23108), ResourceData.ReadInt32(23112));
+            this.simdisColorLabel.Name = StringPool.GetString(26318);
+            this.simdisColorLabel.Size = new Size(ResourceData.ReadInt32(23116), ResourceData.ReadInt32(23120));
+            this.simdisColorLabel.TabIndex = ResourceData.ReadInt32(23124);
+            this.simdisColorLabel.Click += new EventHandler(this.OnSimdisColorClick);
+            this.simdisColorCaptionLabel.BackColor = SystemColors.Control;
+            this.simdisColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23128);
+            this.simdisColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23132), ResourceData.ReadInt32(23136));
+            this.simdisColorCaptionLabel.Name = StringPool.GetString(26367);
+            this.simdisColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23140), ResourceData.ReadInt32(23144));
+            this.simdisColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23148);
+            this.simdisColorCaptionLabel.Text = StringPool.GetString(26406);
+            this.simdisColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23152);
+            this.dhaColorTitleLabel.AutoSize = ResourceData.ReadInt32(23156) != 0;
+            this.dhaColorTitleLabel.Location = new Point(ResourceData.ReadInt32(23160), ResourceData.ReadInt32(23164));
+            this.dhaColorTitleLabel.Name = StringPool.GetString(26429);
+            this.dhaColorTitleLabel.Size = new Size(ResourceData.ReadInt32(23168), ResourceData.ReadInt32(23172));
+            this.dhaColorTitleLabel.TabIndex = ResourceData.ReadInt32(23176);
+            this.dhaColorTitleLabel.Text = StringPool.GetString(26283);
+            this.dhaColorTitleLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23180);
+            this.dhaColorHintLabel.Location = new Point(ResourceData.ReadInt32(23184), ResourceData.ReadInt32(23188));
+            this.dhaColorHintLabel.Name = StringPool.GetString(26444);
+            this.dhaColorHintLabel.Size = new Size(ResourceData.ReadInt32(23192), ResourceData.ReadInt32(23196));
+            this.dhaColorHintLabel.TabIndex = ResourceData.ReadInt32(23200);
+            this.dhaColorHintLabel.Text = StringPool.GetString(26309);
+            this.dhaColorHintLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23204);
+            this.dhaColorLabel.BackColor = Color.Gray;
+            this.dhaColorLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23208);
+            this.dhaColorLabel.Location = new Point(ResourceData.ReadInt32(23212), ResourceData.ReadInt32(23216));
+            this.dhaColorLabel.Name = StringPool.GetString(26459);
+            this.dhaColorLabel.Size = new Size(ResourceData.ReadInt32(23220), ResourceData.ReadInt32(23224));
+            this.dhaColorLabel.TabIndex = ResourceData.ReadInt32(23228);
+            this.dhaColorLabel.Click += new EventHandler(this.OnDhaColorClick);
+            this.dhaColorCaptionLabel.BackColor = SystemColors.Control;
+            this.dhaColorCaptionLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(23232);
+            this.dhaColorCaptionLabel.Location = new Point(ResourceData.ReadInt32(23236), ResourceData.ReadInt32(23240));
+            this.dhaColorCaptionLabel.Name = StringPool.GetString(26502);
+            this.dhaColorCaptionLabel.Size = new Size(ResourceData.ReadInt32(23244), ResourceData.ReadInt32(23248));
+            this.dhaColorCaptionLabel.TabIndex = ResourceData.ReadInt32(23252);
+            this.dhaColorCaptionLabel.Text = StringPool.GetString(26535);
+            this.dhaColorCaptionLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23256);
             this.saveChartButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(23260);
             this.saveChartButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23264), (FontStyle)ResourceData.ReadInt32(23268), (GraphicsUnit)ResourceData.ReadInt32(23272), (byte)ResourceData.ReadInt32(23276));
             this.saveChartButton.Location = new Point(ResourceData.ReadInt32(23280), ResourceData.ReadInt32(23284));
@@ -2926,20 +2926,20 @@ namespace App {
             this.folderSplitContainer.Location = new Point(ResourceData.ReadInt32(23352), ResourceData.ReadInt32(23356));
             this.folderSplitContainer.Name = StringPool.GetString(26628);
             this.folderSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(23360);
-            this.folderSplitContainer.Panel1.Controls.Add(this.folderOptionCheckBox);
+            this.folderSplitContainer.Panel1.Controls.Add(this.datedSubFoldersCheckBox);
             this.folderSplitContainer.Panel1.Controls.Add(this.outputFormatGroupBox);
             this.folderSplitContainer.Panel1.Controls.Add(this.folderGroupBox);
             this.folderSplitContainer.Panel2.Controls.Add(this.saveFolderButton);
             this.folderSplitContainer.Size = new Size(ResourceData.ReadInt32(23364), ResourceData.ReadInt32(23368));
             this.folderSplitContainer.SplitterDistance = ResourceData.ReadInt32(23372);
             this.folderSplitContainer.TabIndex = ResourceData.ReadInt32(23376);
-            this.folderOptionCheckBox.Location = new Point(ResourceData.ReadInt32(23380), ResourceData.ReadInt32(23384));
-            this.folderOptionCheckBox.Name = StringPool.GetString(26667);
-            this.folderOptionCheckBox.Size = new Size(ResourceData.ReadInt32(23388), ResourceData.ReadInt32(23392));
-            this.folderOptionCheckBox.TabIndex = ResourceData.ReadInt32(23396);
-            this.folderOptionCheckBox.Text = StringPool.GetString(26728);
-            this.folderOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23400) != 0;
-            this.folderOptionCheckBox.CheckedChanged += new EventHandler(this.OnFolderOptionChanged);
+            this.datedSubFoldersCheckBox.Location = new Point(ResourceData.ReadInt32(23380), ResourceData.ReadInt32(23384));
+            this.datedSubFoldersCheckBox.Name = StringPool.GetString(26667);
+            this.datedSubFoldersCheckBox.Size = new Size(ResourceData.ReadInt32(23388), ResourceData.ReadInt32(23392));
+            this.datedSubFoldersCheckBox.TabIndex = ResourceData.ReadInt32(23396);
+            this.datedSubFoldersCheckBox.Text = StringPool.GetString(26728);
+            this.datedSubFoldersCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(23400) != 0;
+            this.datedSubFoldersCheckBox.CheckedChanged += new EventHandler(this.OnDatedSubFoldersChanged);
             this.outputFormatGroupBox.Controls.Add(this.formatRadioButton10);
             this.outputFormatGroupBox.Controls.Add(this.formatRadioButton9);
             this.outputFormatGroupBox.Controls.Add(this.formatRadioButton8);
@@ -3068,87 +3068,87 @@ namespace App {
             this.formatRadioButton1.Text = StringPool.GetString(28094);
             this.formatRadioButton1.UseVisualStyleBackColor = ResourceData.ReadInt32(23904) != 0;
             this.formatRadioButton1.CheckedChanged += new EventHandler(this.OnFormat1Changed);
-            this.folderGroupBox.Controls.Add(this.thirdFolderBrowseButton);
-            this.folderGroupBox.Controls.Add(this.thirdFolderTextBox);
-            this.folderGroupBox.Controls.Add(this.thirdFolderLabel);
-            this.folderGroupBox.Controls.Add(this.secondFolderBrowseButton);
-            this.folderGroupBox.Controls.Add(this.secondFolderTextBox);
-            this.folderGroupBox.Controls.Add(this.secondFolderLabel);
-            this.folderGroupBox.Controls.Add(this.firstFolderBrowseButton);
-            this.folderGroupBox.Controls.Add(this.firstFolderTextBox);
-            this.folderGroupBox.Controls.Add(this.firstFolderLabel);
+            this.folderGroupBox.Controls.Add(this.mergeResultsFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.mergeResultsFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.mergeResultsFolderLabel);
+            this.folderGroupBox.Controls.Add(this.simdisFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.simdisFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.simdisFolderLabel);
+            this.folderGroupBox.Controls.Add(this.dhaFolderBrowseButton);
+            this.folderGroupBox.Controls.Add(this.dhaFolderTextBox);
+            this.folderGroupBox.Controls.Add(this.dhaFolderLabel);
             this.folderGroupBox.Location = new Point(ResourceData.ReadInt32(23908), ResourceData.ReadInt32(23912));
             this.folderGroupBox.Name = StringPool.GetString(28139);
             this.folderGroupBox.Size = new Size(ResourceData.ReadInt32(23916), ResourceData.ReadInt32(23920));
             this.folderGroupBox.TabIndex = ResourceData.ReadInt32(23924);
             this.folderGroupBox.TabStop = ResourceData.ReadInt32(23928) != 0;
             this.folderGroupBox.Text = StringPool.GetString(28188);
-            this.thirdFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23932), (FontStyle)ResourceData.ReadInt32(23936), (GraphicsUnit)ResourceData.ReadInt32(23940), (byte)ResourceData.ReadInt32(23944));
-            this.thirdFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(23948), ResourceData.ReadInt32(23952));
-            this.thirdFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(23956), ResourceData.ReadInt32(23960), ResourceData.ReadInt32(23964), ResourceData.ReadInt32(23968));
-            this.thirdFolderBrowseButton.Name = StringPool.GetString(28219);
-            this.thirdFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(23972), ResourceData.ReadInt32(23976));
-            this.thirdFolderBrowseButton.TabIndex = ResourceData.ReadInt32(23980);
-            this.thirdFolderBrowseButton.Text = StringPool.GetString(28300);
-            this.thirdFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23984);
-            this.thirdFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(23988) != 0;
-            this.thirdFolderBrowseButton.Click += new EventHandler(this.OnThirdFolderBrowseClick);
-            this.thirdFolderTextBox.Location = new Point(ResourceData.ReadInt32(23992), ResourceData.ReadInt32(23996));
-            this.thirdFolderTextBox.Name = StringPool.GetString(28307);
-            this.thirdFolderTextBox.Size = new Size(ResourceData.ReadInt32(24000), ResourceData.ReadInt32(24004));
-            this.thirdFolderTextBox.TabIndex = ResourceData.ReadInt32(24008);
-            this.thirdFolderTextBox.TextChanged += new EventHandler(this.OnThirdFolderTextChanged);
-            this.thirdFolderLabel.AutoSize = ResourceData.ReadInt32(24012) != 0;
-            this.thirdFolderLabel.Location = new Point(ResourceData.ReadInt32(24016), ResourceData.ReadInt32(24020));
-            this.thirdFolderLabel.Name = StringPool.GetString(9780);
-            this.thirdFolderLabel.Size = new Size(ResourceData.ReadInt32(24024), ResourceData.ReadInt32(24028));
-            this.thirdFolderLabel.TabIndex = ResourceData.ReadInt32(24032);
-            this.thirdFolderLabel.Text = StringPool.GetString(28388);
-            this.thirdFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24036);
-            this.secondFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24040), (FontStyle)ResourceData.ReadInt32(24044), (GraphicsUnit)ResourceData.ReadInt32(24048), (byte)ResourceData.ReadInt32(24052));
-            this.secondFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24056), ResourceData.ReadInt32(24060));
-            this.secondFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24064), ResourceData.ReadInt32(24068), ResourceData.ReadInt32(24072), ResourceData.ReadInt32(24076));
-            this.secondFolderBrowseButton.Name = StringPool.GetString(28443);
-            this.secondFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24080), ResourceData.ReadInt32(24084));
-            this.secondFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24088);
-            this.secondFolderBrowseButton.Text = StringPool.GetString(28300);
-            this.secondFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24092);
-            this.secondFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24096) != 0;
-            this.secondFolderBrowseButton.Click += new EventHandler(this.OnSecondFolderBrowseClick);
-            this.secondFolderTextBox.Location = new Point(ResourceData.ReadInt32(24100), ResourceData.ReadInt32(24104));
-            this.secondFolderTextBox.Name = StringPool.GetString(28524);
-            this.secondFolderTextBox.Size = new Size(ResourceData.ReadInt32(24108), ResourceData.ReadInt32(24112));
-            this.secondFolderTextBox.TabIndex = ResourceData.ReadInt32(24116);
-            this.secondFolderTextBox.TextChanged += new EventHandler(this.OnSecondFolderTextChanged);
-            this.secondFolderLabel.AutoSize = ResourceData.ReadInt32(24120) != 0;
-            this.secondFolderLabel.Location = new Point(ResourceData.ReadInt32(24124), ResourceData.ReadInt32(24128));
-            this.secondFolderLabel.Name = StringPool.GetString(9881);
-            this.secondFolderLabel.Size = new Size(ResourceData.ReadInt32(24132), ResourceData.ReadInt32(24136));
-            this.secondFolderLabel.TabIndex = ResourceData.ReadInt32(24140);
-            this.secondFolderLabel.Text = StringPool.GetString(28605);
-            this.secondFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24144);
-            this.firstFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24148), (FontStyle)ResourceData.ReadInt32(24152), (GraphicsUnit)ResourceData.ReadInt32(24156), (byte)ResourceData.ReadInt32(24160));
-            this.firstFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24164), ResourceData.ReadInt32(24168));
-            this.firstFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24172), ResourceData.ReadInt32(24176), ResourceData.ReadInt32(24180), ResourceData.ReadInt32(24184));
-            this.firstFolderBrowseButton.Name = StringPool.GetString(28660);
-            this.firstFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24188), ResourceData.ReadInt32(24192));
-            this.firstFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24196);
-            this.firstFolderBrowseButton.Text = StringPool.GetString(28300);
-            this.firstFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24200);
-            this.firstFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24204) != 0;
-            this.firstFolderBrowseButton.Click += new EventHandler(this.OnFirstFolderBrowseClick);
-            this.firstFolderTextBox.Location = new Point(ResourceData.ReadInt32(24208), ResourceData.ReadInt32(24212));
-            this.firstFolderTextBox.Name = StringPool.GetString(28735);
-            this.firstFolderTextBox.Size = new Size(ResourceData.ReadInt32(24216), ResourceData.ReadInt32(24220));
-            this.firstFolderTextBox.TabIndex = ResourceData.ReadInt32(24224);
-            this.firstFolderTextBox.TextChanged += new EventHandler(this.OnFirstFolderTextChanged);
-            this.firstFolderLabel.AutoSize = ResourceData.ReadInt32(24228) != 0;
-            this.firstFolderLabel.Location = new Point(ResourceData.ReadInt32(24232), ResourceData.ReadInt32(24236));
-            this.firstFolderLabel.Name = StringPool.GetString(28810);
-            this.firstFolderLabel.Size = new Size(ResourceData.ReadInt32(24240), ResourceData.ReadInt32(24244));
-            this.firstFolderLabel.TabIndex = ResourceData.ReadInt32(24248);
-            this.firstFolderLabel.Text = StringPool.GetString(28825);
-            this.firstFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24252);
+            this.mergeResultsFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(23932), (FontStyle)ResourceData.ReadInt32(23936), (GraphicsUnit)ResourceData.ReadInt32(23940), (byte)ResourceData.ReadInt32(23944));
+            this.mergeResultsFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(23948), ResourceData.ReadInt32(23952));
+            this.mergeResultsFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(23956), ResourceData.ReadInt32(23960), ResourceData.ReadInt32(23964), ResourceData.ReadInt32(23968));
+            this.mergeResultsFolderBrowseButton.Name = StringPool.GetString(28219);
+            this.mergeResultsFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(23972), ResourceData.ReadInt32(23976));
+            this.mergeResultsFolderBrowseButton.TabIndex = ResourceData.ReadInt32(23980);
+            this.mergeResultsFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.mergeResultsFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(23984);
+            this.mergeResultsFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(23988) != 0;
+            this.mergeResultsFolderBrowseButton.Click += new EventHandler(this.OnMergeResultsFolderBrowseClick);
+            this.mergeResultsFolderTextBox.Location = new Point(ResourceData.ReadInt32(23992), ResourceData.ReadInt32(23996));
+            this.mergeResultsFolderTextBox.Name = StringPool.GetString(28307);
+            this.mergeResultsFolderTextBox.Size = new Size(ResourceData.ReadInt32(24000), ResourceData.ReadInt32(24004));
+            this.mergeResultsFolderTextBox.TabIndex = ResourceData.ReadInt32(24008);
+            this.mergeResultsFolderTextBox.TextChanged += new EventHandler(this.OnMergeResultsFolderTextChanged);
+            this.mergeResultsFolderLabel.AutoSize = ResourceData.ReadInt32(24012) != 0;
+            this.mergeResultsFolderLabel.Location = new Point(ResourceData.ReadInt32(24016), ResourceData.ReadInt32(24020));
+            this.mergeResultsFolderLabel.Name = StringPool.GetString(9780);
+            this.mergeResultsFolderLabel.Size = new Size(ResourceData.ReadInt32(24024), ResourceData.ReadInt32(24028));
+            this.mergeResultsFolderLabel.TabIndex = ResourceData.ReadInt32(24032);
+            this.mergeResultsFolderLabel.Text = StringPool.GetString(28388);
+            this.mergeResultsFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24036);
+            this.simdisFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24040), (FontStyle)ResourceData.ReadInt32(24044), (GraphicsUnit)ResourceData.ReadInt32(24048), (byte)ResourceData.ReadInt32(24052));
+            this.simdisFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24056), ResourceData.ReadInt32(24060));
+            this.simdisFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24064), ResourceData.ReadInt32(24068), ResourceData.ReadInt32(24072), ResourceData.ReadInt32(24076));
+            this.simdisFolderBrowseButton.Name = StringPool.GetString(28443);
+            this.simdisFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24080), ResourceData.ReadInt32(24084));
+            this.simdisFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24088);
+            this.simdisFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.simdisFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24092);
+            this.simdisFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24096) != 0;
+            this.simdisFolderBrowseButton.Click += new EventHandler(this.OnSimdisFolderBrowseClick);
+            this.simdisFolderTextBox.Location = new Point(ResourceData.ReadInt32(24100), ResourceData.ReadInt32(24104));
+            this.simdisFolderTextBox.Name = StringPool.GetString(28524);
+            this.simdisFolderTextBox.Size = new Size(ResourceData.ReadInt32(24108), ResourceData.ReadInt32(24112));
+            this.simdisFolderTextBox.TabIndex = ResourceData.ReadInt32(24116);
+            this.simdisFolderTextBox.TextChanged += new EventHandler(this.OnSimdisFolderTextChanged);
+            this.simdisFolderLabel.AutoSize = ResourceData.ReadInt32(24120) != 0;
+            this.simdisFolderLabel.Location = new Point(ResourceData.ReadInt32(24124), ResourceData.ReadInt32(24128));
+            this.simdisFolderLabel.Name = StringPool.GetString(9881);
+            this.simdisFolderLabel.Size = new Size(ResourceData.ReadInt32(24132), ResourceData.ReadInt32(24136));
+            this.simdisFolderLabel.TabIndex = ResourceData.ReadInt32(24140);
+            this.simdisFolderLabel.Text = StringPool.GetString(28605);
+            this.simdisFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24144);
+            this.dhaFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24148), (FontStyle)ResourceData.ReadInt32(24152), (GraphicsUnit)ResourceData.ReadInt32(24156), (byte)ResourceData.ReadInt32(24160));
+            this.dhaFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24164), ResourceData.ReadInt32(24168));
+            this.dhaFolderBrowseButton.Margin = new Padding(ResourceData.ReadInt32(24172), ResourceData.ReadInt32(24176), ResourceData.ReadInt32(24180), ResourceData.ReadInt32(24184));
+            this.dhaFolderBrowseButton.Name = StringPool.GetString(28660);
+            this.dhaFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24188), ResourceData.ReadInt32(24192));
+            this.dhaFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24196);
+            this.dhaFolderBrowseButton.Text = StringPool.GetString(28300);
+            this.dhaFolderBrowseButton.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24200);
+            this.dhaFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24204) != 0;
+            this.dhaFolderBrowseButton.Click += new EventHandler(this.OnDhaFolderBrowseClick);
+            this.dhaFolderTextBox.Location = new Point(ResourceData.ReadInt32(24208), ResourceData.ReadInt32(24212));
+            this.dhaFolderTextBox.Name = StringPool.GetString(28735);
+            this.dhaFolderTextBox.Size = new Size(ResourceData.ReadInt32(24216), ResourceData.ReadInt32(24220));
+            this.dhaFolderTextBox.TabIndex = ResourceData.ReadInt32(24224);
+            this.dhaFolderTextBox.TextChanged += new EventHandler(this.OnDhaFolderTextChanged);
+            this.dhaFolderLabel.AutoSize = ResourceData.ReadInt32(24228) != 0;
+            this.dhaFolderLabel.Location = new Point(ResourceData.ReadInt32(24232), ResourceData.ReadInt32(24236));
+            this.dhaFolderLabel.Name = StringPool.GetString(28810);
+            this.dhaFolderLabel.Size = new Size(ResourceData.ReadInt32(24240), ResourceData.ReadInt32(24244));
+            this.dhaFolderLabel.TabIndex = ResourceData.ReadInt32(24248);
+            this.dhaFolderLabel.Text = StringPool.GetString(28825);
+            this.dhaFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(24252);
             this.saveFolderButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24256), (FontStyle)ResourceData.ReadInt32(24260), (GraphicsUnit)ResourceData.ReadInt32(24264), (byte)ResourceData.ReadInt32(24268));
             this.saveFolderButton.Location = new Point(ResourceData.ReadInt32(24272), ResourceData.ReadInt32(24276));
             this.saveFolderButton.Margin = new Padding(ResourceData.ReadInt32(24280), ResourceData.ReadInt32(24284), ResourceData.ReadInt32(24288), ResourceData.ReadInt32(24292));
@@ -3171,9 +3171,9 @@ namespace App {
             this.reportSplitContainer.Name = StringPool.GetString(28944);
             this.reportSplitContainer.Orientation = (Orientation)ResourceData.ReadInt32(24348);
             this.reportSplitContainer.Panel1.AutoScroll = ResourceData.ReadInt32(24352) != 0;
-            this.reportSplitContainer.Panel1.Controls.Add(this.reportOptionCheckBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.bothTemperaturesCheckBox);
             this.reportSplitContainer.Panel1.Controls.Add(this.printerGroupBox);
-            this.reportSplitContainer.Panel1.Controls.Add(this.reportExtrasGroupBox);
+            this.reportSplitContainer.Panel1.Controls.Add(this.cutpointsGroupBox);
             this.reportSplitContainer.Panel1.Controls.Add(this.reportFolderGroupBox);
             this.reportSplitContainer.Panel1.Controls.Add(this.hiddenReportComboBox);
             this.reportSplitContainer.Panel1.Controls.Add(this.hiddenReportLabel);
@@ -3181,14 +3181,14 @@ namespace App {
             this.reportSplitContainer.Size = new Size(ResourceData.ReadInt32(24356), ResourceData.ReadInt32(24360));
             this.reportSplitContainer.SplitterDistance = ResourceData.ReadInt32(24364);
             this.reportSplitContainer.TabIndex = ResourceData.ReadInt32(24368);
-            this.reportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24372), ResourceData.ReadInt32(24376));
-            this.reportOptionCheckBox.Name = StringPool.GetString(28973);
-            this.reportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24380), ResourceData.ReadInt32(24384));
-            this.reportOptionCheckBox.TabIndex = ResourceData.ReadInt32(24388);
-            this.reportOptionCheckBox.Text = StringPool.GetString(29070);
-            this.reportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24392) != 0;
-            this.reportOptionCheckBox.CheckedChanged += new EventHandler(this.OnReportOptionChanged);
-            this.printerGroupBox.Controls.Add(this.printerOptionCheckBox);
+            this.bothTemperaturesCheckBox.Location = new Point(ResourceData.ReadInt32(24372), ResourceData.ReadInt32(24376));
+            this.bothTemperaturesCheckBox.Name = StringPool.GetString(28973);
+            this.bothTemperaturesCheckBox.Size = new Size(ResourceData.ReadInt32(24380), ResourceData.ReadInt32(24384));
+            this.bothTemperaturesCheckBox.TabIndex = ResourceData.ReadInt32(24388);
+            this.bothTemperaturesCheckBox.Text = StringPool.GetString(29070);
+            this.bothTemperaturesCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24392) != 0;
+            this.bothTemperaturesCheckBox.CheckedChanged += new EventHandler(this.OnBothTemperaturesChanged);
+            this.printerGroupBox.Controls.Add(this.printChartCheckBox);
             this.printerGroupBox.Controls.Add(this.printerNumericUpDown);
             this.printerGroupBox.Controls.Add(this.printerNumericLabel);
             this.printerGroupBox.Controls.Add(this.printerComboBox);
@@ -3199,14 +3199,14 @@ namespace App {
             this.printerGroupBox.TabIndex = ResourceData.ReadInt32(24412);
             this.printerGroupBox.TabStop = ResourceData.ReadInt32(24416) != 0;
             this.printerGroupBox.Text = StringPool.GetString(29194);
-            this.printerOptionCheckBox.AutoSize = ResourceData.ReadInt32(24420) != 0;
-            this.printerOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24424), ResourceData.ReadInt32(24428));
-            this.printerOptionCheckBox.Name = StringPool.GetString(29221);
-            this.printerOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24432), ResourceData.ReadInt32(24436));
-            this.printerOptionCheckBox.TabIndex = ResourceData.ReadInt32(24440);
-            this.printerOptionCheckBox.Text = StringPool.GetString(29266);
-            this.printerOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24444) != 0;
-            this.printerOptionCheckBox.CheckedChanged += new EventHandler(this.OnPrinterOptionChanged);
+            this.printChartCheckBox.AutoSize = ResourceData.ReadInt32(24420) != 0;
+            this.printChartCheckBox.Location = new Point(ResourceData.ReadInt32(24424), ResourceData.ReadInt32(24428));
+            this.printChartCheckBox.Name = StringPool.GetString(29221);
+            this.printChartCheckBox.Size = new Size(ResourceData.ReadInt32(24432), ResourceData.ReadInt32(24436));
+            this.printChartCheckBox.TabIndex = ResourceData.ReadInt32(24440);
+            this.printChartCheckBox.Text = StringPool.GetString(29266);
+            this.printChartCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24444) != 0;
+            this.printChartCheckBox.CheckedChanged += new EventHandler(this.OnPrintChartChanged);
             this.printerNumericUpDown.Location = new Point(ResourceData.ReadInt32(24448), ResourceData.ReadInt32(24452));
             this.printerNumericUpDown.Name = StringPool.GetString(29293);
             this.printerNumericUpDown.Size = new Size(ResourceData.ReadInt32(24456), ResourceData.ReadInt32(24460));
@@ -3230,55 +3230,55 @@ namespace App {
             this.printerLabel.Size = new Size(ResourceData.ReadInt32(24528), ResourceData.ReadInt32(24532));
             this.printerLabel.TabIndex = ResourceData.ReadInt32(24536);
             this.printerLabel.Text = StringPool.GetString(29448);
-            this.reportExtrasGroupBox.Controls.Add(this.secondExtraCheckBox);
-            this.reportExtrasGroupBox.Controls.Add(this.firstExtraCheckBox);
-            this.reportExtrasGroupBox.Location = new Point(ResourceData.ReadInt32(24540), ResourceData.ReadInt32(24544));
-            this.reportExtrasGroupBox.Name = StringPool.GetString(29463);
-            this.reportExtrasGroupBox.Size = new Size(ResourceData.ReadInt32(24548), ResourceData.ReadInt32(24552));
-            this.reportExtrasGroupBox.TabIndex = ResourceData.ReadInt32(24556);
-            this.reportExtrasGroupBox.TabStop = ResourceData.ReadInt32(24560) != 0;
-            this.reportExtrasGroupBox.Text = StringPool.GetString(29518);
-            this.secondExtraCheckBox.AutoSize = ResourceData.ReadInt32(24564) != 0;
-            this.secondExtraCheckBox.Location = new Point(ResourceData.ReadInt32(24568), ResourceData.ReadInt32(24572));
-            this.secondExtraCheckBox.Name = StringPool.GetString(29553);
-            this.secondExtraCheckBox.Size = new Size(ResourceData.ReadInt32(24576), ResourceData.ReadInt32(24580));
-            this.secondExtraCheckBox.TabIndex = ResourceData.ReadInt32(24584);
-            this.secondExtraCheckBox.Text = StringPool.GetString(29626);
-            this.secondExtraCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24588) != 0;
-            this.secondExtraCheckBox.CheckedChanged += new EventHandler(this.OnSecondExtraChanged);
-            this.firstExtraCheckBox.AutoSize = ResourceData.ReadInt32(24592) != 0;
-            this.firstExtraCheckBox.Location = new Point(ResourceData.ReadInt32(24596), ResourceData.ReadInt32(24600));
-            this.firstExtraCheckBox.Name = StringPool.GetString(29683);
-            this.firstExtraCheckBox.Size = new Size(ResourceData.ReadInt32(24604), ResourceData.ReadInt32(24608));
-            this.firstExtraCheckBox.TabIndex = ResourceData.ReadInt32(24612);
-            this.firstExtraCheckBox.Text = StringPool.GetString(29766);
-            this.firstExtraCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24616) != 0;
-            this.firstExtraCheckBox.CheckedChanged += new EventHandler(this.OnFirstExtraChanged);
-            this.reportFolderGroupBox.Controls.Add(this.networkFolderTextBox);
-            this.reportFolderGroupBox.Controls.Add(this.networkFolderLabel);
-            this.reportFolderGroupBox.Controls.Add(this.thirdReportOptionCheckBox);
-            this.reportFolderGroupBox.Controls.Add(this.suffixCheckBox);
+            this.cutpointsGroupBox.Controls.Add(this.cutpointsInReportCheckBox);
+            this.cutpointsGroupBox.Controls.Add(this.cutpointsInOutputFilesCheckBox);
+            this.cutpointsGroupBox.Location = new Point(ResourceData.ReadInt32(24540), ResourceData.ReadInt32(24544));
+            this.cutpointsGroupBox.Name = StringPool.GetString(29463);
+            this.cutpointsGroupBox.Size = new Size(ResourceData.ReadInt32(24548), ResourceData.ReadInt32(24552));
+            this.cutpointsGroupBox.TabIndex = ResourceData.ReadInt32(24556);
+            this.cutpointsGroupBox.TabStop = ResourceData.ReadInt32(24560) != 0;
+            this.cutpointsGroupBox.Text = StringPool.GetString(29518);
+            this.cutpointsInReportCheckBox.AutoSize = ResourceData.ReadInt32(24564) != 0;
+            this.cutpointsInReportCheckBox.Location = new Point(ResourceData.ReadInt32(24568), ResourceData.ReadInt32(24572));
+            this.cutpointsInReportCheckBox.Name = StringPool.GetString(29553);
+            this.cutpointsInReportCheckBox.Size = new Size(ResourceData.ReadInt32(24576), ResourceData.ReadInt32(24580));
+            this.cutpointsInReportCheckBox.TabIndex = ResourceData.ReadInt32(24584);
+            this.cutpointsInReportCheckBox.Text = StringPool.GetString(29626);
+            this.cutpointsInReportCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24588) != 0;
+            this.cutpointsInReportCheckBox.CheckedChanged += new EventHandler(this.OnCutpointsInReportChanged);
+            this.cutpointsInOutputFilesCheckBox.AutoSize = ResourceData.ReadInt32(24592) != 0;
+            this.cutpointsInOutputFilesCheckBox.Location = new Point(ResourceData.ReadInt32(24596), ResourceData.ReadInt32(24600));
+            this.cutpointsInOutputFilesCheckBox.Name = StringPool.GetString(29683);
+            this.cutpointsInOutputFilesCheckBox.Size = new Size(ResourceData.ReadInt32(24604), ResourceData.ReadInt32(24608));
+            this.cutpointsInOutputFilesCheckBox.TabIndex = ResourceData.ReadInt32(24612);
+            this.cutpointsInOutputFilesCheckBox.Text = StringPool.GetString(29766);
+            this.cutpointsInOutputFilesCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24616) != 0;
+            this.cutpointsInOutputFilesCheckBox.CheckedChanged += new EventHandler(this.OnCutpointsInOutputFilesChanged);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairExtensionTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairExtensionLabel);
+            this.reportFolderGroupBox.Controls.Add(this.excludeDateCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairNamePerFoldersCheckBox);
             this.reportFolderGroupBox.Controls.Add(this.mergeModeLabel);
             this.reportFolderGroupBox.Controls.Add(this.mergeModeComboBox);
-            this.reportFolderGroupBox.Controls.Add(this.suffixTextBox);
-            this.reportFolderGroupBox.Controls.Add(this.suffixLabel);
-            this.reportFolderGroupBox.Controls.Add(this.saveFolderNoteLabel);
-            this.reportFolderGroupBox.Controls.Add(this.saveFolderResetButton);
-            this.reportFolderGroupBox.Controls.Add(this.saveFolderBrowseButton);
-            this.reportFolderGroupBox.Controls.Add(this.saveFolderTextBox);
-            this.reportFolderGroupBox.Controls.Add(this.saveFolderCheckBox);
-            this.reportFolderGroupBox.Controls.Add(this.copyFolderTextBox);
-            this.reportFolderGroupBox.Controls.Add(this.copyFolderLabel);
-            this.reportFolderGroupBox.Controls.Add(this.copyFolderNoteLabel);
-            this.reportFolderGroupBox.Controls.Add(this.firstLayoutRadioButton);
-            this.reportFolderGroupBox.Controls.Add(this.secondLayoutRadioButton);
-            this.reportFolderGroupBox.Controls.Add(this.copyFolderCheckBox);
-            this.reportFolderGroupBox.Controls.Add(this.copyFolderResetButton);
-            this.reportFolderGroupBox.Controls.Add(this.primaryFolderBrowseButton);
-            this.reportFolderGroupBox.Controls.Add(this.primaryFolderTextBox);
-            this.reportFolderGroupBox.Controls.Add(this.primaryFolderLabel);
-            this.reportFolderGroupBox.Controls.Add(this.firstReportOptionCheckBox);
-            this.reportFolderGroupBox.Controls.Add(this.secondReportOptionCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairFileNameTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairFileNameLabel);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairFolderNoteLabel);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairResetButton);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairFolderBrowseButton);
+            this.reportFolderGroupBox.Controls.Add(this.valuePairFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.createValuePairCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.limsExtensionTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.limsExtensionLabel);
+            this.reportFolderGroupBox.Controls.Add(this.limsExtensionNoteLabel);
+            this.reportFolderGroupBox.Controls.Add(this.limsCsvRadioButton);
+            this.reportFolderGroupBox.Controls.Add(this.limsTabRadioButton);
+            this.reportFolderGroupBox.Controls.Add(this.createLimsDownloadCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.limsResetButton);
+            this.reportFolderGroupBox.Controls.Add(this.limsFolderBrowseButton);
+            this.reportFolderGroupBox.Controls.Add(this.limsFolderTextBox);
+            this.reportFolderGroupBox.Controls.Add(this.limsFolderLabel);
+            this.reportFolderGroupBox.Controls.Add(this.createCsvCheckBox);
+            this.reportFolderGroupBox.Controls.Add(this.createTabCheckBox);
             this.reportFolderGroupBox.Controls.Add(this.reportOptionsNoteLabel);
             this.reportFolderGroupBox.ForeColor = Color.Black;
             this.reportFolderGroupBox.Location = new Point(ResourceData.ReadInt32(24620), ResourceData.ReadInt32(24624));
@@ -3287,31 +3287,31 @@ namespace App {
             this.reportFolderGroupBox.TabIndex = ResourceData.ReadInt32(24636);
             this.reportFolderGroupBox.TabStop = ResourceData.ReadInt32(24640) != 0;
             this.reportFolderGroupBox.Text = StringPool.GetString(29886);
-            this.networkFolderTextBox.Location = new Point(ResourceData.ReadInt32(24644), ResourceData.ReadInt32(24648));
-            this.networkFolderTextBox.Name = StringPool.GetString(29925);
-            this.networkFolderTextBox.Size = new Size(ResourceData.ReadInt32(24652), ResourceData.ReadInt32(24656));
-            this.networkFolderTextBox.TabIndex = ResourceData.ReadInt32(24660);
-            this.networkFolderTextBox.TextChanged += new EventHandler(this.OnNetworkFolderTextChanged);
-            this.networkFolderLabel.Location = new Point(ResourceData.ReadInt32(24664), ResourceData.ReadInt32(24668));
-            this.networkFolderLabel.Name = StringPool.GetString(29994);
-            this.networkFolderLabel.Size = new Size(ResourceData.ReadInt32(24672), ResourceData.ReadInt32(24676));
-            this.networkFolderLabel.TabIndex = ResourceData.ReadInt32(24680);
-            this.networkFolderLabel.Text = StringPool.GetString(30009);
-            this.thirdReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(24684), ResourceData.ReadInt32(24688));
-            this.thirdReportOptionCheckBox.Name = StringPool.GetString(30060);
-            this.thirdReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(24692), ResourceData.ReadInt32(24696));
-            this.thirdReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(24700);
-            this.thirdReportOptionCheckBox.Text = StringPool.GetString(30139);
-            this.thirdReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24704) != 0;
-            this.thirdReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnThirdReportOptionChanged);
-            this.suffixCheckBox.AutoSize = ResourceData.ReadInt32(24708) != 0;
-            this.suffixCheckBox.Location = new Point(ResourceData.ReadInt32(24712), ResourceData.ReadInt32(24716));
-            this.suffixCheckBox.Name = StringPool.GetString(30220);
-            this.suffixCheckBox.Size = new Size(ResourceData.ReadInt32(24720), ResourceData.ReadInt32(24724));
-            this.suffixCheckBox.TabIndex = ResourceData.ReadInt32(24728);
-            this.suffixCheckBox.Text = StringPool.GetString(30333);
-            this.suffixCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24732) != 0;
-            this.suffixCheckBox.CheckedChanged += new EventHandler(this.OnSuffixCheckChanged);
+            this.valuePairExtensionTextBox.Location = new Point(ResourceData.ReadInt32(24644), ResourceData.ReadInt32(24648));
+            this.valuePairExtensionTextBox.Name = StringPool.GetString(29925);
+            this.valuePairExtensionTextBox.Size = new Size(ResourceData.ReadInt32(24652), ResourceData.ReadInt32(24656));
+            this.valuePairExtensionTextBox.TabIndex = ResourceData.ReadInt32(24660);
+            this.valuePairExtensionTextBox.TextChanged += new EventHandler(this.OnValuePairExtensionTextChanged);
+            this.valuePairExtensionLabel.Location = new Point(ResourceData.ReadInt32(24664), ResourceData.ReadInt32(24668));
+            this.valuePairExtensionLabel.Name = StringPool.GetString(29994);
+            this.valuePairExtensionLabel.Size = new Size(ResourceData.ReadInt32(24672), ResourceData.ReadInt32(24676));
+            this.valuePairExtensionLabel.TabIndex = ResourceData.ReadInt32(24680);
+            this.valuePairExtensionLabel.Text = StringPool.GetString(30009);
+            this.excludeDateCheckBox.Location = new Point(ResourceData.ReadInt32(24684), ResourceData.ReadInt32(24688));
+            this.excludeDateCheckBox.Name = StringPool.GetString(30060);
+            this.excludeDateCheckBox.Size = new Size(ResourceData.ReadInt32(24692), ResourceData.ReadInt32(24696));
+            this.excludeDateCheckBox.TabIndex = ResourceData.ReadInt32(24700);
+            this.excludeDateCheckBox.Text = StringPool.GetString(30139);
+            this.excludeDateCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24704) != 0;
+            this.excludeDateCheckBox.CheckedChanged += new EventHandler(this.OnExcludeDateChanged);
+            this.valuePairNamePerFoldersCheckBox.AutoSize = ResourceData.ReadInt32(24708) != 0;
+            this.valuePairNamePerFoldersCheckBox.Location = new Point(ResourceData.ReadInt32(24712), ResourceData.ReadInt32(24716));
+            this.valuePairNamePerFoldersCheckBox.Name = StringPool.GetString(30220);
+            this.valuePairNamePerFoldersCheckBox.Size = new Size(ResourceData.ReadInt32(24720), ResourceData.ReadInt32(24724));
+            this.valuePairNamePerFoldersCheckBox.TabIndex = ResourceData.ReadInt32(24728);
+            this.valuePairNamePerFoldersCheckBox.Text = StringPool.GetString(30333);
+            this.valuePairNamePerFoldersCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(24732) != 0;
+            this.valuePairNamePerFoldersCheckBox.CheckedChanged += new EventHandler(this.OnValuePairNamePerFoldersChanged);
             this.mergeModeLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24736), (FontStyle)ResourceData.ReadInt32(24740), (GraphicsUnit)ResourceData.ReadInt32(24744), (byte)ResourceData.ReadInt32(24748));
             this.mergeModeLabel.Location = new Point(ResourceData.ReadInt32(24752), ResourceData.ReadInt32(24756));
             this.mergeModeLabel.Name = StringPool.GetString(30446);
@@ -3325,154 +3325,154 @@ namespace App {
             this.mergeModeComboBox.Size = new Size(ResourceData.ReadInt32(24788), ResourceData.ReadInt32(24792));
             this.mergeModeComboBox.TabIndex = ResourceData.ReadInt32(24796);
             this.mergeModeComboBox.SelectedIndexChanged += new EventHandler(this.OnMergeModeChanged);
-            this.suffixTextBox.Location = new Point(ResourceData.ReadInt32(24800), ResourceData.ReadInt32(24804));
-            this.suffixTextBox.Name = StringPool.GetString(30565);
-            this.suffixTextBox.Size = new Size(ResourceData.ReadInt32(24808), ResourceData.ReadInt32(24812));
-            this.suffixTextBox.TabIndex = ResourceData.ReadInt32(24816);
-            this.suffixTextBox.TextChanged += new EventHandler(this.OnSuffixTextChanged);
-            this.suffixLabel.Location = new Point(ResourceData.ReadInt32(24820), ResourceData.ReadInt32(24824));
-            this.suffixLabel.Name = StringPool.GetString(30624);
-            this.suffixLabel.Size = new Size(ResourceData.ReadInt32(24828), ResourceData.ReadInt32(24832));
-            this.suffixLabel.TabIndex = ResourceData.ReadInt32(24836);
-            this.suffixLabel.Text = StringPool.GetString(30639);
-            this.saveFolderNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24840), (FontStyle)ResourceData.ReadInt32(24844), (GraphicsUnit)ResourceData.ReadInt32(24848), (byte)ResourceData.ReadInt32(24852));
-            this.saveFolderNoteLabel.Location = new Point(ResourceData.ReadInt32(24856), ResourceData.ReadInt32(24860));
-            this.saveFolderNoteLabel.Name = StringPool.GetString(30682);
-            this.saveFolderNoteLabel.Size = new Size(ResourceData.ReadInt32(24864), ResourceData.ReadInt32(24868));
-            this.saveFolderNoteLabel.TabIndex = ResourceData.ReadInt32(24872);
-            this.saveFolderNoteLabel.Text = StringPool.GetString(30697);
-            this.saveFolderResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24876);
-            this.saveFolderResetButton.BackColor = Color.LightYellow;
-            this.saveFolderResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24880), (FontStyle)ResourceData.ReadInt32(24884), (GraphicsUnit)ResourceData.ReadInt32(24888), (byte)ResourceData.ReadInt32(24892));
-            this.saveFolderResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24896);
-            this.saveFolderResetButton.Location = new Point(ResourceData.ReadInt32(24900), ResourceData.ReadInt32(24904));
-            this.saveFolderResetButton.Name = StringPool.GetString(30718);
-            this.saveFolderResetButton.Size = new Size(ResourceData.ReadInt32(24908), ResourceData.ReadInt32(24912));
-            this.saveFolderResetButton.TabIndex = ResourceData.ReadInt32(24916);
-            this.saveFolderResetButton.Text = StringPool.GetString(30789);
-            this.saveFolderResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24920);
-            this.saveFolderResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24924) != 0;
-            this.saveFolderResetButton.Click += new EventHandler(this.OnSaveFolderResetClick);
-            this.saveFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24928);
-            this.saveFolderBrowseButton.BackColor = Color.LightYellow;
-            this.saveFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24932), (FontStyle)ResourceData.ReadInt32(24936), (GraphicsUnit)ResourceData.ReadInt32(24940), (byte)ResourceData.ReadInt32(24944));
-            this.saveFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24948);
-            this.saveFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24952), ResourceData.ReadInt32(24956));
-            this.saveFolderBrowseButton.Name = StringPool.GetString(30800);
-            this.saveFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24960), ResourceData.ReadInt32(24964));
-            this.saveFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24968);
-            this.saveFolderBrowseButton.Text = StringPool.GetString(30873);
-            this.saveFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24972);
-            this.saveFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24976) != 0;
-            this.saveFolderBrowseButton.Click += new EventHandler(this.OnSaveFolderBrowseClick);
-            this.saveFolderTextBox.Location = new Point(ResourceData.ReadInt32(24980), ResourceData.ReadInt32(24984));
-            this.saveFolderTextBox.Name = StringPool.GetString(30886);
-            this.saveFolderTextBox.Size = new Size(ResourceData.ReadInt32(24988), ResourceData.ReadInt32(24992));
-            this.saveFolderTextBox.TabIndex = ResourceData.ReadInt32(24996);
-            this.saveFolderTextBox.TextChanged += new EventHandler(this.OnSaveFolderTextChanged);
-            this.saveFolderCheckBox.AutoSize = ResourceData.ReadInt32(25000) != 0;
-            this.saveFolderCheckBox.Location = new Point(ResourceData.ReadInt32(25004), ResourceData.ReadInt32(25008));
-            this.saveFolderCheckBox.Name = StringPool.GetString(30955);
-            this.saveFolderCheckBox.Size = new Size(ResourceData.ReadInt32(25012), ResourceData.ReadInt32(25016));
-            this.saveFolderCheckBox.TabIndex = ResourceData.ReadInt32(25020);
-            this.saveFolderCheckBox.Text = StringPool.GetString(31030);
-            this.saveFolderCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25024) != 0;
-            this.saveFolderCheckBox.CheckedChanged += new EventHandler(this.OnSaveFolderCheckChanged);
-            this.copyFolderTextBox.Location = new Point(ResourceData.ReadInt32(25028), ResourceData.ReadInt32(25032));
-            this.copyFolderTextBox.Name = StringPool.GetString(31075);
-            this.copyFolderTextBox.Size = new Size(ResourceData.ReadInt32(25036), ResourceData.ReadInt32(25040));
-            this.copyFolderTextBox.TabIndex = ResourceData.ReadInt32(25044);
-            this.copyFolderTextBox.TextChanged += new EventHandler(this.OnCopyFolderTextChanged);
-            this.copyFolderLabel.Location = new Point(ResourceData.ReadInt32(25048), ResourceData.ReadInt32(25052));
-            this.copyFolderLabel.Name = StringPool.GetString(31150);
-            this.copyFolderLabel.Size = new Size(ResourceData.ReadInt32(25056), ResourceData.ReadInt32(25060));
-            this.copyFolderLabel.TabIndex = ResourceData.ReadInt32(25064);
-            this.copyFolderLabel.Text = StringPool.GetString(30009);
-            this.copyFolderNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25068), (FontStyle)ResourceData.ReadInt32(25072), (GraphicsUnit)ResourceData.ReadInt32(25076), (byte)ResourceData.ReadInt32(25080));
-            this.copyFolderNoteLabel.Location = new Point(ResourceData.ReadInt32(25084), ResourceData.ReadInt32(25088));
-            this.copyFolderNoteLabel.Name = StringPool.GetString(31165);
-            this.copyFolderNoteLabel.Size = new Size(ResourceData.ReadInt32(25092), ResourceData.ReadInt32(25096));
-            this.copyFolderNoteLabel.TabIndex = ResourceData.ReadInt32(25100);
-            this.copyFolderNoteLabel.Text = StringPool.GetString(30697);
-            this.firstLayoutRadioButton.AutoSize = ResourceData.ReadInt32(25104) != 0;
-            this.firstLayoutRadioButton.Location = new Point(ResourceData.ReadInt32(25108), ResourceData.ReadInt32(25112));
-            this.firstLayoutRadioButton.Name = StringPool.GetString(31180);
-            this.firstLayoutRadioButton.Size = new Size(ResourceData.ReadInt32(25116), ResourceData.ReadInt32(25120));
-            this.firstLayoutRadioButton.TabIndex = ResourceData.ReadInt32(25124);
-            this.firstLayoutRadioButton.TabStop = ResourceData.ReadInt32(25128) != 0;
-            this.firstLayoutRadioButton.Text = StringPool.GetString(31243);
-            this.firstLayoutRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25132) != 0;
-            this.firstLayoutRadioButton.CheckedChanged += new EventHandler(this.OnFirstLayoutChanged);
-            this.secondLayoutRadioButton.AutoSize = ResourceData.ReadInt32(25136) != 0;
-            this.secondLayoutRadioButton.Location = new Point(ResourceData.ReadInt32(25140), ResourceData.ReadInt32(25144));
-            this.secondLayoutRadioButton.Name = StringPool.GetString(31278);
-            this.secondLayoutRadioButton.Size = new Size(ResourceData.ReadInt32(25148), ResourceData.ReadInt32(25152));
-            this.secondLayoutRadioButton.TabIndex = ResourceData.ReadInt32(25156);
-            this.secondLayoutRadioButton.TabStop = ResourceData.ReadInt32(25160) != 0;
-            this.secondLayoutRadioButton.Text = StringPool.GetString(31341);
-            this.secondLayoutRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25164) != 0;
-            this.secondLayoutRadioButton.CheckedChanged += new EventHandler(this.OnSecondLayoutChanged);
-            this.copyFolderCheckBox.AutoSize = ResourceData.ReadInt32(25168) != 0;
-            this.copyFolderCheckBox.Location = new Point(ResourceData.ReadInt32(25172), ResourceData.ReadInt32(25176));
-            this.copyFolderCheckBox.Name = StringPool.GetString(31376);
-            this.copyFolderCheckBox.Size = new Size(ResourceData.ReadInt32(25180), ResourceData.ReadInt32(25184));
-            this.copyFolderCheckBox.TabIndex = ResourceData.ReadInt32(25188);
-            this.copyFolderCheckBox.Text = StringPool.GetString(31445);
-            this.copyFolderCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25192) != 0;
-            this.copyFolderCheckBox.CheckedChanged += new EventHandler(this.OnCopyFolderCheckChanged);
-            this.copyFolderResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25196);
-            this.copyFolderResetButton.BackColor = Color.LightYellow;
-            this.copyFolderResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25200), (FontStyle)ResourceData.ReadInt32(25204), (GraphicsUnit)ResourceData.ReadInt32(25208), (byte)ResourceData.ReadInt32(25212));
-            this.copyFolderResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25216);
-            this.copyFolderResetButton.Location = new Point(ResourceData.ReadInt32(25220), ResourceData.ReadInt32(25224));
-            this.copyFolderResetButton.Name = StringPool.GetString(31486);
-            this.copyFolderResetButton.Size = new Size(ResourceData.ReadInt32(25228), ResourceData.ReadInt32(25232));
-            this.copyFolderResetButton.TabIndex = ResourceData.ReadInt32(25236);
-            this.copyFolderResetButton.Text = StringPool.GetString(30789);
-            this.copyFolderResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25240);
-            this.copyFolderResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25244) != 0;
-            this.copyFolderResetButton.Click += new EventHandler(this.OnCopyFolderResetClick);
-            this.primaryFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25248);
-            this.primaryFolderBrowseButton.BackColor = Color.LightYellow;
-            this.primaryFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25252), (FontStyle)ResourceData.ReadInt32(25256), (GraphicsUnit)ResourceData.ReadInt32(25260), (byte)ResourceData.ReadInt32(25264));
-            this.primaryFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25268);
-            this.primaryFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(25272), ResourceData.ReadInt32(25276));
-            this.primaryFolderBrowseButton.Name = StringPool.GetString(31563);
-            this.primaryFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(25280), ResourceData.ReadInt32(25284));
-            this.primaryFolderBrowseButton.TabIndex = ResourceData.ReadInt32(25288);
-            this.primaryFolderBrowseButton.Text = StringPool.GetString(30873);
-            this.primaryFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25292);
-            this.primaryFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25296) != 0;
-            this.primaryFolderBrowseButton.Click += new EventHandler(this.OnPrimaryFolderBrowseClick);
-            this.primaryFolderTextBox.Location = new Point(ResourceData.ReadInt32(25300), ResourceData.ReadInt32(25304));
-            this.primaryFolderTextBox.Name = StringPool.GetString(31642);
-            this.primaryFolderTextBox.Size = new Size(ResourceData.ReadInt32(25308), ResourceData.ReadInt32(25312));
-            this.primaryFolderTextBox.TabIndex = ResourceData.ReadInt32(25316);
-            this.primaryFolderTextBox.TextChanged += new EventHandler(this.OnPrimaryFolderTextChanged);
-            this.primaryFolderLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(25320);
-            this.primaryFolderLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25324), (FontStyle)ResourceData.ReadInt32(25328), (GraphicsUnit)ResourceData.ReadInt32(25332), (byte)ResourceData.ReadInt32(25336));
-            this.primaryFolderLabel.Location = new Point(ResourceData.ReadInt32(25340), ResourceData.ReadInt32(25344));
-            this.primaryFolderLabel.Name = StringPool.GetString(31709);
-            this.primaryFolderLabel.Size = new Size(ResourceData.ReadInt32(25348), ResourceData.ReadInt32(25352));
-            this.primaryFolderLabel.TabIndex = ResourceData.ReadInt32(25356);
-            this.primaryFolderLabel.Text = StringPool.GetString(31724);
-            this.primaryFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(25360);
-            this.firstReportOptionCheckBox.AutoSize = ResourceData.ReadInt32(25364) != 0;
-            this.firstReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(25368), ResourceData.ReadInt32(25372));
-            this.firstReportOptionCheckBox.Name = StringPool.GetString(31777);
-            this.firstReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(25376), ResourceData.ReadInt32(25380));
-            this.firstReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(25384);
-            this.firstReportOptionCheckBox.Text = StringPool.GetString(31832);
-            this.firstReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25388) != 0;
-            this.firstReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnFirstReportOptionChanged);
-            this.secondReportOptionCheckBox.AutoSize = ResourceData.ReadInt32(25392) != 0;
-            this.secondReportOptionCheckBox.Location = new Point(ResourceData.ReadInt32(25396), ResourceData.ReadInt32(25400));
-            this.secondReportOptionCheckBox.Name = StringPool.GetString(31873);
-            this.secondReportOptionCheckBox.Size = new Size(ResourceData.ReadInt32(25404), ResourceData.ReadInt32(25408));
-            this.secondReportOptionCheckBox.TabIndex = ResourceData.ReadInt32(25412);
-            this.secondReportOptionCheckBox.Text = StringPool.GetString(31928);
-            this.secondReportOptionCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25416) != 0;
-            this.secondReportOptionCheckBox.CheckedChanged += new EventHandler(this.OnSecondReportOptionChanged);
+            this.valuePairFileNameTextBox.Location = new Point(ResourceData.ReadInt32(24800), ResourceData.ReadInt32(24804));
+            this.valuePairFileNameTextBox.Name = StringPool.GetString(30565);
+            this.valuePairFileNameTextBox.Size = new Size(ResourceData.ReadInt32(24808), ResourceData.ReadInt32(24812));
+            this.valuePairFileNameTextBox.TabIndex = ResourceData.ReadInt32(24816);
+            this.valuePairFileNameTextBox.TextChanged += new EventHandler(this.OnValuePairFileNameTextChanged);
+            this.valuePairFileNameLabel.Location = new Point(ResourceData.ReadInt32(24820), ResourceData.ReadInt32(24824));
+            this.valuePairFileNameLabel.Name = StringPool.GetString(30624);
+            this.valuePairFileNameLabel.Size = new Size(ResourceData.ReadInt32(24828), ResourceData.ReadInt32(24832));
+            this.valuePairFileNameLabel.TabIndex = ResourceData.ReadInt32(24836);
+            this.valuePairFileNameLabel.Text = StringPool.GetString(30639);
+            this.valuePairFolderNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24840), (FontStyle)ResourceData.ReadInt32(24844), (GraphicsUnit)ResourceData.ReadInt32(24848), (byte)ResourceData.ReadInt32(24852));
+            this.valuePairFolderNoteLabel.Location = new Point(ResourceData.ReadInt32(24856), ResourceData.ReadInt32(24860));
+            this.valuePairFolderNoteLabel.Name = StringPool.GetString(30682);
+            this.valuePairFolderNoteLabel.Size = new Size(ResourceData.ReadInt32(24864), ResourceData.ReadInt32(24868));
+            this.valuePairFolderNoteLabel.TabIndex = ResourceData.ReadInt32(24872);
+            this.valuePairFolderNoteLabel.Text = StringPool.GetString(30697);
+            this.valuePairResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24876);
+            this.valuePairResetButton.BackColor = Color.LightYellow;
+            this.valuePairResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24880), (FontStyle)ResourceData.ReadInt32(24884), (GraphicsUnit)ResourceData.ReadInt32(24888), (byte)ResourceData.ReadInt32(24892));
+            this.valuePairResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24896);
+            this.valuePairResetButton.Location = new Point(ResourceData.ReadInt32(24900), ResourceData.ReadInt32(24904));
+            this.valuePairResetButton.Name = StringPool.GetString(30718);
+            this.valuePairResetButton.Size = new Size(ResourceData.ReadInt32(24908), ResourceData.ReadInt32(24912));
+            this.valuePairResetButton.TabIndex = ResourceData.ReadInt32(24916);
+            this.valuePairResetButton.Text = StringPool.GetString(30789);
+            this.valuePairResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24920);
+            this.valuePairResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24924) != 0;
+            this.valuePairResetButton.Click += new EventHandler(this.OnValuePairResetClick);
+            this.valuePairFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(24928);
+            this.valuePairFolderBrowseButton.BackColor = Color.LightYellow;
+            this.valuePairFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(24932), (FontStyle)ResourceData.ReadInt32(24936), (GraphicsUnit)ResourceData.ReadInt32(24940), (byte)ResourceData.ReadInt32(24944));
+            this.valuePairFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(24948);
+            this.valuePairFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(24952), ResourceData.ReadInt32(24956));
+            this.valuePairFolderBrowseButton.Name = StringPool.GetString(30800);
+            this.valuePairFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(24960), ResourceData.ReadInt32(24964));
+            this.valuePairFolderBrowseButton.TabIndex = ResourceData.ReadInt32(24968);
+            this.valuePairFolderBrowseButton.Text = StringPool.GetString(30873);
+            this.valuePairFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(24972);
+            this.valuePairFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(24976) != 0;
+            this.valuePairFolderBrowseButton.Click += new EventHandler(this.OnValuePairFolderBrowseClick);
+            this.valuePairFolderTextBox.Location = new Point(ResourceData.ReadInt32(24980), ResourceData.ReadInt32(24984));
+            this.valuePairFolderTextBox.Name = StringPool.GetString(30886);
+            this.valuePairFolderTextBox.Size = new Size(ResourceData.ReadInt32(24988), ResourceData.ReadInt32(24992));
+            this.valuePairFolderTextBox.TabIndex = ResourceData.ReadInt32(24996);
+            this.valuePairFolderTextBox.TextChanged += new EventHandler(this.OnValuePairFolderTextChanged);
+            this.createValuePairCheckBox.AutoSize = ResourceData.ReadInt32(25000) != 0;
+            this.createValuePairCheckBox.Location = new Point(ResourceData.ReadInt32(25004), ResourceData.ReadInt32(25008));
+            this.createValuePairCheckBox.Name = StringPool.GetString(30955);
+            this.createValuePairCheckBox.Size = new Size(ResourceData.ReadInt32(25012), ResourceData.ReadInt32(25016));
+            this.createValuePairCheckBox.TabIndex = ResourceData.ReadInt32(25020);
+            this.createValuePairCheckBox.Text = StringPool.GetString(31030);
+            this.createValuePairCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25024) != 0;
+            this.createValuePairCheckBox.CheckedChanged += new EventHandler(this.OnCreateValuePairChanged);
+            this.limsExtensionTextBox.Location = new Point(ResourceData.ReadInt32(25028), ResourceData.ReadInt32(25032));
+            this.limsExtensionTextBox.Name = StringPool.GetString(31075);
+            this.limsExtensionTextBox.Size = new Size(ResourceData.ReadInt32(25036), ResourceData.ReadInt32(25040));
+            this.limsExtensionTextBox.TabIndex = ResourceData.ReadInt32(25044);
+            this.limsExtensionTextBox.TextChanged += new EventHandler(this.OnLimsExtensionTextChanged);
+            this.limsExtensionLabel.Location = new Point(ResourceData.ReadInt32(25048), ResourceData.ReadInt32(25052));
+            this.limsExtensionLabel.Name = StringPool.GetString(31150);
+            this.limsExtensionLabel.Size = new Size(ResourceData.ReadInt32(25056), ResourceData.ReadInt32(25060));
+            this.limsExtensionLabel.TabIndex = ResourceData.ReadInt32(25064);
+            this.limsExtensionLabel.Text = StringPool.GetString(30009);
+            this.limsExtensionNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25068), (FontStyle)ResourceData.ReadInt32(25072), (GraphicsUnit)ResourceData.ReadInt32(25076), (byte)ResourceData.ReadInt32(25080));
+            this.limsExtensionNoteLabel.Location = new Point(ResourceData.ReadInt32(25084), ResourceData.ReadInt32(25088));
+            this.limsExtensionNoteLabel.Name = StringPool.GetString(31165);
+            this.limsExtensionNoteLabel.Size = new Size(ResourceData.ReadInt32(25092), ResourceData.ReadInt32(25096));
+            this.limsExtensionNoteLabel.TabIndex = ResourceData.ReadInt32(25100);
+            this.limsExtensionNoteLabel.Text = StringPool.GetString(30697);
+            this.limsCsvRadioButton.AutoSize = ResourceData.ReadInt32(25104) != 0;
+            this.limsCsvRadioButton.Location = new Point(ResourceData.ReadInt32(25108), ResourceData.ReadInt32(25112));
+            this.limsCsvRadioButton.Name = StringPool.GetString(31180);
+            this.limsCsvRadioButton.Size = new Size(ResourceData.ReadInt32(25116), ResourceData.ReadInt32(25120));
+            this.limsCsvRadioButton.TabIndex = ResourceData.ReadInt32(25124);
+            this.limsCsvRadioButton.TabStop = ResourceData.ReadInt32(25128) != 0;
+            this.limsCsvRadioButton.Text = StringPool.GetString(31243);
+            this.limsCsvRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25132) != 0;
+            this.limsCsvRadioButton.CheckedChanged += new EventHandler(this.OnLimsCsvChanged);
+            this.limsTabRadioButton.AutoSize = ResourceData.ReadInt32(25136) != 0;
+            this.limsTabRadioButton.Location = new Point(ResourceData.ReadInt32(25140), ResourceData.ReadInt32(25144));
+            this.limsTabRadioButton.Name = StringPool.GetString(31278);
+            this.limsTabRadioButton.Size = new Size(ResourceData.ReadInt32(25148), ResourceData.ReadInt32(25152));
+            this.limsTabRadioButton.TabIndex = ResourceData.ReadInt32(25156);
+            this.limsTabRadioButton.TabStop = ResourceData.ReadInt32(25160) != 0;
+            this.limsTabRadioButton.Text = StringPool.GetString(31341);
+            this.limsTabRadioButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25164) != 0;
+            this.limsTabRadioButton.CheckedChanged += new EventHandler(this.OnLimsTabChanged);
+            this.createLimsDownloadCheckBox.AutoSize = ResourceData.ReadInt32(25168) != 0;
+            this.createLimsDownloadCheckBox.Location = new Point(ResourceData.ReadInt32(25172), ResourceData.ReadInt32(25176));
+            this.createLimsDownloadCheckBox.Name = StringPool.GetString(31376);
+            this.createLimsDownloadCheckBox.Size = new Size(ResourceData.ReadInt32(25180), ResourceData.ReadInt32(25184));
+            this.createLimsDownloadCheckBox.TabIndex = ResourceData.ReadInt32(25188);
+            this.createLimsDownloadCheckBox.Text = StringPool.GetString(31445);
+            this.createLimsDownloadCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25192) != 0;
+            this.createLimsDownloadCheckBox.CheckedChanged += new EventHandler(this.OnCreateLimsDownloadChanged);
+            this.limsResetButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25196);
+            this.limsResetButton.BackColor = Color.LightYellow;
+            this.limsResetButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25200), (FontStyle)ResourceData.ReadInt32(25204), (GraphicsUnit)ResourceData.ReadInt32(25208), (byte)ResourceData.ReadInt32(25212));
+            this.limsResetButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25216);
+            this.limsResetButton.Location = new Point(ResourceData.ReadInt32(25220), ResourceData.ReadInt32(25224));
+            this.limsResetButton.Name = StringPool.GetString(31486);
+            this.limsResetButton.Size = new Size(ResourceData.ReadInt32(25228), ResourceData.ReadInt32(25232));
+            this.limsResetButton.TabIndex = ResourceData.ReadInt32(25236);
+            this.limsResetButton.Text = StringPool.GetString(30789);
+            this.limsResetButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25240);
+            this.limsResetButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25244) != 0;
+            this.limsResetButton.Click += new EventHandler(this.OnLimsResetClick);
+            this.limsFolderBrowseButton.Anchor = (AnchorStyles)ResourceData.ReadInt32(25248);
+            this.limsFolderBrowseButton.BackColor = Color.LightYellow;
+            this.limsFolderBrowseButton.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25252), (FontStyle)ResourceData.ReadInt32(25256), (GraphicsUnit)ResourceData.ReadInt32(25260), (byte)ResourceData.ReadInt32(25264));
+            this.limsFolderBrowseButton.ImageAlign = (ContentAlignment)ResourceData.ReadInt32(25268);
+            this.limsFolderBrowseButton.Location = new Point(ResourceData.ReadInt32(25272), ResourceData.ReadInt32(25276));
+            this.limsFolderBrowseButton.Name = StringPool.GetString(31563);
+            this.limsFolderBrowseButton.Size = new Size(ResourceData.ReadInt32(25280), ResourceData.ReadInt32(25284));
+            this.limsFolderBrowseButton.TabIndex = ResourceData.ReadInt32(25288);
+            this.limsFolderBrowseButton.Text = StringPool.GetString(30873);
+            this.limsFolderBrowseButton.TextImageRelation = (TextImageRelation)ResourceData.ReadInt32(25292);
+            this.limsFolderBrowseButton.UseVisualStyleBackColor = ResourceData.ReadInt32(25296) != 0;
+            this.limsFolderBrowseButton.Click += new EventHandler(this.OnLimsFolderBrowseClick);
+            this.limsFolderTextBox.Location = new Point(ResourceData.ReadInt32(25300), ResourceData.ReadInt32(25304));
+            this.limsFolderTextBox.Name = StringPool.GetString(31642);
+            this.limsFolderTextBox.Size = new Size(ResourceData.ReadInt32(25308), ResourceData.ReadInt32(25312));
+            this.limsFolderTextBox.TabIndex = ResourceData.ReadInt32(25316);
+            this.limsFolderTextBox.TextChanged += new EventHandler(this.OnLimsFolderTextChanged);
+            this.limsFolderLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(25320);
+            this.limsFolderLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25324), (FontStyle)ResourceData.ReadInt32(25328), (GraphicsUnit)ResourceData.ReadInt32(25332), (byte)ResourceData.ReadInt32(25336));
+            this.limsFolderLabel.Location = new Point(ResourceData.ReadInt32(25340), ResourceData.ReadInt32(25344));
+            this.limsFolderLabel.Name = StringPool.GetString(31709);
+            this.limsFolderLabel.Size = new Size(ResourceData.ReadInt32(25348), ResourceData.ReadInt32(25352));
+            this.limsFolderLabel.TabIndex = ResourceData.ReadInt32(25356);
+            this.limsFolderLabel.Text = StringPool.GetString(31724);
+            this.limsFolderLabel.TextAlign = (ContentAlignment)ResourceData.ReadInt32(25360);
+            this.createCsvCheckBox.AutoSize = ResourceData.ReadInt32(25364) != 0;
+            this.createCsvCheckBox.Location = new Point(ResourceData.ReadInt32(25368), ResourceData.ReadInt32(25372));
+            this.createCsvCheckBox.Name = StringPool.GetString(31777);
+            this.createCsvCheckBox.Size = new Size(ResourceData.ReadInt32(25376), ResourceData.ReadInt32(25380));
+            this.createCsvCheckBox.TabIndex = ResourceData.ReadInt32(25384);
+            this.createCsvCheckBox.Text = StringPool.GetString(31832);
+            this.createCsvCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25388) != 0;
+            this.createCsvCheckBox.CheckedChanged += new EventHandler(this.OnCreateCsvChanged);
+            this.createTabCheckBox.AutoSize = ResourceData.ReadInt32(25392) != 0;
+            this.createTabCheckBox.Location = new Point(ResourceData.ReadInt32(25396), ResourceData.ReadInt32(25400));
+            this.createTabCheckBox.Name = StringPool.GetString(31873);
+            this.createTabCheckBox.Size = new Size(ResourceData.ReadInt32(25404), ResourceData.ReadInt32(25408));
+            this.createTabCheckBox.TabIndex = ResourceData.ReadInt32(25412);
+            this.createTabCheckBox.Text = StringPool.GetString(31928);
+            this.createTabCheckBox.UseVisualStyleBackColor = ResourceData.ReadInt32(25416) != 0;
+            this.createTabCheckBox.CheckedChanged += new EventHandler(this.OnCreateTabChanged);
             this.reportOptionsNoteLabel.BorderStyle = (BorderStyle)ResourceData.ReadInt32(25420);
             this.reportOptionsNoteLabel.Font = new Font(StringPool.GetString(5488), ResourceData.ReadSingle(25424), (FontStyle)ResourceData.ReadInt32(25428), (GraphicsUnit)ResourceData.ReadInt32(25432), (byte)ResourceData.ReadInt32(25436));
             this.reportOptionsNoteLabel.Location = new Point(ResourceData.ReadInt32(25440), ResourceData.ReadInt32(25444));
@@ -3563,8 +3563,8 @@ namespace App {
             this.printerGroupBox.ResumeLayout(ResourceData.ReadInt32(25724) != 0);
             this.printerGroupBox.PerformLayout();
             ((ISupportInitialize)this.printerNumericUpDown).EndInit();
-            this.reportExtrasGroupBox.ResumeLayout(ResourceData.ReadInt32(25728) != 0);
-            this.reportExtrasGroupBox.PerformLayout();
+            this.cutpointsGroupBox.ResumeLayout(ResourceData.ReadInt32(25728) != 0);
+            this.cutpointsGroupBox.PerformLayout();
             this.reportFolderGroupBox.ResumeLayout(ResourceData.ReadInt32(25732) != 0);
             this.reportFolderGroupBox.PerformLayout();
             ((ISupportInitialize)this.errorProvider).EndInit();

@@ -44,15 +44,15 @@ namespace App.Tests
             string refused = null;
             InDialog(form =>
             {
-                var component = Get<ComboBox>(form, "componentComboBox");
+                var component = Get<ComboBox>(form, "mergeComponentComboBox");
                 Assert.Equal("n-Nonane", component.Text);
                 Assert.Equal(303.5.ToString(), Get<TextBox>(form, "boilingPointFahrenheitTextBox").Text);
                 component.SelectedItem = "n-Octane";
                 Assert.Equal(125.7.ToString(), Get<TextBox>(form, "boilingPointCelsiusTextBox").Text);
-                Get<TextBox>(form, "fourthValueTextBox").Text = 1.05.ToString();
+                Get<TextBox>(form, "recoveryLimitTextBox").Text = 1.05.ToString();
                 refused = AnswerAll("OK", () => Press(form, "saveDataButton")).Seen.SingleOrDefault();
                 Assert.Equal("n-Nonane", Settings.MergeComponent);
-                Get<TextBox>(form, "fourthValueTextBox").Text = 0.95.ToString();
+                Get<TextBox>(form, "recoveryLimitTextBox").Text = 0.95.ToString();
                 Assert.Null(AnswerAll("OK", () => Press(form, "saveDataButton")).Seen.SingleOrDefault());
                 Assert.Null(AnswerAll("Yes", () => Press(form, "closeButton")).Seen.SingleOrDefault()); // saved: closes without asking
             });
@@ -76,7 +76,7 @@ namespace App.Tests
             {
                 InDialog(form =>
                 {
-                    Get<ComboBox>(form, "componentComboBox").SelectedItem = "n-Octane";
+                    Get<ComboBox>(form, "mergeComponentComboBox").SelectedItem = "n-Octane";
                     Get<ComboBox>(form, "dhaWeightComboBox").SelectedItem = 0.01;
                     Press(form, "saveDataButton");
                     Press(form, "closeButton");
@@ -101,9 +101,9 @@ namespace App.Tests
             InDialog(form =>
             {
                 Show(form, "chartTabPage");
-                PickColor(form, "firstColorLabel", Color.Green);
-                Get<CheckBox>(form, "firstChartOptionCheckBox").Checked = !showName;
-                Get<CheckBox>(form, "chartRefreshCheckBox").Checked = !reverse;
+                PickColor(form, "dhaColorLabel", Color.Green);
+                Get<CheckBox>(form, "showDhaFileNameCheckBox").Checked = !showName;
+                Get<CheckBox>(form, "reverseBpdCheckBox").Checked = !reverse;
                 Press(form, "saveChartButton");
                 Press(form, "closeButton");
             });
@@ -122,12 +122,12 @@ namespace App.Tests
             InDialog(form =>
             {
                 Show(form, "folderTabPage");
-                var box = Get<TextBox>(form, "thirdFolderTextBox");
+                var box = Get<TextBox>(form, "mergeResultsFolderTextBox");
                 box.Text = folder + "-missing";
                 refused = AnswerAll("OK", () => Press(form, "saveFolderButton")).Seen.SingleOrDefault();
                 box.Text = folder;
                 Get<RadioButton>(form, "formatRadioButton4").Checked = true;
-                Get<CheckBox>(form, "folderOptionCheckBox").Checked = true;
+                Get<CheckBox>(form, "datedSubFoldersCheckBox").Checked = true;
                 Press(form, "saveFolderButton");
                 Press(form, "closeButton");
             });
@@ -145,18 +145,18 @@ namespace App.Tests
             InDialog(form =>
             {
                 Show(form, "reportTabPage");
-                Get<CheckBox>(form, "suffixCheckBox").Checked = false;
-                Assert.True(Get<TextBox>(form, "suffixTextBox").Enabled);
-                Get<TextBox>(form, "primaryFolderTextBox").Text = "/data/lims";
-                Get<TextBox>(form, "saveFolderTextBox").Text = "/data/pairs";
-                Get<TextBox>(form, "suffixTextBox").Text = "pairs";
-                Get<TextBox>(form, "copyFolderTextBox").Text = "tab";
+                Get<CheckBox>(form, "valuePairNamePerFoldersCheckBox").Checked = false;
+                Assert.True(Get<TextBox>(form, "valuePairFileNameTextBox").Enabled);
+                Get<TextBox>(form, "limsFolderTextBox").Text = "/data/lims";
+                Get<TextBox>(form, "valuePairFolderTextBox").Text = "/data/pairs";
+                Get<TextBox>(form, "valuePairFileNameTextBox").Text = "pairs";
+                Get<TextBox>(form, "limsExtensionTextBox").Text = "tab";
                 refused = AnswerAll("OK", () => Press(form, "saveReportButton")).Seen.SingleOrDefault();
-                Get<TextBox>(form, "copyFolderTextBox").Text = ".tab";
-                Get<RadioButton>(form, "secondLayoutRadioButton").Checked = true;
+                Get<TextBox>(form, "limsExtensionTextBox").Text = ".tab";
+                Get<RadioButton>(form, "limsTabRadioButton").Checked = true;
                 Get<ComboBox>(form, "mergeModeComboBox").SelectedItem = "NONE";
                 Get<NumericUpDown>(form, "printerNumericUpDown").Value = 3;
-                Get<CheckBox>(form, "secondExtraCheckBox").Checked = false;
+                Get<CheckBox>(form, "cutpointsInReportCheckBox").Checked = false;
                 Press(form, "saveReportButton");
                 Press(form, "closeButton");
             });
@@ -180,16 +180,16 @@ namespace App.Tests
             {
                 var banner = Get<Label>(form, "saveWarningLabel");
                 Assert.False(banner.Visible);
-                Get<TextBox>(form, "firstValueTextBox").Text = 0.7.ToString();
+                Get<TextBox>(form, "ibpDefinitionTextBox").Text = 0.7.ToString();
                 Assert.Equal("There are unsaved changes on the Analysis tab(s).", banner.Text);
                 Show(form, "chartTabPage");
-                Get<CheckBox>(form, "secondChartOptionCheckBox").Checked ^= true;
+                Get<CheckBox>(form, "showSimdisFileNameCheckBox").Checked ^= true;
                 Show(form, "reportTabPage");
-                Get<CheckBox>(form, "printerOptionCheckBox").Checked ^= true;
+                Get<CheckBox>(form, "printChartCheckBox").Checked ^= true;
                 Assert.Equal("There are unsaved changes on the Analysis, Chart and Reporting tab(s).", banner.Text);
                 Show(form, "dataTabPage");
                 Press(form, "revertButton");
-                Assert.Equal(0.5.ToString(), Get<TextBox>(form, "firstValueTextBox").Text);
+                Assert.Equal(0.5.ToString(), Get<TextBox>(form, "ibpDefinitionTextBox").Text);
                 Assert.Equal("There are unsaved changes on the Chart and Reporting tab(s).", banner.Text);
                 Show(form, "chartTabPage");
                 Press(form, "revertButton");
@@ -208,11 +208,11 @@ namespace App.Tests
             bool openAfterNo = false;
             InDialog(form =>
             {
-                var label = Get<Label>(form, "secondHelpLabel");
+                var label = Get<Label>(form, "recoveryLimitHelpLabel");
                 Assert.Contains("recovery limit", Get<ToolTip>(form, "toolTip").GetToolTip(label));
                 help = AnswerAll("OK", () => Invoke(label, "OnClick", EventArgs.Empty)).Seen.SingleOrDefault();
                 Show(form, "folderTabPage");
-                Get<CheckBox>(form, "folderOptionCheckBox").Checked ^= true;
+                Get<CheckBox>(form, "datedSubFoldersCheckBox").Checked ^= true;
                 question = AnswerAll("No", () => Press(form, "closeButton")).Seen.SingleOrDefault();
                 openAfterNo = form.Visible;
                 AnswerAll("Yes", () => Press(form, "closeButton"));
@@ -228,12 +228,12 @@ namespace App.Tests
         {
             var cases = new (string box, string text, bool valid)[]
             {
-                ("firstValueTextBox", 0.01.ToString(), false), ("firstValueTextBox", 0.5.ToString(), true), ("firstValueTextBox", "1", false),
-                ("secondValueTextBox", "0", false), ("secondValueTextBox", "1000", true), ("secondValueTextBox", 1000.5.ToString(), false),
-                ("thirdValueTextBox", 0.01.ToString(), false), ("thirdValueTextBox", "1", true), ("thirdValueTextBox", 1.01.ToString(), false),
-                ("fourthValueTextBox", 0.89.ToString(), false), ("fourthValueTextBox", 0.9.ToString(), true),
-                ("fourthValueTextBox", 1.04.ToString(), true), ("fourthValueTextBox", 1.05.ToString(), false),
-                ("fourthValueTextBox", "abc", false), ("boilingPointFahrenheitTextBox", "abc", false),
+                ("ibpDefinitionTextBox", 0.01.ToString(), false), ("ibpDefinitionTextBox", 0.5.ToString(), true), ("ibpDefinitionTextBox", "1", false),
+                ("materialBalanceTextBox", "0", false), ("materialBalanceTextBox", "1000", true), ("materialBalanceTextBox", 1000.5.ToString(), false),
+                ("diffXLimitTextBox", 0.01.ToString(), false), ("diffXLimitTextBox", "1", true), ("diffXLimitTextBox", 1.01.ToString(), false),
+                ("recoveryLimitTextBox", 0.89.ToString(), false), ("recoveryLimitTextBox", 0.9.ToString(), true),
+                ("recoveryLimitTextBox", 1.04.ToString(), true), ("recoveryLimitTextBox", 1.05.ToString(), false),
+                ("recoveryLimitTextBox", "abc", false), ("boilingPointFahrenheitTextBox", "abc", false),
             };
             var wrong = new System.Collections.Generic.List<(string box, string text, bool valid)>();
             InDialog(form =>
@@ -257,8 +257,8 @@ namespace App.Tests
             AppPaths.MasterComponentLibraryPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "missing.cmlib");
             InDialog(form =>
             {
-                Assert.Equal(string.Empty, Get<ComboBox>(form, "componentComboBox").Text);
-                Get<TextBox>(form, "firstValueTextBox").Text = 0.25.ToString();
+                Assert.Equal(string.Empty, Get<ComboBox>(form, "mergeComponentComboBox").Text);
+                Get<TextBox>(form, "ibpDefinitionTextBox").Text = 0.25.ToString();
                 Press(form, "saveDataButton");
                 Press(form, "closeButton");
             });
@@ -274,7 +274,7 @@ namespace App.Tests
             {
                 InDialog(form =>
                 {
-                    Get<TextBox>(form, "firstValueTextBox").Text = "0,75";
+                    Get<TextBox>(form, "ibpDefinitionTextBox").Text = "0,75";
                     Press(form, "saveDataButton");
                     Press(form, "closeButton");
                 });
