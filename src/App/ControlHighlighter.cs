@@ -50,15 +50,14 @@ namespace App
 
         private void ResetHighlight()
         {
-            string radioButtonColor = AppearanceSettings.Appearance;
-            if (radioButtonColor == LayoutStyle.Traditional.ToString()) return;
+            string appearance = AppearanceSettings.Appearance;
+            if (appearance == LayoutStyle.Traditional.ToString()) return;
 
             foreach (Control control in this.ControlList)
             {
-                Control control2 = control;
-                if (control2.BackColor == HighlightColor)
+                if (control.BackColor == HighlightColor)
                 {
-                    control2.BackColor = BaseColor;
+                    control.BackColor = BaseColor;
                 }
             }
         }

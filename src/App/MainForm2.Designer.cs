@@ -103,7 +103,7 @@ namespace App {
 			this.TemperatureGrid.Name = StringPool.GetString( 11493 );
 			this.TemperatureGrid.Size = new System.Drawing.Size(ResourceData.ReadInt32( 16192 ), ResourceData.ReadInt32( 16196 ));
 			this.TemperatureGrid.TabIndex = ResourceData.ReadInt32( 16200 );
-			this.TemperatureGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.EE);
+			this.TemperatureGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.TemperatureGrid_CellEndEdit);
 			this.TemperatureGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.TemperatureGrid_CellValidating);
 			// 
 			// nameColumn

@@ -126,9 +126,9 @@ namespace App {
 		} // End of 儲存格驗證事件
 
 
-		private void EE(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+		private void TemperatureGrid_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
 			this.applyButton.BackColor = this.dirtyColor;
-		} // End of EE
+		} // End of TemperatureGrid_CellEndEdit
 
 
 		private void TitleComboBox_SelectedIndexChanged(object sender, EventArgs e) {
@@ -175,7 +175,7 @@ namespace App {
 				return;
 
 			foreach ( Cut cut in cuts ) {
-				int rowIndex = grid.Rows.Add();
+				grid.Rows.Add();
 				grid.Rows[ grid.Rows.Count - ResourceData.ReadInt32( 15620 ) ]
 					.Cells[ ResourceData.ReadInt32( 15624 ) ].Value = cut.Name;
 
@@ -190,7 +190,7 @@ namespace App {
 
 		private void FillTitleList() {
 			this.titleComboBox.Items.Clear();
-			int index = this.titleComboBox.Items.Add(
+			this.titleComboBox.Items.Add(
 				StringPool.GetString( 15353 )
 			);
 
@@ -268,7 +268,7 @@ namespace App {
 
 
 		private void ApplyChanges() {
-			this.CE();
+			this.ValidateRows();
 			int errorCount = this.CountErrors();
 
 			if ( errorCount > ResourceData.ReadInt32( 15768 ) ) {
@@ -279,17 +279,17 @@ namespace App {
 					(System.Windows.Forms.MessageBoxIcon) ResourceData.ReadInt32( 15776 ) ,
 					( ResourceData.ReadInt32( 15780 ) != 0 ) );
 			} else {
-				string unitKey = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
+				string path = ApplicationHelpers.GetCarbonNumberCutPointsIniPath();
 				ResultFile.WriteInDegC(
 					this.PrimaryRadio.Checked ,
-					unitKey
+					path
 				);
 
 				this.SaveCutPoints();
 				this.SetMode( (SettingsEnums.ExportFormat) ResourceData.ReadInt32( 15784 ) );
 				this.applyButton.BackColor = this.cleanColor;
 
-				System.Windows.Forms.DialogResult dr = System.Windows.Forms.MessageBox.Show( 
+				System.Windows.Forms.MessageBox.Show( 
 					StringPool.GetString( 1399 ) , AppTheme.MessageBoxTitle ,
 					(System.Windows.Forms.MessageBoxButtons) ResourceData.ReadInt32( 15788 ) ,
 					(System.Windows.Forms.MessageBoxIcon) ResourceData.ReadInt32( 15792 ) );
@@ -301,7 +301,7 @@ namespace App {
 		/// <summary>
 		///   結束編輯後檢查每一列的起始/結束溫度，無法解析者設定列錯誤文字。
 		/// </summary>
-		private void CE() {
+		private void ValidateRows() {
 			System.Windows.Forms.DataGridView grid = this.TemperatureGrid;
 			grid.EndEdit();
 
@@ -311,7 +311,7 @@ namespace App {
 				else if ( !ApplicationHelpers.IsDoubleValue( Convert.ToString( row.Cells[ ResourceData.ReadInt32( 15488 ) ].Value ) ) )
 					row.ErrorText = StringPool.GetString( 15071 );
 			} // NEXT row
-		} // End of CE
+		} // End of ValidateRows
 
 
 		private void SaveCutPoints() {

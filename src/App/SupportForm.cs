@@ -11,18 +11,18 @@ namespace App
     public sealed class SupportForm : Form
     {
         internal global::System.Windows.Forms.TableLayoutPanel layoutPanel;
-        internal global::System.Windows.Forms.Label VersionLabel;
+        internal global::System.Windows.Forms.Label CopyrightLabel;
         internal global::System.Windows.Forms.Label SystemInfoLabel;
         internal global::System.Windows.Forms.Label TitleLabel;
         internal global::System.Windows.Forms.PictureBox LogoBox;
         internal global::System.Windows.Forms.Button WebsiteButton;
         internal global::System.Windows.Forms.Label StatusLabel;
         internal global::System.Windows.Forms.Button SaveLogButton;
-        internal global::System.Windows.Forms.TextBox DetailsTextBox;
-        internal global::System.Windows.Forms.TextBox EnvironmentTextBox;
+        internal global::System.Windows.Forms.TextBox LicenseKeyTextBox;
+        internal global::System.Windows.Forms.TextBox LicenseTypeTextBox;
         internal global::System.Windows.Forms.Button CloseButton;
         internal global::System.Windows.Forms.TextBox LicenseTextBox;
-        internal global::System.Windows.Forms.Label DescriptionLabel;
+        internal global::System.Windows.Forms.Label CompanyLabel;
         private IContainer components = null;
 
         public SupportForm()
@@ -58,13 +58,13 @@ namespace App
             this.TitleLabel.Text = productName;
             this.SystemInfoLabel.Text = StringPool.GetString(13006) + ApplicationHelpers.GetAssemblyVersion() + Environment.NewLine + 
                                                           StringPool.GetString(13043) + ApplicationHelpers.GetExecutableFileVersion();
-            this.DescriptionLabel.Text = ApplicationHelpers.GetCompanyName(); 
-            this.VersionLabel.Text = ApplicationHelpers.GetLegalCopyright(); 
+            this.CompanyLabel.Text = ApplicationHelpers.GetCompanyName(); 
+            this.CopyrightLabel.Text = ApplicationHelpers.GetLegalCopyright(); 
             this.LicenseTextBox.Text = StringPool.GetString(13080) + Environment.NewLine + StringPool.GetString(13173) + Environment.NewLine + 
                  StringPool.GetString(13272) + Environment.NewLine + StringPool.GetString(13345) + Environment.NewLine + 
                  StringPool.GetString(13402) + Environment.NewLine + StringPool.GetString(13459);
-            this.EnvironmentTextBox.Text = StringPool.GetString(13512) + Environment.NewLine + RegistryLicense.GetLicenseType();
-            DetailsTextBox.Text = StringPool.GetString(13545) + Environment.NewLine + RegistryLicense.GetLicenseKey();
+            this.LicenseTypeTextBox.Text = StringPool.GetString(13512) + Environment.NewLine + RegistryLicense.GetLicenseType();
+            LicenseKeyTextBox.Text = StringPool.GetString(13545) + Environment.NewLine + RegistryLicense.GetLicenseKey();
             string customerName = RegistryLicense.GetCustomerName();
             if (string.IsNullOrEmpty(customerName))
             {
@@ -115,16 +115,16 @@ namespace App
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SupportForm));
             this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.LicenseTextBox = new System.Windows.Forms.TextBox();
-            this.DescriptionLabel = new System.Windows.Forms.Label();
-            this.VersionLabel = new System.Windows.Forms.Label();
+            this.CompanyLabel = new System.Windows.Forms.Label();
+            this.CopyrightLabel = new System.Windows.Forms.Label();
             this.SystemInfoLabel = new System.Windows.Forms.Label();
             this.TitleLabel = new System.Windows.Forms.Label();
             this.LogoBox = new System.Windows.Forms.PictureBox();
             this.WebsiteButton = new System.Windows.Forms.Button();
             this.StatusLabel = new System.Windows.Forms.Label();
             this.SaveLogButton = new System.Windows.Forms.Button();
-            this.DetailsTextBox = new System.Windows.Forms.TextBox();
-            this.EnvironmentTextBox = new System.Windows.Forms.TextBox();
+            this.LicenseKeyTextBox = new System.Windows.Forms.TextBox();
+            this.LicenseTypeTextBox = new System.Windows.Forms.TextBox();
             this.CloseButton = new System.Windows.Forms.Button();
             this.layoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
@@ -137,8 +137,8 @@ namespace App
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)ResourceData.ReadInt32(14668), ResourceData.ReadSingle(14672)));
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)ResourceData.ReadInt32(14676), ResourceData.ReadSingle(14680)));
             this.layoutPanel.Controls.Add(this.LicenseTextBox, ResourceData.ReadInt32(14684), ResourceData.ReadInt32(14688));
-            this.layoutPanel.Controls.Add(this.DescriptionLabel, ResourceData.ReadInt32(14692), ResourceData.ReadInt32(14696));
-            this.layoutPanel.Controls.Add(this.VersionLabel, ResourceData.ReadInt32(14700), ResourceData.ReadInt32(14704));
+            this.layoutPanel.Controls.Add(this.CompanyLabel, ResourceData.ReadInt32(14692), ResourceData.ReadInt32(14696));
+            this.layoutPanel.Controls.Add(this.CopyrightLabel, ResourceData.ReadInt32(14700), ResourceData.ReadInt32(14704));
             this.layoutPanel.Controls.Add(this.SystemInfoLabel, ResourceData.ReadInt32(14708), ResourceData.ReadInt32(14712));
             this.layoutPanel.Controls.Add(this.TitleLabel, ResourceData.ReadInt32(14716), ResourceData.ReadInt32(14720));
             this.layoutPanel.Controls.Add(this.LogoBox, ResourceData.ReadInt32(14724), ResourceData.ReadInt32(14728));
@@ -168,31 +168,31 @@ namespace App
             this.LicenseTextBox.TabStop = ResourceData.ReadInt32(14864) != 0;
             this.LicenseTextBox.Text = resources.GetString(StringPool.GetString(14079));
             // 
-            // DescriptionLabel
+            // CompanyLabel
             // 
-            this.DescriptionLabel.Dock = (System.Windows.Forms.DockStyle)ResourceData.ReadInt32(14868);
-            this.DescriptionLabel.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(14872), (System.Drawing.FontStyle)ResourceData.ReadInt32(14876), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(14880), ((byte)(ResourceData.ReadInt32(14884))));
-            this.DescriptionLabel.Location = new System.Drawing.Point(ResourceData.ReadInt32(14888), ResourceData.ReadInt32(14892));
-            this.DescriptionLabel.Margin = new System.Windows.Forms.Padding(ResourceData.ReadInt32(14896), ResourceData.ReadInt32(14900), ResourceData.ReadInt32(14904), ResourceData.ReadInt32(14908));
-            this.DescriptionLabel.MaximumSize = new System.Drawing.Size(ResourceData.ReadInt32(14912), ResourceData.ReadInt32(14916));
-            this.DescriptionLabel.Name = StringPool.GetString(14118);
-            this.DescriptionLabel.Size = new System.Drawing.Size(ResourceData.ReadInt32(14920), ResourceData.ReadInt32(14924));
-            this.DescriptionLabel.TabIndex = ResourceData.ReadInt32(14928);
-            this.DescriptionLabel.Text = StringPool.GetString(14147);
-            this.DescriptionLabel.TextAlign = (System.Drawing.ContentAlignment)ResourceData.ReadInt32(14932);
+            this.CompanyLabel.Dock = (System.Windows.Forms.DockStyle)ResourceData.ReadInt32(14868);
+            this.CompanyLabel.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(14872), (System.Drawing.FontStyle)ResourceData.ReadInt32(14876), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(14880), ((byte)(ResourceData.ReadInt32(14884))));
+            this.CompanyLabel.Location = new System.Drawing.Point(ResourceData.ReadInt32(14888), ResourceData.ReadInt32(14892));
+            this.CompanyLabel.Margin = new System.Windows.Forms.Padding(ResourceData.ReadInt32(14896), ResourceData.ReadInt32(14900), ResourceData.ReadInt32(14904), ResourceData.ReadInt32(14908));
+            this.CompanyLabel.MaximumSize = new System.Drawing.Size(ResourceData.ReadInt32(14912), ResourceData.ReadInt32(14916));
+            this.CompanyLabel.Name = StringPool.GetString(14118);
+            this.CompanyLabel.Size = new System.Drawing.Size(ResourceData.ReadInt32(14920), ResourceData.ReadInt32(14924));
+            this.CompanyLabel.TabIndex = ResourceData.ReadInt32(14928);
+            this.CompanyLabel.Text = StringPool.GetString(14147);
+            this.CompanyLabel.TextAlign = (System.Drawing.ContentAlignment)ResourceData.ReadInt32(14932);
             // 
-            // VersionLabel
+            // CopyrightLabel
             // 
-            this.VersionLabel.Dock = (System.Windows.Forms.DockStyle)ResourceData.ReadInt32(14936);
-            this.VersionLabel.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(14940), (System.Drawing.FontStyle)ResourceData.ReadInt32(14944), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(14948), ((byte)(ResourceData.ReadInt32(14952))));
-            this.VersionLabel.Location = new System.Drawing.Point(ResourceData.ReadInt32(14956), ResourceData.ReadInt32(14960));
-            this.VersionLabel.Margin = new System.Windows.Forms.Padding(ResourceData.ReadInt32(14964), ResourceData.ReadInt32(14968), ResourceData.ReadInt32(14972), ResourceData.ReadInt32(14976));
-            this.VersionLabel.MaximumSize = new System.Drawing.Size(ResourceData.ReadInt32(14980), ResourceData.ReadInt32(14984));
-            this.VersionLabel.Name = StringPool.GetString(14172);
-            this.VersionLabel.Size = new System.Drawing.Size(ResourceData.ReadInt32(14988), ResourceData.ReadInt32(14992));
-            this.VersionLabel.TabIndex = ResourceData.ReadInt32(14996);
-            this.VersionLabel.Text = StringPool.GetString(14197);
-            this.VersionLabel.TextAlign = (System.Drawing.ContentAlignment)ResourceData.ReadInt32(15000);
+            this.CopyrightLabel.Dock = (System.Windows.Forms.DockStyle)ResourceData.ReadInt32(14936);
+            this.CopyrightLabel.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(14940), (System.Drawing.FontStyle)ResourceData.ReadInt32(14944), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(14948), ((byte)(ResourceData.ReadInt32(14952))));
+            this.CopyrightLabel.Location = new System.Drawing.Point(ResourceData.ReadInt32(14956), ResourceData.ReadInt32(14960));
+            this.CopyrightLabel.Margin = new System.Windows.Forms.Padding(ResourceData.ReadInt32(14964), ResourceData.ReadInt32(14968), ResourceData.ReadInt32(14972), ResourceData.ReadInt32(14976));
+            this.CopyrightLabel.MaximumSize = new System.Drawing.Size(ResourceData.ReadInt32(14980), ResourceData.ReadInt32(14984));
+            this.CopyrightLabel.Name = StringPool.GetString(14172);
+            this.CopyrightLabel.Size = new System.Drawing.Size(ResourceData.ReadInt32(14988), ResourceData.ReadInt32(14992));
+            this.CopyrightLabel.TabIndex = ResourceData.ReadInt32(14996);
+            this.CopyrightLabel.Text = StringPool.GetString(14197);
+            this.CopyrightLabel.TextAlign = (System.Drawing.ContentAlignment)ResourceData.ReadInt32(15000);
             // 
             // SystemInfoLabel
             // 
@@ -263,27 +263,27 @@ namespace App
             this.SaveLogButton.Text = StringPool.GetString(14545);
             this.SaveLogButton.Click += new System.EventHandler(this.SaveLogButton_Click);
             // 
-            // DetailsTextBox
+            // LicenseKeyTextBox
             // 
-            this.DetailsTextBox.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(15264), (System.Drawing.FontStyle)ResourceData.ReadInt32(15268), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(15272), ((byte)(ResourceData.ReadInt32(15276))));
-            this.DetailsTextBox.Location = new System.Drawing.Point(ResourceData.ReadInt32(15280), ResourceData.ReadInt32(15284));
-            this.DetailsTextBox.Multiline = ResourceData.ReadInt32(15288) != 0;
-            this.DetailsTextBox.Name = StringPool.GetString(14562);
-            this.DetailsTextBox.ReadOnly = ResourceData.ReadInt32(15292) != 0;
-            this.DetailsTextBox.Size = new System.Drawing.Size(ResourceData.ReadInt32(15296), ResourceData.ReadInt32(15300));
-            this.DetailsTextBox.TabIndex = ResourceData.ReadInt32(15304);
-            this.DetailsTextBox.Text = StringPool.GetString(14595);
+            this.LicenseKeyTextBox.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(15264), (System.Drawing.FontStyle)ResourceData.ReadInt32(15268), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(15272), ((byte)(ResourceData.ReadInt32(15276))));
+            this.LicenseKeyTextBox.Location = new System.Drawing.Point(ResourceData.ReadInt32(15280), ResourceData.ReadInt32(15284));
+            this.LicenseKeyTextBox.Multiline = ResourceData.ReadInt32(15288) != 0;
+            this.LicenseKeyTextBox.Name = StringPool.GetString(14562);
+            this.LicenseKeyTextBox.ReadOnly = ResourceData.ReadInt32(15292) != 0;
+            this.LicenseKeyTextBox.Size = new System.Drawing.Size(ResourceData.ReadInt32(15296), ResourceData.ReadInt32(15300));
+            this.LicenseKeyTextBox.TabIndex = ResourceData.ReadInt32(15304);
+            this.LicenseKeyTextBox.Text = StringPool.GetString(14595);
             // 
-            // EnvironmentTextBox
+            // LicenseTypeTextBox
             // 
-            this.EnvironmentTextBox.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(15308), (System.Drawing.FontStyle)ResourceData.ReadInt32(15312), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(15316), ((byte)(ResourceData.ReadInt32(15320))));
-            this.EnvironmentTextBox.Location = new System.Drawing.Point(ResourceData.ReadInt32(15324), ResourceData.ReadInt32(15328));
-            this.EnvironmentTextBox.Multiline = ResourceData.ReadInt32(15332) != 0;
-            this.EnvironmentTextBox.Name = StringPool.GetString(14624);
-            this.EnvironmentTextBox.ReadOnly = ResourceData.ReadInt32(15336) != 0;
-            this.EnvironmentTextBox.Size = new System.Drawing.Size(ResourceData.ReadInt32(15340), ResourceData.ReadInt32(15344));
-            this.EnvironmentTextBox.TabIndex = ResourceData.ReadInt32(15348);
-            this.EnvironmentTextBox.Text = StringPool.GetString(14659);
+            this.LicenseTypeTextBox.Font = new System.Drawing.Font(StringPool.GetString(14033), ResourceData.ReadSingle(15308), (System.Drawing.FontStyle)ResourceData.ReadInt32(15312), (System.Drawing.GraphicsUnit)ResourceData.ReadInt32(15316), ((byte)(ResourceData.ReadInt32(15320))));
+            this.LicenseTypeTextBox.Location = new System.Drawing.Point(ResourceData.ReadInt32(15324), ResourceData.ReadInt32(15328));
+            this.LicenseTypeTextBox.Multiline = ResourceData.ReadInt32(15332) != 0;
+            this.LicenseTypeTextBox.Name = StringPool.GetString(14624);
+            this.LicenseTypeTextBox.ReadOnly = ResourceData.ReadInt32(15336) != 0;
+            this.LicenseTypeTextBox.Size = new System.Drawing.Size(ResourceData.ReadInt32(15340), ResourceData.ReadInt32(15344));
+            this.LicenseTypeTextBox.TabIndex = ResourceData.ReadInt32(15348);
+            this.LicenseTypeTextBox.Text = StringPool.GetString(14659);
             // 
             // CloseButton
             // 
@@ -303,8 +303,8 @@ namespace App
             this.Controls.Add(this.WebsiteButton);
             this.Controls.Add(this.StatusLabel);
             this.Controls.Add(this.SaveLogButton);
-            this.Controls.Add(this.DetailsTextBox);
-            this.Controls.Add(this.EnvironmentTextBox);
+            this.Controls.Add(this.LicenseKeyTextBox);
+            this.Controls.Add(this.LicenseTypeTextBox);
             this.Controls.Add(this.CloseButton);
             this.Controls.Add(this.layoutPanel);
             this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)ResourceData.ReadInt32(15396);

@@ -167,10 +167,10 @@ namespace App.Tests
                 Assert.Equal("About DragonII Merge", about.Text);
                 Assert.Equal("DragonII Merge", Get<Label>(about, "TitleLabel").Text);
                 Assert.Contains("Assembly version: 1.0.0.0", Get<Label>(about, "SystemInfoLabel").Text);
-                Assert.Equal("DragonII Merge developers", Get<Label>(about, "DescriptionLabel").Text);
-                Assert.Equal("Copyright © DragonII Merge developers", Get<Label>(about, "VersionLabel").Text);
+                Assert.Equal("DragonII Merge developers", Get<Label>(about, "CompanyLabel").Text);
+                Assert.Equal("Copyright © DragonII Merge developers", Get<Label>(about, "CopyrightLabel").Text);
                 Assert.Equal("Unregistered copy", Get<Label>(about, "StatusLabel").Text);
-                Assert.EndsWith("Unlicensed", Get<TextBox>(about, "EnvironmentTextBox").Text);
+                Assert.EndsWith("Unlicensed", Get<TextBox>(about, "LicenseTypeTextBox").Text);
             }
         }
 
