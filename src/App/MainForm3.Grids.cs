@@ -59,7 +59,7 @@ namespace App
             ApplicationHelpers.CopyGridToClipboard(dhaPointsGrid);
         }
 
-        #region region
+        #region result grids
         public void ShowDhaPoints(List<global::App.DistillationPoint> points)
         {
             DataGridView grid = dhaPointsGrid;
@@ -1088,7 +1088,7 @@ namespace App
             unitsTextBox.Text = unitName;
         }
         #endregion ImportExport
-        #region U_lib
+        #region text box validation
         /// <summary>
         /// Will do validations of textbox for incorrect chars and set backcolor accordingly
         /// </summary>
